@@ -1,0 +1,13 @@
+using QuasaRio.Shared.Util;
+using QuasaRio.Shared.Action;
+using QuasaRio.Shared.SmartClasses.ActionClasses;
+
+namespace AndroidCommon.Actions
+{
+    /// <summary>
+    /// Android-side action type with no members; behaviour comes entirely from the shared base.
+    /// </summary>
+    public class DeleteAllCapturedData: QuasaRio.Shared.SmartClasses.ActionClasses.DeleteAllCapturedData
+    {
+    }
+}

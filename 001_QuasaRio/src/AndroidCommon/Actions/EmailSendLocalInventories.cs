@@ -1,0 +1,21 @@
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.SmartClasses;
+using QuasaRio.Shared.SmartClasses.ActionClasses;
+using QuasaRio.Shared.SmartClasses.TopClasses;
+using QuasaRio.Shared.Util;
+using MailKit;
+using MailKit.Security;
+using MimeKit;
+using BodyBuilder = MimeKit.BodyBuilder;
+
+namespace AndroidCommon.Actions
+{
+    /// <summary>
+    /// Android-side subclass with no members of its own. Behaviour comes from the shared base
+    /// class.
+    /// </summary>
+    public class EmailSendLocalInventories : QuasaRio.Shared.SmartClasses.ActionClasses.EmailSendLocalInventories
+    {
+    }
+}

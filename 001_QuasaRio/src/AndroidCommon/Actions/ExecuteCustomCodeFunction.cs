@@ -1,0 +1,12 @@
+using QuasaRio.Shared.Util;
+
+namespace AndroidCommon.Actions
+{
+    /// <summary>
+    /// Android-side subclass with no members of its own. Behaviour comes from the shared base
+    /// class.
+    /// </summary>
+    public class ExecuteCustomCodeFunction : QuasaRio.Shared.SmartClasses.ActionClasses.ExecuteCustomCodeFunction
+    {
+    }
+}

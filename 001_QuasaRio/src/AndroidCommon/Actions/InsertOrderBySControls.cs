@@ -1,0 +1,22 @@
+using System;
+using QuasaRio.Shared.OtherDataClasses;
+using QuasaRio.Shared.ProjectSydatoAPI;
+using QuasaRio.Shared.SmartClasses;
+using QuasaRio.Shared.SmartClasses.ActionClasses;
+using QuasaRio.Shared.SmartClasses.LeafClasses;
+using QuasaRio.Shared.SmartClasses.MiddleClasses;
+using QuasaRio.Shared.SolutionConfigExchange;
+using QuasaRio.Shared.Util;
+using Newtonsoft.Json;
+using Object = QuasaRio.Shared.OtherDataClasses.Object;
+
+namespace AndroidCommon.Actions
+{
+    /// <summary>
+    /// Android-side action type with no members of its own; inserting the order from the page
+    /// controls is done entirely by the shared base class.
+    /// </summary>
+    public class InsertOrderBySControls : QuasaRio.Shared.SmartClasses.ActionClasses.InsertOrderBySControls
+    {
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using QuasaRio.Shared.OtherDataClasses;
+using QuasaRio.Shared.ProjectSydatoAPI;
+using QuasaRio.Shared.ProjectSydatoProRedundantOrderControl;
+using QuasaRio.Shared.PuncherClasses;
+using QuasaRio.Shared.SmartClasses;
+using QuasaRio.Shared.SmartClasses.ActionClasses;
+using QuasaRio.Shared.SmartClasses.LeafClasses;
+using QuasaRio.Shared.SmartClasses.MiddleClasses;
+using QuasaRio.Shared.SolutionConfigExchange;
+using QuasaRio.Shared.Util;
+using Newtonsoft.Json;
+using Object = QuasaRio.Shared.OtherDataClasses.Object;
+
+namespace AndroidCommon.Actions
+{
+    /// <summary>
+    /// Android-side action type with no members of its own; inserting the order item from the
+    /// values of the page controls is done entirely by the shared base class.
+    /// </summary>
+    public class InsertOrderItemBySControls : QuasaRio.Shared.SmartClasses.ActionClasses.InsertOrderItemBySControls
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.SmartClasses.TopClasses;
+using QuasaRio.Shared.Util;
+
+namespace AndroidCommon.Actions
+{
+    /// <summary>
+    /// Android-side subclass with no members of its own. Behaviour comes from the shared base
+    /// class.
+    /// </summary>
+    public class SetToCurrentCustomer : QuasaRio.Shared.SmartClasses.ActionClasses.SetToCurrentCustomer
+    {
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using QuasaRio.Shared.Util;
+using Android.Util;
+using QuasaRio.Shared.Action;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.SmartClasses;
+using QuasaRio.Shared.SmartClasses.MiddleClasses;
+using QuasaRio.Shared.SmartClasses.LeafClasses;
+using QuasaRio.Shared.SmartClasses.TopClasses;
+using Android.Content;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+using QuasaRio.Shared.SolutionConfigExchange;
+using QuasaRio.Shared.ProjectSydatoAPI;
+using QuasaRio.Shared.SmartClasses.ActionClasses;
+using Newtonsoft.Json;
+using QuasaRio.Shared.OtherDataClasses;
+using Object = QuasaRio.Shared.OtherDataClasses.Object;
+
+namespace AndroidCommon.Actions
+{
+	/// <summary>
+	/// Android-side action type with no members of its own; every behaviour, including how the
+	/// current item image is set, comes from the shared base class.
+	/// </summary>
+	public class SetToCurrentItemImage : QuasaRio.Shared.SmartClasses.ActionClasses.SetToCurrentItemImage
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using Android.Graphics;
+using Android.Widget;
+using QuasaRio.Shared.OtherDataClasses;
+using QuasaRio.Shared.Util;
+
+namespace AndroidCommon.Actions
+{
+    /// <summary>
+    /// Android-side action type with no members; behaviour comes entirely from the shared base.
+    /// </summary>
+    public class ShowPicture: QuasaRio.Shared.SmartClasses.ActionClasses.ShowPicture
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using System.Security.Cryptography;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.SmartClasses;
+using QuasaRio.Shared.SmartClasses.ActionClasses;
+using QuasaRio.Shared.SmartClasses.TopClasses;
+using QuasaRio.Shared.Util;
+using NLog;
+
+namespace AndroidCommon.Actions
+{
+    /// <summary>
+    /// Android-side subclass with no members of its own. Behaviour comes from the shared base
+    /// class.
+    /// </summary>
+    public class StorageMethodTargetQuantityClosure : QuasaRio.Shared.SmartClasses.ActionClasses.StorageMethodTargetQuantityClosure
+    {
+    }
+}

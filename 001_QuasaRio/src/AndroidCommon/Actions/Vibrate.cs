@@ -1,0 +1,14 @@
+using QuasaRio.Shared.Preferences;
+using QuasaRio.Shared.SmartClasses;
+using QuasaRio.Shared.Util;
+
+namespace AndroidCommon.Actions
+{
+    /// <summary>
+    /// Android-side subclass with no members of its own. Behaviour comes from the shared base
+    /// class.
+    /// </summary>
+    public class Vibrate : QuasaRio.Shared.SmartClasses.ActionClasses.Vibrate
+    {
+    }
+}

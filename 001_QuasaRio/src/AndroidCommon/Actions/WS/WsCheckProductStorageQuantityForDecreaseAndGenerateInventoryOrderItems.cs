@@ -1,0 +1,13 @@
+using QuasaRio.Shared.SmartClasses.ActionClasses.WS;
+namespace AndroidCommon.Actions.WS
+{
+    /// <summary>
+    /// Android subclass of the shared action; all behaviour is inherited unchanged.
+    /// </summary>
+    public class WsCheckProductStorageQuantityForDecreaseAndGenerateInventoryOrderItems : QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsCheckProductStorageQuantityForDecreaseAndGenerateInventoryOrderItems
+    {
+        public WsCheckProductStorageQuantityForDecreaseAndGenerateInventoryOrderItems() : base()
+        {
+        }
+    }
+}

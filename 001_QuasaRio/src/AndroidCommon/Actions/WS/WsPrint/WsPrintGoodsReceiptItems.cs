@@ -1,0 +1,14 @@
+using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsPrint;
+
+namespace AndroidCommon.Actions.WS.WsPrint
+{
+    /// <summary>
+    /// Android subclass of the shared print action; behaviour is inherited.
+    /// </summary>
+    public class WsPrintGoodsReceiptItems : QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsPrint.WsPrintGoodsReceiptItems
+    {
+        public WsPrintGoodsReceiptItems() : base()
+        {
+        }
+    }
+}

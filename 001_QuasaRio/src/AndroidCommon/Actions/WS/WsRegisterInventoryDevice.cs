@@ -1,0 +1,14 @@
+using QuasaRio.Shared.SmartClasses.ActionClasses.WS;
+
+namespace AndroidCommon.Actions.WS
+{
+    /// <summary>
+    /// Android subclass of the shared action; all behaviour is inherited unchanged.
+    /// </summary>
+    public class WsRegisterInventoryDevice : QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsRegisterInventoryDevice
+    {
+        public WsRegisterInventoryDevice() : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsSend;
+
+
+namespace AndroidCommon.Actions.WS.WsSend {
+    /// <summary>
+    /// Empty subclass in AndroidCommon. The base class with the same name supplies all behaviour.
+    /// </summary>
+    public class WsSendLocalStockCorrections: QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsSend.WsSendLocalStockCorrections {
+    }
+}

@@ -1,0 +1,10 @@
+using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
+
+
+namespace AndroidCommon.Actions.WS.WsUpdate {
+    /// <summary>
+    /// Empty subclass in AndroidCommon. The base class with the same name supplies all behaviour.
+    /// </summary>
+    public class WsUpdateLocalPurchaseOrderById: QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate.WsUpdateLocalPurchaseOrderById {
+    }
+}

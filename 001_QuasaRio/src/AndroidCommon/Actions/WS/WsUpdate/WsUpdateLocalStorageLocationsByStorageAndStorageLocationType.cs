@@ -1,0 +1,13 @@
+using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
+namespace AndroidCommon.Actions.WS.WsUpdate
+{
+    /// <summary>
+    /// Android subclass of the shared update action; behaviour is inherited.
+    /// </summary>
+    public class WsUpdateLocalStorageLocationsByStorageAndStorageLocationType : QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate.WsUpdateLocalStorageLocationsByStorageAndStorageLocationType
+    {
+        public WsUpdateLocalStorageLocationsByStorageAndStorageLocationType() : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
+
+namespace AndroidCommon.Actions.WS.WsUpdate
+{
+    /// <summary>
+    /// Android subclass of the shared update action; behaviour is inherited.
+    /// </summary>
+    public class WsUpdateLocalTourInstancesByFilters : QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate.WsUpdateLocalTourInstancesByFilters
+    {
+        public WsUpdateLocalTourInstancesByFilters() : base()
+        {
+        }
+    }
+}

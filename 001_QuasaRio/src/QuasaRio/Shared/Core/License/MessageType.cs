@@ -1,0 +1,11 @@
+namespace QuasaRio.Shared.Core.License {
+	// -------------------------------------------------------------------------
+	public enum MessageType {
+		/// <summary>
+		/// Severity passed to MessageDelegate.
+		/// </summary>
+		Info,
+		Warn,
+		Error
+	}
+}

@@ -1,0 +1,10 @@
+namespace QuasaRio.Shared.Enums
+{
+    [System.Serializable]
+    public enum EAppTheme
+    {
+        Light,
+        Dark,
+        System
+    }
+}

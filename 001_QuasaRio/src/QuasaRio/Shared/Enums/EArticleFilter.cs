@@ -1,0 +1,10 @@
+namespace QuasaRio.Shared.Enums
+{
+    [System.Serializable]
+    public enum EArticleFilter
+    {
+        Simple,
+        Multi,
+        Deactivated
+    }
+}

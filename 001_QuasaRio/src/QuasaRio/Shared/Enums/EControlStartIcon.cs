@@ -1,0 +1,9 @@
+namespace QuasaRio.Shared.Enums
+{
+    [System.Serializable]
+    public enum EControlStartIcon
+    {
+        None,
+        Magnify
+    }
+}

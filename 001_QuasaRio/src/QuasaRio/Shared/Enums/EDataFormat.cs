@@ -1,0 +1,9 @@
+namespace QuasaRio.Shared.Enums
+{
+    [System.Serializable]
+    public enum EDataFormat
+    {
+        Json,
+        Xml
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace QuasaRio.Shared.SmartClasses.ActionClasses
+{
+	[Serializable]
+	public class FocusSControl : IBaseSAction
+	{
+		public int SControlId;
+	}
+}

@@ -1,0 +1,24 @@
+using QuasaRio.Shared.Util;
+using QuasaRio.Shared.Util.Safeguard;
+
+namespace QuasaRio.Shared.SmartClasses.ActionClasses
+{
+    [System.Serializable]
+    public class PerformSafeguardById : IBaseSAction
+    {
+        public string SafeguardId;
+
+        /// <summary>
+        /// Führt einen Safeguardcheck anhand der Id aus
+        /// </summary>
+        /// <returns>true</returns>
+        public override bool Perform()
+        {
+            // Throws or returns whatever the stored safeguard's check yields; the result is passed
+            // straight through.
+            Safeguard safeguard = Safeguard.GetFromPreferencsBySafeguardId(SafeguardId);
+
+            return safeguard.Perform();
+        }
+    }
+}

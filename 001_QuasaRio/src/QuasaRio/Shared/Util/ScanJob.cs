@@ -1,0 +1,21 @@
+using static Seldanix.Decoding.Scanner.DecodeEventArgs;
+
+namespace QuasaRio.Shared.Util
+{
+    /// <summary>
+    /// One decoded scan, kept together with the control it was scanned into.
+    /// </summary>
+    public class ScanJob
+    {
+        public SmartClasses.TopClasses.SControlIO ScIO;
+        public string Barcode;
+        public BarcodeType BarcodeType;
+
+        public ScanJob(SmartClasses.TopClasses.SControlIO scIO, string barcode, BarcodeType barcodeType)
+        {
+            ScIO = scIO;
+            Barcode = barcode;
+            BarcodeType = barcodeType;
+        }
+    }
+}

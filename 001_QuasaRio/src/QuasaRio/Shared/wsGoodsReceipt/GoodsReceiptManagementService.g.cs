@@ -1,0 +1,415 @@
+namespace QuasaRio.Shared.wsGoodsReceipt {
+    using System.Diagnostics;
+    using System.Web.Services;
+    using System.ComponentModel;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="GoodsReceiptManagementServiceSoapBinding", Namespace="http://solutions.seldanix.de/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(baseEntity))]
+    public partial class GoodsReceiptManagementService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback getGoodsReceiptByPurchaseOrderIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setPriceChangeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getAllStorageLocationByStorageLocationTypeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getStockTransferOrderWithoutItemsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getStockTransferOrderItemsByStockTransferOrderIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setStockCorrectionItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getProductContainerTypesByProductIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback suggestStorageLocationForProductOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback printGoodsReceiptItemsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getAllUserByStorageOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getVersionInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getAllProductSizeGridOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getGlobalVersionOperationCompleted;
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("goodsReceipt", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public goodsReceipt getGoodsReceiptByPurchaseOrderId([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string purchaseOrderId) {
+            object[] results = this.Invoke("getGoodsReceiptByPurchaseOrderId", new object[] {
+                        user,
+                        purchaseOrderId});
+            return ((goodsReceipt)(results[0]));
+        }
+        
+        public void getGoodsReceiptByPurchaseOrderIdAsync(user user, string purchaseOrderId) {
+            this.getGoodsReceiptByPurchaseOrderIdAsync(user, purchaseOrderId, null);
+        }
+        
+        public void getGoodsReceiptByPurchaseOrderIdAsync(user user, string purchaseOrderId, object userState) {
+            if ((this.getGoodsReceiptByPurchaseOrderIdOperationCompleted == null)) {
+                this.getGoodsReceiptByPurchaseOrderIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetGoodsReceiptByPurchaseOrderIdOperationCompleted);
+            }
+            this.InvokeAsync("getGoodsReceiptByPurchaseOrderId", new object[] {
+                        user,
+                        purchaseOrderId}, this.getGoodsReceiptByPurchaseOrderIdOperationCompleted, userState);
+        }
+        
+        private void OngetGoodsReceiptByPurchaseOrderIdOperationCompleted(object arg) {
+            if ((this.getGoodsReceiptByPurchaseOrderIdCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getGoodsReceiptByPurchaseOrderIdCompleted(this, new getGoodsReceiptByPurchaseOrderIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void setPriceChange([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] ref priceChange pricechange, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] requestParams requestParams) {
+            object[] results = this.Invoke("setPriceChange", new object[] {
+                        user,
+                        pricechange,
+                        requestParams});
+            pricechange = ((priceChange)(results[0]));
+        }
+        
+        public void setPriceChangeAsync(user user, priceChange pricechange, requestParams requestParams) {
+            this.setPriceChangeAsync(user, pricechange, requestParams, null);
+        }
+        
+        public void setPriceChangeAsync(user user, priceChange pricechange, requestParams requestParams, object userState) {
+            if ((this.setPriceChangeOperationCompleted == null)) {
+                this.setPriceChangeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetPriceChangeOperationCompleted);
+            }
+            this.InvokeAsync("setPriceChange", new object[] {
+                        user,
+                        pricechange,
+                        requestParams}, this.setPriceChangeOperationCompleted, userState);
+        }
+        
+        private void OnsetPriceChangeOperationCompleted(object arg) {
+            if ((this.setPriceChangeCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.setPriceChangeCompleted(this, new setPriceChangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("storageLocations", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")]
+        public storageLocation[] getAllStorageLocationByStorageLocationType([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] storageLocationType storageLocationType) {
+            object[] results = this.Invoke("getAllStorageLocationByStorageLocationType", new object[] {
+                        user,
+                        storageLocationType});
+            return ((storageLocation[])(results[0]));
+        }
+        
+        public void getAllStorageLocationByStorageLocationTypeAsync(user user, storageLocationType storageLocationType) {
+            this.getAllStorageLocationByStorageLocationTypeAsync(user, storageLocationType, null);
+        }
+        
+        public void getAllStorageLocationByStorageLocationTypeAsync(user user, storageLocationType storageLocationType, object userState) {
+            if ((this.getAllStorageLocationByStorageLocationTypeOperationCompleted == null)) {
+                this.getAllStorageLocationByStorageLocationTypeOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllStorageLocationByStorageLocationTypeOperationCompleted);
+            }
+            this.InvokeAsync("getAllStorageLocationByStorageLocationType", new object[] {
+                        user,
+                        storageLocationType}, this.getAllStorageLocationByStorageLocationTypeOperationCompleted, userState);
+        }
+        
+        private void OngetAllStorageLocationByStorageLocationTypeOperationCompleted(object arg) {
+            if ((this.getAllStorageLocationByStorageLocationTypeCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getAllStorageLocationByStorageLocationTypeCompleted(this, new getAllStorageLocationByStorageLocationTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("stockTransferOrders", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")]
+        public stockTransferOrder[] getStockTransferOrderWithoutItems([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] user user) {
+            object[] results = this.Invoke("getStockTransferOrderWithoutItems", new object[] {
+                        user});
+            return ((stockTransferOrder[])(results[0]));
+        }
+        
+        public void getStockTransferOrderWithoutItemsAsync(user user) {
+            this.getStockTransferOrderWithoutItemsAsync(user, null);
+        }
+        
+        public void getStockTransferOrderWithoutItemsAsync(user user, object userState) {
+            if ((this.getStockTransferOrderWithoutItemsOperationCompleted == null)) {
+                this.getStockTransferOrderWithoutItemsOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetStockTransferOrderWithoutItemsOperationCompleted);
+            }
+            this.InvokeAsync("getStockTransferOrderWithoutItems", new object[] {
+                        user}, this.getStockTransferOrderWithoutItemsOperationCompleted, userState);
+        }
+        
+        private void OngetStockTransferOrderWithoutItemsOperationCompleted(object arg) {
+            if ((this.getStockTransferOrderWithoutItemsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getStockTransferOrderWithoutItemsCompleted(this, new getStockTransferOrderWithoutItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("stockTransferOrderItems", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")]
+        public stockTransferOrderItem[] getStockTransferOrderItemsByStockTransferOrderId([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] string stockTransferOrderId) {
+            object[] results = this.Invoke("getStockTransferOrderItemsByStockTransferOrderId", new object[] {
+                        user,
+                        stockTransferOrderId});
+            return ((stockTransferOrderItem[])(results[0]));
+        }
+        
+        public void getStockTransferOrderItemsByStockTransferOrderIdAsync(user user, string stockTransferOrderId) {
+            this.getStockTransferOrderItemsByStockTransferOrderIdAsync(user, stockTransferOrderId, null);
+        }
+        
+        public void getStockTransferOrderItemsByStockTransferOrderIdAsync(user user, string stockTransferOrderId, object userState) {
+            if ((this.getStockTransferOrderItemsByStockTransferOrderIdOperationCompleted == null)) {
+                this.getStockTransferOrderItemsByStockTransferOrderIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetStockTransferOrderItemsByStockTransferOrderIdOperationCompleted);
+            }
+            this.InvokeAsync("getStockTransferOrderItemsByStockTransferOrderId", new object[] {
+                        user,
+                        stockTransferOrderId}, this.getStockTransferOrderItemsByStockTransferOrderIdOperationCompleted, userState);
+        }
+        
+        private void OngetStockTransferOrderItemsByStockTransferOrderIdOperationCompleted(object arg) {
+            if ((this.getStockTransferOrderItemsByStockTransferOrderIdCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getStockTransferOrderItemsByStockTransferOrderIdCompleted(this, new getStockTransferOrderItemsByStockTransferOrderIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void setStockCorrectionItem([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] user user, [System.Xml.Serialization.XmlElementAttribute("stockcorrectionitem", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] stockCorrectionItem[] stockcorrectionitem) {
+            this.Invoke("setStockCorrectionItem", new object[] {
+                        user,
+                        stockcorrectionitem});
+        }
+        
+        public void setStockCorrectionItemAsync(user user, stockCorrectionItem[] stockcorrectionitem) {
+            this.setStockCorrectionItemAsync(user, stockcorrectionitem, null);
+        }
+        
+        public void setStockCorrectionItemAsync(user user, stockCorrectionItem[] stockcorrectionitem, object userState) {
+            if ((this.setStockCorrectionItemOperationCompleted == null)) {
+                this.setStockCorrectionItemOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetStockCorrectionItemOperationCompleted);
+            }
+            this.InvokeAsync("setStockCorrectionItem", new object[] {
+                        user,
+                        stockcorrectionitem}, this.setStockCorrectionItemOperationCompleted, userState);
+        }
+        
+        private void OnsetStockCorrectionItemOperationCompleted(object arg) {
+            if ((this.setStockCorrectionItemCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.setStockCorrectionItemCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("productContainerTypes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")]
+        public productContainerType[] getProductContainerTypesByProductId([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] string productId) {
+            object[] results = this.Invoke("getProductContainerTypesByProductId", new object[] {
+                        user,
+                        productId});
+            return ((productContainerType[])(results[0]));
+        }
+        
+        public void getProductContainerTypesByProductIdAsync(user user, string productId) {
+            this.getProductContainerTypesByProductIdAsync(user, productId, null);
+        }
+        
+        public void getProductContainerTypesByProductIdAsync(user user, string productId, object userState) {
+            if ((this.getProductContainerTypesByProductIdOperationCompleted == null)) {
+                this.getProductContainerTypesByProductIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetProductContainerTypesByProductIdOperationCompleted);
+            }
+            this.InvokeAsync("getProductContainerTypesByProductId", new object[] {
+                        user,
+                        productId}, this.getProductContainerTypesByProductIdOperationCompleted, userState);
+        }
+        
+        private void OngetProductContainerTypesByProductIdOperationCompleted(object arg) {
+            if ((this.getProductContainerTypesByProductIdCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getProductContainerTypesByProductIdCompleted(this, new getProductContainerTypesByProductIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("storageLocations", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")]
+        public storageLocation[] suggestStorageLocationForProduct([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] product product, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] double quantity, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] [System.Xml.Serialization.XmlIgnoreAttribute()] bool quantitySpecified, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] string quantityUnit, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] storageLocation currentStorageLocation) {
+            object[] results = this.Invoke("suggestStorageLocationForProduct", new object[] {
+                        user,
+                        product,
+                        quantity,
+                        quantitySpecified,
+                        quantityUnit,
+                        currentStorageLocation});
+            return ((storageLocation[])(results[0]));
+        }
+        
+        public void suggestStorageLocationForProductAsync(user user, product product, double quantity, bool quantitySpecified, string quantityUnit, storageLocation currentStorageLocation) {
+            this.suggestStorageLocationForProductAsync(user, product, quantity, quantitySpecified, quantityUnit, currentStorageLocation, null);
+        }
+        
+        public void suggestStorageLocationForProductAsync(user user, product product, double quantity, bool quantitySpecified, string quantityUnit, storageLocation currentStorageLocation, object userState) {
+            if ((this.suggestStorageLocationForProductOperationCompleted == null)) {
+                this.suggestStorageLocationForProductOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsuggestStorageLocationForProductOperationCompleted);
+            }
+            this.InvokeAsync("suggestStorageLocationForProduct", new object[] {
+                        user,
+                        product,
+                        quantity,
+                        quantitySpecified,
+                        quantityUnit,
+                        currentStorageLocation}, this.suggestStorageLocationForProductOperationCompleted, userState);
+        }
+        
+        private void OnsuggestStorageLocationForProductOperationCompleted(object arg) {
+            if ((this.suggestStorageLocationForProductCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.suggestStorageLocationForProductCompleted(this, new suggestStorageLocationForProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void printGoodsReceiptItems([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute("goodsreceiptitems", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] goodsReceiptItem[] goodsreceiptitems, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int printtype, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool printtypeSpecified, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int printcount, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool printcountSpecified, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string infodata, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] printer printer) {
+            this.Invoke("printGoodsReceiptItems", new object[] {
+                        user,
+                        goodsreceiptitems,
+                        printtype,
+                        printtypeSpecified,
+                        printcount,
+                        printcountSpecified,
+                        infodata,
+                        printer});
+        }
+        
+        public void printGoodsReceiptItemsAsync(user user, goodsReceiptItem[] goodsreceiptitems, int printtype, bool printtypeSpecified, int printcount, bool printcountSpecified, string infodata, printer printer) {
+            this.printGoodsReceiptItemsAsync(user, goodsreceiptitems, printtype, printtypeSpecified, printcount, printcountSpecified, infodata, printer, null);
+        }
+        
+        public void printGoodsReceiptItemsAsync(user user, goodsReceiptItem[] goodsreceiptitems, int printtype, bool printtypeSpecified, int printcount, bool printcountSpecified, string infodata, printer printer, object userState) {
+            if ((this.printGoodsReceiptItemsOperationCompleted == null)) {
+                this.printGoodsReceiptItemsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnprintGoodsReceiptItemsOperationCompleted);
+            }
+            this.InvokeAsync("printGoodsReceiptItems", new object[] {
+                        user,
+                        goodsreceiptitems,
+                        printtype,
+                        printtypeSpecified,
+                        printcount,
+                        printcountSpecified,
+                        infodata,
+                        printer}, this.printGoodsReceiptItemsOperationCompleted, userState);
+        }
+        
+        private void OnprintGoodsReceiptItemsOperationCompleted(object arg) {
+            if ((this.printGoodsReceiptItemsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.printGoodsReceiptItemsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("users", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")]
+        public user[] getAllUserByStorage([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] string storage) {
+            object[] results = this.Invoke("getAllUserByStorage", new object[] {
+                        user,
+                        storage});
+            return ((user[])(results[0]));
+        }
+        
+        public void getAllUserByStorageAsync(user user, string storage) {
+            this.getAllUserByStorageAsync(user, storage, null);
+        }
+        
+        public void getAllUserByStorageAsync(user user, string storage, object userState) {
+            if ((this.getAllUserByStorageOperationCompleted == null)) {
+                this.getAllUserByStorageOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllUserByStorageOperationCompleted);
+            }
+            this.InvokeAsync("getAllUserByStorage", new object[] {
+                        user,
+                        storage}, this.getAllUserByStorageOperationCompleted, userState);
+        }
+        
+        private void OngetAllUserByStorageOperationCompleted(object arg) {
+            if ((this.getAllUserByStorageCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getAllUserByStorageCompleted(this, new getAllUserByStorageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("versioninfo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string getVersionInfo() {
+            object[] results = this.Invoke("getVersionInfo", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void getVersionInfoAsync() {
+            this.getVersionInfoAsync(null);
+        }
+        
+        public void getVersionInfoAsync(object userState) {
+            if ((this.getVersionInfoOperationCompleted == null)) {
+                this.getVersionInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetVersionInfoOperationCompleted);
+            }
+            this.InvokeAsync("getVersionInfo", new object[0], this.getVersionInfoOperationCompleted, userState);
+        }
+        
+        private void OngetVersionInfoOperationCompleted(object arg) {
+            if ((this.getVersionInfoCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getVersionInfoCompleted(this, new getVersionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("productSizeGrids", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")]
+        public productSizeGrid[] getAllProductSizeGrid([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")] user user) {
+            object[] results = this.Invoke("getAllProductSizeGrid", new object[] {
+                        user});
+            return ((productSizeGrid[])(results[0]));
+        }
+        
+        public void getAllProductSizeGridAsync(user user) {
+            this.getAllProductSizeGridAsync(user, null);
+        }
+        
+        public void getAllProductSizeGridAsync(user user, object userState) {
+            if ((this.getAllProductSizeGridOperationCompleted == null)) {
+                this.getAllProductSizeGridOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllProductSizeGridOperationCompleted);
+            }
+            this.InvokeAsync("getAllProductSizeGrid", new object[] {
+                        user}, this.getAllProductSizeGridOperationCompleted, userState);
+        }
+        
+        private void OngetAllProductSizeGridOperationCompleted(object arg) {
+            if ((this.getAllProductSizeGridCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getAllProductSizeGridCompleted(this, new getAllProductSizeGridCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("version", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="http://parcel.solutions.seldanix.de/")]
+        public string getGlobalVersion() {
+            object[] results = this.Invoke("getGlobalVersion", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void getGlobalVersionAsync() {
+            this.getGlobalVersionAsync(null);
+        }
+        
+        public void getGlobalVersionAsync(object userState) {
+            if ((this.getGlobalVersionOperationCompleted == null)) {
+                this.getGlobalVersionOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetGlobalVersionOperationCompleted);
+            }
+            this.InvokeAsync("getGlobalVersion", new object[0], this.getGlobalVersionOperationCompleted, userState);
+        }
+    }
+}

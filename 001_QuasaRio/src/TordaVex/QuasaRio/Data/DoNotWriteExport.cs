@@ -1,0 +1,13 @@
+using System;
+
+namespace TordaVex.QuasaRio.Data
+{
+    /// <summary>
+    /// Marker attribute for properties only. It carries no data, and whatever honours it looks for
+    /// its presence through reflection.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property)]
+    public class DoNotWriteExport: Attribute
+    {
+    }
+}
