@@ -8,7 +8,7 @@ namespace QuasaRio.Shared.wsFieldForce {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fieldservice.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
     public class articleExchangeItem {
         
         private int idField;
@@ -280,7 +280,7 @@ namespace QuasaRio.Shared.wsFieldForce {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fieldservice.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
     public class articleExchange {
         
         private bool acknowledgementsField;

@@ -13,7 +13,7 @@ namespace QuasaRio.Shared.wsGoodsReceipt
     [GeneratedCode("System.Xml", "4.7.3056.0")]
     [DebuggerStepThrough]
     [DesignerCategory("code")]
-    [XmlType(Namespace = "http://solutions.example/")]
+    [XmlType(Namespace = "http://solutions.seldanix.de/")]
     public class measurementType
     {
         [XmlElement(Form = XmlSchemaForm.Unqualified)]
@@ -27,7 +27,7 @@ namespace QuasaRio.Shared.wsGoodsReceipt
     [GeneratedCode("System.Xml", "4.7.3056.0")]
     [DebuggerStepThrough]
     [DesignerCategory("code")]
-    [XmlType(Namespace = "http://solutions.example/")]
+    [XmlType(Namespace = "http://solutions.seldanix.de/")]
     public class customerProduct
     {
         [XmlElement(Form = XmlSchemaForm.Unqualified)]
@@ -68,7 +68,7 @@ namespace QuasaRio.Shared.wsGoodsReceipt
     [GeneratedCode("System.Xml", "4.7.3056.0")]
     [DebuggerStepThrough]
     [DesignerCategory("code")]
-    [XmlType(Namespace = "http://solutions.example/")]
+    [XmlType(Namespace = "http://solutions.seldanix.de/")]
     public class productBrand
     {
         [XmlElement(Form = XmlSchemaForm.Unqualified)]
@@ -82,7 +82,7 @@ namespace QuasaRio.Shared.wsGoodsReceipt
     [GeneratedCode("System.Xml", "4.7.3056.0")]
     [DebuggerStepThrough]
     [DesignerCategory("code")]
-    [XmlType(Namespace = "http://solutions.example/")]
+    [XmlType(Namespace = "http://solutions.seldanix.de/")]
     public class productLanguage
     {
         [XmlElement(Form = XmlSchemaForm.Unqualified)]
@@ -102,7 +102,7 @@ namespace QuasaRio.Shared.wsGoodsReceipt
     [GeneratedCode("System.Xml", "4.7.3056.0")]
     [DebuggerStepThrough]
     [DesignerCategory("code")]
-    [XmlType(Namespace = "http://solutions.example/")]
+    [XmlType(Namespace = "http://solutions.seldanix.de/")]
     public class productVariant
     {
         [XmlElement(Form = XmlSchemaForm.Unqualified)]
@@ -179,7 +179,7 @@ namespace QuasaRio.Shared.wsGoodsReceipt
     [GeneratedCode("System.Xml", "4.7.3056.0")]
     [DebuggerStepThrough]
     [DesignerCategory("code")]
-    [XmlType(Namespace = "http://solutions.example/")]
+    [XmlType(Namespace = "http://solutions.seldanix.de/")]
     public class storage
     {
         [XmlElement(Form = XmlSchemaForm.Unqualified)]
@@ -307,7 +307,7 @@ namespace QuasaRio.Shared.wsGoodsReceipt
     [GeneratedCode("System.Xml", "4.7.3056.0")]
     [DebuggerStepThrough]
     [DesignerCategory("code")]
-    [XmlType(Namespace = "http://solutions.example/")]
+    [XmlType(Namespace = "http://solutions.seldanix.de/")]
     public class storageItem
     {
         [XmlElement(Form = XmlSchemaForm.Unqualified)]
@@ -357,7 +357,7 @@ namespace QuasaRio.Shared.wsGoodsReceipt
     [GeneratedCode("System.Xml", "4.7.3056.0")]
     [DebuggerStepThrough]
     [DesignerCategory("code")]
-    [XmlType(Namespace = "http://solutions.example/")]
+    [XmlType(Namespace = "http://solutions.seldanix.de/")]
     public class storageLocation
     {
         [XmlElement(Form = XmlSchemaForm.Unqualified)]

@@ -28,7 +28,7 @@ namespace QuasaRio.Shared.wsPayment {
         private System.Threading.SendOrPostCallback getStockTransferOrderWithoutItemsOperationCompleted;
 
         /// <remarks/>
-        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("freightCarrier", Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public freightCarrier getFreightCarrierById([System.Xml.Serialization.XmlElementAttribute(Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://solutions.seldanix.de/")] string freightCarrierId) {
             // Invoke maps the array to the method parameters by position, so the array order must
@@ -75,7 +75,7 @@ namespace QuasaRio.Shared.wsPayment {
         }
 
         /// <remarks/>
-        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("message", Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public message[] getMessageAfterDate([System.Xml.Serialization.XmlElementAttribute(Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://solutions.seldanix.de/")] System.DateTime creationdate, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://solutions.seldanix.de/")] [System.Xml.Serialization.XmlIgnoreAttribute()] bool creationdateSpecified) {
             // creationdateSpecified has to stay in the array right after creationdate, because the
@@ -118,7 +118,7 @@ namespace QuasaRio.Shared.wsPayment {
         }
 
         /// <remarks/>
-        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("settings", Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public settings getSettingByKey([System.Xml.Serialization.XmlElementAttribute(Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://solutions.seldanix.de/")] string key) {
             object[] results = this.Invoke("getSettingByKey", new object[] {
@@ -150,7 +150,7 @@ namespace QuasaRio.Shared.wsPayment {
         }
 
         /// <remarks/>
-        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("storagelocations", Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public storageLocation[] getAllStorageLocation([System.Xml.Serialization.XmlElementAttribute(Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user) {
             object[] results = this.Invoke("getAllStorageLocation", new object[] {
@@ -181,7 +181,7 @@ namespace QuasaRio.Shared.wsPayment {
         }
 
         /// <remarks/>
-        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("stockTransferOrder", Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public stockTransferOrder getStockTransferOrderByDocumentNo([System.Xml.Serialization.XmlElementAttribute(Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user arg0, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://solutions.seldanix.de/")] string arg1) {
             // arg1 is the document number that is looked up. A document number with no match
@@ -215,7 +215,7 @@ namespace QuasaRio.Shared.wsPayment {
         }
 
         /// <remarks/>
-        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("storageSections", Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public string[] getAllStorageLocationDistinctStorageSection([System.Xml.Serialization.XmlElementAttribute(Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user) {
             object[] results = this.Invoke("getAllStorageLocationDistinctStorageSection", new object[] {
@@ -245,7 +245,7 @@ namespace QuasaRio.Shared.wsPayment {
         }
         
         /// <remarks/>
-        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("stockTransferOrders", Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public stockTransferOrder[] getStockTransferOrdersByFilters([System.Xml.Serialization.XmlElementAttribute(Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] queryFilter queryFilter, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] customFilter customFilter) {
             // All three arguments travel in one request, in signature order.
@@ -280,7 +280,7 @@ namespace QuasaRio.Shared.wsPayment {
         }
 
         /// <remarks/>
-        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("productContainerTypes", Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public productContainerType[] getProductContainerTypesByProductId([System.Xml.Serialization.XmlElementAttribute(Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://solutions.seldanix.de/")] string productId) {
             object[] results = this.Invoke("getProductContainerTypesByProductId", new object[] {
@@ -312,7 +312,7 @@ namespace QuasaRio.Shared.wsPayment {
         }
 
         /// <remarks/>
-        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("storageLocations", Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public storageLocation[] suggestStorageLocationForProduct([System.Xml.Serialization.XmlElementAttribute(Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] product product, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] double quantity, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://solutions.seldanix.de/")] [System.Xml.Serialization.XmlIgnoreAttribute()] bool quantitySpecified, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://solutions.seldanix.de/")] string quantityUnit, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://solutions.seldanix.de/")] storageLocation currentStorageLocation) {
             // quantitySpecified must directly follow quantity in this array to stay paired with
@@ -359,7 +359,7 @@ namespace QuasaRio.Shared.wsPayment {
         }
 
         /// <remarks/>
-        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("stockTransferOrderItems", Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public stockTransferOrderItem[] getStockTransferOrderItemsByStockTransferOrderId([System.Xml.Serialization.XmlElementAttribute(Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://solutions.seldanix.de/")] string stockTransferOrderId) {
             object[] results = this.Invoke("getStockTransferOrderItemsByStockTransferOrderId", new object[] {
@@ -391,7 +391,7 @@ namespace QuasaRio.Shared.wsPayment {
         }
 
         /// <remarks/>
-        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void setStockCorrectionItem([System.Xml.Serialization.XmlElementAttribute(Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user, [System.Xml.Serialization.XmlElementAttribute("stockcorrectionitem", Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] stockCorrectionItem[] stockcorrectionitem) {
             // The operation has no return value. Success shows only as the absence of an
             // exception, and a SOAP fault is thrown from Invoke.
@@ -428,7 +428,7 @@ namespace QuasaRio.Shared.wsPayment {
         }
 
         /// <remarks/>
-        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("productionOrders", Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public productionOrder[] getAllProductionOrderWithoutItems([System.Xml.Serialization.XmlElementAttribute(Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user) {
             object[] results = this.Invoke("getAllProductionOrderWithoutItems", new object[] {
@@ -458,7 +458,7 @@ namespace QuasaRio.Shared.wsPayment {
         }
 
         /// <remarks/>
-        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://payment.solutions.seldanix.de/", ResponseNamespace="http://payment.solutions.seldanix.de/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("stockTransferOrders", Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public stockTransferOrder[] getStockTransferOrderWithoutItems([System.Xml.Serialization.XmlElementAttribute(Namespace="http://solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user) {
             object[] results = this.Invoke("getStockTransferOrderWithoutItems", new object[] {

@@ -51,7 +51,7 @@ namespace QuasaRio.Shared.wsPicking
         /// the request is not understood.
         /// </summary>
         [SoapDocumentMethod("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-        public void setPrint([XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] user user, [XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] print print)
+        public void setPrint([XmlElement(Form = XmlSchemaForm.Unqualified)] user user, [XmlElement(Form = XmlSchemaForm.Unqualified)] print print)
         {
             // One-way in effect: nothing comes back but a possible SOAP fault, which Invoke
             // throws.
@@ -94,7 +94,7 @@ namespace QuasaRio.Shared.wsPicking
         /// filled in by the service reach the caller.
         /// </summary>
         [SoapDocumentMethod("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-        public void setProduct([XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] user user, [XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] ref product product)
+        public void setProduct([XmlElement(Form = XmlSchemaForm.Unqualified)] user user, [XmlElement(Form = XmlSchemaForm.Unqualified)] ref product product)
         {
             object[] results = Invoke("setProduct", new object[] { user, product });
             // The caller's variable now refers to the object read from the response, not the one
@@ -134,8 +134,8 @@ namespace QuasaRio.Shared.wsPicking
         /// Renaming the element here stops the array from being filled.
         /// </summary>
         [SoapDocumentMethod("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-        [return: XmlElement("printers", Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")]
-        public printer[] getPrinter([XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] user user)
+        [return: XmlElement("printers", Form = XmlSchemaForm.Unqualified)]
+        public printer[] getPrinter([XmlElement(Form = XmlSchemaForm.Unqualified)] user user)
         {
             // Results holds the return value at index 0. This operation has no out or ref
             // parameters, so there is nothing after it.
@@ -171,8 +171,8 @@ namespace QuasaRio.Shared.wsPicking
         /// element.
         /// </summary>
         [SoapDocumentMethod("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-        [return: XmlElement("productionOrders", Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")]
-        public productionOrder[] getAllProductionOrder([XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] user user)
+        [return: XmlElement("productionOrders", Form = XmlSchemaForm.Unqualified)]
+        public productionOrder[] getAllProductionOrder([XmlElement(Form = XmlSchemaForm.Unqualified)] user user)
         {
             object[] results = Invoke("getAllProductionOrder", new object[] { user });
             return (productionOrder[])results[0];
@@ -206,7 +206,7 @@ namespace QuasaRio.Shared.wsPicking
         /// service returns.
         /// </summary>
         [SoapDocumentMethod("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-        public void setCustomer([XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] user user, [XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] ref customer customer)
+        public void setCustomer([XmlElement(Form = XmlSchemaForm.Unqualified)] user user, [XmlElement(Form = XmlSchemaForm.Unqualified)] ref customer customer)
         {
             object[] results = Invoke("setCustomer", new object[] { user, customer });
             customer = (customer)results[0];
@@ -281,8 +281,8 @@ namespace QuasaRio.Shared.wsPicking
         /// a null or empty batch number is matched.
         /// </summary>
         [SoapDocumentMethod("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-        [return: XmlElement("storages", Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")]
-        public storage[] getStoragesByProductAndBatchNo([XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] user user, [XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] product product, [XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] string batchNo)
+        [return: XmlElement("storages", Form = XmlSchemaForm.Unqualified)]
+        public storage[] getStoragesByProductAndBatchNo([XmlElement(Form = XmlSchemaForm.Unqualified)] user user, [XmlElement(Form = XmlSchemaForm.Unqualified)] product product, [XmlElement(Form = XmlSchemaForm.Unqualified)] string batchNo)
         {
             object[] results = Invoke("getStoragesByProductAndBatchNo", new object[] { user, product, batchNo });
             return (storage[])results[0];
@@ -316,8 +316,8 @@ namespace QuasaRio.Shared.wsPicking
         /// other list operations. It has to stay that way to match the response.
         /// </summary>
         [SoapDocumentMethod("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-        [return: XmlElement("cart", Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")]
-        public cart[] getAllCarts([XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] user user)
+        [return: XmlElement("cart", Form = XmlSchemaForm.Unqualified)]
+        public cart[] getAllCarts([XmlElement(Form = XmlSchemaForm.Unqualified)] user user)
         {
             object[] results = Invoke("getAllCarts", new object[] { user });
             return (cart[])results[0];
@@ -351,8 +351,8 @@ namespace QuasaRio.Shared.wsPicking
         /// name. Matching is case-sensitive.
         /// </summary>
         [SoapDocumentMethod("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-        [return: XmlElement("productbarcodes", Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")]
-        public productBarcode[] getAllProductBarcodes([XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] user user)
+        [return: XmlElement("productbarcodes", Form = XmlSchemaForm.Unqualified)]
+        public productBarcode[] getAllProductBarcodes([XmlElement(Form = XmlSchemaForm.Unqualified)] user user)
         {
             object[] results = Invoke("getAllProductBarcodes", new object[] { user });
             return (productBarcode[])results[0];
@@ -428,8 +428,8 @@ namespace QuasaRio.Shared.wsPicking
         /// compared against, and the result may hold several products.
         /// </summary>
         [SoapDocumentMethod("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-        [return: XmlElement("products", Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")]
-        public product[] findProducts([XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] user user, [XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] string anynumber)
+        [return: XmlElement("products", Form = XmlSchemaForm.Unqualified)]
+        public product[] findProducts([XmlElement(Form = XmlSchemaForm.Unqualified)] user user, [XmlElement(Form = XmlSchemaForm.Unqualified)] string anynumber)
         {
             object[] results = Invoke("findProducts", new object[] { user, anynumber });
             return (product[])results[0];
@@ -463,8 +463,8 @@ namespace QuasaRio.Shared.wsPicking
         /// products.
         /// </summary>
         [SoapDocumentMethod("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-        [return: XmlElement("products", Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")]
-        public product[] getProductByVendorArticleNumber([XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] user user, [XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] string vendorArticleNumber)
+        [return: XmlElement("products", Form = XmlSchemaForm.Unqualified)]
+        public product[] getProductByVendorArticleNumber([XmlElement(Form = XmlSchemaForm.Unqualified)] user user, [XmlElement(Form = XmlSchemaForm.Unqualified)] string vendorArticleNumber)
         {
             object[] results = Invoke("getProductByVendorArticleNumber", new object[] { user, vendorArticleNumber });
             return (product[])results[0];
@@ -498,8 +498,8 @@ namespace QuasaRio.Shared.wsPicking
         /// nothing comes back for an unknown id.
         /// </summary>
         [SoapDocumentMethod("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-        [return: XmlElement("storageLocation", Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")]
-        public storageLocation getStorageLocationById([XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] user user, [XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] string storageLocationId)
+        [return: XmlElement("storageLocation", Form = XmlSchemaForm.Unqualified)]
+        public storageLocation getStorageLocationById([XmlElement(Form = XmlSchemaForm.Unqualified)] user user, [XmlElement(Form = XmlSchemaForm.Unqualified)] string storageLocationId)
         {
             object[] results = Invoke("getStorageLocationById", new object[] { user, storageLocationId });
             return (storageLocation)results[0];
@@ -532,8 +532,8 @@ namespace QuasaRio.Shared.wsPicking
         /// Returns a single product element for the given id.
         /// </summary>
         [SoapDocumentMethod("", RequestNamespace = "http://solutions.seldanix.de/", ResponseNamespace = "http://solutions.seldanix.de/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-        [return: XmlElement("product", Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")]
-        public product getProductById([XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] user user, [XmlElement(Form = XmlSchemaForm.Unqualified, Namespace = "http://parcel.solutions.seldanix.de/")] string id)
+        [return: XmlElement("product", Form = XmlSchemaForm.Unqualified)]
+        public product getProductById([XmlElement(Form = XmlSchemaForm.Unqualified)] user user, [XmlElement(Form = XmlSchemaForm.Unqualified)] string id)
         {
             object[] results = Invoke("getProductById", new object[] { user, id });
             return (product)results[0];

@@ -8,7 +8,7 @@ namespace QuasaRio.Shared.wsSurvey {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://survey.solutions.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://survey.solutions.seldanix.de/")]
     public class productCustomerPrice {
         
         private string articlenoField;

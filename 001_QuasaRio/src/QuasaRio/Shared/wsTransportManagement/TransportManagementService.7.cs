@@ -5,36 +5,6 @@ namespace QuasaRio.Shared.wsTransportManagement {
     using System.Xml.Serialization;
 
     public partial class TransportManagementService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        /// <summary>
-        /// One completion delegate per operation. Each stays null until that operation's first
-        /// background call and is then kept for the life of the instance.
-        /// </summary>
-        private System.Threading.SendOrPostCallback newShipmentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getStoragesByArticleNoAndStoragebinCodeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getContainerTransferOrdersByFiltersOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback setSignOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllClientsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getProductByEanOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback setDeliveryTransportItemImageByAttachmentIdOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback addCustomerOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback setDeviceSystemInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getContainerTypesByStoragebinCodeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllContainerTypesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback printStockTransferItemsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAllCartUsageTypesOperationCompleted;
 
         /// <summary>
         /// Forwards the outcome of a getProductByBarcode background call to its event, passing the
@@ -56,7 +26,7 @@ namespace QuasaRio.Shared.wsTransportManagement {
         /// WebException.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void newShipment([System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] shipment shipment) {
+        public void newShipment([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] shipment shipment) {
             this.Invoke("newShipment", new object[] {
                         user,
                         shipment});
@@ -98,8 +68,8 @@ namespace QuasaRio.Shared.wsTransportManagement {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("storages", Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public storage[] getStoragesByArticleNoAndStoragebinCode([System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string storagebinCode, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string articleNo) {
+        [return: System.Xml.Serialization.XmlElementAttribute("storages", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public storage[] getStoragesByArticleNoAndStoragebinCode([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string storagebinCode, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string articleNo) {
             // The reply has a single part, so results[0] is the whole return value.
             object[] results = this.Invoke("getStoragesByArticleNoAndStoragebinCode", new object[] {
                         user,
@@ -167,7 +137,7 @@ namespace QuasaRio.Shared.wsTransportManagement {
         /// Returns nothing. Success is known only because no exception was thrown.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void setSign([System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] sign sign) {
+        public void setSign([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] sign sign) {
             this.Invoke("setSign", new object[] {
                         user,
                         sign});
@@ -199,8 +169,8 @@ namespace QuasaRio.Shared.wsTransportManagement {
         /// Takes only the user, so every call sends the same request apart from the user details.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("clients", Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public client[] getAllClients([System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {
+        [return: System.Xml.Serialization.XmlElementAttribute("clients", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public client[] getAllClients([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {
             object[] results = this.Invoke("getAllClients", new object[] {
                         user});
             return ((client[])(results[0]));
@@ -229,8 +199,8 @@ namespace QuasaRio.Shared.wsTransportManagement {
         /// The reply is an array, so one EAN can yield several products or none.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("products", Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public product[] getProductByEan([System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string ean) {
+        [return: System.Xml.Serialization.XmlElementAttribute("products", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public product[] getProductByEan([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string ean) {
             object[] results = this.Invoke("getProductByEan", new object[] {
                         user,
                         ean});
@@ -306,7 +276,7 @@ namespace QuasaRio.Shared.wsTransportManagement {
         /// values.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void addCustomer([System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] ref customer customer) {
+        public void addCustomer([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] ref customer customer) {
             object[] results = this.Invoke("addCustomer", new object[] {
                         user,
                         customer});
@@ -346,7 +316,7 @@ namespace QuasaRio.Shared.wsTransportManagement {
         /// Invoke.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void setDeviceSystemInfo([System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] deviceSystemInfo deviceSystemInfo) {
+        public void setDeviceSystemInfo([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] deviceSystemInfo deviceSystemInfo) {
             this.Invoke("setDeviceSystemInfo", new object[] {
                         user,
                         deviceSystemInfo});
@@ -375,8 +345,8 @@ namespace QuasaRio.Shared.wsTransportManagement {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("containerTypes", Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public containerType[] getContainerTypesByStoragebinCode([System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string storagebinCode) {
+        [return: System.Xml.Serialization.XmlElementAttribute("containerTypes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public containerType[] getContainerTypesByStoragebinCode([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string storagebinCode) {
             object[] results = this.Invoke("getContainerTypesByStoragebinCode", new object[] {
                         user,
                         storagebinCode});
@@ -409,8 +379,8 @@ namespace QuasaRio.Shared.wsTransportManagement {
         /// operation's reply, or the returned elements are not read into the array.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("containerType", Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public containerType[] getAllContainerTypes([System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {
+        [return: System.Xml.Serialization.XmlElementAttribute("containerType", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public containerType[] getAllContainerTypes([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {
             object[] results = this.Invoke("getAllContainerTypes", new object[] {
                         user});
             return ((containerType[])(results[0]));
@@ -442,7 +412,7 @@ namespace QuasaRio.Shared.wsTransportManagement {
         /// carry XmlIgnore and never appear in the XML.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void printStockTransferItems([System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute("stocktransferitems", Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] stockTransferItem[] stocktransferitems, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int printtype, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool printtypeSpecified, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int printcount, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool printcountSpecified, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string infodata, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] printer printer) {
+        public void printStockTransferItems([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute("stocktransferitems", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] stockTransferItem[] stocktransferitems, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int printtype, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool printtypeSpecified, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int printcount, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool printcountSpecified, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string infodata, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] printer printer) {
             // The argument array is matched to the method's parameters by position, so it lists
             // every parameter in declaration order, including both Specified flags. Adding,
             // dropping or reordering one entry shifts every later value onto the wrong element.
@@ -494,8 +464,8 @@ namespace QuasaRio.Shared.wsTransportManagement {
         /// or the array is not filled.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("cartUsageType", Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public cartUsageType[] getAllCartUsageTypes([System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {
+        [return: System.Xml.Serialization.XmlElementAttribute("cartUsageType", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public cartUsageType[] getAllCartUsageTypes([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {
             object[] results = this.Invoke("getAllCartUsageTypes", new object[] {
                         user});
             return ((cartUsageType[])(results[0]));

@@ -1,7 +1,7 @@
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
-namespace TordaVex.QuasaRio.wsFieldForce
+namespace QuasaRio.Shared.wsFieldForce
 {
 public partial class FieldForceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 

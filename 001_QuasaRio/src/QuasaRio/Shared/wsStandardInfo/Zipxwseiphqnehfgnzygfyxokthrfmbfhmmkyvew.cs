@@ -1,11 +1,11 @@
-namespace TordaVex.QuasaRio.wsStandardInfo {
+namespace QuasaRio.Shared.wsStandardInfo {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34230")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.vendor.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
     public class product {
         
         private System.DateTime acquisitionTimeField;
@@ -1201,7 +1201,7 @@ namespace TordaVex.QuasaRio.wsStandardInfo {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.vendor.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
     public class measurement {
         
         private measurement baseField;
@@ -1281,7 +1281,7 @@ namespace TordaVex.QuasaRio.wsStandardInfo {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.vendor.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
     public class measurementType {
         
         private string idField;
@@ -1313,7 +1313,7 @@ namespace TordaVex.QuasaRio.wsStandardInfo {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.vendor.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solutions.seldanix.de/")]
     public class productBrand {
         
         private string idField;

@@ -1,4 +1,4 @@
-namespace TordaVex.QuasaRio.wsInventory {
+namespace QuasaRio.Shared.wsInventory {
     using System.Web.Services;
     using System.Diagnostics;
     using System.Web.Services.Protocols;
@@ -9,7 +9,7 @@ namespace TordaVex.QuasaRio.wsInventory {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="InventoryServiceServiceSoapBinding", Namespace="http://solutions.seldanix.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="InventoryServiceServiceSoapBinding", Namespace="http://solutions.seldanix.de/")]
     public partial class InventoryServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback getVersionInfoOperationCompleted;

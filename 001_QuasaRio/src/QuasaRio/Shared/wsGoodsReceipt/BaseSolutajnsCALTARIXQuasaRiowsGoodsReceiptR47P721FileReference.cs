@@ -1,4 +1,4 @@
-namespace TordaVex.QuasaRio.wsGoodsReceipt {
+namespace QuasaRio.Shared.wsGoodsReceipt {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34230")]
     [System.SerializableAttribute()]

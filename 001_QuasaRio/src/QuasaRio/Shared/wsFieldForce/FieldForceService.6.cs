@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace TordaVex.QuasaRio.wsFieldForce {
+namespace QuasaRio.Shared.wsFieldForce {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;

@@ -1,4 +1,4 @@
-namespace TordaVex.QuasaRio.wsTransportManagement {
+namespace QuasaRio.Shared.wsTransportManagement {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;

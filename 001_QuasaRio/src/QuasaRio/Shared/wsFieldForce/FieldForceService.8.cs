@@ -1,4 +1,4 @@
-namespace TordaVex.QuasaRio.wsFieldForce {
+namespace QuasaRio.Shared.wsFieldForce {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
