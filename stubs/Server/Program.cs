@@ -5,9 +5,19 @@ namespace Server
 {
     public static class Program
     {
+        // Server.exe <port> <store.xml>
         public static int Main(string[] args)
         {
-            Console.WriteLine("Server: nothing served yet");
+            if (args.Length < 2)
+            {
+                Console.Error.WriteLine("usage: Server.exe <port> <store.xml>");
+                return 2;
+            }
+            using (SoapServer server = SoapServer.Start(int.Parse(args[0]), args[1]))
+            {
+                Console.WriteLine("Server: SOAP services on " + server.BaseUrl + " (enter ends it)");
+                Console.ReadLine();
+            }
             return 0;
         }
     }

@@ -44,8 +44,8 @@ namespace QuasaRio.Shared.wsTransportManagement {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("storageLocation", Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
-        public storageLocation getStorageLocationByStoragebinCode([System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] string storagebinCode) {
+        [return: System.Xml.Serialization.XmlElementAttribute("storageLocation", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public storageLocation getStorageLocationByStoragebinCode([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string storagebinCode) {
             // Invoke finds the operation by this string among the reflected methods of this class,
             // so the string must stay equal to the C# method name. The array is matched to the
             // parameters by position, so its order must follow the signature exactly. Invoke
@@ -145,8 +145,8 @@ namespace QuasaRio.Shared.wsTransportManagement {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("storageLocationProposals", Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
-        public storageLocationProposal[] getStorageLocationProposalsByStockTransferOrderNo([System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] string orderNo) {
+        [return: System.Xml.Serialization.XmlElementAttribute("storageLocationProposals", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public storageLocationProposal[] getStorageLocationProposalsByStockTransferOrderNo([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string orderNo) {
             // Each proposal arrives as a repeated storageLocationProposals element in the parcel
             // namespace, and the serializer collects them into this array.
             object[] results = this.Invoke("getStorageLocationProposalsByStockTransferOrderNo", new object[] {
@@ -179,8 +179,8 @@ namespace QuasaRio.Shared.wsTransportManagement {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("users", Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
-        public user[] getAllUserByStoreNo([System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] string storeNo) {
+        [return: System.Xml.Serialization.XmlElementAttribute("users", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public user[] getAllUserByStoreNo([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string storeNo) {
             // The same user type serves both as the caller's credentials and as the element type
             // of the returned list. The returned entries are new objects, distinct from the user
             // passed in.
@@ -214,8 +214,8 @@ namespace QuasaRio.Shared.wsTransportManagement {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("count", Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
-        public long countAllComments([System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] System.DateTime afterImporttime, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool afterImporttimeSpecified) {
+        [return: System.Xml.Serialization.XmlElementAttribute("count", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long countAllComments([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] System.DateTime afterImporttime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool afterImporttimeSpecified) {
             // When afterImporttimeSpecified is false, afterImporttime is left out of the request,
             // so whatever DateTime the caller passes in that case is never sent.
             object[] results = this.Invoke("countAllComments", new object[] {
@@ -252,8 +252,8 @@ namespace QuasaRio.Shared.wsTransportManagement {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("products", Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
-        public product[] getAllProducts([System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user) {
+        [return: System.Xml.Serialization.XmlElementAttribute("products", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public product[] getAllProducts([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {
             // The whole product list comes back in one response and is fully deserialized in
             // memory before this returns. A long list costs the device time and memory in
             // proportion to its length, and on the calling thread for the synchronous form.
@@ -285,8 +285,8 @@ namespace QuasaRio.Shared.wsTransportManagement {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("productcustomerprices", Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
-        public productCustomerPrice[] getAllProductCustomerPrice([System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user) {
+        [return: System.Xml.Serialization.XmlElementAttribute("productcustomerprices", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public productCustomerPrice[] getAllProductCustomerPrice([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {
             object[] results = this.Invoke("getAllProductCustomerPrice", new object[] {
                         user});
             return ((productCustomerPrice[])(results[0]));
@@ -315,8 +315,8 @@ namespace QuasaRio.Shared.wsTransportManagement {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("freightCarrier", Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
-        public freightCarrier[] getAllFreightCarrier([System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user) {
+        [return: System.Xml.Serialization.XmlElementAttribute("freightCarrier", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public freightCarrier[] getAllFreightCarrier([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {
             object[] results = this.Invoke("getAllFreightCarrier", new object[] {
                         user});
             return ((freightCarrier[])(results[0]));
@@ -345,8 +345,8 @@ namespace QuasaRio.Shared.wsTransportManagement {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("storage", Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
-        public storage[] getStoragesByBarcode([System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] string barcode) {
+        [return: System.Xml.Serialization.XmlElementAttribute("storage", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public storage[] getStoragesByBarcode([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string barcode) {
             object[] results = this.Invoke("getStoragesByBarcode", new object[] {
                         user,
                         barcode});
@@ -415,8 +415,8 @@ namespace QuasaRio.Shared.wsTransportManagement {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("settings", Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
-        public settings getSettingByKey([System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://parcel.solutions.seldanix.de/", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] string key) {
+        [return: System.Xml.Serialization.XmlElementAttribute("settings", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public settings getSettingByKey([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string key) {
             // One setting comes back per key, as a single settings element, not an array.
             object[] results = this.Invoke("getSettingByKey", new object[] {
                         user,

@@ -15,8 +15,21 @@ namespace QuasaRio.Shared.Webservice.SOAP
     {
         private readonly HttpWebResponse response;
 
-        public HttpWebResponseDecompressed(WebRequest request) : this((HttpWebResponse)request.GetResponse())
+        public HttpWebResponseDecompressed(WebRequest request) : this(Respond(request))
         {
+        }
+
+        // As the base GetWebResponse: an error status (a SOAP fault comes with 500) is still a reply.
+        private static HttpWebResponse Respond(WebRequest request)
+        {
+            try
+            {
+                return (HttpWebResponse)request.GetResponse();
+            }
+            catch (WebException e) when (e.Response is HttpWebResponse response)
+            {
+                return response;
+            }
         }
 
         // The base class can only be built from serialized state (Mono's field names); the members
