@@ -229,13 +229,6 @@ namespace QuasaRio.Shared.wsGoodsReceipt {
             }
         }
         
-        /// <summary>
-        /// This operation and getPurchaseOrdersWithoutItemsByArticleNoOrEan set no Namespace on the
-        /// return or parameter elements, unlike the rest of this class. Their elements are written
-        /// and read unqualified, with no namespace, and adding the parcel namespace would change
-        /// what goes over the wire. The return element is named "purchaseorders", and a response
-        /// element under another name is not read into the result.
-        /// </summary>
         [return: System.Xml.Serialization.XmlElementAttribute("purchaseorders", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public purchaseOrder[] getPurchaseOrdersWithoutItemsByStorage([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string storage) {
@@ -302,10 +295,6 @@ namespace QuasaRio.Shared.wsGoodsReceipt {
             }
         }
         
-        /// <summary>
-        /// The return element is "parcelType" in the parcel namespace. An empty response yields
-        /// null rather than an empty array.
-        /// </summary>
         [return: System.Xml.Serialization.XmlElementAttribute("parcelType", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public parcelType[] getAllParcelTypes([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {

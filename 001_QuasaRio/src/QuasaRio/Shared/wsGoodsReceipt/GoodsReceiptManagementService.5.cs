@@ -60,11 +60,6 @@ namespace QuasaRio.Shared.wsGoodsReceipt {
             }
         }
         
-        /// <summary>
-        /// In this operation the parameter and return elements have no Namespace setting, unlike
-        /// the lookups that name the parcel namespace. Adding one here, or removing it in the
-        /// others, changes the XML the service receives.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("purchaseorder", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public purchaseOrder getPurchaseOrdersWithoutItemsByNo([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string purchaseOrderNumber) {

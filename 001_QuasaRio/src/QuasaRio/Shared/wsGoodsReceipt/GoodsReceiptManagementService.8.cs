@@ -115,9 +115,6 @@ namespace QuasaRio.Shared.wsGoodsReceipt {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped, RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/")]
         [return: System.Xml.Serialization.XmlElementAttribute("batchSerial", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public batchSerial getBatchSerialByProductAndBatchSerialNumber([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] product product, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string batchSerialNumber) {
-            // With the bare parameter style each argument is written as its own element in the
-            // SOAP body, named after the parameter. Renaming a parameter changes the element the
-            // service receives.
             object[] results = this.Invoke("getBatchSerialByProductAndBatchSerialNumber", new object[] {
                         user,
                         product,
@@ -358,8 +355,6 @@ namespace QuasaRio.Shared.wsGoodsReceipt {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped, RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/")]
         [return: System.Xml.Serialization.XmlElementAttribute("purchaseorder", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public purchaseOrder[] getPurchaseOrdersByRequestedUserId([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)] string requestedUserId) {
-            // The reply element is "purchaseorder" in lower case, and the parameters carry no
-            // parcel namespace. Both must match what the service writes and reads.
             object[] results = this.Invoke("getPurchaseOrdersByRequestedUserId", new object[] {
                         user,
                         requestedUserId});
@@ -431,8 +426,6 @@ namespace QuasaRio.Shared.wsGoodsReceipt {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped, RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/")]
         [return: System.Xml.Serialization.XmlElementAttribute("storages", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public storage[] getStoragesByEan([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string ean) {
-            // Unlike the purchase-order lookups, this one uses the parcel namespace again for its
-            // parameters and its "storages" reply.
             object[] results = this.Invoke("getStoragesByEan", new object[] {
                         user,
                         ean});

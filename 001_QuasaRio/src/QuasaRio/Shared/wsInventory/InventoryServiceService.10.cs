@@ -1,11 +1,6 @@
 namespace QuasaRio.Shared.wsInventory {
     public partial class InventoryServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        /// <summary>
-        /// Bare literal style sends each parameter as its own unqualified child element of the SOAP
-        /// body, so the element names and the order of the parameters here form the wire contract
-        /// with the service.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void countedInventoryItemsAndExport([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute("inventoryitemlist", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] inventoryItem[] inventoryitemlist) {
             // The array is matched to the method's parameters by position, so its order must stay

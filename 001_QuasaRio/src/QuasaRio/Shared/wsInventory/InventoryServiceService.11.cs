@@ -15,12 +15,6 @@ namespace QuasaRio.Shared.wsInventory {
             }
         }
         
-        /// <summary>
-        /// With Bare parameter style, each argument is written as its own child of the SOAP body
-        /// with no wrapper element named after the operation. The empty action string sends an
-        /// empty SOAPAction header. Because of both, the element names in the attributes are what
-        /// the server matches on.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("transactionIds", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string[] getTransactionIds([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int count) {

@@ -8,14 +8,6 @@ namespace QuasaRio.Shared.wsInventory {
     
     public partial class InventoryServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        /// <summary>
-        /// The string passed to Invoke below must equal this method's own name, because
-        /// SoapHttpClientProtocol finds the operation's SOAP settings by looking up the calling
-        /// method by that name. The empty first argument sends an empty SOAPAction header. Bare
-        /// style puts each parameter directly into the SOAP body as its own element instead of
-        /// wrapping them in an operation element. Unqualified form writes child elements without
-        /// the service namespace.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("parcelType", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public parcelType[] getAllParcelTypes([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {
@@ -166,8 +158,6 @@ namespace QuasaRio.Shared.wsInventory {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("productlistings", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public productListing[] getProductListingForAccountExecutive([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string accountexecutive) {
-            // The account executive parameter is sent under its lower-case parameter name, because
-            // unqualified bare elements take the parameter name.
             object[] results = this.Invoke("getProductListingForAccountExecutive", new object[] {
                         user,
                         accountexecutive});

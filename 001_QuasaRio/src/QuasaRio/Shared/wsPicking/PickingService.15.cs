@@ -7,14 +7,6 @@ namespace QuasaRio.Shared.wsPicking {
     
     
     public partial class PickingService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        /// <summary>
-        /// Every operation uses document/literal with Bare parameters, so each argument becomes its
-        /// own child of the SOAP body rather than sitting inside a wrapper element named after the
-        /// operation. The empty first argument sends an empty SOAPAction header. The element
-        /// namespace on each parameter and return value is part of the wire contract. The server
-        /// matches elements by that namespace, so changing it breaks the call even though it still
-        /// compiles.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("message", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public message[] getAllMessage([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {
@@ -63,11 +55,6 @@ namespace QuasaRio.Shared.wsPicking {
             }
         }
         
-        /// <summary>
-        /// Unlike most operations here, these elements have no Namespace set. They are serialized
-        /// in the service's default namespace instead of the parcel namespace, and the server
-        /// expects exactly that.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("picklistorders", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public picklistOrder[] getPicklistOrdersWithoutItemsByStorage([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string storage) {

@@ -449,10 +449,6 @@ namespace QuasaRio.Shared.wsPicking {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("picklist", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public picklist getPicklistById([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int picklistId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool picklistIdSpecified) {
-            // Unlike most calls here, getPicklistById declares its parameter and return elements
-            // without the parcel namespace, so they are written unqualified and in no namespace.
-            // Copying the namespace over from the neighbouring methods would change the wire
-            // format this operation expects.
             object[] results = this.Invoke("getPicklistById", new object[] {
                         user,
                         picklistId,

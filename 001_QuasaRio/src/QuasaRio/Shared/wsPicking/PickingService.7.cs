@@ -215,8 +215,6 @@ namespace QuasaRio.Shared.wsPicking {
                         user,
                         afterImporttime,
                         afterImporttimeSpecified});
-            // This count has no Specified companion, unlike countObjectsByFilters, so the caller
-            // gets a bare long with no indication of whether the element was present.
             return ((long)(results[0]));
         }
         

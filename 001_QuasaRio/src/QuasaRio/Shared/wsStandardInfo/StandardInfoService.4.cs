@@ -21,13 +21,6 @@ namespace QuasaRio.Shared.wsStandardInfo {
             }
         }
         
-        /// <summary>
-        /// The empty SOAPAction means the server has to pick the operation from the body content.
-        /// Bare style puts each parameter directly in the body as its own element, using the
-        /// namespace on its XmlElement attribute, with no wrapper element for the operation.
-        /// Literal use means the messages follow these attributes exactly, so changing any name,
-        /// namespace or style changes the message the server must accept.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("users", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public user[] getAllUserByStorage([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string storage) {

@@ -21,11 +21,6 @@ namespace QuasaRio.Shared.wsStandardInfo {
             }
         }
         
-        /// <summary>
-        /// The SOAP action is empty and the parameters are bare. Each argument is sent as its own
-        /// element in the parcel namespace rather than being wrapped in an element named after the
-        /// operation.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("storagesections", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public storageSection[] getAllStorageSection([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {

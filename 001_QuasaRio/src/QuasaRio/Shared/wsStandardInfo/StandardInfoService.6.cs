@@ -7,12 +7,6 @@ namespace QuasaRio.Shared.wsStandardInfo {
     
     public partial class StandardInfoService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
-        /// <summary>
-        /// With the bare parameter style, each argument is its own element directly in the SOAP
-        /// body, and the reply element must be named "complaintcause" in the parcel namespace. If
-        /// either the name or the namespace changes, the XmlSerializer stops matching the reply. An
-        /// unmatched reply gives a null array instead of an error.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://solutions.seldanix.de/", ResponseNamespace="http://solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("complaintcause", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public complaintCause[] getAllComplaintCause([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user) {

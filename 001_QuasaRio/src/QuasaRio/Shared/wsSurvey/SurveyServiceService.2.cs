@@ -48,11 +48,6 @@ namespace QuasaRio.Shared.wsSurvey {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://survey.solutions.seldanix.de/", ResponseNamespace="http://survey.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("transactionIds", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string[] getTransactionIds([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int count) {
-            // Invoke blocks the calling thread until the response arrives or the call fails. A
-            // SOAP fault or transport error is thrown here as an exception rather than returned.
-            // results[0] holds the element named "transactionIds" in the parcel namespace. It may
-            // be null when the response contains no such elements, so callers should not assume an
-            // empty array.
             object[] results = this.Invoke("getTransactionIds", new object[] {
                         user,
                         count});

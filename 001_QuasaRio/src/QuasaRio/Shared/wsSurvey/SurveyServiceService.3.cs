@@ -18,12 +18,6 @@ namespace QuasaRio.Shared.wsSurvey {
             }
         }
         
-        /// <summary>
-        /// With the bare parameter style each argument travels as its own top-level element, named
-        /// after the parameter, so the parameter names here are part of the wire contract.
-        /// asyncTask is passed by ref: the caller's variable is replaced by the task object the
-        /// server sends back, not updated in place.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://survey.solutions.seldanix.de/", ResponseNamespace="http://survey.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void requestAsyncTaskStatus([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] ref asyncTask asyncTask) {
             object[] results = this.Invoke("requestAsyncTaskStatus", new object[] {
@@ -194,11 +188,6 @@ namespace QuasaRio.Shared.wsSurvey {
             }
         }
         
-        /// <summary>
-        /// The parameter is named arg0, and under the bare style that name is the element the
-        /// service expects. Renaming it to match the user parameters of the other calls would
-        /// change the request.
-        /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://survey.solutions.seldanix.de/", ResponseNamespace="http://survey.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("employees", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public employee[] getAllEmployees([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] user arg0) {

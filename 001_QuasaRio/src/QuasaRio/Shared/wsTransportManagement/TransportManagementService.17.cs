@@ -379,12 +379,6 @@ namespace QuasaRio.Shared.wsTransportManagement {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("containerTransferOrder", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public containerTransferOrder[] getAllContainerTransferOrderByDeliveryShiplistOrderIds([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user, [System.Xml.Serialization.XmlElementAttribute("deliveryShiplistOrderIds", Form=System.Xml.Schema.XmlSchemaForm.Qualified)] string[] deliveryShiplistOrderIds) {
-            // Unlike the lookups that name the parcel namespace, these parameters carry no
-            // Namespace, so they are written in the RequestNamespace of the method. Adding or
-            // changing a Namespace here changes the qualified names the request carries. Each id
-            // becomes its own repeated element named deliveryShiplistOrderIds, with no wrapper
-            // around them. For example, two ids give two sibling elements and an empty array gives
-            // none.
             object[] results = this.Invoke("getAllContainerTransferOrderByDeliveryShiplistOrderIds", new object[] {
                         user,
                         deliveryShiplistOrderIds});
@@ -450,8 +444,6 @@ namespace QuasaRio.Shared.wsTransportManagement {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://transport.solutions.seldanix.de/", ResponseNamespace="http://transport.solutions.seldanix.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("deliveryShiplistOrder", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public deliveryShiplistOrder getDeliveryShiplistOrderByOrderNo([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)] user user, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified)] string orderNo) {
-            // As with the container transfer lookup, these parameters take the request namespace
-            // rather than the parcel namespace used by the storage and product lookups.
             object[] results = this.Invoke("getDeliveryShiplistOrderByOrderNo", new object[] {
                         user,
                         orderNo});
