@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace TordaVex.QuasaRio.Enums
+namespace QuasaRio.Shared.Enums
 {
     #region Enums
 
@@ -214,33 +214,6 @@ namespace TordaVex.QuasaRio.Enums
     }
 
     /// <summary>
-    /// The conditions an action list can test before it runs. The zero value is IsDataGridEmpty.
-    /// </summary>
-    [System.SerializableAttribute()]
-    public enum EActionListCondition
-    {
-        [System.Xml.Serialization.XmlEnumAttribute("IsDataGridEmpty")]
-        IsDataGridEmpty,
-        [System.Xml.Serialization.XmlEnumAttribute("DoesConditionStringMeet")]
-        DoesConditionStringMeet
-    }
-
-    /// <summary>
-    /// The member names and XmlEnum strings are spelled as SQL aggregate keywords, in upper case.
-    /// Configuration files must use that exact case.
-    /// </summary>
-    [System.SerializableAttribute()]
-    public enum EAggregateSqlCommand
-    {
-        [System.Xml.Serialization.XmlEnumAttribute("COUNT")]
-        COUNT,
-        [System.Xml.Serialization.XmlEnumAttribute("SUM")]
-        SUM,
-        [System.Xml.Serialization.XmlEnumAttribute("MAX")]
-        MAX
-    }
-
-    /// <summary>
     /// This type and the two that follow share the Gtin and ArticleNo members. Those members have
     /// the same XmlEnum text and the same positions, 0 and 1, in all three types. Only the third
     /// member differs: None here, GtinAndArticleNo in the enterable variant, and nothing in the
@@ -256,34 +229,6 @@ namespace TordaVex.QuasaRio.Enums
         ArticleNo,
         [System.Xml.Serialization.XmlEnumAttribute("None")]
         None
-    }
-
-    /// <summary>
-    /// GtinAndArticleNo occupies position 2, the same number EBarcodeCats gives to None. A numeric
-    /// cast between the two types would turn one into the other.
-    /// </summary>
-    [System.SerializableAttribute()]
-    public enum EBarcodeCatsEnterable
-    {
-        [System.Xml.Serialization.XmlEnumAttribute("Gtin")]
-        Gtin,
-        [System.Xml.Serialization.XmlEnumAttribute("ArticleNo")]
-        ArticleNo,
-        [System.Xml.Serialization.XmlEnumAttribute("GtinAndArticleNo")]
-        GtinAndArticleNo
-    }
-
-    /// <summary>
-    /// With no None member, a field of this type always holds a real barcode kind. Its default is
-    /// Gtin.
-    /// </summary>
-    [System.SerializableAttribute()]
-    public enum EBarcodeCatsWithoutNone
-    {
-        [System.Xml.Serialization.XmlEnumAttribute("Gtin")]
-        Gtin,
-        [System.Xml.Serialization.XmlEnumAttribute("ArticleNo")]
-        ArticleNo
     }
 
     /// <summary>
@@ -397,23 +342,6 @@ namespace TordaVex.QuasaRio.Enums
     }
 
     /// <summary>
-    /// The members run from least to most dependent on a connection. Because of that, the default,
-    /// JustCheckForExistingData, is the mode that asks least of the network.
-    /// </summary>
-    [System.SerializableAttribute()]
-    public enum EConnectionMode
-    {
-        [System.Xml.Serialization.XmlEnumAttribute("JustCheckForExistingData")]
-        JustCheckForExistingData,
-        [System.Xml.Serialization.XmlEnumAttribute("AutoSkipIfNoConnection")]
-        AutoSkipIfNoConnection,
-        [System.Xml.Serialization.XmlEnumAttribute("ConnectionOptional")]
-        ConnectionOptional,
-        [System.Xml.Serialization.XmlEnumAttribute("ConnectionRequired")]
-        ConnectionRequired,
-    }
-
-    /// <summary>
     /// Chooses how connection progress is shown. MessageBox is the default.
     /// </summary>
     [System.SerializableAttribute()]
@@ -437,21 +365,6 @@ namespace TordaVex.QuasaRio.Enums
         BigDG,
         [System.Xml.Serialization.XmlEnumAttribute("Both")]
         Both,
-    }
-
-    /// <summary>
-    /// VisibleDemo is a state separate from Visible. A check that only compares against Visible
-    /// will hide nodes marked VisibleDemo.
-    /// </summary>
-    [System.SerializableAttribute()]
-    public enum EDataMenuNodeVisibility
-    {
-        [System.Xml.Serialization.XmlEnumAttribute("Visible")]
-        Visible,
-        [System.Xml.Serialization.XmlEnumAttribute("VisibleDemo")]
-        VisibleDemo,
-        [System.Xml.Serialization.XmlEnumAttribute("Invisible")]
-        Invisible
     }
 
     /// <summary>
@@ -544,6 +457,194 @@ namespace TordaVex.QuasaRio.Enums
         CsProduct,
         [System.Xml.Serialization.XmlEnumAttribute("LicenseRegistryEntry")]
         LicenseRegistryEntry,
+        [System.Xml.Serialization.XmlEnumAttribute("ArchivedCsPicklistOrderItem")]
+        ArchivedCsPicklistOrderItem,
+        [System.Xml.Serialization.XmlEnumAttribute("ArchivedCsPurchaseOrderItem")]
+        ArchivedCsPurchaseOrderItem,
+        [System.Xml.Serialization.XmlEnumAttribute("ArchivedCsStockTransferOrderItem")]
+        ArchivedCsStockTransferOrderItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CentralModulesSendDataEntry")]
+        CentralModulesSendDataEntry,
+        [System.Xml.Serialization.XmlEnumAttribute("CsAttachment")]
+        CsAttachment,
+        [System.Xml.Serialization.XmlEnumAttribute("CsAttachmentImage")]
+        CsAttachmentImage,
+        [System.Xml.Serialization.XmlEnumAttribute("CsCart")]
+        CsCart,
+        [System.Xml.Serialization.XmlEnumAttribute("CsCartLogBook")]
+        CsCartLogBook,
+        [System.Xml.Serialization.XmlEnumAttribute("CsCartLogBookItem")]
+        CsCartLogBookItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsContainerTransfer")]
+        CsContainerTransfer,
+        [System.Xml.Serialization.XmlEnumAttribute("CsContainerTransferItem")]
+        CsContainerTransferItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsContainerTransferOrder")]
+        CsContainerTransferOrder,
+        [System.Xml.Serialization.XmlEnumAttribute("CsContainerTransferOrderItem")]
+        CsContainerTransferOrderItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsCountry")]
+        CsCountry,
+        [System.Xml.Serialization.XmlEnumAttribute("CsCustomerBusinessHours")]
+        CsCustomerBusinessHours,
+        [System.Xml.Serialization.XmlEnumAttribute("CsCustomerContact")]
+        CsCustomerContact,
+        [System.Xml.Serialization.XmlEnumAttribute("CsCustomerProduct")]
+        CsCustomerProduct,
+        [System.Xml.Serialization.XmlEnumAttribute("CsCustomerSign")]
+        CsCustomerSign,
+        [System.Xml.Serialization.XmlEnumAttribute("CsCustomerStorageLocation")]
+        CsCustomerStorageLocation,
+        [System.Xml.Serialization.XmlEnumAttribute("CsDataGridHeadline")]
+        CsDataGridHeadline,
+        [System.Xml.Serialization.XmlEnumAttribute("CsDepartment")]
+        CsDepartment,
+        [System.Xml.Serialization.XmlEnumAttribute("CsDeviceSystemInfo")]
+        CsDeviceSystemInfo,
+        [System.Xml.Serialization.XmlEnumAttribute("CsEconomicOperator")]
+        CsEconomicOperator,
+        [System.Xml.Serialization.XmlEnumAttribute("CsEntityLanguage")]
+        CsEntityLanguage,
+        [System.Xml.Serialization.XmlEnumAttribute("CsEntitySettings")]
+        CsEntitySettings,
+        [System.Xml.Serialization.XmlEnumAttribute("CsEnum")]
+        CsEnum,
+        [System.Xml.Serialization.XmlEnumAttribute("CsEnumGroup")]
+        CsEnumGroup,
+        [System.Xml.Serialization.XmlEnumAttribute("CsGoodsReturn")]
+        CsGoodsReturn,
+        [System.Xml.Serialization.XmlEnumAttribute("CsGoodsReturnOrder")]
+        CsGoodsReturnOrder,
+        [System.Xml.Serialization.XmlEnumAttribute("CsGoodsReturnOrderItem")]
+        CsGoodsReturnOrderItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsInventoryInstance")]
+        CsInventoryInstance,
+        [System.Xml.Serialization.XmlEnumAttribute("CsInventoryOrder")]
+        CsInventoryOrder,
+        [System.Xml.Serialization.XmlEnumAttribute("CsInventoryRecount")]
+        CsInventoryRecount,
+        [System.Xml.Serialization.XmlEnumAttribute("CsInventoryRecountItem")]
+        CsInventoryRecountItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsInventoryRecountOrder")]
+        CsInventoryRecountOrder,
+        [System.Xml.Serialization.XmlEnumAttribute("CsInventoryRecountOrderItem")]
+        CsInventoryRecountOrderItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsInventorySection")]
+        CsInventorySection,
+        [System.Xml.Serialization.XmlEnumAttribute("CsInventorySectionGroup")]
+        CsInventorySectionGroup,
+        [System.Xml.Serialization.XmlEnumAttribute("CsLocation")]
+        CsLocation,
+        [System.Xml.Serialization.XmlEnumAttribute("CsMeasurement")]
+        CsMeasurement,
+        [System.Xml.Serialization.XmlEnumAttribute("CsMeasurementType")]
+        CsMeasurementType,
+        [System.Xml.Serialization.XmlEnumAttribute("CsPackageType")]
+        CsPackageType,
+        [System.Xml.Serialization.XmlEnumAttribute("CsParcel")]
+        CsParcel,
+        [System.Xml.Serialization.XmlEnumAttribute("CsParcelItem")]
+        CsParcelItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsParcelType")]
+        CsParcelType,
+        [System.Xml.Serialization.XmlEnumAttribute("CsPayment")]
+        CsPayment,
+        [System.Xml.Serialization.XmlEnumAttribute("CsPaymentItem")]
+        CsPaymentItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsPriceChange")]
+        CsPriceChange,
+        [System.Xml.Serialization.XmlEnumAttribute("CsPrint")]
+        CsPrint,
+        [System.Xml.Serialization.XmlEnumAttribute("CsPrinter")]
+        CsPrinter,
+        [System.Xml.Serialization.XmlEnumAttribute("CsProductBrand")]
+        CsProductBrand,
+        [System.Xml.Serialization.XmlEnumAttribute("CsProductGroup")]
+        CsProductGroup,
+        [System.Xml.Serialization.XmlEnumAttribute("CsProductImage")]
+        CsProductImage,
+        [System.Xml.Serialization.XmlEnumAttribute("CsProductLanguage")]
+        CsProductLanguage,
+        [System.Xml.Serialization.XmlEnumAttribute("CsProductList")]
+        CsProductList,
+        [System.Xml.Serialization.XmlEnumAttribute("CsProductListItem")]
+        CsProductListItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsProductSetItem")]
+        CsProductSetItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsProductTracking")]
+        CsProductTracking,
+        [System.Xml.Serialization.XmlEnumAttribute("CsProductTrackingHistory")]
+        CsProductTrackingHistory,
+        [System.Xml.Serialization.XmlEnumAttribute("CsProductTrackingItemHistory")]
+        CsProductTrackingItemHistory,
+        [System.Xml.Serialization.XmlEnumAttribute("CsProductTrackingTarget")]
+        CsProductTrackingTarget,
+        [System.Xml.Serialization.XmlEnumAttribute("CsProductType")]
+        CsProductType,
+        [System.Xml.Serialization.XmlEnumAttribute("CsProductVariant")]
+        CsProductVariant,
+        [System.Xml.Serialization.XmlEnumAttribute("CsProduction")]
+        CsProduction,
+        [System.Xml.Serialization.XmlEnumAttribute("CsProductionItem")]
+        CsProductionItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsPurchaseOrderProposal")]
+        CsPurchaseOrderProposal,
+        [System.Xml.Serialization.XmlEnumAttribute("CsPurchaseOrderProposalOrder")]
+        CsPurchaseOrderProposalOrder,
+        [System.Xml.Serialization.XmlEnumAttribute("CsPurchaseOrderProposalOrderItem")]
+        CsPurchaseOrderProposalOrderItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsReminder")]
+        CsReminder,
+        [System.Xml.Serialization.XmlEnumAttribute("CsSalesImage")]
+        CsSalesImage,
+        [System.Xml.Serialization.XmlEnumAttribute("CsSalesOrder")]
+        CsSalesOrder,
+        [System.Xml.Serialization.XmlEnumAttribute("CsSalesOrderItem")]
+        CsSalesOrderItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsSender")]
+        CsSender,
+        [System.Xml.Serialization.XmlEnumAttribute("CsSetting")]
+        CsSetting,
+        [System.Xml.Serialization.XmlEnumAttribute("CsShipmentContainerType")]
+        CsShipmentContainerType,
+        [System.Xml.Serialization.XmlEnumAttribute("CsShipmentImage")]
+        CsShipmentImage,
+        [System.Xml.Serialization.XmlEnumAttribute("CsStockCorrection")]
+        CsStockCorrection,
+        [System.Xml.Serialization.XmlEnumAttribute("CsStockTransferItemImage")]
+        CsStockTransferItemImage,
+        [System.Xml.Serialization.XmlEnumAttribute("CsStorageLocation")]
+        CsStorageLocation,
+        [System.Xml.Serialization.XmlEnumAttribute("CsSurvey")]
+        CsSurvey,
+        [System.Xml.Serialization.XmlEnumAttribute("CsSurveyItem")]
+        CsSurveyItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsSurveyItemImage")]
+        CsSurveyItemImage,
+        [System.Xml.Serialization.XmlEnumAttribute("CsSurveyItemProductListItem")]
+        CsSurveyItemProductListItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsSurveyOrder")]
+        CsSurveyOrder,
+        [System.Xml.Serialization.XmlEnumAttribute("CsSurveyOrderItem")]
+        CsSurveyOrderItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsTimeTracking")]
+        CsTimeTracking,
+        [System.Xml.Serialization.XmlEnumAttribute("CsTourInstanceItemEntry")]
+        CsTourInstanceItemEntry,
+        [System.Xml.Serialization.XmlEnumAttribute("CsTransfer")]
+        CsTransfer,
+        [System.Xml.Serialization.XmlEnumAttribute("CsTransferItem")]
+        CsTransferItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsUserRole")]
+        CsUserRole,
+        [System.Xml.Serialization.XmlEnumAttribute("CsUserStorageLocationGroup")]
+        CsUserStorageLocationGroup,
+        [System.Xml.Serialization.XmlEnumAttribute("CsValidateStorageBooking")]
+        CsValidateStorageBooking,
+        [System.Xml.Serialization.XmlEnumAttribute("CsWorkActivity")]
+        CsWorkActivity,
+        [System.Xml.Serialization.XmlEnumAttribute("SPackageLoad")]
+        SPackageLoad,
     }
 
     /// <summary>
@@ -560,8 +661,7 @@ namespace TordaVex.QuasaRio.Enums
     }
 
     /// <summary>
-    /// Export offers no Local option, unlike EImportMode. A value cast from EImportMode by number
-    /// would turn Local into WS.
+    /// Local sits at position 3 here but at 1 in EImportMode. Map between the two types by name.
     /// </summary>
     [System.SerializableAttribute()]
     public enum EExportMode
@@ -569,7 +669,11 @@ namespace TordaVex.QuasaRio.Enums
         [System.Xml.Serialization.XmlEnumAttribute("FTP")]
         FTP,
         [System.Xml.Serialization.XmlEnumAttribute("WS")]
-        WS
+        WS,
+        [System.Xml.Serialization.XmlEnumAttribute("Email")]
+        Email,
+        [System.Xml.Serialization.XmlEnumAttribute("Local")]
+        Local
     }
 
     [System.SerializableAttribute()]
@@ -618,7 +722,11 @@ namespace TordaVex.QuasaRio.Enums
         [System.Xml.Serialization.XmlEnumAttribute("CSV")]
         CSV,
         [System.Xml.Serialization.XmlEnumAttribute("XML")]
-        XML
+        XML,
+        [System.Xml.Serialization.XmlEnumAttribute("Auto")]
+        Auto,
+        [System.Xml.Serialization.XmlEnumAttribute("DB")]
+        DB
     }
 
     /// <summary>

@@ -1,6 +1,6 @@
 using System;
 
-namespace TordaVex.QuasaRio.Enums
+namespace QuasaRio.Shared.Enums
 {
     /// <summary>
     /// Marker attribute with no members. Meaning comes only from code that checks for its presence.

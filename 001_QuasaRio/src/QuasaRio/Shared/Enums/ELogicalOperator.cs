@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-namespace Seldanix.MobilSolutions.QuasaRio.Enums
+namespace QuasaRio.Shared.Enums
 {
     /// <summary>
     /// Logische Operatoren

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-namespace TordaVex.QuasaRio.Enums
+namespace QuasaRio.Shared.Enums
 {
     /// <summary>
     /// Each XmlEnum string is the text XmlSerializer reads and writes, so a member can be renamed
@@ -306,6 +306,9 @@ namespace TordaVex.QuasaRio.Enums
         /// </summary>
         [XmlEnum("Visible")]
         VisibleEnabled,
+
+        [XmlEnum("VisibleWithoutHint")]
+        VisibleWithoutHint,
     }
 
     [Serializable]
@@ -362,11 +365,16 @@ namespace TordaVex.QuasaRio.Enums
         WsUpdateLocalPurchaseOrdersWithoutItems,
         WsUpdateLocalPurchaseOrders,
         WsUpdateLocalPurchaseOrderById,
+        WsUpdateLocalPurchaseOrderByNo,
+        WsUpdateLocalPurchaseOrderByNoAndOrderType,
+        WsUpdateLocalPurchaseOrdersByRequestedUserId,
+        WsUpdateLocalPurchaseOrdersByOrderType,
 
         WsUpdateLocalPicklistOrdersWithoutItems,
         GetPicklistOrderWithoutItemsByPicklistOrderId,
         WsUpdateLocalPicklistOrders,
         WsUpdateLocalPicklistOrderByNo,
+        WsUpdateLocalPicklistOrderById,
 
         WsUpdateLocalStoragesByArticleNumber,
         WsUpdateLocalStoragesByEAN,

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace Seldanix.MobilSolutions.QuasaRio.Enums
+namespace QuasaRio.Shared.Enums
 {
     /// <summary>
     /// Selects a master data table. XmlSerializer writes the XmlEnum string, so a member can be

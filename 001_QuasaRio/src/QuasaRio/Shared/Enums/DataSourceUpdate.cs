@@ -2,7 +2,7 @@ using System;
 using System.Xml.Serialization;
 
 // ReSharper disable once CheckNamespace
-namespace TordaVex.QuasaRio.Enums
+namespace QuasaRio.Shared.Enums
 {
     /// <summary>
     /// Says where a changed value is written back: nowhere, to the database, or only to the

@@ -2,7 +2,7 @@ using System;
 using System.Xml.Serialization;
 
 // ReSharper disable once CheckNamespace
-namespace TordaVex.QuasaRio.Enums
+namespace QuasaRio.Shared.Enums
 {
     /// <summary>
     /// Screen actions referenced by name from XML form configuration; the XmlEnum text must match

@@ -1,0 +1,6 @@
+using System;
+
+namespace QuasaRio.Shared.Enums {
+    [Serializable]
+    public enum ETextQualifier { QuotationMark, SingleQuotationMark }
+}
