@@ -1,7 +1,5 @@
 using QuasaRio.Shared.Util;
 using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.BusinessLogic;
-using QuasaRio.Shared.Properties;
 using QuasaRio.Shared.Webservice.REST;
 
 namespace QuasaRio.Shared.Data

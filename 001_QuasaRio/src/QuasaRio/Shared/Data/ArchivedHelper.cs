@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using QuasaRio.Shared.Util;
 using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.BusinessLogic;
-using QuasaRio.Shared.Properties;
 using QuasaRio.Shared.Webservice.REST;
 
 namespace QuasaRio.Shared.Data

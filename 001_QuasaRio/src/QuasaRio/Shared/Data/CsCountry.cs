@@ -1,7 +1,6 @@
 using System;
 using SQLite;
 using QuasaRio.Shared.Webservice.REST;
-using QuasaRio.Shared.BusinessLogic;
 using QuasaRio.Shared.Util;
 
 namespace QuasaRio.Shared.Data

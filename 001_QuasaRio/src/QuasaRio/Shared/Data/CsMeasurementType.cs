@@ -1,7 +1,4 @@
-using QuasaRio.Shared.BusinessLogic;
 using QuasaRio.Shared.Data;
-using QuasaRio.Shared.Data.BaseData;
-using QuasaRio.Shared.Data.ProductManagement;
 using QuasaRio.Shared.Util;
 using QuasaRio.Shared.Webservice.REST;
 using SQLite;

@@ -645,6 +645,22 @@ namespace QuasaRio.Shared.Enums
         CsWorkActivity,
         [System.Xml.Serialization.XmlEnumAttribute("SPackageLoad")]
         SPackageLoad,
+        [System.Xml.Serialization.XmlEnumAttribute("CsClient")]
+        CsClient,
+        [System.Xml.Serialization.XmlEnumAttribute("CsCustomer")]
+        CsCustomer,
+        [System.Xml.Serialization.XmlEnumAttribute("CsGpsData")]
+        CsGpsData,
+        [System.Xml.Serialization.XmlEnumAttribute("CsLanguage")]
+        CsLanguage,
+        [System.Xml.Serialization.XmlEnumAttribute("CsOrderSpec")]
+        CsOrderSpec,
+        [System.Xml.Serialization.XmlEnumAttribute("CsStore")]
+        CsStore,
+        [System.Xml.Serialization.XmlEnumAttribute("CsUserRight")]
+        CsUserRight,
+        [System.Xml.Serialization.XmlEnumAttribute("CsUserRoleItems")]
+        CsUserRoleItems,
     }
 
     /// <summary>

@@ -240,6 +240,11 @@ namespace QuasaRio.Shared.Util
 			return data.Count > 0;
 		}
 
+		public static bool Exists<T>(string where = null)
+		{
+			return Exists(typeof(T), where);
+		}
+
 		public static bool IsTableEmpty(Type type)
 		{
 			if (type == null)
@@ -571,6 +576,24 @@ namespace QuasaRio.Shared.Util
 
 			return item?.LangValue;
         }
+
+		public static bool IsLanguageKeyExists(string langKey, string languageCode)
+		{
+			const string query = "SELECT COUNT(*) FROM cslanguage WHERE langKey = ? AND languageCode = ?";
+
+			return new[] { EDatabase.LanguageProject, EDatabase.LanguageCore }
+				.Select(GetConnectionByDatabase)
+				.Any(conn => conn != null && conn.ExecuteScalar<int>(query, langKey, languageCode) > 0);
+		}
+
+		public static bool IsProjectLanguageDatabaseEmpty()
+		{
+			SQLiteConnection conn = GetConnectionByDatabase(EDatabase.LanguageProject);
+
+			return conn == null
+				|| conn.ExecuteScalar<int>("SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name = 'CsLanguage' COLLATE NOCASE") == 0
+				|| conn.ExecuteScalar<int>("SELECT COUNT(*) FROM cslanguage") == 0;
+		}
 
 		public static CsUser GetUserByWsIdAndPassword(string wsId, string password, string passwordHash)
         {

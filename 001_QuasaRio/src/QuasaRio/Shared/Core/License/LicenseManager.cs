@@ -8,6 +8,14 @@ namespace QuasaRio.Shared.Core.License
             get { return _default ?? (_default = new LicenseManager()); }
         }
 
+        /// <summary>
+        /// Drops the default manager; the next access to Default creates a new one.
+        /// </summary>
+        public static void Reset()
+        {
+            _default = null;
+        }
+
         public ILicenseRegistry Registry
         {
             get { return LicenseRegistry.Default; }

@@ -1,4 +1,4 @@
-namespace TordaVex.QuasaRio.Data
+namespace QuasaRio.Shared.Data
 {
     /// <summary>
     /// Storage location master data. Storage, StorageSection and StorageBin together name a place,
@@ -14,6 +14,5 @@ namespace TordaVex.QuasaRio.Data
         public string Text1 { get; set; }
 
         public string StorageLocationTypeId { get; set; }
-        public string WsId { get; set; }
     }
 }

@@ -1,4 +1,4 @@
-namespace TordaVex.QuasaRio.Core.License
+namespace QuasaRio.Shared.Core.License
 {
   public class LicenseValidationResult
   {

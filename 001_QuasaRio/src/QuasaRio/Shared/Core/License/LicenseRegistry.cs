@@ -4,7 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 
-namespace TordaVex.QuasaRio.Core.License
+namespace QuasaRio.Shared.Core.License
 {
   /// <summary>
   /// Implements an object collection for registration objects. This is a collection
@@ -26,6 +26,14 @@ namespace TordaVex.QuasaRio.Core.License
       {
         return _default ?? (_default = new LicenseRegistry());
       }
+    }
+
+    /// <summary>
+    /// Drops the default registry with all its entries; the next access to Default starts empty.
+    /// </summary>
+    public static void Reset()
+    {
+      _default = null;
     }
 
     public struct Enumerator : System.Collections.Generic.IEnumerator<ILicenseRegistryEntry>

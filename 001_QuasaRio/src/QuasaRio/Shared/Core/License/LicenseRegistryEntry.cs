@@ -1,6 +1,6 @@
 using System;
 
-namespace TordaVex.QuasaRio.Core.License
+namespace QuasaRio.Shared.Core.License
 {
   /// <summary>
   /// Entry type for license registries.

@@ -1,6 +1,6 @@
 using System;
 
-namespace TordaVex.QuasaRio.Data
+namespace QuasaRio.Shared.Data
 {
     /// <summary>
     /// Batch, serial or reference detail for a storage entry, linked through StorageId, which is a
@@ -10,7 +10,6 @@ namespace TordaVex.QuasaRio.Data
     {
         public string BatchNo { get; set; }
         public DateTime BestBeforeDate { get; set; }
-        public double Quantity { get; set; }
         public string QuantityUnit { get; set; }
         public string SerialNo { get; set; }
         public string StorageId { get; set; }

@@ -1,6 +1,6 @@
 using System;
 
-namespace TordaVex.QuasaRio.Data
+namespace QuasaRio.Shared.Data
 {
     /// <summary>
     /// Object für BaseC#-Drucksteuerung

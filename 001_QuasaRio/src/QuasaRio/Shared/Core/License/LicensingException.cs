@@ -3,7 +3,7 @@ using System;
 
 
 
-namespace TordaVex.QuasaRio.Core.License
+namespace QuasaRio.Shared.Core.License
 {
   public class LicensingException : ApplicationException
   {

@@ -2,7 +2,7 @@ using System.IO;
 using System.Text;
 using System.Xml;
 
-namespace TordaVex.QuasaRio.Core.License
+namespace QuasaRio.Shared.Core.License
 {
   public class LicenseRegistrySerializer
   {

@@ -1,6 +1,6 @@
 using System;
 
-namespace TordaVex.QuasaRio.Data
+namespace QuasaRio.Shared.Data
 {
     /// <summary>
     /// Marker attribute for properties only. It carries no data, and whatever honours it looks for

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 
-namespace TordaVex.QuasaRio.Data
+namespace QuasaRio.Shared.Data
 {
     /// <summary>
     /// Stock figures for one article at one storage location. InStock, Committed and Ordered each
@@ -37,6 +39,7 @@ namespace TordaVex.QuasaRio.Data
 
         public string ProductId { get; set; }
         public string StorageLocationId { get; set; }
+        public string StorageLocationWsId { get; set; }
         public double PackageTypeQuantity { get; set; }
         /// <summary>
         /// ContainerTypeId is an int here but a string on the transfer and correction items.
@@ -51,5 +54,12 @@ namespace TordaVex.QuasaRio.Data
         public string InstockUnit { get; set; }
         public double Length { get; set; }
         public string OrderedUnit { get; set; }
+
+        [SQLite.Ignore]
+        public List<CsStorageItem> Items { get; set; }
+
+        public override List<SDataClassItem> GetItems() { return Items.Cast<SDataClassItem>().ToList(); }
+
+        public override void SetItems(List<SDataClassItem> items) { Items = items.Cast<CsStorageItem>().ToList(); }
     }
 }

@@ -1,6 +1,6 @@
 using System;
 
-namespace TordaVex.QuasaRio.Data
+namespace QuasaRio.Shared.Data
 {
     /// <summary>
     /// User record. Password, PasswordHash and PasswordHash2 are separate columns, and nothing here

@@ -2,7 +2,7 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-namespace TordaVex.QuasaRio.Core.License
+namespace QuasaRio.Shared.Core.License
 {
   /// <summary>
   /// Adapts the License document format in English XM 4.0. From to V5.0

@@ -1,0 +1,96 @@
+using System;
+using System.IO;
+using QuasaRio.Shared.Core.License;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.Util;
+using Xunit;
+
+namespace Tests.Leaf
+{
+    [Collection("DataAccess")]
+    public class LeafTests : IDisposable
+    {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "leaf-" + Guid.NewGuid().ToString("N"));
+
+        public LeafTests()
+        {
+            Directory.CreateDirectory(dir);
+            DataAccess.DataCaptureDbFilePath = Path.Combine(dir, "datacapture.db");
+            DataAccess.LanguageCoreDbFilePath = Path.Combine(dir, "corelanguage.db");
+            DataAccess.LanguageProjectDbFilePath = Path.Combine(dir, "language.db");
+            foreach (var db in new[] { EDatabase.DataCapture, EDatabase.LanguageCore, EDatabase.LanguageProject })
+                DataAccess.Open(db);
+        }
+
+        public void Dispose()
+        {
+            foreach (var db in new[] { EDatabase.DataCapture, EDatabase.LanguageCore, EDatabase.LanguageProject })
+                DataAccess.Close(db);
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void MergedHibcBarcodeGivesProductLotAndExpiry()
+        {
+            var barcode = HIBCParser.Parse("+A123BJC5/$$0925LOT123Z");
+
+            Assert.Equal(HIBCParser.EHIBCType.Merged, barcode.HIBCType);
+            Assert.Equal("A123", barcode.LIC);
+            Assert.Equal("BJC", barcode.REF);
+            Assert.Equal("LOT123", barcode.LOT);
+            Assert.Equal(new DateTime(2025, 9, 1), barcode.GetExpDateTime());
+        }
+
+        [Fact]
+        public void UserRoundTripsThroughTheDataCaptureDatabase()
+        {
+            DataAccess.CreateTable(typeof(CsUser));
+            var user = new CsUser { Name = "anna", WsId = "u1", PasswordHash2 = SmartUtil.GenerateWebserviceHash(System.Text.Encoding.UTF8.GetBytes("secret")), IsUserEnabled = true };
+            DataAccess.Insert(user);
+
+            Assert.True(DataAccess.Exists<CsUser>("name = 'anna'"));
+            Assert.Equal("u1", DataAccess.GetUserByWsIdAndPassword("u1", "secret", null)?.WsId);
+            Assert.Null(DataAccess.GetUserByWsIdAndPassword("u1", "wrong", null));
+
+            user.Set("name", "berta");
+            DataAccess.Update(user);
+            Assert.Equal("berta", DataAccess.Get<CsUser>("wsId = 'u1'").Name);
+
+            DataAccess.Delete(user);
+            Assert.Equal(0, DataAccess.Count<CsUser>());
+        }
+
+        [Fact]
+        public void LanguageKeysComeFromProjectThenCoreDatabase()
+        {
+            DataAccess.CreateLanguageTable(true);
+            DataAccess.CreateLanguageTable(false);
+            SmartUtil.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            DataAccess.Insert(new CsLanguage { LangKey = "errorX", LangValue = "Kern", LanguageCode = "de" }, EDatabase.LanguageCore);
+            DataAccess.Insert(new CsLanguage { LangKey = "errorY", LangValue = "Kern Y", LanguageCode = "de" }, EDatabase.LanguageCore);
+            DataAccess.Insert(new CsLanguage { LangKey = "errorX", LangValue = "Projekt", LanguageCode = "de" }, EDatabase.LanguageProject);
+
+            Assert.Equal("Projekt", new ZalraRixException("lang:errorX").Message);
+            Assert.Equal("Kern Y", SmartUtil.Translate("lang:errorY"));
+            Assert.Equal("errorZ", SmartUtil.Translate("lang:errorZ"));
+            Assert.True(DataAccess.IsLanguageKeyExists("errorY", "de"));
+            Assert.False(DataAccess.IsProjectLanguageDatabaseEmpty());
+        }
+
+        [Fact]
+        public void RegistryRefusesStoredUnlockNumberThatDoesNotFitTheDevice()
+        {
+            SmartUtilLicense.LicenseDevice = new LicenseProperties.Device { Serial = "SERIAL-1" };
+            string file = Path.Combine(dir, "license.xml");
+            File.WriteAllText(file, "<registry><entry id=\"inventory\" productid=\"8150\">" +
+                "<license licensekey=\"0123-4567-89AB-CDEF\" unlocknumber=\"0000000000000000\"/></entry></registry>");
+            var registry = new LicenseRegistry { new LicenseRegistryEntry("inventory", "8150") };
+
+            registry.ReadXml(file);
+
+            Assert.False(registry["8150"].IsLicensed);
+            Assert.Throws<LicensingException>(() => LicenseProperties.Create("not-a-key"));
+        }
+    }
+}
