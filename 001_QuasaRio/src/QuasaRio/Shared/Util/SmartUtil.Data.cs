@@ -79,6 +79,11 @@ namespace QuasaRio.Shared.Util
             return mappingTables.GetOrAdd(tableType, t => new MappingTable(t));
         }
 
+        public static MappingTable GetMappingTable(EDataTable table)
+        {
+            return GetMappingTable(GetTableTypeByEnum(table));
+        }
+
         /// <summary>
         /// The data class named like the enum value; null for None.
         /// </summary>
