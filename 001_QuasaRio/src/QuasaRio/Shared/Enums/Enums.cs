@@ -661,6 +661,24 @@ namespace QuasaRio.Shared.Enums
         CsUserRight,
         [System.Xml.Serialization.XmlEnumAttribute("CsUserRoleItems")]
         CsUserRoleItems,
+        [System.Xml.Serialization.XmlEnumAttribute("CsComment")]
+        CsComment,
+        [System.Xml.Serialization.XmlEnumAttribute("CsCustomItem")]
+        CsCustomItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsCustomerBalance")]
+        CsCustomerBalance,
+        [System.Xml.Serialization.XmlEnumAttribute("CsInventoryDevice")]
+        CsInventoryDevice,
+        [System.Xml.Serialization.XmlEnumAttribute("CsStorageLocationProposal")]
+        CsStorageLocationProposal,
+        [System.Xml.Serialization.XmlEnumAttribute("CsTourInstance")]
+        CsTourInstance,
+        [System.Xml.Serialization.XmlEnumAttribute("CsTourInstanceItem")]
+        CsTourInstanceItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsTransferOrder")]
+        CsTransferOrder,
+        [System.Xml.Serialization.XmlEnumAttribute("CsTransferOrderItem")]
+        CsTransferOrderItem,
     }
 
     /// <summary>

@@ -365,6 +365,11 @@ namespace QuasaRio.Shared.Util
             return list.FirstOrDefault();
         }
 
+        public static T Get<T>(string where, string orderBy, string select, int offset)
+        {
+            return GetAll<T>(where, null, orderBy, 1, offset, select).FirstOrDefault();
+        }
+
         public static SDataClassCapture GetCaptureWithItems(Type captureType, Type itemType, string captureWhere, bool includeSendedItems = false)
         {
             SDataClassCapture capture = Get(captureType, captureWhere) as SDataClassCapture;
@@ -890,6 +895,13 @@ namespace QuasaRio.Shared.Util
 			T value = conn.ExecuteScalar<T>(query);
 
             return value;
+		}
+
+		public static T ExecuteScalar<T>(string query)
+		{
+			LogUtil.WriteDebugToLog("SendSQL: " + query);
+
+			return DataCaptureConn.ExecuteScalar<T>(query);
 		}
 
 		public static List<T> SendSQL<T>(string query)
