@@ -8,7 +8,6 @@ namespace QuasaRio.Shared.Util
 {
     public static class LogUtil
     {
-        public static void WriteErrorToLog(Exception ex) => Trace.TraceError(ex.ToString());
         public static void WriteWarningToLog(Exception ex, string userMessage) => Trace.TraceWarning(userMessage + ": " + ex);
         public static void WriteDebugToLog(string debugText) => Trace.WriteLine(debugText);
     }
