@@ -62,6 +62,31 @@ namespace Tests.Leaf
         }
 
         [Fact]
+        public void CaptureIsReadWithItsUnsentItemsOnly()
+        {
+            DataAccess.CreateTable(typeof(CsStockCorrection));
+            DataAccess.CreateTable(typeof(CsStockCorrectionItem));
+            var capture = new CsStockCorrection();
+            DataAccess.Insert(capture);
+            DataAccess.Insert(new CsStockCorrectionItem { CaptureId = capture.Id });
+            DataAccess.Insert(new CsStockCorrectionItem { CaptureId = capture.Id, IsSended = true });
+
+            Assert.Single(DataAccess.GetCaptureWithItems(typeof(CsStockCorrection), typeof(CsStockCorrectionItem), "id = " + capture.Id).GetItems());
+            Assert.Equal(2, DataAccess.GetCaptureWithItems(typeof(CsStockCorrection), typeof(CsStockCorrectionItem), "id = " + capture.Id, true).GetItems().Count);
+        }
+
+        [Fact]
+        public void ProductGtinIsMappedToItsEanColumn()
+        {
+            var product = new CsProduct();
+
+            Assert.True(product.SetMapped(EMappingColumns.ArticleNo, "4711"));
+            Assert.True(product.SetMapped("Gtin", "4006381333931"));
+            Assert.Equal("4006381333931", product.Ean);
+            Assert.Equal("4711", product.GetMapped<string>(EMappingColumns.ArticleNo));
+        }
+
+        [Fact]
         public void LanguageKeysComeFromProjectThenCoreDatabase()
         {
             DataAccess.CreateLanguageTable(true);
@@ -76,6 +101,12 @@ namespace Tests.Leaf
             Assert.Equal("errorZ", SmartUtil.Translate("lang:errorZ"));
             Assert.True(DataAccess.IsLanguageKeyExists("errorY", "de"));
             Assert.False(DataAccess.IsProjectLanguageDatabaseEmpty());
+
+            DataAccess.Close(EDatabase.LanguageProject);
+            DataAccess.Close(EDatabase.LanguageCore);
+            Assert.Equal("errorX", SmartUtil.Translate("lang:errorX"));
+            DataAccess.Open(EDatabase.LanguageProject);
+            DataAccess.Open(EDatabase.LanguageCore);
         }
 
         [Fact]

@@ -93,7 +93,13 @@ namespace QuasaRio.Shared.Util
 
             conn.Close();
             conn.Dispose();
-            conn = null;
+			switch (database)
+			{
+				case EDatabase.Masterdata: MasterdataConn = null; break;
+				case EDatabase.DataCapture: DataCaptureConn = null; break;
+				case EDatabase.LanguageCore: LanguageCoreConn = null; break;
+				case EDatabase.LanguageProject: LanguageProjectConn = null; break;
+			}
 		}
 
         public static bool TableExists(Type tableType)
