@@ -783,7 +783,7 @@ namespace QuasaRio.Shared.Enums
     /// the plain member names are the text, so renaming a member changes that text. None is the
     /// zero value.
     /// </summary>
-    public enum ELoginMode
+    public enum LoginMode
     {
         None,
         Password,

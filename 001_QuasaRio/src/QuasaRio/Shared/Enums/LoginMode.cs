@@ -1,6 +1,0 @@
-using System;
-
-namespace QuasaRio.Shared.Enums {
-    [Serializable]
-    public enum LoginMode { None, UsernamePassword }
-}
