@@ -679,6 +679,8 @@ namespace QuasaRio.Shared.Enums
         CsTransferOrder,
         [System.Xml.Serialization.XmlEnumAttribute("CsTransferOrderItem")]
         CsTransferOrderItem,
+        [System.Xml.Serialization.XmlEnumAttribute("Undefined")]
+        Undefined,
     }
 
     /// <summary>
