@@ -681,6 +681,8 @@ namespace QuasaRio.Shared.Enums
         CsTransferOrderItem,
         [System.Xml.Serialization.XmlEnumAttribute("Undefined")]
         Undefined,
+        [System.Xml.Serialization.XmlEnumAttribute("CsFreightCarrier")]
+        CsFreightCarrier,
     }
 
     /// <summary>
