@@ -214,7 +214,7 @@ namespace QuasaRio.Shared.Enums
     }
 
     /// <summary>
-    /// This type and the two that follow share the Gtin and ArticleNo members. Those members have
+    /// This type and the two in EBarcodeCats.cs share the Gtin and ArticleNo members. Those members have
     /// the same XmlEnum text and the same positions, 0 and 1, in all three types. Only the third
     /// member differs: None here, GtinAndArticleNo in the enterable variant, and nothing in the
     /// WithoutNone variant. Keep the first two members aligned if a value is ever cast between
