@@ -91,15 +91,15 @@ namespace Tests.Leaf
         {
             DataAccess.CreateLanguageTable(true);
             DataAccess.CreateLanguageTable(false);
-            SmartUtil.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
-            DataAccess.Insert(new CsLanguage { LangKey = "errorX", LangValue = "Kern", LanguageCode = "de" }, EDatabase.LanguageCore);
-            DataAccess.Insert(new CsLanguage { LangKey = "errorY", LangValue = "Kern Y", LanguageCode = "de" }, EDatabase.LanguageCore);
-            DataAccess.Insert(new CsLanguage { LangKey = "errorX", LangValue = "Projekt", LanguageCode = "de" }, EDatabase.LanguageProject);
+            string de = SmartUtil.CurrentCulture.TwoLetterISOLanguageName;
+            DataAccess.Insert(new CsLanguage { LangKey = "errorX", LangValue = "Kern", LanguageCode = de }, EDatabase.LanguageCore);
+            DataAccess.Insert(new CsLanguage { LangKey = "errorY", LangValue = "Kern Y", LanguageCode = de }, EDatabase.LanguageCore);
+            DataAccess.Insert(new CsLanguage { LangKey = "errorX", LangValue = "Projekt", LanguageCode = de }, EDatabase.LanguageProject);
 
             Assert.Equal("Projekt", new ZalraRixException("lang:errorX").Message);
             Assert.Equal("Kern Y", SmartUtil.Translate("lang:errorY"));
             Assert.Equal("errorZ", SmartUtil.Translate("lang:errorZ"));
-            Assert.True(DataAccess.IsLanguageKeyExists("errorY", "de"));
+            Assert.True(DataAccess.IsLanguageKeyExists("errorY", de));
             Assert.False(DataAccess.IsProjectLanguageDatabaseEmpty());
 
             DataAccess.Close(EDatabase.LanguageProject);
@@ -112,6 +112,7 @@ namespace Tests.Leaf
         [Fact]
         public void RegistryRefusesStoredUnlockNumberThatDoesNotFitTheDevice()
         {
+            var device = SmartUtilLicense.LicenseDevice;
             SmartUtilLicense.LicenseDevice = new LicenseProperties.Device { Serial = "SERIAL-1" };
             string file = Path.Combine(dir, "license.xml");
             File.WriteAllText(file, "<registry><entry id=\"inventory\" productid=\"8150\">" +
@@ -119,6 +120,7 @@ namespace Tests.Leaf
             var registry = new LicenseRegistry { new LicenseRegistryEntry("inventory", "8150") };
 
             registry.ReadXml(file);
+            SmartUtilLicense.LicenseDevice = device;
 
             Assert.False(registry["8150"].IsLicensed);
             Assert.Throws<LicensingException>(() => LicenseProperties.Create("not-a-key"));
