@@ -93,7 +93,13 @@ namespace QuasaRio.Shared.Util
 
             conn.Close();
             conn.Dispose();
-            conn = null;
+			switch (database)
+			{
+				case EDatabase.Masterdata: MasterdataConn = null; break;
+				case EDatabase.DataCapture: DataCaptureConn = null; break;
+				case EDatabase.LanguageCore: LanguageCoreConn = null; break;
+				case EDatabase.LanguageProject: LanguageProjectConn = null; break;
+			}
 		}
 
         public static bool TableExists(Type tableType)
@@ -240,6 +246,11 @@ namespace QuasaRio.Shared.Util
 			return data.Count > 0;
 		}
 
+		public static bool Exists<T>(string where = null)
+		{
+			return Exists(typeof(T), where);
+		}
+
 		public static bool IsTableEmpty(Type type)
 		{
 			if (type == null)
@@ -358,6 +369,11 @@ namespace QuasaRio.Shared.Util
 			}
 
             return list.FirstOrDefault();
+        }
+
+        public static T Get<T>(string where, string orderBy, string select, int offset)
+        {
+            return GetAll<T>(where, null, orderBy, 1, offset, select).FirstOrDefault();
         }
 
         public static SDataClassCapture GetCaptureWithItems(Type captureType, Type itemType, string captureWhere, bool includeSendedItems = false)
@@ -571,6 +587,24 @@ namespace QuasaRio.Shared.Util
 
 			return item?.LangValue;
         }
+
+		public static bool IsLanguageKeyExists(string langKey, string languageCode)
+		{
+			const string query = "SELECT COUNT(*) FROM cslanguage WHERE langKey = ? AND languageCode = ?";
+
+			return new[] { EDatabase.LanguageProject, EDatabase.LanguageCore }
+				.Select(GetConnectionByDatabase)
+				.Any(conn => conn != null && conn.ExecuteScalar<int>(query, langKey, languageCode) > 0);
+		}
+
+		public static bool IsProjectLanguageDatabaseEmpty()
+		{
+			SQLiteConnection conn = GetConnectionByDatabase(EDatabase.LanguageProject);
+
+			return conn == null
+				|| conn.ExecuteScalar<int>("SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name = 'CsLanguage' COLLATE NOCASE") == 0
+				|| conn.ExecuteScalar<int>("SELECT COUNT(*) FROM cslanguage") == 0;
+		}
 
 		public static CsUser GetUserByWsIdAndPassword(string wsId, string password, string passwordHash)
         {
@@ -867,6 +901,13 @@ namespace QuasaRio.Shared.Util
 			T value = conn.ExecuteScalar<T>(query);
 
             return value;
+		}
+
+		public static T ExecuteScalar<T>(string query)
+		{
+			LogUtil.WriteDebugToLog("SendSQL: " + query);
+
+			return DataCaptureConn.ExecuteScalar<T>(query);
 		}
 
 		public static List<T> SendSQL<T>(string query)

@@ -1,0 +1,19 @@
+using System;
+
+namespace QuasaRio.Shared.Data
+{
+    /// <summary>
+    /// Batch, serial or reference detail for a storage entry, linked through StorageId, which is a
+    /// string.
+    /// </summary>
+    public class CsStorageItem : SDataClassItem
+    {
+        public string BatchNo { get; set; }
+        public DateTime BestBeforeDate { get; set; }
+        public string QuantityUnit { get; set; }
+        public string SerialNo { get; set; }
+        public string StorageId { get; set; }
+        public string ReferenceNo { get; set; }
+
+    }
+}
