@@ -43,6 +43,16 @@ namespace Tests.Leaf
         }
 
         [Fact]
+        public void SecondaryHibcWithDateFlagReadsTheDateAfterTheFlag()
+        {
+            var barcode = HIBCParser.Parse("+$$3250131LOT7XZ");
+
+            Assert.Equal(HIBCParser.EHIBCType.Secondary, barcode.HIBCType);
+            Assert.Equal(new DateTime(2025, 1, 31), barcode.GetExpDateTime());
+            Assert.Equal("LOT7", barcode.LOT);
+        }
+
+        [Fact]
         public void UserRoundTripsThroughTheDataCaptureDatabase()
         {
             DataAccess.CreateTable(typeof(CsUser));

@@ -171,6 +171,15 @@ namespace QuasaRio.Shared.Util
             }
         }
 
+        /// <summary>
+        /// Flags 2 to 6 stand as their own character before the date; flags 0 and 1 are the first
+        /// digit of the month and belong to the date.
+        /// </summary>
+        private static string GetExpFlagRegex(char flag)
+        {
+            return flag >= '2' && flag <= '6' ? flag.ToString() : "";
+        }
+
         private static void SetPrimary(Match match, ref HIBCBarcode returnValue)
         {
             returnValue.HIBCType = EHIBCType.Primary;
@@ -206,7 +215,7 @@ namespace QuasaRio.Shared.Util
             {
                 regexSecondary += Regex.Escape(SECONDARY_NO_SN_NO_LOT_MULTIPLE);
                 barcode = barcode.Substring(4);
-                regexSecondary += GetExpRegex(barcode[0], ref returnValue);
+                regexSecondary += GetExpFlagRegex(barcode[0]) + GetExpRegex(barcode[0], ref returnValue);
             }
             else if (barcode.StartsWith(SECONDARY_NO_LOT))
             {
@@ -223,15 +232,15 @@ namespace QuasaRio.Shared.Util
                 switch (barcode[0])
                 {
                     case '8':
-                        regexSecondary += @"(<?Quantity>[0-9]{2})";
-                        barcode = barcode.Substring(2);
+                        regexSecondary += @"8(?<Quantity>[0-9]{2})";
+                        barcode = barcode.Substring(3);
                         break;
                     case '9':
-                        regexSecondary += @"(<?Quantity>[0-9]{5})";
-                        barcode = barcode.Substring(5);
+                        regexSecondary += @"9(?<Quantity>[0-9]{5})";
+                        barcode = barcode.Substring(6);
                         break;
                 }
-                regexSecondary += GetExpRegex(barcode[0], ref returnValue);
+                regexSecondary += GetExpFlagRegex(barcode[0]) + GetExpRegex(barcode[0], ref returnValue);
                 regexSecondary += @"(?<LOT>[0-9A-Z-,]{0,18})";
             }
             else if (barcode.StartsWith(SECONDARY_NO_EXPDATE))
