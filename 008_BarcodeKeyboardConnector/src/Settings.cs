@@ -129,11 +129,14 @@ namespace BarcodeKeyboardConnector {
     /// <summary>
     /// Each format is one bit, up to CODE_11 = 2^20, so a set fits in an int, e.g. EAN_13 | UPC_A =
     /// 128 + 16384 = 16512. XmlSerializer writes a combination as space-separated names. A new
-    /// format needs the next bit, 2097152. Zero has no member.
+    /// format needs the next bit, 2097152. Zero is Unknown, the format of a result without an AIM id.
     /// </summary>
     [Serializable]
     [Flags]
     public enum BkBarcodeFormat {
+        [System.Xml.Serialization.XmlEnumAttribute("Unknown")]
+        Unknown = 0,
+
         [System.Xml.Serialization.XmlEnumAttribute("AZTEC")]
         AZTEC = 1,
 
