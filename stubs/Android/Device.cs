@@ -66,8 +66,16 @@ namespace Android.StandIn
         static int pending;
         public static bool OnUiThread => Thread.CurrentThread == ui;
 
+        /// <summary>Lets an await on the UI thread come back to the UI thread, as on Android.</summary>
+        sealed class UiContext : SynchronizationContext
+        {
+            public override void Post(SendOrPostCallback d, object state) => Device.Post(() => d(state));
+            public override void Send(SendOrPostCallback d, object state) => Run(() => d(state));
+        }
+
         static void Loop()
         {
+            SynchronizationContext.SetSynchronizationContext(new UiContext());
             foreach (var a in queue.GetConsumingEnumerable())
             {
                 try { a(); }
