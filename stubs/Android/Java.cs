@@ -11,18 +11,18 @@ namespace Java.Lang
     {
         internal object value;
         public Object() { }
-        public Object(IntPtr handle, JniHandleOwnership transfer) { Handle = handle; }
+        public Object(IntPtr handle, JniHandleOwnership transfer) { SetHandle(handle, transfer); }
         public IntPtr Handle { get; private set; }
         public virtual Java.Interop.JniPeerMembers JniPeerMembers => null;
         public Java.Interop.JniObjectReference PeerReference => new Java.Interop.JniObjectReference { Handle = Handle };
         protected virtual IntPtr ThresholdClass => IntPtr.Zero;
         protected virtual Type ThresholdType => GetType();
-        protected void SetHandle(IntPtr value, JniHandleOwnership transfer) { Handle = value; }
-        public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class => null;
-        public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class => null;
+        protected void SetHandle(IntPtr value, JniHandleOwnership transfer) { Handle = value; Android.StandIn.JavaHeap.Bind(value, this); }
+        public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class => Android.StandIn.JavaHeap.As<T>(Android.StandIn.JavaHeap.Value(handle));
+        public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class => GetObject<T>(handle, transfer);
         public void Dispose() { Dispose(true); }
         protected virtual void Dispose(bool disposing) { }
-        public override string ToString() => value != null ? value.ToString() : base.ToString();
+        public override string ToString() => value != null ? value.ToString() : Android.StandIn.JavaHeap.Raw(Handle) is Android.StandIn.JavaInstance j ? j.ToString() : base.ToString();
         public override bool Equals(object o) => value != null && o is Object j ? Equals(value, j.value) : base.Equals(o);
         public override int GetHashCode() => value != null ? value.GetHashCode() : base.GetHashCode();
         internal static Object Wrap(object v) => v == null ? null : v as Object ?? new Object { value = v };

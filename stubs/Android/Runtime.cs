@@ -1,9 +1,14 @@
 // Stand-in for Android.Runtime and Java.Interop of Mono.Android: the attributes and peer types that
-// generated code names. There is no JVM: handles are plain numbers and calls into Java do nothing.
+// generated code names. There is no JVM: Jni.cs keeps the Java side in a handle table.
 using System;
 
 namespace Android.Runtime
 {
+    public class XAPeerMembers : Java.Interop.JniPeerMembers
+    {
+        public XAPeerMembers(string jniPeerTypeName, Type managedPeerType) : base(jniPeerTypeName, managedPeerType) { }
+    }
+
     public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2 }
 
     public interface IJavaObject : IDisposable { IntPtr Handle { get; } }
@@ -12,8 +17,9 @@ namespace Android.Runtime
     public sealed class RegisterAttribute : Attribute
     {
         public RegisterAttribute(string name) { Name = name; }
-        public RegisterAttribute(string name, string signature, string connector) { Name = name; }
+        public RegisterAttribute(string name, string signature, string connector) { Name = name; Signature = signature; }
         public string Name { get; }
+        public string Signature { get; }
         public bool DoNotGenerateAcw { get; set; }
         public int ApiSince { get; set; }
     }
@@ -32,25 +38,5 @@ namespace Android.Runtime
     {
         /// <summary>Xamarin calls the app designer's UpdateIdValues here; the host calls it directly.</summary>
         public static void UpdateIdValues() { }
-    }
-}
-
-namespace Java.Interop
-{
-    public interface IJavaPeerable { JniPeerMembers JniPeerMembers { get; } JniObjectReference PeerReference { get; } }
-
-    public struct JniObjectReference { public IntPtr Handle { get; set; } }
-
-    public class JniPeerMembers
-    {
-        public JniPeerMembers(string jniPeerTypeName, Type managedPeerType) { ManagedPeerType = managedPeerType; }
-        public Type ManagedPeerType { get; }
-    }
-
-    [AttributeUsage(AttributeTargets.Method)]
-    public sealed class ExportAttribute : Attribute
-    {
-        public ExportAttribute() { }
-        public ExportAttribute(string name) { }
     }
 }
