@@ -277,8 +277,10 @@ namespace Android.Content.Res
 
 namespace Android.Net
 {
-    public class Uri : Java.Lang.Object
+    public class Uri : Java.Lang.Object, OS.IParcelable
     {
+        public int DescribeContents() => 0;
+        public void WriteToParcel(OS.Parcel dest, OS.ParcelableWriteFlags flags) { }
         readonly string text;
         Uri(string s) { text = s; }
         public static Uri Parse(string s) => new Uri(s);

@@ -167,6 +167,15 @@ namespace Java.Interop
 
     public struct JniObjectReference { public IntPtr Handle { get; set; } }
 
+    /// <summary>Exports a method to Java (the web view's JavaScript interface calls it).</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public sealed class ExportAttribute : Attribute
+    {
+        public ExportAttribute() { }
+        public ExportAttribute(string name) { Name = name; }
+        public string Name { get; }
+    }
+
     public struct JniArgumentValue
     {
         internal long l;

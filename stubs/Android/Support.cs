@@ -99,5 +99,6 @@ namespace Android.Gms.Analytics
 }
 
 namespace Android.Gms.Gcm { class Placeholder { } }
+namespace Android.Database { class Placeholder { } }
 namespace Java.Util { class Placeholder { } }
 namespace Java.Net { class Placeholder { } }
