@@ -24,7 +24,7 @@ namespace Android.StandIn
         public string Class { get; }
         internal readonly string[] Names;
         public readonly Dictionary<string, object> Fields = new Dictionary<string, object>();
-        public override string ToString() => Class.Substring(Class.LastIndexOf('/') + 1) + "(" + string.Join(", ", Names.Select(n => n + "=" + Fields[n])) + ")";
+        public override string ToString() => Names.Length == 1 && Names[0] == "name" ? (string)Fields["name"] : Class.Substring(Class.LastIndexOf('/') + 1) + "(" + string.Join(", ", Names.Select(n => n + "=" + Fields[n])) + ")";
     }
 
     public static class JavaHeap
@@ -117,6 +117,20 @@ namespace Android.StandIn
             return r;
         }
 
+        internal static unsafe object[] Args(string signature, JValue* args)
+        {
+            var inner = signature.Substring(1, signature.IndexOf(')') - 1);
+            var kinds = Types(inner, out _).ToArray();
+            var r = new object[kinds.Length];
+            for (int i = 0; i < kinds.Length; i++)
+            {
+                var a = args[i];
+                r[i] = kinds[i] == 'Z' ? a.l != 0 : kinds[i] == 'I' ? (int)a.l : kinds[i] == 'J' ? a.l : kinds[i] == 'F' ? (float)a.d
+                    : kinds[i] == 'D' ? a.d : "BCS".IndexOf(kinds[i]) >= 0 ? (object)(int)a.l : Value(a.h);
+            }
+            return r;
+        }
+
         internal static unsafe IntPtr Create(string cls, string signature, Type type, JniArgumentValue* args)
         {
             var values = Args(signature, args);
@@ -131,13 +145,14 @@ namespace Android.StandIn
         static string Lower(string s) => s.Length == 0 ? s : char.ToLowerInvariant(s[0]) + s.Substring(1);
 
         /// <summary>A method "name.(args)R" called on the Java object behind self.</summary>
-        internal static unsafe object Call(IJavaPeerable self, string encoded, JniArgumentValue* args)
+        internal static unsafe object Call(IJavaPeerable self, string encoded, JniArgumentValue* args) =>
+            Call(self.PeerReference.Handle, encoded, Args(encoded.Substring(encoded.IndexOf('.') + 1), args));
+
+        internal static object Call(IntPtr self, string encoded, object[] a)
         {
-            int dot = encoded.IndexOf('.');
-            string name = encoded.Substring(0, dot), signature = encoded.Substring(dot + 1);
-            var a = Args(signature, args);
-            var o = Raw(self.PeerReference.Handle) as JavaInstance
-                ?? throw new NotSupportedException(self.GetType().Name + "." + name + ": no Java object behind it in the stand-in");
+            string name = encoded.Substring(0, encoded.IndexOf('.'));
+            var o = Raw(self) as JavaInstance
+                ?? throw new NotSupportedException(name + ": no Java object behind it in the stand-in");
             object Field(string f) => o.Fields.TryGetValue(f, out var v) ? v : throw new NotSupportedException(o.Class + "." + name + ": no Java implementation in the stand-in");
             if (name.StartsWith("get") && a.Length == 0) return Field(Lower(name.Substring(3)));
             if (name.StartsWith("is") && a.Length == 0) return Field(name);
@@ -263,8 +278,127 @@ namespace Java.Interop
 
 namespace Android.Runtime
 {
-    public static class JNIEnv
+    /// <summary>An argument of an old-style JNI call.</summary>
+    public struct JValue
     {
+        internal long l;
+        internal double d;
+        internal IntPtr h;
+        public JValue(bool v) : this() { l = v ? 1 : 0; }
+        public JValue(int v) : this() { l = v; }
+        public JValue(long v) : this() { l = v; }
+        public JValue(float v) : this() { d = v; }
+        public JValue(double v) : this() { d = v; }
+        public JValue(IntPtr v) : this() { h = v; }
+        public JValue(IJavaObject v) : this() { h = Android.StandIn.JavaHeap.Ref(v); }
+    }
+
+    /// <summary>
+    /// Old-style JNI calls over the same handle table: ids are handles of "name.signature" strings,
+    /// enum constants are Java objects of their class holding their name, fields of a Java object
+    /// start at Java's defaults.
+    /// </summary>
+    public static unsafe class JNIEnv
+    {
+        static IntPtr Id(string name, string sig) => Android.StandIn.JavaHeap.Ref(string.Intern(name + "." + sig));
+        static string Member(IntPtr id) => (string)Android.StandIn.JavaHeap.Value(id);
+        static string Name(IntPtr id) { var m = Member(id); return m.Substring(0, m.IndexOf('.')); }
+        static object[] A(IntPtr id, JValue* args) { var m = Member(id); return args == null ? new object[0] : Android.StandIn.JavaHeap.Args(m.Substring(m.IndexOf('.') + 1), args); }
+        static object[] A(IntPtr id, JValue[] args) { fixed (JValue* p = args) return A(id, args == null || args.Length == 0 ? null : p); }
+        static object Call(IntPtr self, IntPtr id, object[] a) => Android.StandIn.JavaHeap.Call(self, Member(id), a);
+        static IntPtr R(object v) => Android.StandIn.JavaHeap.Ref(v);
+        static Android.StandIn.JavaInstance Obj(IntPtr h) => Android.StandIn.JavaHeap.Raw(h) as Android.StandIn.JavaInstance ?? throw new NotSupportedException("no Java object behind it in the stand-in");
+
+        public static IntPtr FindClass(string classname) => R(string.Intern("class " + classname));
+        public static IntPtr FindClass(string classname, ref IntPtr cachedJniClassHandle) => cachedJniClassHandle != IntPtr.Zero ? cachedJniClassHandle : (cachedJniClassHandle = FindClass(classname));
+        static string ClassName(IntPtr cls) => ((string)Android.StandIn.JavaHeap.Value(cls)).Substring(6);
+        public static IntPtr GetMethodID(IntPtr kls, string name, string signature) => Id(name, signature);
+        public static IntPtr GetStaticMethodID(IntPtr kls, string name, string signature) => Id(name, signature);
+        public static IntPtr GetFieldID(IntPtr kls, string name, string signature) => Id(name, signature);
+        public static IntPtr GetStaticFieldID(IntPtr kls, string name, string signature) => Id(name, signature);
+
+        public static IntPtr StartCreateInstance(IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) =>
+            R(new Android.StandIn.JavaInstance(ClassName(jclass), new string[0], new object[0]));
+        public static IntPtr StartCreateInstance(IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) => StartCreateInstance(jclass, constructorId, (JValue*)null);
+        static string ClassOf(Type type) => type.GetCustomAttributes(typeof(RegisterAttribute), false).Cast<RegisterAttribute>().Select(r => r.Name).FirstOrDefault() ?? type.FullName.Replace('.', '/');
+        public static IntPtr StartCreateInstance(Type type, string jniCtorSignature, JValue* constructorParameters) => StartCreateInstance(FindClass(ClassOf(type)), IntPtr.Zero, (JValue*)null);
+        public static IntPtr StartCreateInstance(Type type, string jniCtorSignature, params JValue[] constructorParameters) => StartCreateInstance(FindClass(ClassOf(type)), IntPtr.Zero, (JValue*)null);
+        public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature, JValue* constructorParameters) { }
+        public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters) { }
+        public static void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) { }
+        public static void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) { }
+
+        public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod) => Call(jobject, jmethod, new object[0]);
+        public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => Call(jobject, jmethod, A(jmethod, parms));
+        public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => Call(jobject, jmethod, A(jmethod, parms));
+        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Call(jobject, jmethod, new object[0]);
+        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Call(jobject, jmethod, A(jmethod, parms));
+        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => Call(jobject, jmethod, A(jmethod, parms));
+        public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => R(Call(jobject, jmethod, new object[0]));
+        public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => R(Call(jobject, jmethod, A(jmethod, parms)));
+        public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => R(Call(jobject, jmethod, A(jmethod, parms)));
+        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => R(Call(jobject, jmethod, new object[0]));
+        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => R(Call(jobject, jmethod, A(jmethod, parms)));
+        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => R(Call(jobject, jmethod, A(jmethod, parms)));
+        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod) => (bool)Call(jobject, jmethod, new object[0]);
+        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool)Call(jobject, jmethod, A(jmethod, parms));
+        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (bool)Call(jobject, jmethod, A(jmethod, parms));
+        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (bool)Call(jobject, jmethod, new object[0]);
+        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool)Call(jobject, jmethod, A(jmethod, parms));
+        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (bool)Call(jobject, jmethod, A(jmethod, parms));
+
+        /// <summary>Static methods: an enum's valueOf gives its constant; others have no Java implementation here.</summary>
+        public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod) => CallStaticObjectMethod(jclass, jmethod, (JValue*)null);
+        public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallStaticObjectMethod(jclass, jmethod, parms == null || parms.Length == 0 ? null : p); }
+        public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, JValue* parms)
+        {
+            if (Name(jmethod) == "valueOf") return Constant(jclass, (string)A(jmethod, parms)[0]);
+            throw new NotSupportedException(ClassName(jclass) + "." + Name(jmethod) + ": no Java implementation in the stand-in");
+        }
+        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod) => CallStaticObjectMethod(jclass, jmethod);
+        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStaticObjectMethod(jclass, jmethod, parms);
+        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => CallStaticObjectMethod(jclass, jmethod, parms);
+
+        static readonly Dictionary<string, IntPtr> constants = new Dictionary<string, IntPtr>();
+        static IntPtr Constant(IntPtr jclass, string name)
+        {
+            lock (constants)
+            {
+                var key = ClassName(jclass) + "." + name;
+                if (!constants.TryGetValue(key, out var h))
+                    constants[key] = h = R(new Android.StandIn.JavaInstance(ClassName(jclass), new[] { "name" }, new object[] { name }));
+                return h;
+            }
+        }
+        public static IntPtr GetStaticObjectField(IntPtr jclass, IntPtr jfieldID) => Constant(jclass, Name(jfieldID));
+        static object Field(IntPtr jobject, IntPtr jfieldID) => Obj(jobject).Fields.TryGetValue(Name(jfieldID), out var v) ? v : null;
+        public static IntPtr GetObjectField(IntPtr jobject, IntPtr jfieldID) => R(Field(jobject, jfieldID));
+        public static int GetIntField(IntPtr jobject, IntPtr jfieldID) => Field(jobject, jfieldID) is int i ? i : 0;
+        public static bool GetBooleanField(IntPtr jobject, IntPtr jfieldID) => Field(jobject, jfieldID) is bool b && b;
+        static void Set(IntPtr jobject, IntPtr jfieldID, object v) => Obj(jobject).Fields[Name(jfieldID)] = v;
+        public static void SetField(IntPtr jobject, IntPtr jfieldID, IntPtr val) => Set(jobject, jfieldID, Android.StandIn.JavaHeap.Value(val));
+        public static void SetField(IntPtr jobject, IntPtr jfieldID, int val) => Set(jobject, jfieldID, val);
+        public static void SetField(IntPtr jobject, IntPtr jfieldID, bool val) => Set(jobject, jfieldID, val);
+        public static void SetField(IntPtr jobject, IntPtr jfieldID, long val) => Set(jobject, jfieldID, val);
+        public static void SetField(IntPtr jobject, IntPtr jfieldID, float val) => Set(jobject, jfieldID, val);
+        public static void SetField(IntPtr jobject, IntPtr jfieldID, double val) => Set(jobject, jfieldID, val);
+
+        public static IntPtr NewGlobalRef(IntPtr jobject) => jobject;
+        public static void DeleteGlobalRef(IntPtr jobject) { }
+        public static bool IsInstanceOf(IntPtr jobject, IntPtr jclass) => true;
+        public static IntPtr GetObjectClass(IntPtr jobject) => Android.StandIn.JavaHeap.Raw(jobject) is Android.StandIn.JavaInstance o ? FindClass(o.Class) : IntPtr.Zero;
+        public static string GetClassNameFromInstance(IntPtr jobject) => (Android.StandIn.JavaHeap.Raw(jobject) as Android.StandIn.JavaInstance)?.Class ?? "java/lang/Object";
+        public static IntPtr NewArray<T>(T[] array) => R(array?.Cast<object>().ToList());
+        public static void CopyArray<T>(IntPtr src, T[] dest)
+        {
+            var items = (Android.StandIn.JavaHeap.Value(src) as IEnumerable)?.Cast<object>().ToArray() ?? new object[0];
+            for (int i = 0; i < dest.Length && i < items.Length; i++) dest[i] = Android.StandIn.JavaHeap.As<T>(items[i]);
+        }
+        public static void CopyArray<T>(T[] src, IntPtr dest)
+        {
+            if (Android.StandIn.JavaHeap.Value(dest) is IList items) for (int i = 0; i < src.Length && i < items.Count; i++) items[i] = src[i];
+        }
+
         public static IntPtr NewString(string text) => Android.StandIn.JavaHeap.Ref(text);
         public static string GetString(IntPtr value, JniHandleOwnership transfer) => Android.StandIn.JavaHeap.Value(value) as string;
         public static void DeleteLocalRef(IntPtr jobject) { }
