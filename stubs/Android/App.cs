@@ -69,7 +69,13 @@ namespace Android.App
         internal void Create() => OnCreate(null);
 
         public void SetContentView(int layoutResId) => SetContentView(LayoutInflater.Inflate(layoutResId, null));
-        public void SetContentView(View view) { content = view; view.AttachTo(this); }
+        /// <summary>Shows the view; its layout pass (GlobalLayout) follows on the UI thread.</summary>
+        public void SetContentView(View view)
+        {
+            content = view;
+            view.AttachTo(this);
+            Device.Post(() => { foreach (var v in view.All().ToList()) v.ViewTreeObserver.Raise(v); });
+        }
         public T FindViewById<T>(int id) where T : View => content?.FindViewById<T>(id);
         public View FindViewById(int id) => content?.FindViewById<View>(id);
         public void RunOnUiThread(Action action) { if (Device.OnUiThread) action(); else Device.Post(action); }

@@ -70,7 +70,6 @@ namespace Android.Content
         public string Type { get; set; }
         public string Package { get; set; }
         public ActivityFlags Flags { get; set; }
-        public IDictionary<string, object> Extras => extras;
         Intent Put(string k, object v) { extras[k] = v; return this; }
         public Intent PutExtra(string name, string value) => Put(name, value);
         public Intent PutExtra(string name, string[] value) => Put(name, value);

@@ -16,7 +16,8 @@ namespace Android.Media
     {
         string source;
         public void Reset() => source = null;
-        public void SetDataSource(Context context, Net.Uri uri) => source = uri.ToString();
+        public void SetDataSource(Context context, Net.Uri uri) =>
+            source = uri.ToString().StartsWith("android.resource://") && int.TryParse(uri.ToString().Substring(uri.ToString().LastIndexOf('/') + 1), out var id) ? Layouts.Name("Raw", id) ?? uri.ToString() : uri.ToString();
         public void SetDataSource(string path) => source = path;
         public void SetVolume(float left, float right) { }
         public void Prepare() { }

@@ -75,7 +75,7 @@ namespace Tests.Android
             BkConnector.SetSettings(global::Android.App.Application.Context, settings);
             var sent = Device.SentIntents.Last();
             Assert.Equal("de.seldanix.barcodekeyboard.SETTINGS", sent.Action);
-            var back = BkSettings.ReadXmlGz(new MemoryStream((byte[])sent.Extras["compressed"]));
+            var back = BkSettings.ReadXmlGz(new MemoryStream(sent.GetByteArrayExtra("compressed")));
             Assert.Equal("P", back.DataPrefix);
             Assert.Equal(settings.PossibleFormats, back.PossibleFormats);
             BkConnector.SetSettingsDefault(global::Android.App.Application.Context);
