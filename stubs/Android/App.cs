@@ -54,7 +54,6 @@ namespace Android.App
         public IWindowManager WindowManager { get; } = new WindowManagerImpl();
         public Window Window => new Window(content);
         public View CurrentFocus => focus;
-        public bool IsFinishing => finished;
 
         protected internal virtual void OnCreate(Bundle savedInstanceState) { }
         protected internal virtual void OnStart() { }
@@ -80,13 +79,11 @@ namespace Android.App
         public View FindViewById(int id) => content?.FindViewById<View>(id);
         public void RunOnUiThread(Action action) { if (Device.OnUiThread) action(); else Device.Post(action); }
         public void StartActivityForResult(Intent intent, int requestCode) => Device.Start(this, intent, requestCode);
-        public void StartActivityForResult(Type type, int requestCode) => StartActivityForResult(new Intent(this, type), requestCode);
         public void SetResult(Result resultCode) => this.resultCode = resultCode;
         public void SetResult(Result resultCode, Intent data) { this.resultCode = resultCode; resultData = data; }
         public virtual void Finish() => Device.Finish(this);
         public bool MoveTaskToBack(bool nonRoot) { Device.Print("[app] moved to back"); return true; }
         public void OverridePendingTransition(int enterAnim, int exitAnim) { }
-        public void InvalidateOptionsMenu() => menu = null;
 
         internal IMenu OptionsMenu()
         {
@@ -107,7 +104,6 @@ namespace Android.App
         public bool IsShowing => Device.Dialogs.Contains(this);
         public void SetTitle(string title) => this.title = title;
         public void SetCancelable(bool flag) { }
-        public void SetCanceledOnTouchOutside(bool cancel) { }
         public void SetContentView(View view) { this.view = view; }
         public virtual void Show()
         {
@@ -140,7 +136,6 @@ namespace Android.App
         public AlertDialog(Context context) : base(context) { }
         public void SetMessage(string message) => this.message = message;
         public void SetView(View view) => this.view = view;
-        public void SetButton(int which, string text, EventHandler<DialogClickEventArgs> handler) => AddButton(text, handler, which);
 
         internal void AddButton(string text, EventHandler<DialogClickEventArgs> handler, int which) =>
             buttons.Add(Tuple.Create(text, which, (Action)(() => handler?.Invoke(this, new DialogClickEventArgs { Which = which }))));
@@ -153,7 +148,6 @@ namespace Android.App
             public Builder SetMessage(string message) { d.message = message; return this; }
             public Builder SetView(View view) { d.view = view; return this; }
             public Builder SetCancelable(bool cancelable) => this;
-            public Builder SetIcon(int iconId) => this;
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) { d.AddButton(text, handler, -1); return this; }
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) { d.AddButton(text, handler, -2); return this; }
             public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) { d.AddButton(text, handler, -3); return this; }
@@ -177,7 +171,6 @@ namespace Android.App
         public void SetProgressStyle(ProgressDialogStyle style) { }
         public int Max { get; set; } = 100;
         public int Progress { get => progress; set { progress = value; if (IsShowing) Device.Print("[progress] " + value + "/" + Max); } }
-        public bool Indeterminate { get; set; }
         internal override string Describe() => "(progress) " + base.Describe();
     }
 

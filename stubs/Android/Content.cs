@@ -10,12 +10,12 @@ using Android.StandIn;
 namespace Android.Content
 {
     public enum FileCreationMode { Private = 0 }
-    [Flags] public enum ActivityFlags { NewTask = 0x10000000, ClearTop = 0x4000000, NoHistory = 0x40000000 }
+    [Flags] public enum ActivityFlags { NewTask = 0x10000000 }
 
     public class Context : Java.Lang.Object
     {
         public const string InputMethodService = "input_method", TelephonyService = "phone", WifiService = "wifi",
-            UsbService = "usb", VibratorService = "vibrator", BluetoothService = "bluetooth", AudioService = "audio";
+            UsbService = "usb", VibratorService = "vibrator";
 
         public virtual Context ApplicationContext => Android.App.Application.Context;
         public virtual string PackageName => Device.PackageName;
@@ -34,7 +34,6 @@ namespace Android.Content
                 case WifiService: return new Net.Wifi.WifiManager();
                 case UsbService: return new Hardware.Usb.UsbManager();
                 case VibratorService: return new OS.Vibrator();
-                case BluetoothService: return new Bluetooth.BluetoothManager();
                 default: return null;
             }
         }
@@ -56,9 +55,7 @@ namespace Android.Content
     public class Intent : Java.Lang.Object
     {
         public const string ActionView = "android.intent.action.VIEW", ActionSendto = "android.intent.action.SENDTO",
-            ActionDial = "android.intent.action.DIAL", ActionSend = "android.intent.action.SEND",
-            ExtraEmail = "android.intent.extra.EMAIL", ExtraSubject = "android.intent.extra.SUBJECT",
-            ExtraText = "android.intent.extra.TEXT", ExtraStream = "android.intent.extra.STREAM";
+            ActionDial = "android.intent.action.DIAL";
         internal global::System.Type activityType;
         readonly Dictionary<string, object> extras = new Dictionary<string, object>();
         public Intent() { }
@@ -74,18 +71,15 @@ namespace Android.Content
         public Intent PutExtra(string name, string value) => Put(name, value);
         public Intent PutExtra(string name, string[] value) => Put(name, value);
         public Intent PutExtra(string name, bool value) => Put(name, value);
-        public Intent PutExtra(string name, int value) => Put(name, value);
         public Intent PutExtra(string name, byte[] value) => Put(name, value);
         public Intent PutExtra(string name, OS.IParcelable value) => Put(name, value);
         public Intent SetDataAndType(Net.Uri data, string type) { Data = data; Type = type; return this; }
         public Intent SetFlags(ActivityFlags flags) { Flags = flags; return this; }
-        public Intent AddFlags(ActivityFlags flags) { Flags |= flags; return this; }
         public Intent SetPackage(string package) { Package = package; return this; }
         public bool HasExtra(string name) => extras.ContainsKey(name);
         public string GetStringExtra(string name) => extras.TryGetValue(name, out var v) ? v as string : null;
         public string[] GetStringArrayExtra(string name) => extras.TryGetValue(name, out var v) ? v as string[] : null;
         public bool GetBooleanExtra(string name, bool def) => extras.TryGetValue(name, out var v) && v is bool b ? b : def;
-        public int GetIntExtra(string name, int def) => extras.TryGetValue(name, out var v) && v is int i ? i : def;
         public byte[] GetByteArrayExtra(string name) => extras.TryGetValue(name, out var v) ? v as byte[] : null;
         public Java.Lang.Object GetParcelableExtra(string name) => extras.TryGetValue(name, out var v) ? Wrap(v) : null;
 

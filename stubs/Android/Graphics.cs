@@ -19,19 +19,12 @@ namespace Android.Graphics
         public byte A { get; set; }
         public int ToArgb() => (A << 24) | (R << 16) | (G << 8) | B;
         public static Color Rgb(int r, int g, int b) => new Color(r, g, b, 255);
-        public static Color Argb(int a, int r, int g, int b) => new Color(r, g, b, a);
-        public static Color ParseColor(string s) => new Color(unchecked((int)(s.Length == 7 ? 0xFF000000 : 0) | Convert.ToInt32(s.Substring(1), 16)));
         public static Color Red => Rgb(255, 0, 0);
-        public static Color Green => Rgb(0, 255, 0);
-        public static Color Blue => Rgb(0, 0, 255);
         public static Color Black => Rgb(0, 0, 0);
         public static Color White => Rgb(255, 255, 255);
-        public static Color Gray => Rgb(136, 136, 136);
         public static Color DarkGray => Rgb(68, 68, 68);
-        public static Color LightGray => Rgb(204, 204, 204);
         public static Color Transparent => new Color(0, 0, 0, 0);
         public static implicit operator int(Color c) => c.ToArgb();
-        public override string ToString() => "#" + ToArgb().ToString("X8");
     }
 
     public enum TypefaceStyle { Normal = 0, Bold = 1, Italic = 2, BoldItalic = 3 }
@@ -45,12 +38,11 @@ namespace Android.Graphics
 
     public class PointF : Java.Lang.Object { public float X { get; set; } public float Y { get; set; } }
     public class RectF : Java.Lang.Object { public float Left, Top, Right, Bottom; }
-    public class Paint : Java.Lang.Object { public Color Color { get; set; } public float StrokeWidth { get; set; } }
+    public class Paint : Java.Lang.Object { }
     public class Matrix : Java.Lang.Object
     {
         public float Rotation { get; private set; }
         public bool PreRotate(float degrees) { Rotation += degrees; return true; }
-        public bool PostRotate(float degrees) => PreRotate(degrees);
     }
 
     public class Bitmap : Java.Lang.Object
@@ -66,7 +58,6 @@ namespace Android.Graphics
             bool turn = m != null && Math.Abs(m.Rotation % 180) == 90;
             return new Bitmap(turn ? height : width, turn ? width : height, x == 0 && y == 0 && width == source.Width && height == source.Height && !turn ? source.file : null);
         }
-        public static Bitmap CreateScaledBitmap(Bitmap src, int w, int h, bool filter) => new Bitmap(w, h);
         public void Recycle() => IsRecycled = true;
 
         /// <summary>Writes the bitmap's own file when it came from one, else a blank PNG of its size.</summary>
@@ -143,7 +134,6 @@ namespace Android.Graphics
         }
         static int Int(byte[] d, int i) => d[i] << 24 | d[i + 1] << 16 | d[i + 2] << 8 | d[i + 3];
         public static Bitmap DecodeResource(Content.Res.Resources res, int id) => new Bitmap(1, 1);
-        public static Bitmap DecodeStream(Stream s) { var f = Path.GetTempFileName(); using (var o = File.Create(f)) s.CopyTo(o); return DecodeFile(f); }
     }
 
     public class Canvas : Java.Lang.Object
@@ -172,7 +162,6 @@ namespace Android.Graphics.Drawables
     {
         public BitmapDrawable() { }
         public BitmapDrawable(Bitmap bitmap) { Bitmap = bitmap; }
-        public BitmapDrawable(Content.Res.Resources res, Bitmap bitmap) { Bitmap = bitmap; }
         public Bitmap Bitmap { get; }
         public override int IntrinsicWidth => Bitmap?.Width ?? 0;
         public override int IntrinsicHeight => Bitmap?.Height ?? 0;

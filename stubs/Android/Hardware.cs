@@ -22,9 +22,6 @@ namespace Android.Media
         public void SetVolume(float left, float right) { }
         public void Prepare() { }
         public void Start() => Device.Print("[sound] " + source);
-        public void Stop() { }
-        public void Release() { }
-        public static MediaPlayer Create(Context context, int resid) => new MediaPlayer { source = Layouts.Name("Raw", resid) ?? resid.ToString() };
     }
 
     public enum Stream { Music = 3, Notification = 5 }
@@ -52,12 +49,11 @@ namespace Android.Media
 
 namespace Android.Net.Wifi
 {
-    public class WifiInfo : Java.Lang.Object { public int Rssi { get; set; } public string SSID { get; set; } }
+    public class WifiInfo : Java.Lang.Object { public int Rssi { get; set; } }
     public class WifiManager : Java.Lang.Object
     {
         /// <summary>Setting wifi.rssi (dBm); none means no Wi-Fi connection (-127).</summary>
-        public WifiInfo ConnectionInfo => new WifiInfo { Rssi = int.Parse(Device.Setting("wifi.rssi", "-127")), SSID = Device.Setting("wifi.ssid", "<unknown ssid>") };
-        public bool IsWifiEnabled => Device.Setting("wifi.rssi") != null;
+        public WifiInfo ConnectionInfo => new WifiInfo { Rssi = int.Parse(Device.Setting("wifi.rssi", "-127")) };
         public static int CalculateSignalLevel(int rssi, int numLevels)
         {
             if (rssi <= -100) return 0;
@@ -86,7 +82,6 @@ namespace Android.Bluetooth
                 .Select(d => d.Trim().Split(new[] { ' ' }, 2)).Select(p => new BluetoothDevice { Address = p[0], Name = p.Length > 1 ? p[1] : p[0] }).ToList();
         public BluetoothDevice GetRemoteDevice(string address) => BondedDevices.FirstOrDefault(d => d.Address == address) ?? new BluetoothDevice { Address = address, Name = address };
     }
-    public class BluetoothManager : Java.Lang.Object { public BluetoothAdapter Adapter => BluetoothAdapter.DefaultAdapter; }
 }
 
 namespace Android.Hardware.Usb
@@ -97,9 +92,6 @@ namespace Android.Hardware.Usb
     public class UsbDevice : Java.Lang.Object
     {
         public string DeviceName { get; internal set; }
-        public int VendorId { get; internal set; }
-        public int ProductId { get; internal set; }
-        public int InterfaceCount => 1;
         public UsbInterface GetInterface(int i) => new UsbInterface();
     }
 
@@ -119,14 +111,14 @@ namespace Android.Hardware.Usb
         public void Close() { }
     }
 
-    /// <summary>Setting usb.devices lists "name vendor:product" entries separated by commas; permission is granted when asked.</summary>
+    /// <summary>Setting usb.devices lists device names separated by commas; permission is granted when asked.</summary>
     public class UsbManager : Java.Lang.Object
     {
         public const string ExtraPermissionGranted = "permission";
         static readonly HashSet<string> granted = new HashSet<string>();
         public IDictionary<string, UsbDevice> DeviceList =>
-            Device.Setting("usb.devices", "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(d => d.Trim().Split(' ', ':'))
-                .ToDictionary(p => p[0], p => new UsbDevice { DeviceName = p[0], VendorId = p.Length > 2 ? int.Parse(p[1]) : 0, ProductId = p.Length > 2 ? int.Parse(p[2]) : 0 });
+            Device.Setting("usb.devices", "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(d => d.Trim())
+                .ToDictionary(n => n, n => new UsbDevice { DeviceName = n });
         public bool HasPermission(UsbDevice device) => granted.Contains(device.DeviceName);
         public void RequestPermission(UsbDevice device, PendingIntent pi)
         {
@@ -144,7 +136,6 @@ namespace Android.Telephony
     {
         /// <summary>Setting imei; none means the device has no telephony.</summary>
         public string DeviceId => Device.Setting("imei");
-        public string Imei => DeviceId;
     }
 }
 
@@ -171,7 +162,6 @@ namespace Android.Webkit
             Url = url;
             Device.Print("[web] " + url);
         }
-        public void LoadData(string data, string mimeType, string encoding) { Url = "data:"; Device.Print("[web] " + data.Length + " chars of " + mimeType); }
         public void AddJavascriptInterface(Java.Lang.Object obj, string name) { }
         internal override void State(System.Text.StringBuilder sb) { if (Url != null) sb.Append(" url=\"").Append(Url).Append('"'); }
     }

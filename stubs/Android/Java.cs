@@ -100,12 +100,10 @@ namespace Java.IO
         public File(string path) { this.path = path; }
         public File(string dir, string name) { path = System.IO.Path.Combine(dir, name); }
         public string AbsolutePath => System.IO.Path.GetFullPath(path);
-        public string Path => path;
         public string Name => System.IO.Path.GetFileName(path);
         public bool IsDirectory => System.IO.Directory.Exists(path);
         public bool Exists() => System.IO.File.Exists(path) || IsDirectory;
         public bool Mkdir() { if (Exists()) return false; System.IO.Directory.CreateDirectory(path); return true; }
-        public bool Mkdirs() => Mkdir();
         public File[] ListFiles() => IsDirectory ? System.IO.Directory.GetFileSystemEntries(path).OrderBy(x => x).Select(x => new File(x)).ToArray() : null;
         public bool Delete()
         {

@@ -13,19 +13,14 @@ namespace Android.OS
     public static class Build
     {
         public static string Serial => Device.Setting("serial", "unknown");
-        public static string Model => Device.Setting("model", "Stand-in");
-        public static string Manufacturer => Device.Setting("manufacturer", "Stand-in");
         public static class VERSION
         {
             public static BuildVersionCodes SdkInt => (BuildVersionCodes)int.Parse(Device.Setting("sdk", "29"));
-            public static string Release => Device.Setting("release", "10");
         }
     }
 
     public static class Environment
     {
-        public const string DirectoryDownloads = "Download", DirectoryPictures = "Pictures", DirectoryDocuments = "Documents";
-        public static Java.IO.File ExternalStorageDirectory => new Java.IO.File(Device.Dir("sdcard"));
         public static Java.IO.File GetExternalStoragePublicDirectory(string type) => new Java.IO.File(Device.Dir(System.IO.Path.Combine("sdcard", type)));
     }
 
@@ -35,13 +30,11 @@ namespace Android.OS
     public class Looper : Java.Lang.Object
     {
         public static void Prepare() { }
-        public static Looper MainLooper { get; } = new Looper();
     }
 
     public class Handler : Java.Lang.Object
     {
         public Handler() { }
-        public Handler(Looper looper) { }
         public bool Post(Action action) { Device.Post(action); return true; }
         public bool PostDelayed(Action action, long delayMillis) { Device.PostDelayed(action, delayMillis); return true; }
     }

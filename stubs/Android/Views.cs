@@ -34,7 +34,6 @@ namespace Android.Views
         public KeyEventActions Action { get; }
         public Keycode KeyCode { get; }
         public char DisplayLabel => KeyCode >= Keycode.Num0 && KeyCode <= Keycode.Num9 ? (char)('0' + (KeyCode - Keycode.Num0)) : KeyCode == Keycode.Space ? ' ' : '\0';
-        public char UnicodeChar => DisplayLabel;
     }
 
     public class MotionEvent : Java.Lang.Object
@@ -43,8 +42,6 @@ namespace Android.Views
         public MotionEventActions Action { get; }
         public float X { get; }
         public float Y { get; }
-        public float GetX() => X;
-        public float GetY() => Y;
     }
 
     public class ViewTreeObserver : Java.Lang.Object
@@ -73,22 +70,17 @@ namespace Android.Views
         public virtual ViewStates Visibility { get => visibility; set => visibility = value; }
         public virtual bool Enabled { get => enabled; set => enabled = value; }
         public bool Clickable { get; set; }
-        public bool LongClickable { get; set; }
         public bool Focusable { get; set; } = true;
         public bool FocusableInTouchMode { get; set; }
         public bool Pressed { get; set; }
-        public bool Selected { get; set; }
         public bool IsFocused => activity != null && activity.focus == this;
         public ImportantForAutofill ImportantForAutofill { get; set; }
         public ViewGroup.LayoutParams LayoutParameters { get; set; }
         public int Width => LayoutParameters != null && LayoutParameters.Width > 0 ? LayoutParameters.Width : Util.DisplayMetrics.OfDevice().WidthPixels;
         public int Height => LayoutParameters != null && LayoutParameters.Height > 0 ? LayoutParameters.Height : 100;
-        public int MeasuredWidth => Width;
-        public int MeasuredHeight => Height;
         public Drawable Background { get; set; }
         public OS.IBinder WindowToken { get; } = null;
         public ViewTreeObserver ViewTreeObserver { get; } = new ViewTreeObserver();
-        public Android.Views.Animations.Animation Animation { get; private set; }
 
         public event EventHandler Click;
         public event EventHandler<LongClickEventArgs> LongClick;
@@ -99,20 +91,12 @@ namespace Android.Views
         public void SetBackgroundColor(Color color) => Background = new ColorDrawable(color);
         public void SetBackgroundResource(int resid) => Background = new Drawable { ResourceId = resid };
         public void SetBackgroundDrawable(Drawable d) => Background = d;
-        public void SetPadding(int left, int top, int right, int bottom) { }
-        public void SetMinimumHeight(int minHeight) { }
-        public void SetMinimumWidth(int minWidth) { }
         public void RequestLayout() { }
-        public void Invalidate() { }
-        public void PostInvalidate() { }
         public virtual void Draw(Canvas canvas) => OnDraw(canvas);
         protected virtual void OnDraw(Canvas canvas) { }
-        public bool Post(Action action) { Device.Post(action); return true; }
-        public bool PostDelayed(Action action, long ms) { Device.PostDelayed(action, ms); return true; }
 
         public void StartAnimation(Android.Views.Animations.Animation animation)
         {
-            Animation = animation;
             Device.PostDelayed(() => animation.End(), animation.Duration);
         }
 
@@ -125,12 +109,6 @@ namespace Android.Views
             old?.FocusChange?.Invoke(old, new FocusChangeEventArgs(false));
             FocusChange?.Invoke(this, new FocusChangeEventArgs(true));
             return true;
-        }
-        public void ClearFocus()
-        {
-            if (!IsFocused) return;
-            activity.focus = null;
-            FocusChange?.Invoke(this, new FocusChangeEventArgs(false));
         }
 
         /// <summary>A tap: touch down and up, then the click (a compound button toggles first).</summary>
@@ -258,18 +236,12 @@ namespace Android.Views
         IMenuItem SetIcon(int iconRes);
         IMenuItem SetVisible(bool visible);
         IMenuItem SetEnabled(bool enabled);
-        IMenuItem SetTitle(string title);
-        IMenuItem SetShowAsAction(ShowAsAction actionEnum);
     }
-    public enum ShowAsAction { Never = 0, IfRoom = 1, Always = 2 }
 
     public interface IMenu
     {
         IMenuItem Add(int groupId, int itemId, int order, string title);
-        IMenuItem Add(string title);
         IMenuItem FindItem(int id);
-        int Size();
-        IMenuItem GetItem(int index);
     }
 
     class MenuItem : Java.Lang.Object, IMenuItem
@@ -281,18 +253,13 @@ namespace Android.Views
         public IMenuItem SetIcon(int iconRes) => this;
         public IMenuItem SetVisible(bool visible) { IsVisible = visible; return this; }
         public IMenuItem SetEnabled(bool enabled) { IsEnabled = enabled; return this; }
-        public IMenuItem SetTitle(string title) { TitleFormatted = title; return this; }
-        public IMenuItem SetShowAsAction(ShowAsAction actionEnum) => this;
     }
 
     class Menu : Java.Lang.Object, IMenu
     {
         internal readonly List<MenuItem> items = new List<MenuItem>();
         public IMenuItem Add(int groupId, int itemId, int order, string title) { var i = new MenuItem { ItemId = itemId, TitleFormatted = title }; items.Add(i); return i; }
-        public IMenuItem Add(string title) => Add(0, 0, 0, title);
         public IMenuItem FindItem(int id) => items.FirstOrDefault(i => i.ItemId == id);
-        public int Size() => items.Count;
-        public IMenuItem GetItem(int index) => items[index];
     }
 
     public class MenuInflater : Java.Lang.Object
@@ -331,11 +298,7 @@ namespace Android.Views
     {
         internal Window(View decor) { DecorView = decor; }
         public View DecorView { get; }
-        public void SetSoftInputMode(SoftInput mode) { }
-        public void AddFlags(WindowManagerFlags flags) { }
     }
-    [Flags] public enum SoftInput { StateHidden = 2, StateAlwaysHidden = 3, AdjustResize = 16 }
-    [Flags] public enum WindowManagerFlags { KeepScreenOn = 128, Fullscreen = 1024 }
 }
 
 namespace Android.Views.InputMethods
@@ -357,7 +320,6 @@ namespace Android.Views.Animations
     public class Animation : Java.Lang.Object
     {
         public long Duration { get; set; }
-        public bool FillAfter { get; set; }
         public event EventHandler<AnimationEndEventArgs> AnimationEnd;
         internal void End() => AnimationEnd?.Invoke(this, new AnimationEndEventArgs(this));
         public class AnimationEndEventArgs : EventArgs { public AnimationEndEventArgs(Animation a) { Animation = a; } public Animation Animation { get; } }

@@ -53,9 +53,7 @@ namespace Android.Widget
     {
         string text;
         public static Toast MakeText(Context context, string text, ToastLength duration) => new Toast { text = text };
-        public static Toast MakeText(Context context, int resId, ToastLength duration) => new Toast { text = Layouts.Name("String", resId) };
         public void Show() => Device.Print("[toast] " + text);
-        public void SetGravity(GravityFlags gravity, int x, int y) { }
     }
 
     public class TextView : View
@@ -86,24 +84,16 @@ namespace Android.Widget
         public ImeAction ImeOptions { get; set; }
         public Text.Method.IKeyListener KeyListener { get; set; }
         public int SelectionStart { get; private set; }
-        public Color CurrentTextColor { get; private set; } = Color.Black;
         internal bool singleLine;
 
         public event EventHandler<TextChangedEventArgs> TextChanged;
         public event EventHandler<AfterTextChangedEventArgs> AfterTextChanged;
         public event EventHandler<EditorActionEventArgs> EditorAction;
 
-        public void SetText(string s, BufferType type) => Text = s;
-        public void Append(string s) => Text = text + s;
-        public void SetTextColor(Color color) => CurrentTextColor = color;
+        public void SetTextColor(Color color) { }
         public void SetTypeface(Typeface tf, TypefaceStyle style) => Typeface = Typeface.Create(tf, style);
-        public void SetTextSize(Util.ComplexUnitType unit, float size) => TextSize = size;
         public virtual void SetSingleLine(bool singleLine) => this.singleLine = singleLine;
-        public void SetLines(int lines) { }
-        public void SetMaxLines(int lines) { }
         public void SetSelection(int index) => SelectionStart = index;
-        public void SetSelection(int start, int stop) => SelectionStart = start;
-        public void SelectAll() => SelectionStart = 0;
 
         /// <summary>Enter on a text field: an editor action, handled or not.</summary>
         internal override bool OnKeyEvent(KeyEvent e)
@@ -119,7 +109,6 @@ namespace Android.Widget
             if (!string.IsNullOrEmpty(Hint) && text.Length == 0) sb.Append(" hint=\"").Append(Hint).Append('"');
         }
 
-        public enum BufferType { Normal = 0, Editable = 2 }
         public class EditorActionEventArgs : EventArgs
         {
             public EditorActionEventArgs(bool handled, ImeAction actionId, KeyEvent e) { Handled = handled; ActionId = actionId; Event = e; }
@@ -250,15 +239,6 @@ namespace Android.Widget
         public ImageButton(Context context, Util.IAttributeSet attrs) : this(context) { }
     }
 
-    public class ProgressBar : View
-    {
-        public ProgressBar(Context context) : base(context) { }
-        public ProgressBar(Context context, Util.IAttributeSet attrs) : base(context) { }
-        public int Max { get; set; } = 100;
-        public int Progress { get; set; }
-        public bool Indeterminate { get; set; }
-    }
-
     public class LinearLayout : ViewGroup
     {
         public LinearLayout(Context context) : base(context) { }
@@ -299,15 +279,6 @@ namespace Android.Widget
     {
         public ScrollView(Context context) : base(context) { }
         public ScrollView(Context context, Util.IAttributeSet attrs) : base(context) { }
-        public void FullScroll(FocusSearchDirection direction) { }
-        public void ScrollTo(int x, int y) { }
-    }
-    public enum FocusSearchDirection { Up = 33, Down = 130 }
-
-    public class TableLayout : LinearLayout
-    {
-        public TableLayout(Context context) : base(context) { }
-        public TableLayout(Context context, Util.IAttributeSet attrs) : base(context) { }
     }
 
     public class TableRow : LinearLayout
@@ -345,19 +316,6 @@ namespace Android.Widget
     {
         public abstract T this[int position] { get; }
         public override Java.Lang.Object GetItem(int position) => Wrap(this[position]);
-    }
-
-    public class ArrayAdapter<T> : BaseAdapter<T>
-    {
-        readonly Context context;
-        readonly List<T> items;
-        public ArrayAdapter(Context context, int resource, IList<T> objects) { this.context = context; items = objects.ToList(); }
-        public ArrayAdapter(Context context, int resource, T[] objects) : this(context, resource, (IList<T>)objects) { }
-        public override T this[int position] => items[position];
-        public override int Count => items.Count;
-        public override long GetItemId(int position) => position;
-        public void SetDropDownViewResource(int resource) { }
-        public override View GetView(int position, View convertView, ViewGroup parent) => new TextView(context) { Text = items[position]?.ToString() };
     }
 
     public abstract class AdapterView : ViewGroup
@@ -433,9 +391,7 @@ namespace Android.Widget
         public ListView(Context context) : base(context) { }
         public ListView(Context context, Util.IAttributeSet attrs) : base(context) { }
         public IListAdapter Adapter { get => (IListAdapter)RawAdapter; set => RawAdapter = value; }
-        public ChoiceMode ChoiceMode { get; set; }
     }
-    public enum ChoiceMode { None = 0, Single = 1, Multiple = 2 }
 
     public class Spinner : AdapterView
     {
@@ -460,7 +416,6 @@ namespace Android.Widget
                 Device.Post(() => PublishResults(constraint, r));
             });
         }
-        public void InvokeFilter(string constraint) => DoFilter(new Java.Lang.String(constraint));
         public class FilterResults : Java.Lang.Object
         {
             public FilterResults() { }
