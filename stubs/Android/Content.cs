@@ -292,7 +292,9 @@ namespace Android.Provider
         public static class Secure
         {
             public const string DefaultInputMethod = "default_input_method", AndroidId = "android_id";
-            public static string GetString(Content.ContentResolver resolver, string name) => Device.Setting(name);
+            /// <summary>The device setting of that name; the default input method is Android's own keyboard unless set.</summary>
+            public static string GetString(Content.ContentResolver resolver, string name) =>
+                Device.Setting(name, name == DefaultInputMethod ? "com.android.inputmethod.latin/.LatinIME" : null);
         }
         public static class System
         {

@@ -142,7 +142,11 @@ namespace Android.StandIn
                 Stack.Add(a);
                 Print("[activity] start " + intent.activityType.FullName);
                 a.OnCreate(null);
-                if (!a.finished) { a.OnStart(); a.OnResume(); }
+                if (a.finished) return;
+                a.OnStart();
+                a.OnResume();
+                // As on Android, the first enabled text field gets the focus when nothing asked for it.
+                if (a.focus == null) a.content?.All().OfType<Android.Widget.EditText>().FirstOrDefault(v => v.Enabled && v.Visibility == Android.Views.ViewStates.Visible)?.RequestFocus();
             });
         }
 

@@ -21,7 +21,12 @@ namespace Tests.Android
             Device.Reset();
         }
 
-        public void Dispose() { Device.Reset(); Device.Out = null; }
+        public void Dispose()
+        {
+            Device.Reset();
+            Device.Out = null;
+            if (Directory.Exists(Device.Folder)) Directory.Delete(Device.Folder, true);
+        }
 
         void Start() => Host.Load(typeof(TestApp.MainActivity).Assembly.Location);
 
@@ -36,7 +41,7 @@ namespace Tests.Android
         {
             Start();
             Assert.Contains("[activity] start TestApp.MainActivity", output.ToString());
-            Assert.Equal("screen TestApp.MainActivity\n  LinearLayout\n    EditText id=name_field text=\"\" hint=\"Name\"\n"
+            Assert.Equal("screen TestApp.MainActivity\n  LinearLayout\n    EditText id=name_field focused text=\"\" hint=\"Name\"\n"
                 + "    Button id=ok_button text=\"OK\"\n    TextView id=status text=\"\"", Host.Dump());
         }
 
@@ -52,7 +57,7 @@ namespace Tests.Android
         public void Wedge_scan_types_into_the_focused_field_and_presses_enter()
         {
             Start();
-            Run("type name_field ", "scan 4006381333931");
+            Run("scan 4006381333931");
             Assert.Contains("TextView id=status text=\"Hello 4006381333931\"", Host.Dump());
         }
 
@@ -99,6 +104,7 @@ namespace Tests.Android
         public void Keyboard_app_counts_as_installed_and_selected_only_as_the_device_says()
         {
             Assert.False(BkConnector.IsInstalled);
+            Assert.False(BkConnector.IsInputMethodEnabled);
             Directory.CreateDirectory(Device.Folder);
             File.WriteAllLines(Path.Combine(Device.Folder, "settings.properties"), new[]
             {

@@ -34,7 +34,12 @@ namespace Tests.Android
             Device.Reset();
         }
 
-        public void Dispose() { Device.Reset(); Device.Out = null; }
+        public void Dispose()
+        {
+            Device.Reset();
+            Device.Out = null;
+            if (Directory.Exists(Device.Folder)) Directory.Delete(Device.Folder, true);
+        }
 
         OcrResult Capture(CameraOptions options)
         {
