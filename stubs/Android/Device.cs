@@ -167,6 +167,11 @@ namespace Android.StandIn
             });
         }
 
+        /// <summary>The pictures the device's camera "takes": the images of device/camera, first name first.</summary>
+        public static string[] Pictures() =>
+            Directory.Exists(Path.Combine(Folder, "camera")) ? Directory.GetFiles(Path.Combine(Folder, "camera"))
+                .Where(f => new[] { ".png", ".jpg", ".jpeg", ".bmp" }.Contains(Path.GetExtension(f).ToLowerInvariant())).OrderBy(f => f).ToArray() : new string[0];
+
         static void SendToOtherApp(Context from, Intent intent, int requestCode)
         {
             SentIntents.Add(intent);
@@ -174,7 +179,7 @@ namespace Android.StandIn
             var act = from as Activity;
             if (intent.Action == Android.Provider.MediaStore.ActionImageCapture)
             {
-                var picture = Directory.Exists(Path.Combine(Folder, "camera")) ? Directory.GetFiles(Path.Combine(Folder, "camera")).OrderBy(f => f).FirstOrDefault() : null;
+                var picture = Pictures().FirstOrDefault();
                 var target = intent.GetParcelableExtra(Android.Provider.MediaStore.ExtraOutput)?.ToString();
                 var ok = picture != null && target != null;
                 if (ok) { target = target.StartsWith("file://") ? new Uri(target).LocalPath : target; File.Copy(picture, target, true); }

@@ -29,9 +29,8 @@ namespace ZXing.Mobile
 
         public Task<Result> Scan(MobileBarcodeScanningOptions options)
         {
-            var dir = Path.Combine(Device.Folder, "camera");
-            var picture = Directory.Exists(dir) ? Directory.GetFiles(dir).OrderBy(f => f).FirstOrDefault() : null;
-            if (picture == null) { Device.Print("[camera] no picture in " + dir + ": scan cancelled"); return Task.FromResult<Result>(null); }
+            var picture = Device.Pictures().FirstOrDefault();
+            if (picture == null) { Device.Print("[camera] no picture in " + Path.Combine(Device.Folder, "camera") + ": scan cancelled"); return Task.FromResult<Result>(null); }
             var reader = new BarcodeReader();
             reader.Options.TryHarder = options.TryHarder ?? false;
             reader.TryInverted = options.TryInverted ?? false;
