@@ -21,7 +21,20 @@ namespace Android.StandIn
 
         static IEnumerable<Assembly> Parts() => AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic && a.GetReferencedAssemblies().Any(r => r.Name == "Mono.Android"));
 
-        static IEnumerable<FieldInfo> Fields(string kind) =>
+        static readonly Dictionary<string, KeyValuePair<int, FieldInfo[]>> fields = new Dictionary<string, KeyValuePair<int, FieldInfo[]>>();
+
+        /// <summary>The int fields of every loaded Resource.KIND class (looked up again when assemblies are loaded).</summary>
+        static IEnumerable<FieldInfo> Fields(string kind)
+        {
+            int n = AppDomain.CurrentDomain.GetAssemblies().Length;
+            lock (fields)
+            {
+                if (!fields.TryGetValue(kind, out var f) || f.Key != n) fields[kind] = f = new KeyValuePair<int, FieldInfo[]>(n, Scan(kind).ToArray());
+                return f.Value;
+            }
+        }
+
+        static IEnumerable<FieldInfo> Scan(string kind) =>
             Parts().SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); } })
                 .Where(t => t.IsNested && t.Name == kind && t.DeclaringType.Name == "Resource")
                 .SelectMany(t => t.GetFields(BindingFlags.Public | BindingFlags.Static)).Where(f => f.FieldType == typeof(int));
