@@ -106,7 +106,7 @@ namespace Android.StandIn
             {
                 v.DispatchTouchEvent(new MotionEvent(MotionEventActions.Down, 0, 0));
                 v.DispatchTouchEvent(new MotionEvent(MotionEventActions.Up, 0, 0));
-                v.PerformClick();
+                if (!v.PerformClick() && !v.Enabled) Device.Print("[host] " + target + " is disabled");
                 return;
             }
             foreach (var r in Roots().SelectMany(x => x.All()))
