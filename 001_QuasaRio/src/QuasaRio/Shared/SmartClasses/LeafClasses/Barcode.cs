@@ -1,0 +1,33 @@
+using System;
+using System.ComponentModel;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.SmartClasses.MiddleClasses;
+using QuasaRio.Shared.Util;
+
+namespace QuasaRio.Shared.SmartClasses.LeafClasses
+{
+    [DesignerCategory("")]
+    public class Barcode : SControlAlphanumeric
+    {
+        public string LastBarcode;
+        public bool LastBarcodeFound;
+        public DecodeEventArgs.BarcodeType LastBarcodeType;
+        public EBarcodeCatsEnterable BarcodeCatsEnterable = EBarcodeCatsEnterable.GtinAndArticleNo;
+        public bool SearchGtinAndArticleNo;
+        public bool ToggleSerialNoBatch;
+        public bool ClearArticleTextWhenBarcodeWasCleared;
+        public int ArticleWasFoundActionListId;
+        /// <summary>
+        /// Superseded by the action list ids below.
+        /// </summary>
+        [Obsolete]
+        public Action ArticleWasFoundAction;
+        [Obsolete]
+        public Action ArticleWasNotFoundAction;
+        public int ArticleWasNotFoundActionListId;
+
+        public override void ValidateLeafClass()
+        {
+        }
+    }
+}

@@ -1,9 +1,0 @@
-namespace TordaVex.QuasaRio.SmartClasses
-{
-    /// <summary>A description of a Database Index</summary>
-    public class SmartDatabaseIndex
-    {
-        public string ColumnName;
-        public bool Unique;
-    }
-}
