@@ -424,6 +424,7 @@ namespace QuasaRio.Shared.Util
                 foreach (var actionList in projectConfig.ProjectActionLists)
                 {
                     actionList.ActionLists = projectConfig.ProjectActionLists;
+                    actionList.IsProjectActionList = true;
                 }
             }
             stopwatch.Stop();
@@ -468,24 +469,22 @@ namespace QuasaRio.Shared.Util
         public static SmartProjectConfig DeserializeProjectConfigReadXmlTextReader(Stream stream, string sactionsNamespace, List<DeserializationError> deserializationErrors = null)
         {
             List<Type> allTypes = Assembly.GetExecutingAssembly().GetTypes().Where((Type x) => !x.IsDefined(typeof(CompilerGeneratedAttribute), inherit: false) && x.Namespace != null).ToList();
-            Dictionary<string, Type> typeDictionaryByClassName = allTypes.Where((Type x) => x.Namespace != null && (x.Namespace.StartsWith("QuasaRio.Shared.SmartClasses") || x.Namespace.StartsWith("QuasaRio.Shared.PopupMenu") || x.Namespace.StartsWith("QuasaRio.Shared.Preferences"))).ToDictionary((Type x) => x.Name);
+            Dictionary<string, Type> typeDictionaryByClassName = allTypes.Where((Type x) => x.Namespace != null && (x.Namespace.StartsWith("QuasaRio.Shared.SmartClasses") || x.Namespace.StartsWith("QuasaRio.Shared.PopupMenu") || x.Namespace.StartsWith("QuasaRio.Shared.Preferences"))).OrderBy((Type x) => x.IsNested).GroupBy((Type x) => x.Name).ToDictionary((IGrouping<string, Type> x) => x.Key, (IGrouping<string, Type> x) => x.First());
+            PlatformActionTypes = new Dictionary<string, Type>();
             if (!string.IsNullOrEmpty(sactionsNamespace))
             {
-                List<Type> list = allTypes.Where((Type x) => x.Namespace != null && x.Namespace.StartsWith("QuasaRio.Shared.SmartClasses.ActionClasses")).ToList();
-                foreach (Type item3 in list)
-                {
-                    typeDictionaryByClassName.Remove(item3.Name);
-                }
-                IEnumerable<Type> enumerable = allTypes.Where((Type x) => x.Namespace != null && x.Namespace.StartsWith(sactionsNamespace));
+                // Platform action classes override the shared ones of the same name; the shared ones stay available.
+                IEnumerable<Type> enumerable = allTypes.Where((Type x) => x.Namespace != null && !x.IsNested && x.Namespace.StartsWith(sactionsNamespace));
                 foreach (Type item in enumerable)
                 {
-                    if (typeDictionaryByClassName.ContainsKey(item.Name))
+                    if (PlatformActionTypes.ContainsKey(item.Name))
                     {
                         LogUtil.WriteDebugToLog("Key " + item.Name + " already exists!");
                     }
                     else
                     {
-                        typeDictionaryByClassName.Add(item.Name, item);
+                        PlatformActionTypes.Add(item.Name, item);
+                        typeDictionaryByClassName[item.Name] = item;
                     }
                 }
             }

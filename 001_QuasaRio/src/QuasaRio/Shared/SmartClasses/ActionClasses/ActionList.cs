@@ -30,7 +30,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
     /// <summary>
     /// Basisklasse für eine ActionList
     /// </summary>
-    public class BaseSActionList
+    public partial class SActionList
     {
         /// <summary>
         /// Eindeutige Id der Aktionsliste 
