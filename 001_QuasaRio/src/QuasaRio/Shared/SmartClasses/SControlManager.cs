@@ -86,7 +86,7 @@ namespace QuasaRio.Shared.SmartClasses
         /// to the defined startin-module</summary>
         public int StartingModuleActionListId;
 
-        public List<BaseSActionList> PageActionLists = new List<BaseSActionList>();
+        public List<SActionList> PageActionLists = new List<SActionList>();
 
         /// <summary>
         /// A property that is updated when performing actions of type AddStringToColumn. AddStringToColumn takes a string representation 

@@ -5,7 +5,6 @@ using QuasaRio.Shared.PopupMenu;
 using QuasaRio.Shared.Preferences;
 using QuasaRio.Shared.SmartClasses.UtilClasses;
 using QuasaRio.Shared.Util;
-using Seldanix.MobilSolutions.QuasaRio.Enums;
 using Page = QuasaRio.Shared.SmartClasses.UtilClasses.Page;
 
 namespace QuasaRio.Shared.SmartClasses

@@ -237,7 +237,7 @@ namespace QuasaRio.Shared.Util
         public static BarcodeSplitter MatchBarcodeToBarcodeSplitter(SControlIO scIO)
         {
             var splitters = scIO.BarcodeSplitters;
-            if (scIO.CurrentBarcodeType == EBarcodeType.AUTO_GENERATED)
+            if (scIO.CurrentBarcodeType == Seldanix.Decoding.Scanner.DecodeEventArgs.BarcodeType.AUTO_GENERATED)
             {
                 splitters = splitters.Where(x => x.BarcodeInputMode != BarcodeInputMode.Scan).ToList();
             }

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using QuasaRio.Shared.Enums;
+using Seldanix.Decoding.Scanner;
 using QuasaRio.Shared.SmartClasses.MiddleClasses;
 using QuasaRio.Shared.Util;
 

@@ -1,4 +1,3 @@
-using Android.Content;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.PopupMenu;

@@ -4,9 +4,9 @@ using System.Globalization;
 using System.Linq;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
+using Seldanix.Decoding.Scanner;
 using QuasaRio.Shared.SmartClasses.UtilClasses;
 using QuasaRio.Shared.Util;
-using Seldanix.MobilSolutions.QuasaRio.Enums;
 
 namespace QuasaRio.Shared.SmartClasses.TopClasses
 {

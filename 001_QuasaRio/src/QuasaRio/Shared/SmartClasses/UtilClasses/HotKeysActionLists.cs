@@ -1,4 +1,3 @@
-using Android.Views;
 using System;
 
 namespace QuasaRio.Shared.SmartClasses.UtilClasses

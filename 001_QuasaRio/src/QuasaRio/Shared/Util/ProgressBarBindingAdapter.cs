@@ -1,0 +1,62 @@
+using System;
+
+namespace QuasaRio.Shared.Util
+{
+    /// <summary>
+    /// Binds a progress display to long work: the work raises progress, maximum and status changes, the
+    /// display listens to them.
+    /// </summary>
+    public class ProgressBarBindingAdapter
+    {
+        public double Progress { get; private set; }
+        public double MaxValue { get; private set; }
+
+        public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
+        public event EventHandler<MaxValueChangedEventArgs> MaxValueChanged;
+        public event EventHandler<StatusChangedEventArgs> StatusChanged;
+
+        public ProgressBarBindingAdapter()
+        {
+        }
+
+        public ProgressBarBindingAdapter(double maxValue)
+        {
+            MaxValue = maxValue;
+        }
+
+        public void InvokeProgressChangedEvent(double progress)
+        {
+            Progress = progress;
+            ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(progress));
+        }
+
+        public void InvokeMaxValueChangedEvent(double maxValue)
+        {
+            MaxValue = maxValue;
+            MaxValueChanged?.Invoke(this, new MaxValueChangedEventArgs(maxValue));
+        }
+
+        public void InvokeStatusChangedEvent(string status)
+        {
+            StatusChanged?.Invoke(this, new StatusChangedEventArgs(status));
+        }
+    }
+
+    public class ProgressChangedEventArgs : EventArgs
+    {
+        public double Progress { get; }
+        public ProgressChangedEventArgs(double progress)
+        {
+            Progress = progress;
+        }
+    }
+
+    public class MaxValueChangedEventArgs : EventArgs
+    {
+        public double Max { get; }
+        public MaxValueChangedEventArgs(double max)
+        {
+            Max = max;
+        }
+    }
+}
