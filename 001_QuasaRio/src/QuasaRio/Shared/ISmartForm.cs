@@ -5,7 +5,7 @@ using QuasaRio.Shared.SmartClasses.LeafClasses;
 using QuasaRio.Shared.SmartClasses.TopClasses;
 using QuasaRio.Shared.Util;
 using QuasaRio.Shared.Webservice;
-using QuasaRio.Shared.Webservice.WaitForConnection;
+using static QuasaRio.Shared.Webservice.WaitForConnection;
 using System;
 using System.Collections.Generic;
 using System.IO;

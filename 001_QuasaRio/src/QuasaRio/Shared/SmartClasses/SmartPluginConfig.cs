@@ -12,7 +12,7 @@ namespace QuasaRio.Shared.SmartClasses
     /// <summary>SmartPluginConfig - Class that represents a plugin-specific configuration. A config defines all tables that are used and 
     /// defines the look of the first menu entry (label).</summary>
     [Serializable]
-    public class SmartPluginConfig
+    public class SmartPluginConfig : SPluginTables
     {
         #region Attributes
         public List<Page> Pages = new List<Page>();

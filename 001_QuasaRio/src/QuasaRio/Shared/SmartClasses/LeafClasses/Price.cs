@@ -22,7 +22,7 @@ namespace QuasaRio.Shared.SmartClasses.LeafClasses
             NumericFormat = "C";
         }
 
-        public async override System.Threading.Tasks.Task ValidateLeafClass()
+        public override void ValidateLeafClass()
         {
 
         }

@@ -24,4 +24,12 @@ namespace QuasaRio.Shared.SmartClasses.LeafClasses
 
 
 	}
+
+	/// <summary>How the inputs of the Storage controls of a page must relate to each other.</summary>
+	public enum StorageValidationMode
+	{
+		None,
+		NoEqualStorages,
+		EqualStorages
+	}
 }

@@ -2,12 +2,23 @@ using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses.TopClasses;
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Xml.Serialization;
+using Seldanix.Decoding.Scanner;
 
 namespace QuasaRio.Shared.SmartClasses.UtilClasses
 {
-    public class BarcodePart
+    /// <summary>A named part of a barcode; MatchedValue is its text in the last matched barcode.</summary>
+    public class BaseBarcodePart
     {
         public string Name;
+        [XmlIgnore]
+        public string MatchedValue;
+    }
+
+    public class BarcodePart : BaseBarcodePart
+    {
         public double TargetPanelIndex;
         public EInfillingMode InfillingMode;
         public string InfillingPattern;
@@ -37,6 +48,30 @@ namespace QuasaRio.Shared.SmartClasses.UtilClasses
         public string RegularExpression;
         public List<BarcodePart> BarcodeParts;
         public SControlIO Scio;
+        public BarcodeInputMode BarcodeInputMode = BarcodeInputMode.ManualOrScan;
+        /// <summary>The barcode types the splitter applies to; empty = all.</summary>
+        public List<DecodeEventArgs.BarcodeType> BarcodeTypes = new List<DecodeEventArgs.BarcodeType>();
+        [XmlIgnore]
+        public List<BaseBarcodePart> MatchedBarcodeParts = new List<BaseBarcodePart>();
+
+        /// <summary>
+        /// true when the barcode matches RegularExpression; the parts named like its groups get their values.
+        /// </summary>
+        public virtual bool CheckMatch(string barcode, DecodeEventArgs.BarcodeType barcodeType)
+        {
+            var match = Regex.Match(barcode ?? "", RegularExpression);
+            if (!match.Success)
+            {
+                return false;
+            }
+            MatchedBarcodeParts = new List<BaseBarcodePart>();
+            foreach (var barcodePart in BarcodeParts.Where(x => match.Groups[x.Name].Success))
+            {
+                barcodePart.MatchedValue = match.Groups[barcodePart.Name].Value;
+                MatchedBarcodeParts.Add(barcodePart);
+            }
+            return true;
+        }
 
         public XmlBarcodeSplitter ToXmlBarcodeSplitter()
         {

@@ -1,0 +1,36 @@
+using QuasaRio.Shared.Enums;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace QuasaRio.Shared.Util
+{
+    /// <summary>Extensions of strings and values used by the engine.</summary>
+    public static class StringExtensions
+    {
+        public static string FirstCharToUpper(this string text)
+        {
+            return SmartHelper.GetFirstCharToUpper(text);
+        }
+
+        public static bool In<T>(this T value, IEnumerable<T> values)
+        {
+            return values.Contains(value);
+        }
+
+        public static bool In<T>(this T value, params T[] values)
+        {
+            return values.Contains(value);
+        }
+
+        /// <summary>The text of a "lang:" key in the current language.</summary>
+        public static string Translate(this string text)
+        {
+            return SmartUtil.Translate(text);
+        }
+
+        public static string ReplacePlaceholdersWithValues(this string text, EDataTable sqlStringTable, string sqlStringColumn)
+        {
+            return SmartUtil.ReplacePlaceholdersWithValues(text, sqlStringTable, sqlStringColumn);
+        }
+    }
+}
