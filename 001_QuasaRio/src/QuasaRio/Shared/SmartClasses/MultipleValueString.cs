@@ -3,9 +3,9 @@ using System;
 namespace QuasaRio.Shared.SmartClasses
 {
     /// <summary>
-    /// Marker attribute that applies to properties only.
+    /// Marker attribute of config fields and properties that hold several values.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Property)]
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
     public class MultipleValueString : Attribute
     {
     }

@@ -2,10 +2,12 @@ using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.PopupMenu;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
+using QuasaRio.Shared.SmartClasses.LeafClasses;
 using QuasaRio.Shared.SmartClasses.UtilClasses;
 using QuasaRio.Shared.Util;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Xml.Serialization;
 
 namespace QuasaRio.Shared.SmartClasses
@@ -16,7 +18,41 @@ namespace QuasaRio.Shared.SmartClasses
     public class SControlManager
     {
         /// <summary>Contains all controls of the current form</summary>
-        public List<SControl> Scontrols;
+        public List<SControl> SControls;
+
+        /// <summary>The plugin this page belongs to (set when the config is read)</summary>
+        [XmlIgnore]
+        public SmartPluginConfig PluginConfig;
+
+        /// <summary>The rows shown in the page's list or data grid</summary>
+        [XmlIgnore]
+        public List<SDataClass> ListItems = new List<SDataClass>();
+
+        /// <summary>A filter (SQL condition) set at runtime in addition to the static filters</summary>
+        [XmlIgnore]
+        public string CustomStaticFilter;
+
+        public string BackgroundImage;
+        public int PageStyleId;
+
+        /// <summary>Splitters that send a scanned barcode to another control of the page</summary>
+        public List<ScanRedirect> ScanRedirects = new List<ScanRedirect>();
+
+        [XmlIgnore]
+        public Barcode BarcodeSControl => SControls.OfType<Barcode>().FirstOrDefault();
+        [XmlIgnore]
+        public Quantity QuantitySControl => SControls.OfType<Quantity>().FirstOrDefault();
+        [XmlIgnore]
+        public ArticleText ArticleTextSControl => SControls.OfType<ArticleText>().FirstOrDefault();
+        [XmlIgnore]
+        public SDataGrid DataGridSControl => SControls.OfType<SDataGrid>().FirstOrDefault();
+
+        /// <summary>Adds a control to the page</summary>
+        public void AddSControl(SControl sControl)
+        {
+            sControl.Scm = this;
+            SControls.Add(sControl);
+        }
 
         /// <summary>
         /// A 'form level' result object. After the validate method was run on all controls of the current 
@@ -60,7 +96,7 @@ namespace QuasaRio.Shared.SmartClasses
         public bool UseScrollView = true;
 
         /// <summary>  The default quantity for saving scanned products (not required quantity) </summary>
-        public double QuantityDefault = 1;
+        public double? QuantityDefault = 1;
 
         /// <summary> Use cs products bool parameter loaded from cs server</summary>
         public bool UseCsProducts = true;
@@ -107,7 +143,7 @@ namespace QuasaRio.Shared.SmartClasses
 
         public SControlManager()
         {
-            Scontrols = new List<SControl>();
+            SControls = new List<SControl>();
             ValidationResult = new ValidationResult();
             UpdateResult = new UpdateResult();
         }

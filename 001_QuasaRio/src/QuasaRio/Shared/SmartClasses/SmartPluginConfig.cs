@@ -71,6 +71,23 @@ namespace QuasaRio.Shared.SmartClasses
         public string ModulePath;
 
         public List<SPreferenceCategory> PreferenceCategories = new List<SPreferenceCategory>();
+        public bool WriteExportColumnsHeadersItems = true;
+
+        /// <summary>The project this plugin belongs to (set when the config is read)</summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public SmartProjectConfig ProjectConfig;
         #endregion
+
+        /// <summary>Forgets the table types, so they are looked up again after the tables were changed.</summary>
+        public void ResetTableTypes()
+        {
+            _orderTableType = _orderItemTableType = _itemTableType = _captureTableType = _itemImageTableType = null;
+        }
+
+        /// <summary>The last part of the module name, e.g. "picking" for "de.seldanix.picking".</summary>
+        public string GetPluginShortName()
+        {
+            return ModuleName?.Substring(ModuleName.LastIndexOf('.') + 1);
+        }
     }
 }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.PopupMenu;
 using QuasaRio.Shared.Preferences;
+using QuasaRio.Shared.SmartClasses.ActionClasses;
 
 namespace QuasaRio.Shared.SmartClasses
 {
@@ -48,7 +49,38 @@ namespace QuasaRio.Shared.SmartClasses
 
         public List<SmartTable> TableSettings = new List<SmartTable>();
 
-        public SmartMainMenuSettings MainMenuSettings = new SmartMainMenuSettings();
+        public SmartMainMenuSettings MainMenuOptions = new SmartMainMenuSettings();
+        public List<SmartMainMenuNode> MainMenuNodes = new List<SmartMainMenuNode>();
+        public int MainMenuPageStyleId;
+        public float MainMenuNodeLabelTextSize = 20;
+
+        /// <summary>Action lists that every page can run</summary>
+        public List<SActionList> ProjectActionLists = new List<SActionList>();
+        public int? DataImportActionListId;
+        public int? DataDeleteActionListId;
+
+        public EWebservice Webservice = EWebservice.SOAP;
+        public bool ThrowExceptionIfWebserviceTypeNotAvailable;
+        public bool UseWebserviceLogin;
+        public bool CheckLoginCredentials = true;
+        public bool UseClient;
+        public bool AskUserToResetDatabasesWhenClientChangesOnLogin;
+        public string PoolNumber;
+        public EAppDesign AppDesign;
+        public string FallbackLanguageCode = "de";
+
+        public EExportType ExportType;
+        public ETextQualifier ImportCsvTextQualifier;
+        public int AllowedHoursTillDataImport;
+        public bool UseCentralDataDeleteMenu;
+        public bool DeleteDataAfterBackgroundWsSending;
+        public bool SendCapturesAsyncInBackgroundWsSending;
+
+        public bool MinimizeAppOnExit;
+        public bool AskUserBeforeExitApp;
+        public bool DeviceHasHardwareKeyboard;
+        public bool ShowKeyboardIconInActionBar;
+        public bool ShowToolbarNoticeIfUpdateAvailable;
 
         public List<SPreferenceCategory> PreferenceCategories = new List<SPreferenceCategory>();
     }

@@ -15,6 +15,8 @@ namespace QuasaRio.Shared.SmartClasses.LeafClasses
         public DecodeEventArgs.BarcodeType LastBarcodeType;
         public EBarcodeCatsEnterable BarcodeCatsEnterable = EBarcodeCatsEnterable.GtinAndArticleNo;
         public bool SearchGtinAndArticleNo;
+        public bool SearchGtinInProductVariants;
+        public string LastConfirmedExtraPositionBarcode;
         public bool ToggleSerialNoBatch;
         public bool ClearArticleTextWhenBarcodeWasCleared;
         public int ArticleWasFoundActionListId;

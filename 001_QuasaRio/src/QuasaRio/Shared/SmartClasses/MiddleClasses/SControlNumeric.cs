@@ -48,7 +48,7 @@ namespace QuasaRio.Shared.SmartClasses.MiddleClasses
 
                 // Every shortfall refresher whose text refers to this control by "{SControl.<Id>}"
                 // is recalculated.
-                foreach (var shortFallQuantityRefresher in Scm.Scontrols.OfType<ShortFallQuantityRefresher>().Where(x => x.ShortFallQuantityString.IndexOf("{SControl." + Id + "}", StringComparison.Ordinal) != -1))
+                foreach (var shortFallQuantityRefresher in Scm.SControls.OfType<ShortFallQuantityRefresher>().Where(x => x.ShortFallQuantityString.IndexOf("{SControl." + Id + "}", StringComparison.Ordinal) != -1))
                     shortFallQuantityRefresher.RefreshShortFallQuantity();
             }
         }

@@ -219,7 +219,7 @@ namespace QuasaRio.Shared.SmartClasses.TopClasses
                             SControl tsControl = null;
                             try
                             {
-                                tsControl = Scm.Scontrols.Find(x => x.PanelIndex == barcodePart.TargetPanelIndex);
+                                tsControl = Scm.SControls.Find(x => x.PanelIndex == barcodePart.TargetPanelIndex);
                             }
                             catch (Exception)
                             { }
