@@ -40,7 +40,7 @@ namespace QuasaRio.Shared {
         /// <summary>
         /// Builds the per-page key from the plugin, module and page ids. Null ids are allowed.
         /// </summary>
-        String GenerateGetKeyForPage(string key, int? pluginId, int? moduleId, int? pageId, bool checkIfKeyExists = true);
+        String GenerateGetKeyForPage(string key, int? pluginId, int? moduleId, int? pageId, bool checkIfKeyExists = true, bool checkIfAlreadyGenerated = true);
 
         void ShowWaitingCursor ();
         void HideWaitingCursor ();

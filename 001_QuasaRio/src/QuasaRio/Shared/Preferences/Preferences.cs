@@ -30,7 +30,7 @@ namespace QuasaRio.Shared.Preferences
         /// <summary>
         /// Standard-Wert des EntryTypes
         /// </summary>
-        public string DefaultValue;
+        public object DefaultValue;
 
         /// <summary>
         /// Referenz auf die Preference-Kategorie
@@ -42,6 +42,54 @@ namespace QuasaRio.Shared.Preferences
         /// Position des EntryTypes
         /// </summary>
         public int Position;
+
+        /// <summary>
+        /// Seite, für die die Einstellung gilt (null: für das Modul)
+        /// </summary>
+        public int? PageId;
+
+        /// <summary>
+        /// Darf die Einstellung leer bleiben?
+        /// </summary>
+        public bool IsOptional = true;
+    }
+
+    /// <summary>
+    /// A setting made of other settings (GetAllSPreferences lists them).
+    /// </summary>
+    public interface IComposedSPreferenceEntry
+    {
+        List<SPreferenceEntry> GetAllSPreferences();
+    }
+
+    /// <summary>
+    /// Numeric setting read from an EditText
+    /// </summary>
+    public class SEditTextNumericPreferenceEntry : SEditTextPreferenceEntry
+    {
+        public bool FloatAllowed = true;
+    }
+
+    /// <summary>
+    /// Setting of the controls of the page PageId (visibility, default values)
+    /// </summary>
+    public class SPreferenceEntrySControlsEdit : SPreferenceEntry
+    {
+        public Enums.EProductManagement? ProductManagement;
+    }
+
+    /// <summary>
+    /// Setting of the camera scan engine: one of ECameraScanEngine
+    /// </summary>
+    public class SPreferenceEntryCameraScanEngine : SListPreferenceEntry
+    {
+        public SPreferenceEntryCameraScanEngine()
+        {
+            Title = "lang:prefCameraScanEngine";
+            Key = "cameraScanEngine";
+            EnumType = typeof(Enums.ECameraScanEngine);
+            EntriesValues = Enum.GetNames(typeof(Enums.ECameraScanEngine)).ToList();
+        }
     }
 
     /// <summary>
@@ -74,6 +122,21 @@ namespace QuasaRio.Shared.Preferences
         /// Name des Arrays aus den LISTENTRYWERTEN
         /// </summary>
         public string EntryValuesArrayResName;
+
+        /// <summary>
+        /// Enum whose values the list offers (instead of the arrays)
+        /// </summary>
+        public Type EnumType;
+
+        /// <summary>
+        /// Values of the list entries
+        /// </summary>
+        public List<string> EntriesValues = new List<string>();
+
+        /// <summary>
+        /// Display texts of the enum values (instead of their names)
+        /// </summary>
+        public List<string> CustomEntriesValues = new List<string>();
     }
 
 
@@ -125,6 +188,12 @@ namespace QuasaRio.Shared.Preferences
 
         [XmlIgnore]
         public SmartPluginConfig PluginConfig;
+
+        /// <summary>
+        /// Plugin and module the settings of this category belong to
+        /// </summary>
+        public int? PluginId;
+        public int? ModuleId;
 
     }
 

@@ -193,7 +193,7 @@ namespace QuasaRio.Shared.Util
         private static bool IsXmlTextType(Type type)
         {
             type = Nullable.GetUnderlyingType(type) ?? type;
-            return type.IsPrimitive || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime) || IsInnerXmlNodeTextType(type);
+            return type.IsPrimitive || type == typeof(string) || type == typeof(object) || type == typeof(decimal) || type == typeof(DateTime) || IsInnerXmlNodeTextType(type);
         }
 
         private static object ConvertXmlText(Type type, string text)
@@ -204,7 +204,7 @@ namespace QuasaRio.Shared.Util
                 return null;
             }
             type = underlyingType ?? type;
-            if (type == typeof(string))
+            if (type == typeof(string) || type == typeof(object))
             {
                 return text;
             }

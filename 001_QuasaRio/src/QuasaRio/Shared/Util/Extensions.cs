@@ -1,11 +1,12 @@
 using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.Util;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace QuasaRio.Shared.Util
+namespace QuasaRio.Shared
 {
     /// <summary>Extensions of strings and values used by the engine.</summary>
-    public static class StringExtensions
+    public static class Extensions
     {
         public static string FirstCharToUpper(this string text)
         {
