@@ -65,6 +65,15 @@ namespace QuasaRio.Shared.SmartClasses
         public bool Collapse;
         public bool Deactivate;
         public string DefaultValue;
+        /// <summary>
+        /// A bool data source is shown as "True"/"False" instead of "1"/"0".
+        /// </summary>
+        public bool UseTrueFalseNotationForBoolDataSource;
+        /// <summary>
+        /// The view of the platform that shows this control (set by the form).
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public object controlUi;
         public bool IsShownInPortrait = true;
         public bool IsShownInLandscape = true;
 

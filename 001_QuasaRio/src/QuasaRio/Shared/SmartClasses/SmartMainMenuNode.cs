@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses.MiddleClasses;
 
@@ -18,5 +20,27 @@ namespace QuasaRio.Shared.SmartClasses
         public SmartPluginConfig PluginConfig;
         /// <summary>The scm of the overview page of the current module</summary>
         public SControlManager Scm;
+        /// <summary>The page of the plugin that this node opens</summary>
+        public int ScmPageId;
+        /// <summary>The activity type that this node opens (full name)</summary>
+        public string ActivityTypeName;
+        /// <summary>The action list that a click on this node runs</summary>
+        public int? MenuNodeClickActionListId;
+        /// <summary>The sub menu nodes of this node</summary>
+        public List<SmartMainMenuNode> SubMenus = new List<SmartMainMenuNode>();
+        /// <summary>The node this node is a sub menu of (set when the config is read)</summary>
+        [XmlIgnore]
+        public SmartMainMenuNode Parent;
+
+        public bool HasSubMenus()
+        {
+            return SubMenus != null && SubMenus.Count > 0;
+        }
+
+        /// <summary>Whether the node is shown, so that a click on it counts</summary>
+        public bool IsCurrentlyInUse()
+        {
+            return IsVisible;
+        }
     }
 }

@@ -23,6 +23,11 @@ namespace QuasaRio.Shared
             return values.Contains(value);
         }
 
+        public static int GetDecimalPlaces(this string decimalString)
+        {
+            return SmartUtil.GetDecimalPlaces(decimalString);
+        }
+
         /// <summary>The text of a "lang:" key in the current language.</summary>
         public static string Translate(this string text)
         {

@@ -41,8 +41,11 @@ namespace QuasaRio.Shared.Util
         public static CsStorageLocation CurrentStorageLocation;
         public static CsInventorySection CurrentInventorySection;
         public static CsAttachment CurrentAttachment;
-        public static CsComment CurrentComment;
+        public static SDataClass CurrentComment;
         public static CsPrinter CurrentPrinter;
+
+        /// <summary>Width of the screen in pixels (set by the form)</summary>
+        public static float PixelWidth;
 
         public static string DeviceSerial = "";
         public static string DeviceNo = "";
@@ -180,6 +183,12 @@ namespace QuasaRio.Shared.Util
                 return "EmptyResultSet";
             }
             return result[0] == null ? "NULL" : ReadMember(result[0], m.Groups[1].Value)?.ToString() ?? "NULL";
+        }
+
+        public static bool IsStringNumber(string text)
+        {
+            double number;
+            return double.TryParse(text, NumberStyles.Float, CurrentCulture, out number);
         }
 
         /// <summary>

@@ -35,7 +35,7 @@ namespace QuasaRio.Shared.SmartClasses.LeafClasses
                 cmd += " WHERE " + whereAttr;
             }
 
-            var list = DataAccess.SendSQL(cmd, Scm.PageTableType);
+            var list = DataAccess.SendSQL(Scm.PageTableType, cmd);
             if (list == null) return;
 
             double result = 0;

@@ -15,6 +15,14 @@ namespace QuasaRio.Shared.SmartClasses.MiddleClasses
         /// </summary>
         public string DateFormat = "dd.MM.yyyy";
         public SSize DateControlButtonSize = new SSize();
+        /// <summary>
+        /// Format of the date in the database column.
+        /// </summary>
+        public string DbDateFormat = "yyyy-MM-dd HH:mm:ss";
+        /// <summary>
+        /// Shows the current date when the data source has no value.
+        /// </summary>
+        public bool SetToDateTimeNowIfDataSourceIsEmpty;
 
         public override void ValidateMiddleClass()
         {

@@ -190,7 +190,7 @@ namespace QuasaRio.Shared.SmartClasses.TopClasses
 
             if (BarcodeSplitters.Count > 0)
             {
-                var barcodeSplitter = CurrentInput.MatchBarcodeToBarcodeSplitter(BarcodeSplitters);
+                var barcodeSplitter = SmartUtil.MatchBarcodeToBarcodeSplitter(this);
                 if (barcodeSplitter == null)
                 {
                     // A value that this control produced from an earlier split no longer matches a
@@ -265,7 +265,7 @@ namespace QuasaRio.Shared.SmartClasses.TopClasses
                     : ColumnName;
 
                 // The master table enum name must match a class in the Data namespace.
-                var type = SmartUtil.GetType("QuasaRio.Shared.Data." + ValidationMasterTable);
+                var type = SmartHelper.GetType("QuasaRio.Shared.Data." + ValidationMasterTable);
                 // The property name is matched ignoring case, and its exact spelling is then used
                 // in the query.
                 var prop = type.GetProperties()

@@ -153,7 +153,7 @@ namespace QuasaRio.Shared.SmartClasses.UtilClasses
             if (!String.IsNullOrEmpty(Where) || !IncludeDeleted)
             {
                 selectColumns.Append(" WHERE ");
-                if (!IncludeDeleted) selectColumns.Append(SmartUtil.CurrentScm.MappingTable.deleted + " = 0"); // only sum up all non deleted rows
+                if (!IncludeDeleted) selectColumns.Append(SmartUtil.CurrentScm.MappingTable.Deleted + " = 0"); // only sum up all non deleted rows
 
                 if (!String.IsNullOrEmpty(Where))
                 {
