@@ -27,7 +27,7 @@ namespace QuasaRio.Shared {
         /// Like GetPrefValue, but the key is resolved against the current page's plugin, module and
         /// page ids.
         /// </summary>
-        T GetPrefValueForCurrentPage<T>(string key, T defaultValue);
+        T GetPrefValueForCurrentPage<T>(string key, T defaultValue, bool checkIfKeyExists = true);
         DateTime GetDateTimePref (string key, DateTime defaultValue);
         System.Object GetUnknownPrefValue(string key, System.Object defaultValue);
         System.Object GetUnknownPrefValueForCurrentPage(string key, System.Object defaultValue);
@@ -37,6 +37,7 @@ namespace QuasaRio.Shared {
         /// </summary>
         void SetPrefValueForCurrentPage(string key, System.Object value, bool checkIfKeyExists = true);
         bool ContainsPrefKey(string key);
+        void RemovePref(string key);
         /// <summary>
         /// Builds the per-page key from the plugin, module and page ids. Null ids are allowed.
         /// </summary>
@@ -95,6 +96,10 @@ namespace QuasaRio.Shared {
 
         void PlayBeep(EBeep beep);
         void PlayBeep(EBeep beep, float volume);
+        /// <summary>
+        /// With waitUntilFinished the call returns when the sound has ended.
+        /// </summary>
+        void PlayBeep(EBeep beep, bool waitUntilFinished);
 
         /// <summary>
         /// Returns true if access is granted. cancelable lets the user leave the prompt.
@@ -132,6 +137,10 @@ namespace QuasaRio.Shared {
         /// </summary>
         Task<bool> PerformMainActionList(int actionListId, string actionListType = "", bool useProjectActionLists = false);
 
+        /// <summary>
+        /// Reads the project configuration again and builds the app from it (databases, licences, start page).
+        /// </summary>
+        Task InitApp();
         void RestartApp();
         void ResetApp();
 
@@ -209,6 +218,10 @@ namespace QuasaRio.Shared {
 
         void Vibrate (Int32 milliseconds);
         void ShowKeyboard();
+        /// <summary>
+        /// Selects the whole text of the input control.
+        /// </summary>
+        void SelectAll(SControlIO scIO);
         void HideKeyboard();
         void ShowToast(String message, EToastLength length);
 
@@ -229,5 +242,16 @@ namespace QuasaRio.Shared {
         /// UI changes from background tasks must go through here.
         /// </summary>
         void RunOnMainThread(Action action);
+
+        //
+        // WEB VIEWS
+        //
+        /// <summary>
+        /// The cookies the web views hold for the url, by name.
+        /// </summary>
+        Dictionary<string, string> GetCookiesForUrl(string url);
+        void ClearAllCookies();
+        void ClearWebStorage();
+        void ClearWebViewData(int webViewSControlId);
     }
 }

@@ -154,6 +154,18 @@ namespace QuasaRio.Shared.SmartClasses
 
         protected string _currentInput = string.Empty;
 
+        /// <summary>
+        /// Set when the input was accepted without validation (action SetValidated).
+        /// </summary>
+        [XmlIgnore]
+        public bool IsValidated;
+
+        public void SetValidated()
+        {
+            IsValidated = true;
+            NotifyPropertyChanged(nameof(IsValidated));
+        }
+
         public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>

@@ -115,9 +115,9 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
 						case EDifferingQuantityModeWarehouse.Ask:
 							if (!InsertItemInOrderItemPositionsMode)
 							{
-								EMessageBoxResult result = SmartUtil.CurrentSmartForm.ShowImportantQuestionDialog("lang:questionReallyInsertShortfallQuantity", "lang:question").Result;
+								MessageBoxResult result = SmartUtil.CurrentSmartForm.ShowImportantQuestionDialog("lang:questionReallyInsertShortfallQuantity", "lang:question").Result;
 
-								if (result == EMessageBoxResult.No)
+								if (result == MessageBoxResult.No)
 								{
 									// Set whenever the user declines or the quantity is refused,
 									// presumably to suppress the error beep for an outcome already
@@ -173,9 +173,9 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
                     case EDifferingQuantityModeWarehouse.Ask:
 						if (!InsertItemInOrderItemPositionsMode)
 						{
-							EMessageBoxResult result = SmartUtil.CurrentSmartForm.ShowImportantQuestionDialog("lang:questionReallyInsertOverDeliveryQuantity", "lang:question").Result;
+							MessageBoxResult result = SmartUtil.CurrentSmartForm.ShowImportantQuestionDialog("lang:questionReallyInsertOverDeliveryQuantity", "lang:question").Result;
 
-							if (result == EMessageBoxResult.No)
+							if (result == MessageBoxResult.No)
 							{
 								SActionList.BlockBadBeep = true;
 								return false;

@@ -39,21 +39,21 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
                     // An empty caption falls back to the localized default caption of the dialog
                     // type.
                     if (caption == string.Empty)
-                        return SmartUtil.CurrentSmartForm.ShowQuestionDialog(GetMessage(keyPrefix), "lang:question", EBeep.NeutralBeep).Result == EMessageBoxResult.Yes;
+                        return SmartUtil.CurrentSmartForm.ShowQuestionDialog(GetMessage(keyPrefix), "lang:question", EBeep.NeutralBeep).Result == MessageBoxResult.Yes;
                     else
-                        return SmartUtil.CurrentSmartForm.ShowQuestionDialog(GetMessage(keyPrefix), caption, EBeep.NeutralBeep).Result == EMessageBoxResult.Yes;
+                        return SmartUtil.CurrentSmartForm.ShowQuestionDialog(GetMessage(keyPrefix), caption, EBeep.NeutralBeep).Result == MessageBoxResult.Yes;
                 case ESafeguardType.ShowWarningMessageBox:
                     if (caption == string.Empty)
-                        return SmartUtil.CurrentSmartForm.ShowWarningQuestionDialog(GetMessage(keyPrefix), "lang:warning", EBeep.BadBeep).Result == EMessageBoxResult.Yes;
+                        return SmartUtil.CurrentSmartForm.ShowWarningQuestionDialog(GetMessage(keyPrefix), "lang:warning", EBeep.BadBeep).Result == MessageBoxResult.Yes;
                     else
-                        return SmartUtil.CurrentSmartForm.ShowWarningQuestionDialog(GetMessage(keyPrefix), caption, EBeep.BadBeep).Result == EMessageBoxResult.Yes;
+                        return SmartUtil.CurrentSmartForm.ShowWarningQuestionDialog(GetMessage(keyPrefix), caption, EBeep.BadBeep).Result == MessageBoxResult.Yes;
                 case ESafeguardType.ShowInfoMessageBox:
                     // An info dialog passes only on OK. Question and warning dialogs pass only on
                     // Yes.
                     if (caption == string.Empty)
-                        return SmartUtil.CurrentSmartForm.ShowInfoDialog(GetMessage(keyPrefix), "lang:info", EBeep.GoodBeep).Result == EMessageBoxResult.OK;
+                        return SmartUtil.CurrentSmartForm.ShowInfoDialog(GetMessage(keyPrefix), "lang:info", EBeep.GoodBeep).Result == MessageBoxResult.OK;
                     else
-                        return SmartUtil.CurrentSmartForm.ShowInfoDialog(GetMessage(keyPrefix), caption, EBeep.GoodBeep).Result == EMessageBoxResult.OK;
+                        return SmartUtil.CurrentSmartForm.ShowInfoDialog(GetMessage(keyPrefix), caption, EBeep.GoodBeep).Result == MessageBoxResult.OK;
                 case ESafeguardType.ShowToast:
                     // Toast and vibration have no user decision, so the result of the action is
                     // returned as is.
@@ -99,14 +99,14 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
             switch (safeguardType)
             {
                 case ESafeguardType.ShowQuestionMessageBox:
-                    EMessageBoxResult resultQuestion = await SmartUtil.CurrentSmartForm.ShowQuestionDialog(GetMessage(keyPrefix), "lang:question", EBeep.NeutralBeep);
-                    return resultQuestion == EMessageBoxResult.Yes;
+                    MessageBoxResult resultQuestion = await SmartUtil.CurrentSmartForm.ShowQuestionDialog(GetMessage(keyPrefix), "lang:question", EBeep.NeutralBeep);
+                    return resultQuestion == MessageBoxResult.Yes;
                 case ESafeguardType.ShowWarningMessageBox:
-                    EMessageBoxResult resultWarning = await SmartUtil.CurrentSmartForm.ShowWarningQuestionDialog(GetMessage(keyPrefix), "lang:warning", EBeep.BadBeep);
-                    return resultWarning == EMessageBoxResult.Yes;
+                    MessageBoxResult resultWarning = await SmartUtil.CurrentSmartForm.ShowWarningQuestionDialog(GetMessage(keyPrefix), "lang:warning", EBeep.BadBeep);
+                    return resultWarning == MessageBoxResult.Yes;
                 case ESafeguardType.ShowInfoMessageBox:
-                    EMessageBoxResult resultInfo = await SmartUtil.CurrentSmartForm.ShowInfoDialog(GetMessage(keyPrefix), "lang:info", EBeep.GoodBeep);
-                    return resultInfo == EMessageBoxResult.OK;
+                    MessageBoxResult resultInfo = await SmartUtil.CurrentSmartForm.ShowInfoDialog(GetMessage(keyPrefix), "lang:info", EBeep.GoodBeep);
+                    return resultInfo == MessageBoxResult.OK;
                 case ESafeguardType.ShowToast:
                     return new ShowToast {ToastText = GetMessage(keyPrefix)}.Perform();
                 case ESafeguardType.Vibrate:

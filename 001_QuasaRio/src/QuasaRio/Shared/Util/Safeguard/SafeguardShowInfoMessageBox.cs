@@ -11,11 +11,11 @@ namespace QuasaRio.Shared.Util.Safeguard
             if (!string.IsNullOrEmpty(Caption))
             {
                 // This blocks on the dialog task with .Result and returns true only for OK.
-                return SmartUtil.CurrentSmartForm.ShowInfoDialog(message, Caption, EBeep.GoodBeep).Result == EMessageBoxResult.OK;
+                return SmartUtil.CurrentSmartForm.ShowInfoDialog(message, Caption, EBeep.GoodBeep).Result == MessageBoxResult.OK;
             }
             else
             {
-                return SmartUtil.CurrentSmartForm.ShowInfoDialog(message, "lang:info", EBeep.GoodBeep).Result == EMessageBoxResult.OK;
+                return SmartUtil.CurrentSmartForm.ShowInfoDialog(message, "lang:info", EBeep.GoodBeep).Result == MessageBoxResult.OK;
             }
         }
 

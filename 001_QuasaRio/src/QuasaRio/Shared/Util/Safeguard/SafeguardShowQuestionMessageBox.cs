@@ -12,11 +12,11 @@ namespace QuasaRio.Shared.Util.Safeguard
             {
                 // This blocks on the dialog task, and only a Yes answer lets the guarded action go
                 // ahead.
-                return SmartUtil.CurrentSmartForm.ShowQuestionDialog(message, Caption, EBeep.NeutralBeep).Result == EMessageBoxResult.Yes;
+                return SmartUtil.CurrentSmartForm.ShowQuestionDialog(message, Caption, EBeep.NeutralBeep).Result == MessageBoxResult.Yes;
             }
             else
             {
-                return SmartUtil.CurrentSmartForm.ShowQuestionDialog(message, "lang:question", EBeep.NeutralBeep).Result == EMessageBoxResult.Yes;
+                return SmartUtil.CurrentSmartForm.ShowQuestionDialog(message, "lang:question", EBeep.NeutralBeep).Result == MessageBoxResult.Yes;
             }
         }
 

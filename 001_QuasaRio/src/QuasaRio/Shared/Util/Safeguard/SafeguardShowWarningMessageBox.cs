@@ -11,11 +11,11 @@ namespace QuasaRio.Shared.Util.Safeguard
             if (!string.IsNullOrEmpty(Caption))
             {
                 // The warning dialog blocks, and only Yes returns true.
-                return SmartUtil.CurrentSmartForm.ShowWarningQuestionDialog(message, Caption, EBeep.BadBeep).Result == EMessageBoxResult.Yes;
+                return SmartUtil.CurrentSmartForm.ShowWarningQuestionDialog(message, Caption, EBeep.BadBeep).Result == MessageBoxResult.Yes;
             }
             else
             {
-                return SmartUtil.CurrentSmartForm.ShowWarningQuestionDialog(message, "lang:warning", EBeep.BadBeep).Result == EMessageBoxResult.Yes;
+                return SmartUtil.CurrentSmartForm.ShowWarningQuestionDialog(message, "lang:warning", EBeep.BadBeep).Result == MessageBoxResult.Yes;
             }
         }
 
