@@ -1,0 +1,253 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using System.Threading.Tasks;
+using QuasaRio.Shared;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.SmartClasses;
+using QuasaRio.Shared.SmartClasses.ActionClasses;
+using QuasaRio.Shared.SmartClasses.LeafClasses;
+using QuasaRio.Shared.Util;
+using Xunit;
+
+namespace Tests.Engine
+{
+    [Collection("DataAccess")]
+    public class EngineTests : IDisposable
+    {
+        private const string Config = @"<?xml version=""1.0"" encoding=""utf-8""?>
+<SmartProjectConfig>
+  <AppTitle1>Picking</AppTitle1>
+  <PluginConfigs>
+    <SmartPluginConfig>
+      <Id>8150</Id>
+      <ModuleName>de.seldanix.picking</ModuleName>
+      <OrderTable>CsPicklistOrder</OrderTable>
+      <Scms>
+        <SControlManager>
+          <PageId>1</PageId>
+          <PageTable>CsPicklistOrder</PageTable>
+          <QuantityDefault>2.5</QuantityDefault>
+          <UnknownSetting>x</UnknownSetting>
+          <SControls>
+            <Barcode><Id>1</Id><ColumnName>OrderNo</ColumnName></Barcode>
+            <Quantity><Id>2</Id><ColumnName>Quantity</ColumnName></Quantity>
+          </SControls>
+          <PageActionLists>
+            <SActionList>
+              <Id>1</Id>
+              <Name>Save</Name>
+              <PlayGoodBeepOnSuccess>false</PlayGoodBeepOnSuccess>
+              <Actions>
+                <InsertOrderBySControls><SetToCurrentOrder>true</SetToCurrentOrder></InsertOrderBySControls>
+                <NoSuchAction />
+                <CheckConditions>
+                  <Condition1>'{SControl.1}' == '4711'</Condition1>
+                  <Condition1ActionListId>2</Condition1ActionListId>
+                </CheckConditions>
+              </Actions>
+            </SActionList>
+            <SActionList>
+              <Id>2</Id>
+              <Actions><AbortActionList /></Actions>
+            </SActionList>
+          </PageActionLists>
+        </SControlManager>
+      </Scms>
+    </SmartPluginConfig>
+  </PluginConfigs>
+  <MainMenuNodes>
+    <SmartMainMenuNode><Label>Picking</Label><SubMenus><SmartMainMenuNode><Label>Orders</Label></SmartMainMenuNode></SubMenus></SmartMainMenuNode>
+  </MainMenuNodes>
+</SmartProjectConfig>";
+
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "engine-" + Guid.NewGuid().ToString("N"));
+
+        public EngineTests()
+        {
+            Directory.CreateDirectory(dir);
+        }
+
+        public void Dispose()
+        {
+            SmartUtil.CurrentSmartForm = null;
+            SmartUtil.CurrentScm = null;
+            SmartUtil.CurrentPluginConfig = null;
+            SmartUtil.CurrentOrder = null;
+            SmartUtil.ProjectConfig = null;
+            DataAccess.Close(EDatabase.DataCapture);
+            DataAccess.Close(EDatabase.Masterdata);
+            Directory.Delete(dir, true);
+        }
+
+        private SmartProjectConfig ReadConfig()
+        {
+            var path = Path.Combine(dir, "ProjectConfig.xml");
+            File.WriteAllText(path, Config);
+            return SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
+        }
+
+        [Fact]
+        public void ProjectConfigIsReadIntoTheObjectGraphWithItsReferences()
+        {
+            var config = ReadConfig();
+
+            var plugin = config.PluginConfigs.Single();
+            var scm = plugin.Scms.Single();
+            Assert.Equal("Picking", config.AppTitle1);
+            Assert.Same(config, plugin.ProjectConfig);
+            Assert.Same(plugin, scm.PluginConfig);
+            Assert.Equal(typeof(CsPicklistOrder), plugin.OrderTableType);
+            Assert.Equal(2.5, scm.QuantityDefault);
+            Assert.Equal(new[] { typeof(Barcode), typeof(Quantity) }, scm.SControls.Select(x => x.GetType()));
+            Assert.All(scm.SControls, x => Assert.Same(scm, x.Scm));
+            Assert.Same(scm.SControls[0], scm.BarcodeSControl);
+
+            var list = scm.PageActionLists[0];
+            Assert.Same(scm.PageActionLists, list.ActionLists);
+            // the unknown action is left out, the shared actions stay available beside the platform namespace
+            Assert.Equal(new[] { typeof(InsertOrderBySControls), typeof(CheckConditions) }, list.Actions.Select(x => x.GetType()));
+            Assert.True(((InsertOrderBySControls)list.Actions[0]).SetToCurrentOrder);
+            Assert.Equal(2, ((CheckConditions)list.Actions[1]).Condition1ActionListId);
+            Assert.False(list.PlayGoodBeepOnSuccess);
+
+            var node = config.MainMenuNodes.Single();
+            Assert.Same(node, node.SubMenus.Single().Parent);
+            Assert.True(SmartUtil.CheckLicences);
+        }
+
+        [Fact]
+        public void ActionListInsertsTheOrderFromThePageAndStopsAtTheAbortOfTheNestedList()
+        {
+            var config = ReadConfig();
+            SmartUtil.ProjectConfig = config;
+            SmartUtil.CreateCoreDirectories(dir, dir, "test");
+            SmartUtil.InitDatabaseTables();
+            var plugin = config.PluginConfigs[0];
+            SmartUtil.CurrentPluginConfig = plugin;
+            SmartUtil.CurrentScm = plugin.Scms[0];
+            SmartUtil.CurrentScm.SControls[0].CurrentInput = "4711";
+
+            var result = SmartUtil.CurrentScm.PageActionLists[0].Perform().Result;
+
+            // the condition holds, so list 2 runs and its AbortActionList makes the whole list fail
+            Assert.False(result);
+            var order = DataAccess.GetAll<CsPicklistOrder>("orderNo = '4711'").Single();
+            Assert.Equal(order.Id, SmartUtil.CurrentOrder.Id);
+            Assert.Equal(plugin.Scms[0].ModuleId, order.ModuleId);
+        }
+
+        [Fact]
+        public void ActionsRunInOrderUntilOneFailsAndTheBadBeepIsPlayed()
+        {
+            var form = new FormProxy();
+            SmartUtil.CurrentSmartForm = (ISmartForm)form.GetTransparentProxy();
+            var log = new List<string>();
+            var list = new SActionList
+            {
+                Id = 7,
+                PlayBadBeepOnFail = true,
+                Actions = new List<IBaseSAction> { new Step(log, "a"), new Step(log, "b", false), new Step(log, "c") }
+            };
+
+            Assert.False(list.Perform().Result);
+            Assert.Equal(new[] { "a", "b" }, log);
+            Assert.Contains("PlayBeep BadBeep", form.Calls);
+            Assert.Null(SActionList.CurrentActionList);
+        }
+
+        [Fact]
+        public void ASuccessfulListPlaysTheGoodBeepAndAbortWithSuccessEndsItWithTrue()
+        {
+            var form = new FormProxy();
+            SmartUtil.CurrentSmartForm = (ISmartForm)form.GetTransparentProxy();
+            var log = new List<string>();
+
+            Assert.True(new SActionList { Actions = new List<IBaseSAction> { new Step(log, "a") } }.Perform().Result);
+            Assert.Contains("PlayBeep GoodBeep", form.Calls);
+
+            var list = new SActionList { Actions = new List<IBaseSAction> { new Step(log, "b"), new AbortActionListWithSuccess(), new Step(log, "c") } };
+            Assert.True(list.Perform().Result);
+            Assert.Equal(new[] { "a", "b" }, log);
+        }
+
+        [Fact]
+        public void AnExceptionStopsTheListAndIsShownOrRethrown()
+        {
+            var form = new FormProxy();
+            SmartUtil.CurrentSmartForm = (ISmartForm)form.GetTransparentProxy();
+            var log = new List<string>();
+            var list = new SActionList { Actions = new List<IBaseSAction> { new ThrowException { Message = "broken" }, new Step(log, "a") } };
+
+            Assert.False(list.Perform().Result);
+            Assert.Contains("ShowError broken", form.Calls);
+            Assert.Empty(log);
+
+            var error = Assert.Throws<AggregateException>(() => list.Perform(throwException: true).Result);
+            Assert.IsType<ZalraRixException>(error.InnerException);
+        }
+
+        [Fact]
+        public void PlaceholdersAndConditionsReadTheCurrentObjects()
+        {
+            SmartUtil.CurrentOrder = new CsPicklistOrder { OrderNo = "A-1" };
+            SmartUtil.CurrentScm = new SControlManager();
+            SmartUtil.CurrentScm.AddSControl(new Barcode { Id = 3, Name = "code" });
+            SmartUtil.CurrentScm.SControls[0].CurrentInput = "5";
+
+            Assert.Equal("orderNo = 'A-1' AND qty = 5", SmartUtil.ReplacePlaceholdersWithValues("orderNo = '{CurrentOrder.OrderNo}' AND qty = {SControl.code}"));
+            Assert.True(SmartUtil.EvaluateConditionString(SmartUtil.ReplacePlaceholdersWithValues("{SControl.3} > 4 && '{CurrentOrder.OrderNo}' != ''")));
+            Assert.False(SmartUtil.EvaluateConditionString("!(1 == 1) || 2 < 1"));
+            Assert.Throws<ZalraRixException>(() => SmartUtil.ReplacePlaceholdersWithValues("{CurrentShipment.ShipmentNo}"));
+        }
+
+        private class Step : IBaseSAction
+        {
+            private readonly List<string> log;
+            private readonly string name;
+            private readonly bool result;
+
+            public Step(List<string> log, string name, bool result = true)
+            {
+                this.log = log;
+                this.name = name;
+                this.result = result;
+            }
+
+            public override bool Perform()
+            {
+                Assert.NotNull(ActionList);
+                log.Add(name);
+                return result;
+            }
+        }
+
+        /// <summary>A form that records the calls of the engine and answers with defaults.</summary>
+        private class FormProxy : RealProxy
+        {
+            public readonly List<string> Calls = new List<string>();
+
+            public FormProxy() : base(typeof(ISmartForm))
+            {
+            }
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage)msg;
+                lock (Calls)
+                {
+                    Calls.Add(call.MethodName + " " + string.Join(" ", call.Args.Where(x => !(x is Exception))));
+                }
+                var returnType = ((MethodInfo)call.MethodBase).ReturnType;
+                object value = returnType == typeof(Task<MessageBoxResult>) ? Task.FromResult(MessageBoxResult.OK)
+                    : returnType.IsValueType && returnType != typeof(void) ? Activator.CreateInstance(returnType) : null;
+                return new ReturnMessage(value, null, 0, call.LogicalCallContext, call);
+            }
+        }
+    }
+}
