@@ -1,6 +1,7 @@
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;
+using QuasaRio.Shared.SmartClasses.TopClasses;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -58,6 +59,11 @@ namespace QuasaRio.Shared.Util
         /// </summary>
         public static string ReplacePlaceholdersWithValues(string replacingString, SControlManager scm = null, SDataClass selectedDataGridItem = null, object selfObject = null)
         {
+            return ReplacePlaceholders(replacingString, scm, selectedDataGridItem, selfObject, false, false);
+        }
+
+        private static string ReplacePlaceholders(string replacingString, SControlManager scm, SDataClass selectedDataGridItem, object selfObject, bool escapeSqlChars, bool useInvariantCulture)
+        {
             if (string.IsNullOrEmpty(replacingString))
             {
                 return replacingString;
@@ -93,11 +99,11 @@ namespace QuasaRio.Shared.Util
                 }
                 else if (identifierType == "Self")
                 {
-                    value = ReadMember(selfObject ?? throw new ZalraRixException("Self-Objekt nicht vorhanden!"), identifier)?.ToString();
+                    value = Format(ReadMember(selfObject ?? throw new ZalraRixException("Self-Objekt nicht vorhanden!"), identifier), escapeSqlChars, useInvariantCulture);
                 }
                 else if (identifierType == "SelectedDataGridItem")
                 {
-                    value = ReadMember(selectedDataGridItem ?? CurrentSmartForm?.GetSelectedDataGridItem(), identifier)?.ToString();
+                    value = Format(ReadMember(selectedDataGridItem ?? CurrentSmartForm?.GetSelectedDataGridItem(), identifier), escapeSqlChars, useInvariantCulture);
                 }
                 else if (identifierType == "DeviceSerial" || identifierType == "DeviceId")
                 {
@@ -118,7 +124,7 @@ namespace QuasaRio.Shared.Util
                     var name = identifierType.EndsWith("Id") && identifier == "" && GetCurrentField(identifierType) == null ? identifierType.Substring(0, identifierType.Length - 2) : identifierType;
                     var field = GetCurrentField(name) ?? throw new ZalraRixException($"Der String {template} konnte nicht ersetzt werden.");
                     var current = field.GetValue(null) ?? throw new ZalraRixException($"{name} ist nicht gesetzt!");
-                    value = ReadMember(current, name != identifierType ? "Id" : identifier)?.ToString();
+                    value = Format(ReadMember(current, name != identifierType ? "Id" : identifier), escapeSqlChars, useInvariantCulture);
                 }
                 else
                 {
@@ -140,15 +146,33 @@ namespace QuasaRio.Shared.Util
         /// Replacement whose result, when a column is given, is the WHERE clause of a lookup in the table:
         /// the column's value of the first row, else the default value.
         /// </summary>
-        public static string ReplacePlaceholdersWithValues(string replacingString, EDataTable sqlStringTable, string sqlStringColumn, string defaultValue = null, object selfObject = null)
+        public static string ReplacePlaceholdersWithValues(string replacingString, EDataTable sqlStringTable, string sqlStringColumn, string defaultValue = null, object selfObject = null, bool escapeSqlChars = false, bool useInvariantCulture = false)
         {
-            var replaced = ReplacePlaceholdersWithValues(replacingString, null, null, selfObject);
+            var replaced = ReplacePlaceholders(replacingString, null, null, selfObject, escapeSqlChars, useInvariantCulture);
             if (string.IsNullOrEmpty(sqlStringColumn) || string.IsNullOrEmpty(replaced))
             {
                 return replaced;
             }
             var row = DataAccess.Get(GetTableTypeByEnum(sqlStringTable), replaced);
             return row == null ? defaultValue : ReadMember(row, sqlStringColumn)?.ToString() ?? defaultValue;
+        }
+
+        private static string Format(object value, bool escapeSqlChars, bool useInvariantCulture)
+        {
+            return value == null ? null : FormatReplacingString(value, null, escapeSqlChars, useInvariantCulture);
+        }
+
+        /// <summary>Writes the selected suggestion of the control into the controls its mirrors name.</summary>
+        public static void MirrorAutoComplete(SControlIO scIO)
+        {
+            foreach (var mirror in scIO.AutoCompleteMirrors.Where(x => scIO.AutoCompleteSelectedItem != null))
+            {
+                var target = scIO.Scm.SControls.Find(x => x.Id == mirror.TargetSControlId);
+                if (target != null)
+                {
+                    target.CurrentInput = ReplacePlaceholdersWithValues(mirror.SelectedItemFormat, scIO.AutoCompleteSelectedItem);
+                }
+            }
         }
 
         private static FieldInfo GetCurrentField(string name)

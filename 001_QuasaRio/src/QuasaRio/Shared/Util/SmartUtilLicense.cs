@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml;
-using QuasaRio.Shared.Base;
-using QuasaRio.Shared.Core.Log;
 using QuasaRio.Shared.Core.License;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Xml.Serialization;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using Seldanix.Decoding.Scanner;
@@ -53,6 +54,51 @@ namespace QuasaRio.Shared.SmartClasses.TopClasses
         public SSize CameraScannerSize = new SSize();
         public bool IsScanningAllowed = true;
         public bool SetToCurrentMasterTableObjectAfterValidation = true;
+
+        public bool IsPassword;
+        public bool ValidateOnEnter = true;
+        public bool AllowLineBreakIfMultiline;
+        public int NavigateOnEnterFillField;
+        public SButtonImage SControlButtonImage;
+
+        public int? TextChangedActionListId;
+        public int? SControlButtonActionListId;
+        public int? CheckBoxClickedActionListId;
+        public int? RadioButtonClickedActionListId;
+        public int? ComboBoxItemSelectedActionListId;
+        public int? AutoCompleteItemClickActionListId;
+
+        /// <summary>Suggestions from a table while typing</summary>
+        public bool UseAutoComplete;
+        public int AutoCompleteThreshold = 1;
+        public EDataTable AutoCompleteDataTable;
+        public string AutoCompleteWhere;
+        public string AutoCompleteGroupBy;
+        public string AutoCompleteOrderBy;
+        public int AutoCompleteMaxItems = 50;
+        public List<string> AutoCompleteDisplayColumnNames = new List<string>();
+        public List<string> AutoCompleteValidationColumnNames = new List<string>();
+        public EStringFilterMethod AutoCompleteStringFilterMethod = EStringFilterMethod.Contains;
+        public string AutoCompleteDisplayFormat;
+        public string AutoCompleteSelectedItemColumnName;
+        public bool PerformEsModeAfterAutoCompleteSelect;
+        /// <summary>Controls that get a value of the selected suggestion</summary>
+        public List<SelectedItemMirror> AutoCompleteMirrors = new List<SelectedItemMirror>();
+        [XmlIgnore]
+        public SDataClass AutoCompleteSelectedItem;
+
+        /// <summary>Selection values (combo box) from a table</summary>
+        public EDataTable SelectionValuesMasterTable;
+        public string SelectionValuesMasterTableFormat;
+        public string SelectionValuesMasterTableSelectedItemColumnName;
+        public bool SelectionValuesMasterTableAddEmptyItem;
+        public bool SelectionValuesMasterTableShowEmptyItemAtStart;
+        public bool SelectionValuesMasterTableAddFreeText;
+        public List<SelectedItemMirror> SelectionValuesMasterTableMirrors = new List<SelectedItemMirror>();
+        public int SelectionValuesFreeTextSControlId;
+        public bool SelectionValuesFreeTextSControlToggleVisibility;
+        [XmlIgnore]
+        public object ComboBoxSelectedItem;
 
         /// <summary>
         /// Runs the checks from top class to leaf class and stops at the first stage that leaves an
