@@ -214,7 +214,7 @@ namespace QuasaRio.Shared.Enums
     }
 
     /// <summary>
-    /// This type and the two that follow share the Gtin and ArticleNo members. Those members have
+    /// This type and the two in EBarcodeCats.cs share the Gtin and ArticleNo members. Those members have
     /// the same XmlEnum text and the same positions, 0 and 1, in all three types. Only the third
     /// member differs: None here, GtinAndArticleNo in the enterable variant, and nothing in the
     /// WithoutNone variant. Keep the first two members aligned if a value is ever cast between
@@ -661,6 +661,28 @@ namespace QuasaRio.Shared.Enums
         CsUserRight,
         [System.Xml.Serialization.XmlEnumAttribute("CsUserRoleItems")]
         CsUserRoleItems,
+        [System.Xml.Serialization.XmlEnumAttribute("CsComment")]
+        CsComment,
+        [System.Xml.Serialization.XmlEnumAttribute("CsCustomItem")]
+        CsCustomItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsCustomerBalance")]
+        CsCustomerBalance,
+        [System.Xml.Serialization.XmlEnumAttribute("CsInventoryDevice")]
+        CsInventoryDevice,
+        [System.Xml.Serialization.XmlEnumAttribute("CsStorageLocationProposal")]
+        CsStorageLocationProposal,
+        [System.Xml.Serialization.XmlEnumAttribute("CsTourInstance")]
+        CsTourInstance,
+        [System.Xml.Serialization.XmlEnumAttribute("CsTourInstanceItem")]
+        CsTourInstanceItem,
+        [System.Xml.Serialization.XmlEnumAttribute("CsTransferOrder")]
+        CsTransferOrder,
+        [System.Xml.Serialization.XmlEnumAttribute("CsTransferOrderItem")]
+        CsTransferOrderItem,
+        [System.Xml.Serialization.XmlEnumAttribute("Undefined")]
+        Undefined,
+        [System.Xml.Serialization.XmlEnumAttribute("CsFreightCarrier")]
+        CsFreightCarrier,
     }
 
     /// <summary>
@@ -765,7 +787,7 @@ namespace QuasaRio.Shared.Enums
     /// the plain member names are the text, so renaming a member changes that text. None is the
     /// zero value.
     /// </summary>
-    public enum ELoginMode
+    public enum LoginMode
     {
         None,
         Password,

@@ -93,7 +93,13 @@ namespace QuasaRio.Shared.Util
 
             conn.Close();
             conn.Dispose();
-            conn = null;
+			switch (database)
+			{
+				case EDatabase.Masterdata: MasterdataConn = null; break;
+				case EDatabase.DataCapture: DataCaptureConn = null; break;
+				case EDatabase.LanguageCore: LanguageCoreConn = null; break;
+				case EDatabase.LanguageProject: LanguageProjectConn = null; break;
+			}
 		}
 
         public static bool TableExists(Type tableType)
@@ -363,6 +369,11 @@ namespace QuasaRio.Shared.Util
 			}
 
             return list.FirstOrDefault();
+        }
+
+        public static T Get<T>(string where, string orderBy, string select, int offset)
+        {
+            return GetAll<T>(where, null, orderBy, 1, offset, select).FirstOrDefault();
         }
 
         public static SDataClassCapture GetCaptureWithItems(Type captureType, Type itemType, string captureWhere, bool includeSendedItems = false)
@@ -890,6 +901,13 @@ namespace QuasaRio.Shared.Util
 			T value = conn.ExecuteScalar<T>(query);
 
             return value;
+		}
+
+		public static T ExecuteScalar<T>(string query)
+		{
+			LogUtil.WriteDebugToLog("SendSQL: " + query);
+
+			return DataCaptureConn.ExecuteScalar<T>(query);
 		}
 
 		public static List<T> SendSQL<T>(string query)
