@@ -4,6 +4,7 @@ using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
 using QuasaRio.Shared.SmartClasses.LeafClasses;
 using QuasaRio.Shared.SmartClasses.MiddleClasses;
+using QuasaRio.Shared.SmartClasses.UtilClasses;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -37,6 +38,27 @@ namespace QuasaRio.Shared.Util
         public static SControl FindSControl(int? pluginId, int? pageId, int sControlId)
         {
             return FindScm(pluginId, pageId)?.SControls.Find(x => x.Id == sControlId) ?? throw new ZalraRixException($"SControl mit der ID = {sControlId} nicht gefunden!");
+        }
+
+        /// <summary>
+        /// The preference key of a plugin, module and page: "key;plugin;module-page" (module and page left out when
+        /// not above 0).
+        /// </summary>
+        public static string GeneratePrefEntryKeyForZalraRix(string key, int? pluginId, int? moduleId, int? pageId = null)
+        {
+            return $"{key};{pluginId}" + (moduleId > 0 ? $";{moduleId}" : "") + (pageId > 0 ? $"-{pageId}" : "");
+        }
+
+        /// <summary>The preference key (of the current page) of a setting of a control.</summary>
+        public static string GenerateSControlPreferenceKey(SControl sControl, string setting, EProductManagement? productManagement)
+        {
+            return $"sControl{sControl.Id}{setting}" + (productManagement.HasValue ? productManagement.ToString() : "");
+        }
+
+        /// <summary>The preference key (of the current page) of a setting of an additional column of a data grid.</summary>
+        public static string GenerateAdditionalDataGridColumnPreferenceKey(AdditionalDatagridColumn column, SDataGrid dataGrid, string setting)
+        {
+            return $"sControl{dataGrid.Id}Column{column.ColumnName}{setting}";
         }
 
         /// <summary>Shows a hidden control, hides a shown one.</summary>

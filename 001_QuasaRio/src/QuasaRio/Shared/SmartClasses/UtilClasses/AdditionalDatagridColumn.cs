@@ -62,6 +62,12 @@ namespace QuasaRio.Shared.SmartClasses.UtilClasses
         /// An optional attribute that defines the horizontal alignment of the text in this column
         /// </summary>
         public EHorizontalAlignment DataGridAlignment;
+        /// <summary>Format of the values in the data grid</summary>
+        public string DataGridFormat;
+        /// <summary>A bool column is shown as a check box that can be checked in the grid</summary>
+        public bool IsCheckableIfBool;
+        /// <summary>Index, width, visibility and format can be changed in the preferences</summary>
+        public bool IsEditableInPreferences;
         #endregion
 
         public override string ToString() { return DataGridName; }
