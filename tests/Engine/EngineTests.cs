@@ -67,6 +67,7 @@ namespace Tests.Engine
 </SmartProjectConfig>";
 
         private readonly string dir = Path.Combine(Path.GetTempPath(), "engine-" + Guid.NewGuid().ToString("N"));
+        private bool databasesOpen;
 
         public EngineTests()
         {
@@ -80,8 +81,11 @@ namespace Tests.Engine
             SmartUtil.CurrentPluginConfig = null;
             SmartUtil.CurrentOrder = null;
             SmartUtil.ProjectConfig = null;
-            DataAccess.Close(EDatabase.DataCapture);
-            DataAccess.Close(EDatabase.Masterdata);
+            if (databasesOpen)
+            {
+                DataAccess.Close(EDatabase.DataCapture);
+                DataAccess.Close(EDatabase.Masterdata);
+            }
             Directory.Delete(dir, true);
         }
 
@@ -128,6 +132,7 @@ namespace Tests.Engine
             SmartUtil.ProjectConfig = config;
             SmartUtil.CreateCoreDirectories(dir, dir, "test");
             SmartUtil.InitDatabaseTables();
+            databasesOpen = true;
             var plugin = config.PluginConfigs[0];
             SmartUtil.CurrentPluginConfig = plugin;
             SmartUtil.CurrentScm = plugin.Scms[0];
