@@ -8,7 +8,7 @@ namespace QuasaRio.Shared.Data
     /// </summary>
     public class CsUser : SDataClass
     {
-        public int ClientId { get; set; }
+        public int? ClientId { get; set; }
         public string Name { get; set; }
         public string Password { get; set; }
         public string Storage { get; set; }
