@@ -16,6 +16,12 @@ namespace QuasaRio.Shared.Util
         public static LicenseProperties.Device LicenseDevice;
 
         /// <summary>
+        /// Pool numbers the apps preset for the online activation (the store app's own pool).
+        /// </summary>
+        public static string DefaultPoolNumber;
+        public static string DefaultStorePoolNumber;
+
+        /// <summary>
         /// Get a list of all App licences.
         /// </summary>
         public static readonly List<LicenseRegistryEntry> AllLicenseRegistryEntries =
@@ -67,6 +73,8 @@ namespace QuasaRio.Shared.Util
 
         public static void InitLicenseRegistry(List<LicenseRegistryEntry> licenseRegistryEntries)
         {
+            // The device the unlock numbers are bound to: its serial, as the platform layer found it.
+            LicenseDevice = LicenseDevice ?? new LicenseProperties.Device { Serial = string.IsNullOrEmpty(SmartUtil.DeviceSerial) ? null : SmartUtil.DeviceSerial };
             LicenseManager = Core.License.LicenseManager.Default;
             if (LicenseManager.Registry.Count == 0)
             {

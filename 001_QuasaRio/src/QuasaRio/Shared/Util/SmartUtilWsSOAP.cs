@@ -1,6 +1,5 @@
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Util;
-using RestSharp;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -12,9 +11,7 @@ using System.Threading.Tasks;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using System.IO;
-using QuasaRio.Shared.Controls;
 using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsDelete;
 using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsSend;
 using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
 using QuasaRio.Shared.Webservice.SOAP;

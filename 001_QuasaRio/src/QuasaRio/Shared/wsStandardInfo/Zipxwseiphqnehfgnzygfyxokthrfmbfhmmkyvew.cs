@@ -46,6 +46,8 @@ namespace QuasaRio.Shared.wsStandardInfo {
         
         private string commentField;
         
+        public string comment2 { get; set; }
+        
         private string customField;
         
         private string custom2Field;

@@ -1,0 +1,225 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.SmartClasses.ActionClasses;
+
+namespace QuasaRio.Shared.Util
+{
+    /// <summary>
+    /// Connection settings of the web services and the calls that do not depend on the kind of web service:
+    /// SOAP goes to SmartUtilWsSOAP; the REST layer is not in the build, so REST projects get
+    /// WebserviceNotImplementedException.
+    /// </summary>
+    public static class SmartUtilWs
+    {
+        public static string WsHost;
+        public static int WsPort;
+        public static string WsCloudName;
+        public static int WsTimeoutReceive = 15000;
+        public static int WsTimeoutSend = 5000;
+        public static bool UseTestConnection;
+        public static int TestConnectionPort = 8280;
+        public static bool NewLoginRequired = true;
+        public static bool NewWsConnectionTestRequired = true;
+
+        /// <summary>
+        /// "playstore-inventory" gives "/playstore-inventory", an empty name nothing.
+        /// </summary>
+        public static string GetCloudNameForUrl(string cloudName)
+        {
+            return string.IsNullOrEmpty(cloudName) ? "" : "/" + cloudName.Trim('/');
+        }
+
+        /// <summary>
+        /// Reads host, port and cloud name (preferences wsIpAddress, wsPort, wsCloudName of the backend system
+        /// profile) and the service contexts (preferences ws*Context, by default the path of the proxy's URL),
+        /// and drops the cached clients so that the next call uses them.
+        /// </summary>
+        public static void SetWebserviceSettings()
+        {
+            ISmartForm form = SmartUtil.CurrentSmartForm;
+            string profile = form.GetPrefValue<string>("backendSystemProfile", "");
+            if (UseTestConnection)
+            {
+                WsHost = TestConnection.Host;
+                WsPort = TestConnectionPort;
+            }
+            else
+            {
+                WsHost = form.GetPrefValue<string>("wsIpAddress" + profile, "");
+                int.TryParse(form.GetPrefValue<string>("wsPort" + profile, ""), out WsPort);
+            }
+            WsCloudName = form.GetPrefValue<string>("wsCloudName" + profile, "");
+            SmartUtilWsSOAP.WsStandardInfoContext = form.GetPrefValue("wsStandardInfoContext" + profile, "/SELDANIXSolutionsEE/StandardInfo");
+            SmartUtilWsSOAP.WsInventoryContext = form.GetPrefValue("wsInventoryContext" + profile, "/SELDANIXSolutionsEE/InventoryService");
+            SmartUtilWsSOAP.WsPickingContext = form.GetPrefValue("wsPickingContext" + profile, "/WarehouseEE/Picking");
+            SmartUtilWsSOAP.WsGoodsReceiptContext = form.GetPrefValue("wsGoodsReceiptContext" + profile, "/SELDANIXSolutionsEE/GoodsReceipt");
+            SmartUtilWsSOAP.WsTransportManagementContext = form.GetPrefValue("wsTransportManagementContext" + profile, "/SELDANIXSolutionsEE/TransportManagement");
+            SmartUtilWsSOAP.WsFieldForceContext = form.GetPrefValue("wsFieldForceContext" + profile, "/SELDANIXSolutionsEE/FieldForce");
+            SmartUtilWsSOAP.WsSurveyContext = form.GetPrefValue("wsSurveyContext" + profile, "/SELDANIXSolutionsEE/SurveyService");
+            SmartUtilWsSOAP.WsPaymentContext = form.GetPrefValue("wsPaymentContext" + profile, "/SELDANIXSolutionsEE/Payment");
+            SmartUtilWsSOAP.ResetAllWebservices();
+            NewWsConnectionTestRequired = true;
+            NewLoginRequired = true;
+        }
+
+        private static void RequireSoap()
+        {
+            if (SmartUtil.ProjectConfig != null && SmartUtil.ProjectConfig.Webservice != EWebservice.SOAP)
+            {
+                throw new WebserviceNotImplementedException();
+            }
+        }
+
+        public static DateTime WsGetCurrentTimestamp()
+        {
+            RequireSoap();
+            return SmartUtilWsSOAP.WsGetCurrentTimestamp();
+        }
+
+        public static void CancelWsGetCurrentTimestamp()
+        {
+            RequireSoap();
+            SmartUtilWsSOAP.GetFastWsStandardInfo().Abort();
+        }
+
+        public static void TestWsConnection()
+        {
+            WsGetCurrentTimestamp();
+            NewWsConnectionTestRequired = false;
+        }
+
+        public static CsUser WsLoginUser(CsUser user)
+        {
+            RequireSoap();
+            return SmartUtilWsSOAP.WsLoginUser(user);
+        }
+
+        /// <summary>
+        /// Logs the current user in at the web service.
+        /// </summary>
+        public static void PrepareWsLoginUser()
+        {
+            WsLoginUser(SmartUtil.CurrentUser);
+        }
+
+        /// <summary>
+        /// True when the server could not be reached (no answer, refused, timed out), the case in which the
+        /// connection status page is shown and the call may be tried again.
+        /// </summary>
+        public static bool IsStatusPageWebException(Exception e)
+        {
+            for (Exception x = e; x != null; x = x.InnerException)
+            {
+                if (x is WebException || x is SocketException)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Runs a web-service job of an action: tests the connection and logs in first when that is due.
+        /// Without a connection an action whose connection is not required is skipped (true).
+        /// </summary>
+        public static bool WsBaseGet(WsAction action, Func<bool> job)
+        {
+            return Run(action, job, out _);
+        }
+
+        private static bool Run(WsAction action, Func<bool> job, out bool offline)
+        {
+            offline = false;
+            try
+            {
+                if (NewWsConnectionTestRequired)
+                {
+                    TestWsConnection();
+                }
+                if (NewLoginRequired)
+                {
+                    PrepareWsLoginUser();
+                }
+                return job();
+            }
+            catch (Exception e) when (action.WsParams.ConnectionMode != EConnectionMode.ConnectionRequired && IsStatusPageWebException(e))
+            {
+                LogUtil.WriteWarningToLog(e, "No connection to the web service, " + action.GetType().Name + " skipped");
+                NewWsConnectionTestRequired = true;
+                offline = true;
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// Fills local tables from the web service. JustCheckForExistingData only checks the local data; without
+        /// a connection (when the connection is not required) the local data must exist unless the mode allows no data.
+        /// </summary>
+        public static bool WsUpdateLocal(WsAction action, Func<bool> update, Func<bool> dataExists, string errorNoData, string errorNotSuccessful)
+        {
+            EConnectionMode mode = action.WsParams.ConnectionMode;
+            if (mode != EConnectionMode.JustCheckForExistingData)
+            {
+                bool offline;
+                bool result;
+                try
+                {
+                    result = Run(action, update, out offline);
+                }
+                catch (Exception e)
+                {
+                    LogUtil.WriteErrorToLog(e, errorNotSuccessful);
+                    throw;
+                }
+                if (!offline)
+                {
+                    return result;
+                }
+            }
+            if (dataExists == null || dataExists() || mode == EConnectionMode.AutoSkipIfNoConnectionAllowNoData || mode == EConnectionMode.ConnectionOptionalAllowNoData)
+            {
+                return true;
+            }
+            throw new ZalraRixException(errorNoData ?? errorNotSuccessful);
+        }
+
+        public static bool WsUpdateLocal(WsAction action, Func<bool> update, Type table, string where, string errorNoData, string errorNotSuccessful)
+        {
+            return WsUpdateLocal(action, update, () => DataAccess.Exists(table, where), errorNoData, errorNotSuccessful);
+        }
+
+        /// <summary>
+        /// Deletes a sent capture with its items (and the files named), optionally its order with the order
+        /// items, and resets the current capture when it was this one.
+        /// </summary>
+        public static void DeleteAllForCaptureAndResetCurrentCapture(Type captureType, Type itemType, Type itemImageType, Type orderType, Type orderItemType,
+            SDataClassCapture capture, bool deleteOrder, string serverDir, System.Collections.Generic.List<string> filesToDelete)
+        {
+            if (itemImageType != null && DataAccess.TableExists(itemImageType))
+            {
+                DataAccess.DeleteAll(itemImageType, "CaptureId = " + capture.Id);
+            }
+            DataAccess.DeleteAll(itemType, "CaptureId = " + capture.Id);
+            DataAccess.Delete(capture);
+            if (deleteOrder && orderType != null && capture.OrderId.HasValue)
+            {
+                if (orderItemType != null)
+                {
+                    DataAccess.DeleteAll(orderItemType, "OrderId = " + capture.OrderId.Value);
+                }
+                DataAccess.DeleteAll(orderType, "Id = " + capture.OrderId.Value);
+            }
+            foreach (string file in filesToDelete ?? new System.Collections.Generic.List<string>())
+            {
+                System.IO.File.Delete(System.IO.Path.Combine(serverDir ?? "", file));
+            }
+            if (SmartUtil.CurrentCapture != null && SmartUtil.CurrentCapture.Id == capture.Id)
+            {
+                SmartUtil.CurrentCapture = null;
+            }
+        }
+    }
+}

@@ -1,0 +1,88 @@
+// The shared web-service actions that SmartUtilWsSOAP's helpers take as their parameters (the AndroidCommon
+// classes of the same names derive from them): their configuration fields, and Perform for those whose
+// SOAP helper exists.
+using System;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Util;
+
+namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate
+{
+    /// <summary>Base of the actions that fill local tables from the web service.</summary>
+    [Serializable]
+    public class WsUpdateLocal : WsAction
+    {
+        public bool ThrowExceptionOnEmptyResult;
+        public bool UseAfterImportTime = true;
+        public int PartLength = 500;
+        public bool ShowProgressBar = true;
+        public int ProgressBarMinimumCount = 100;
+    }
+
+    [Serializable]
+    public class WsUpdateLocalPurchaseOrdersByFilters : WsUpdateLocal
+    {
+        public bool PreserveLocalItems;
+        public int PreserveForDays;
+
+        public override bool Perform()
+        {
+            return SmartUtilWs.WsUpdateLocal(this, () => SmartUtilWsSOAP.WsUpdateLocalPurchaseOrdersByFilters(this),
+                typeof(CsPurchaseOrder), null, "lang:errorNoOrdersFound", "lang:errorTransferOrdersNotSuccessful");
+        }
+    }
+
+    [Serializable]
+    public class WsUpdateLocalSendersByFilters : WsUpdateLocal
+    {
+        public bool IgnoreClient;
+
+        public override bool Perform()
+        {
+            return SmartUtilWs.WsUpdateLocal(this, () => SmartUtilWsSOAP.WsUpdateLocalSendersByFilters(this),
+                typeof(CsSender), null, "lang:errorNoSendersFound", "lang:errorTransferSendersNotSuccessful");
+        }
+    }
+}
+
+namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsSend
+{
+    /// <summary>Base of the actions that send local data to the web service.</summary>
+    [Serializable]
+    public class WsSendLocal : WsAction
+    {
+        public bool DeleteCaptureAfterSending;
+        public bool DeleteOrderAfterSending;
+        public bool DeleteNonItemAfterSending;
+        public bool SetCaptureIsSendedAfterSending = true;
+        public bool SetItemsIsSendedAfterSending = true;
+        public bool SendCapturesAsync;
+    }
+
+    [Serializable]
+    public class WsSendLocalPriceChanges : WsSendLocal
+    {
+        /// <summary>Sends every price change not sent yet, with its items.</summary>
+        public override bool Perform()
+        {
+            return SmartUtilWs.WsBaseGet(this, () =>
+            {
+                foreach (CsPriceChange capture in DataAccess.GetAll<CsPriceChange>("IsSended = 0"))
+                {
+                    capture.Items = DataAccess.GetAll<CsPriceChangeItem>("CaptureId = " + capture.Id);
+                    SmartUtilWsSOAP.WsSendPriceChange(this, capture);
+                }
+                return true;
+            });
+        }
+    }
+
+    [Serializable]
+    public class WsSendLocalProducts : WsSendLocal
+    {
+    }
+
+    [Serializable]
+    public class WsSendLocalAttachments : WsSendLocal
+    {
+    }
+}
