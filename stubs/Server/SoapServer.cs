@@ -1,6 +1,7 @@
 // Stands in for the business web services: SOAP 1.1, document/literal/wrapped, as the proxies in
 // QuasaRio.Shared.ws* declare them. The last URL segment picks the proxy class, the operation
-// element its method; reads filter the entity store, writes change it, counts count it.
+// element its method; reads filter the entity store, writes change it, counts count it. A GET of
+// .../activation answers the plain-text list of activation servers (this one), whose every activation is refused.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -53,9 +54,19 @@ namespace Server
             }
             int status = 200;
             string body;
+            string contentType = "text/xml; charset=utf-8";
             try
             {
-                body = Answer(context.Request.Url.AbsolutePath, context.Request.InputStream);
+                if (context.Request.HttpMethod == "GET" && context.Request.Url.AbsolutePath.TrimEnd('/').EndsWith("/activation", StringComparison.OrdinalIgnoreCase))
+                {
+                    // the licence server list: one activation service URL a line
+                    body = BaseUrl + "ActivationService\n";
+                    contentType = "text/plain; charset=utf-8";
+                }
+                else
+                {
+                    body = Answer(context.Request.Url.AbsolutePath, context.Request.InputStream);
+                }
             }
             catch (Exception e)
             {
@@ -71,7 +82,7 @@ namespace Server
             }
             byte[] bytes = Encoding.UTF8.GetBytes(body);
             context.Response.StatusCode = status;
-            context.Response.ContentType = "text/xml; charset=utf-8";
+            context.Response.ContentType = contentType;
             context.Response.ContentLength64 = bytes.Length;
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);
             context.Response.Close();

@@ -15,11 +15,17 @@ namespace Tests.Ws
 
         public WsTests()
         {
+            server = StartServer();
+        }
+
+        /// <summary>The stand-in server on a free port of 127.0.0.1, seeded from Ws/store.xml.</summary>
+        public static Server.SoapServer StartServer()
+        {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            server = Server.SoapServer.Start(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Ws", "store.xml"));
+            return Server.SoapServer.Start(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Ws", "store.xml"));
         }
 
         public void Dispose() => server.Dispose();
@@ -65,13 +71,6 @@ namespace Tests.Ws
             var gr = new CompressedGoodsReceiptManagementService { Url = server.BaseUrl + "SELDANIXSolutionsEE/GoodsReceipt" };
             gr.countObjectsByFilters(new QuasaRio.Shared.wsGoodsReceipt.user { id = "7" }, "purchaseOrder", null, out long counter, out bool counterSpecified);
             Assert.Equal(1, counter);
-        }
-
-        [Fact]
-        public void ActivationIsRefused()
-        {
-            var activation = new QuasaRio.Shared.wsActivation.ActivationService { Url = server.BaseUrl + "Activation" };
-            Assert.Throws<SoapException>(() => activation.activateProgramSerials("1", new QuasaRio.Shared.wsActivation.device(), new QuasaRio.Shared.wsActivation.activationInfo[0]));
         }
     }
 }

@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using QuasaRio.Shared.Core.License;
+using QuasaRio.Shared.Util;
+using Xunit;
+
+namespace Tests.Ws
+{
+    /// <summary>Licensing stays in force: activation through the stand-in licence server is refused.</summary>
+    [Collection("DataAccess")]
+    public class LicenceTests : IDisposable
+    {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "licence-" + Guid.NewGuid().ToString("N"));
+        private readonly LicenseProperties.Device device = SmartUtilLicense.LicenseDevice;
+        private readonly List<string> servers = DeviceLicenseActivator.Default.Servers;
+        private readonly Server.SoapServer server = WsTests.StartServer();
+
+        public LicenceTests()
+        {
+            Directory.CreateDirectory(dir);
+            SmartUtil.CoreLicensePath = Path.Combine(dir, "license.xml");
+            SmartUtil.DeviceSerial = "SERIAL-1";
+            SmartUtilLicense.LicenseDevice = null;
+            LicenseRegistry.Reset();
+            LicenseManager.Reset();
+            SmartUtilLicense.InitLicenseRegistry(new List<LicenseRegistryEntry> { new LicenseRegistryEntry("de.seldanix.inventory", "8150") });
+        }
+
+        public void Dispose()
+        {
+            server.Dispose();
+            SmartUtilLicense.SetLicenseServers(servers);
+            SmartUtilLicense.LicenseDevice = device;
+            SmartUtil.DeviceSerial = "";
+            LicenseRegistry.Reset();
+            LicenseManager.Reset();
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void OnlineActivationIsRefusedAndTheModuleStaysUnlicensed()
+        {
+            var messages = new List<MessageType>();
+            SmartUtilLicense.SetLicenseServers(new List<string> { server.BaseUrl + "activation" });
+
+            Assert.False(SmartUtilLicense.UnlockSerialOnline("4711", (type, message, title, details) => messages.Add(type)));
+
+            Assert.Equal(MessageType.Error, Assert.Single(messages));
+            Assert.Equal("SERIAL-1", SmartUtilLicense.LicenseDevice.Serial);
+            Assert.False(SmartUtilLicense.IsLicensed("de.seldanix.inventory"));
+            Assert.False(File.Exists(SmartUtil.CoreLicensePath));
+        }
+
+        [Fact]
+        public void OfflineUnlockWithAKeyThatDoesNotFitIsRefused()
+        {
+            Assert.Throws<ZalraRixException>(() => SmartUtilLicense.UnlockSerial("8150-1234-5678-9ABC", "0000000000000000"));
+            Assert.Throws<ZalraRixException>(() => SmartUtilLicense.UnlockSerial("de.seldanix.inventory", "8250-1234-5678-9ABC", "0000000000000000"));
+
+            Assert.False(SmartUtilLicense.IsLicensed("de.seldanix.inventory"));
+        }
+    }
+}

@@ -1,0 +1,131 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using System.Web.Services.Protocols;
+using QuasaRio.Shared;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.SmartClasses;
+using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
+using QuasaRio.Shared.Util;
+using Xunit;
+
+namespace Tests.Ws
+{
+    /// <summary>The SOAP jobs of the app against the stand-in server, settings read from the preferences.</summary>
+    [Collection("DataAccess")]
+    public class SoapJobTests : IDisposable
+    {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "soap-" + Guid.NewGuid().ToString("N"));
+        private readonly Server.SoapServer server = WsTests.StartServer();
+
+        public SoapJobTests()
+        {
+            Directory.CreateDirectory(dir);
+            DataAccess.DataCaptureDbFilePath = Path.Combine(dir, "datacapture.db");
+            DataAccess.Open(EDatabase.DataCapture);
+            foreach (Type table in new[] { typeof(CsUser), typeof(CsUserRole), typeof(CsUserRight), typeof(CsUserRoleItems), typeof(CsSender) })
+                DataAccess.CreateTable(table);
+            SmartUtil.ProjectConfig = new SmartProjectConfig();
+            var uri = new Uri(server.BaseUrl);
+            SmartUtil.CurrentSmartForm = (ISmartForm)new Prefs(new Dictionary<string, object>
+            {
+                { "wsIpAddress", "http://" + uri.Host }, { "wsPort", uri.Port.ToString() }, { "wsCloudName", "cloud" }
+            }).GetTransparentProxy();
+            SmartUtilWs.SetWebserviceSettings();
+        }
+
+        public void Dispose()
+        {
+            server.Dispose();
+            SmartUtil.CurrentSmartForm = null;
+            SmartUtil.ProjectConfig = null;
+            SmartUtil.CurrentUser = null;
+            SmartUtilWsSOAP.CurrentLoginUser = null;
+            SmartUtilWsSOAP.ResetAllWebservices();
+            DataAccess.Close(EDatabase.DataCapture);
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void LoginSyncsTheUserWithItsRoleAndMobileRightsIntoTheLocalDatabase()
+        {
+            CsUser user = SmartUtilWs.WsLoginUser(new CsUser { WsId = "7", Password = "secret" });
+
+            CsUser stored = DataAccess.Get<CsUser>("WsId = '7'");
+            Assert.Equal(user.Id, stored.Id);
+            Assert.Equal(("Anna", "HASH7", "de-DE"), (stored.Name, stored.PasswordHash2, stored.LanguageCode));
+            Assert.Equal(DataAccess.Get<CsUserRole>("WsId = '3'").Id, stored.RoleId);
+            Assert.Equal("11", DataAccess.GetAll<CsUserRoleItems>().Single().UserRightWsId);
+            Assert.Equal("secret", SmartUtilWsSOAP.CurrentLoginUser.password);
+            Assert.False(SmartUtilWs.NewLoginRequired);
+
+            SmartUtilWs.WsLoginUser(new CsUser { WsId = "7", Password = "secret" });
+            Assert.Equal(1, DataAccess.Count<CsUser>());
+            Assert.Equal(1, DataAccess.Count<CsUserRoleItems>());
+        }
+
+        [Fact]
+        public void LoginWithAWrongPasswordIsRefusedAndStoresNothing()
+        {
+            Assert.Throws<SoapException>(() => SmartUtilWs.WsLoginUser(new CsUser { WsId = "7", Password = "wrong" }));
+
+            Assert.Equal(0, DataAccess.Count<CsUser>());
+            Assert.True(SmartUtilWs.NewLoginRequired);
+        }
+
+        [Fact]
+        public void UpdateSendersActionPagesTheServerListIntoTheLocalTable()
+        {
+            SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
+            DataAccess.Insert(new CsSender { WsId = "21", Name = "old name" });
+
+            Assert.True(new WsUpdateLocalSendersByFilters { PartLength = 1 }.Perform());
+
+            List<CsSender> senders = DataAccess.GetAll<CsSender>(null, "WsId");
+            Assert.Equal(new[] { "21", "22" }, senders.Select(x => x.WsId));
+            Assert.Equal(new[] { "ACME", "Globex" }, senders.Select(x => x.Name));
+            Assert.Equal("Hamburg", senders[1].City);
+        }
+
+        [Fact]
+        public void UpdateActionWithoutConnectionUsesLocalDataOrFailsWhenThereIsNone()
+        {
+            SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
+            SmartUtilWs.WsPort = 1; // nothing listens there
+            SmartUtilWsSOAP.ResetAllWebservices();
+            var action = new WsUpdateLocalSendersByFilters();
+            action.WsParams.ConnectionMode = EConnectionMode.ConnectionOptional;
+
+            Assert.Throws<ZalraRixException>(() => action.Perform());
+            DataAccess.Insert(new CsSender { WsId = "21", Name = "ACME" });
+            Assert.True(action.Perform());
+            action.WsParams.ConnectionMode = EConnectionMode.ConnectionRequired;
+            Assert.ThrowsAny<System.Net.WebException>(() => action.Perform());
+        }
+
+        /// <summary>A form that answers preference reads from a dictionary, everything else with defaults.</summary>
+        private class Prefs : RealProxy
+        {
+            private readonly Dictionary<string, object> values;
+
+            public Prefs(Dictionary<string, object> values) : base(typeof(ISmartForm))
+            {
+                this.values = values;
+            }
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage)msg;
+                var returnType = ((MethodInfo)call.MethodBase).ReturnType;
+                object value = call.MethodName == "GetPrefValue" ? (values.TryGetValue((string)call.Args[0], out object v) ? v : call.Args[1])
+                    : returnType.IsValueType && returnType != typeof(void) ? Activator.CreateInstance(returnType) : null;
+                return new ReturnMessage(value, null, 0, call.LogicalCallContext, call);
+            }
+        }
+    }
+}
