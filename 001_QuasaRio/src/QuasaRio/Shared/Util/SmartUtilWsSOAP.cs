@@ -451,6 +451,8 @@ namespace QuasaRio.Shared.Util
             wsPicking = null;
             wsInventory = null;
             wsTransportManagement = null;
+            wsSurvey = null;
+            wsPayment = null;
         }
 
         /// <summary>
@@ -1494,7 +1496,7 @@ namespace QuasaRio.Shared.Util
 			var getSendersByFiltersParams = new wsTransportManagement.queryFilter
 			{
 				afterImportTime = afterImportTime,
-				afterImportTimeSpecified = afterImportTime != default(DateTime),
+				afterImportTimeSpecified = useAfterImportTime,
 				limit = action.PartLength,
 				limitSpecified = true,
 				ignoreClient = action.IgnoreClient,

@@ -322,7 +322,7 @@ namespace QuasaRio.Shared.Core.License
 
                         string s = SmartUtil.Translate("lang:errorReturnedFromActivationServer");
                         LogUtil.WriteWarningToLog(ex, s + ex);
-                        if (errorCount >= Servers.Count)
+                        if (errorCount >= servers.Count())
                         {
                             string message = SmartUtil.Translate("lang:activationNotSucceeded") + " " + ex.Message;
 
@@ -351,7 +351,7 @@ namespace QuasaRio.Shared.Core.License
                         string s = SmartUtil.Translate("lang:couldNotContactActivationServer") + ex;
                         LogUtil.WriteWarningToLog(ex, s + ex);
 
-                        if (errorCount >= Servers.Count)
+                        if (errorCount >= servers.Count())
                         {
                             if (sPoolNo == null)
                             {
