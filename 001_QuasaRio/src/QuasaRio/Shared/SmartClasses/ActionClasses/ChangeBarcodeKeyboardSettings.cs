@@ -1,6 +1,5 @@
 using System;
 using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.SmartClasses.AttributeClasses;
 using QuasaRio.Shared.Util;
 
 namespace QuasaRio.Shared.SmartClasses.ActionClasses

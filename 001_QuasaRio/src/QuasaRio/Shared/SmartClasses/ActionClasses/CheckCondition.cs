@@ -1,6 +1,5 @@
 using System;
 using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.SmartClasses.AttributeClasses;
 using QuasaRio.Shared.SmartClasses.MiddleClasses;
 using QuasaRio.Shared.SmartClasses.TopClasses;
 using QuasaRio.Shared.SmartClasses.UtilClasses;

@@ -1,6 +1,5 @@
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
-using QuasaRio.Shared.SmartClasses.Dialogs;
 using QuasaRio.Shared.Util;
 using System;
 

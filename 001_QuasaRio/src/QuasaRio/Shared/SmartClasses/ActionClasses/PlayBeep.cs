@@ -1,4 +1,3 @@
-using AndroidCommon;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.Util;
 using System;

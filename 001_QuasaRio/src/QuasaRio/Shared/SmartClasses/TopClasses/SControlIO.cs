@@ -95,7 +95,7 @@ namespace QuasaRio.Shared.SmartClasses.TopClasses
         public bool SelectionValuesMasterTableShowEmptyItemAtStart;
         public bool SelectionValuesMasterTableAddFreeText;
         public List<SelectedItemMirror> SelectionValuesMasterTableMirrors = new List<SelectedItemMirror>();
-        public int SelectionValuesFreeTextSControlId;
+        public int? SelectionValuesFreeTextSControlId;
         public bool SelectionValuesFreeTextSControlToggleVisibility;
         [XmlIgnore]
         public object ComboBoxSelectedItem;
