@@ -165,6 +165,21 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
             ConnectionTimeout = 5000,
             ConnectionView = EConnectionView.StatusPage
         };
+
+        /// <summary>
+        /// The user may cancel the waiting for the web service
+        /// </summary>
+        public bool Cancelable = true;
+
+        /// <summary>
+        /// Verbindungstyp (der WsParams)
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public EConnectionMode ConnectionMode
+        {
+            get { return WsParams.ConnectionMode; }
+            set { WsParams.ConnectionMode = value; }
+        }
     }
     /// <summary>
     /// Alle BaseActions, die eine WebService-Verbindung aufbauen
