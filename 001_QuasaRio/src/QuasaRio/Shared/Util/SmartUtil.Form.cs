@@ -5,6 +5,8 @@ using QuasaRio.Shared.SmartClasses.ActionClasses;
 using QuasaRio.Shared.SmartClasses.LeafClasses;
 using QuasaRio.Shared.SmartClasses.MiddleClasses;
 using QuasaRio.Shared.SmartClasses.UtilClasses;
+using Seldanix.Decoding.Scanner;
+using QuasaRio.Shared.SmartClasses.TopClasses;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -59,6 +61,110 @@ namespace QuasaRio.Shared.Util
         public static string GenerateAdditionalDataGridColumnPreferenceKey(AdditionalDatagridColumn column, SDataGrid dataGrid, string setting)
         {
             return $"sControl{dataGrid.Id}Column{column.ColumnName}{setting}";
+        }
+
+        public static SmartPluginConfig GetPluginById(int pluginId)
+        {
+            return ProjectConfig.PluginConfigs.Find(x => x.Id == pluginId);
+        }
+
+        /// <summary>A scanned text as barcode: its AIM symbology identifier read, else of type None.</summary>
+        public static DecodeEventArgs ParseDecodeEventArgs(string barcode)
+        {
+            var text = barcode;
+            return DecodeEventArgs.Parse(ref text, false) ?? new DecodeEventArgs { CodeType = DecodeEventArgs.BarcodeType.None, BarcodeContent = barcode };
+        }
+
+        /// <summary>Whether the control takes barcodes of the type (an unknown type and an empty list allow all).</summary>
+        public static bool IsBarcodeTypeAllowed(SControlIO scIO, DecodeEventArgs.BarcodeType barcodeType)
+        {
+            return barcodeType == DecodeEventArgs.BarcodeType.None || scIO.BarcodeTypesAllowed.Count == 0 || scIO.BarcodeTypesAllowed.Contains(barcodeType);
+        }
+
+        private static object lastClickSender;
+        private static DateTime lastClickTime;
+
+        /// <summary>Whether the sender was clicked within the last second (the click is not taken twice).</summary>
+        public static bool DoubleClicked(object sender)
+        {
+            var doubleClicked = sender == lastClickSender && DateTime.Now - lastClickTime < TimeSpan.FromMilliseconds(1000);
+            lastClickSender = sender;
+            lastClickTime = DateTime.Now;
+            return doubleClicked;
+        }
+
+        private static List<SControlIO> GetFillableSControls()
+        {
+            return CurrentScm.SControls.OfType<SControlIO>().Where(x => x.IsVisible && x.IsEditable && !x.Deactivate).OrderBy(x => x.TabIndex).ToList();
+        }
+
+        /// <summary>The last input control of the current page that the user fills.</summary>
+        public static SControlIO SelectLastSControlToFill()
+        {
+            return GetFillableSControls().LastOrDefault();
+        }
+
+        /// <summary>The input control after the control in tab order (the first after the last).</summary>
+        public static SControl SelectNextControlToTab(SControl sControl)
+        {
+            var controls = GetFillableSControls();
+            return controls.FirstOrDefault(x => x.TabIndex > sControl.TabIndex) ?? controls.FirstOrDefault();
+        }
+
+        public static bool IsSerialNoDefined(SDataClass dataObject)
+        {
+            return dataObject?.GetMapped<bool?>(nameof(MappingTable.SerialNoDefined)) ?? false;
+        }
+
+        public static bool IsBatchDefined(SDataClass dataObject)
+        {
+            return dataObject?.GetMapped<bool?>(nameof(MappingTable.BatchDefined)) ?? false;
+        }
+
+        /// <summary>Shows the serial number and batch controls of the current page as the article needs them.</summary>
+        public static void ToggleSerialNoBatch(bool serialNoDefined, bool batchDefined)
+        {
+            foreach (var sc in CurrentScm.SControls.Where(x => x.ColumnName != null))
+            {
+                if (sc.ColumnName.Equals(CurrentScm.MappingTable.SerialNo, StringComparison.OrdinalIgnoreCase))
+                {
+                    CurrentSmartForm.SetSControlVisibility(sc, serialNoDefined ? EVisibility.Visible : EVisibility.Gone);
+                }
+                else if (sc.ColumnName.Equals(CurrentScm.MappingTable.Batch, StringComparison.OrdinalIgnoreCase))
+                {
+                    CurrentSmartForm.SetSControlVisibility(sc, batchDefined ? EVisibility.Visible : EVisibility.Gone);
+                }
+            }
+        }
+
+        public static void Swap<T>(ref T left, ref T right)
+        {
+            var tmp = left;
+            left = right;
+            right = tmp;
+        }
+
+        /// <summary>
+        /// The open capture of the current order (a new one, inserted, when there is none or createNew is set).
+        /// </summary>
+        public static SDataClassCapture GetOrCreateCurrentCapture(Type captureType, Type itemType, bool createNew, bool setCaptureProcessed)
+        {
+            if (!createNew && CurrentCapture != null && CurrentCapture.GetType() == captureType && !CurrentCapture.Processed)
+            {
+                return CurrentCapture;
+            }
+            var capture = createNew ? null : (SDataClassCapture)DataAccess.Get(captureType, "processed = 0" + (CurrentOrder != null ? " AND orderId = " + CurrentOrder.Id : ""));
+            if (capture == null)
+            {
+                capture = (SDataClassCapture)SmartHelper.GetNewInstanceOfType(captureType);
+                UpdateDefaultValuesForSDataClass(capture);
+                capture.OrderId = CurrentOrder?.Id;
+                capture.OrderWsId = CurrentOrder?.WsId;
+                capture.InProgress = true;
+                capture.Processed = setCaptureProcessed;
+                DataAccess.Insert(capture);
+            }
+            return capture;
         }
 
         /// <summary>Shows a hidden control, hides a shown one.</summary>

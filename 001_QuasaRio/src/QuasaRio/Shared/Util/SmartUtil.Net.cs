@@ -1,0 +1,99 @@
+using ICSharpCode.SharpZipLib.GZip;
+using ICSharpCode.SharpZipLib.Tar;
+using System;
+using System.IO;
+using System.Net;
+
+namespace QuasaRio.Shared.Util
+{
+    /// <summary>
+    /// Hosts, downloads and archives: the settings of a server, files from a web server, versions, tar.gz archives.
+    /// </summary>
+    public static partial class SmartUtil
+    {
+        /// <summary>Throws when the host is empty or the port is not a TCP port.</summary>
+        public static void CheckHostAndPort(string host, int port)
+        {
+            if (string.IsNullOrWhiteSpace(host) || port < 1 || port > 65535)
+            {
+                throw new ZalraRixException($"Ungültige Verbindungsdaten (Host '{host}', Port {port})!");
+            }
+        }
+
+        /// <summary>Whether the url answers a GET with a success status.</summary>
+        public static bool IsUrlReachable(string url)
+        {
+            try
+            {
+                var request = (HttpWebRequest)WebRequest.Create(url);
+                request.Timeout = 5000;
+                using (var response = (HttpWebResponse)request.GetResponse())
+                {
+                    return (int)response.StatusCode < 400;
+                }
+            }
+            catch (WebException ex)
+            {
+                LogUtil.WriteWarningToLog(ex, "Not reachable: " + url);
+                return false;
+            }
+        }
+
+        /// <summary>Downloads the url into the file; the file path, or null when the download failed.</summary>
+        public static string DownloadFile(string url, string filePath)
+        {
+            try
+            {
+                var request = (HttpWebRequest)WebRequest.Create(url);
+                request.Timeout = 15000;
+                using (var response = (HttpWebResponse)request.GetResponse())
+                {
+                    DownloadFile(response, filePath, null);
+                }
+                return filePath;
+            }
+            catch (WebException ex)
+            {
+                LogUtil.WriteWarningToLog(ex, "Download failed: " + url);
+                return null;
+            }
+        }
+
+        /// <summary>Writes the body of the response into the file; the adapter gets the bytes read so far.</summary>
+        public static void DownloadFile(HttpWebResponse response, string filePath, ProgressBarBindingAdapter progressBarBindingAdapter)
+        {
+            progressBarBindingAdapter?.InvokeMaxValueChangedEvent(response.ContentLength);
+            using (var input = response.GetResponseStream())
+            using (var output = File.Create(filePath))
+            {
+                var buffer = new byte[81920];
+                long total = 0;
+                int read;
+                while ((read = input.Read(buffer, 0, buffer.Length)) > 0)
+                {
+                    output.Write(buffer, 0, read);
+                    total += read;
+                    progressBarBindingAdapter?.InvokeProgressChangedEvent(total);
+                }
+            }
+        }
+
+        /// <summary>Whether the version newerVersion is above the version toCheck ("1.2.3").</summary>
+        public static bool IsVersionNewer(string newerVersion, string toCheck)
+        {
+            return Version.Parse(newerVersion.Trim()) > Version.Parse(toCheck.Trim());
+        }
+
+        /// <summary>Extracts the tar.gz archive into the folder.</summary>
+        public static void ExtractDatabaseTarGz(string tarGzFilePath, string extractDir)
+        {
+            Directory.CreateDirectory(extractDir);
+            using (var fileStream = File.OpenRead(tarGzFilePath))
+            using (var gZipStream = new GZipInputStream(fileStream))
+            using (var archive = TarArchive.CreateInputTarArchive(gZipStream, System.Text.Encoding.UTF8))
+            {
+                archive.ExtractContents(extractDir);
+            }
+        }
+    }
+}
