@@ -28,6 +28,7 @@ namespace Tests.Engine
       <Id>8150</Id>
       <ModuleName>de.seldanix.picking</ModuleName>
       <OrderTable>CsPicklistOrder</OrderTable>
+      <OrderItemTable>CsPicklistOrderItem</OrderItemTable>
       <Scms>
         <SControlManager>
           <PageId>1</PageId>
@@ -145,6 +146,30 @@ namespace Tests.Engine
             var order = DataAccess.GetAll<CsPicklistOrder>("orderNo = '4711'").Single();
             Assert.Equal(order.Id, SmartUtil.CurrentOrder.Id);
             Assert.Equal(plugin.Scms[0].ModuleId, order.ModuleId);
+        }
+
+        [Fact]
+        public void AnOrderItemOfAnArticleAlreadyInTheOrderAddsItsQuantity()
+        {
+            SmartUtil.ProjectConfig = ReadConfig();
+            SmartUtil.CreateCoreDirectories(dir, dir, "test");
+            SmartUtil.InitDatabaseTables();
+            databasesOpen = true;
+            SmartUtil.CurrentPluginConfig = SmartUtil.ProjectConfig.PluginConfigs[0];
+            SmartUtil.CurrentScm = new SControlManager { PageTable = EDataTable.CsPicklistOrderItem };
+            SmartUtil.CurrentScm.AddSControl(new CustomAlphanumeric { Id = 1, ColumnName = "ArticleNumber" });
+            SmartUtil.CurrentScm.AddSControl(new CustomNumeric { Id = 2, ColumnName = "Quantity" });
+            var insert = new InsertOrderItemBySControls { SetToCurrentOrderItem = true };
+
+            foreach (var input in new[] { new[] { "A1", "2" }, new[] { "A1", "3" }, new[] { "B2", "1" } })
+            {
+                SmartUtil.CurrentScm.SControls[0].CurrentInput = input[0];
+                SmartUtil.CurrentScm.SControls[1].CurrentInput = input[1];
+                Assert.True(insert.Perform());
+            }
+
+            var items = DataAccess.GetAll<CsPicklistOrderItem>("orderId = " + SmartUtil.CurrentOrder.Id, "articleNumber");
+            Assert.Equal(new[] { "A1:5", "B2:1" }, items.Select(x => x.ArticleNumber + ":" + x.Quantity));
         }
 
         [Fact]

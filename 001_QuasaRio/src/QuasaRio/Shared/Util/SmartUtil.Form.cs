@@ -9,7 +9,9 @@ using Seldanix.Decoding.Scanner;
 using QuasaRio.Shared.SmartClasses.TopClasses;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
+using System.Threading.Tasks;
 
 namespace QuasaRio.Shared.Util
 {
@@ -165,6 +167,87 @@ namespace QuasaRio.Shared.Util
                 DataAccess.Insert(capture);
             }
             return capture;
+        }
+
+        /// <summary>
+        /// Inserts an order item of the current plugin from the current page's controls into the current order (a new
+        /// order from the page when there is none and CreateOrderIfNecessary). With UseMergeEqualPositionsLogic an
+        /// item of the same article in the order gets the quantity added instead; that item is returned.
+        /// </summary>
+        public static Task<SDataClass> InsertOrderItemBySControls(InsertOrderItemBySControls action)
+        {
+            if (CurrentOrder == null)
+            {
+                if (!action.CreateOrderIfNecessary)
+                {
+                    throw new ZalraRixException("Kein Auftrag vorhanden!");
+                }
+                CurrentOrder = InsertOrderBySControls(null);
+            }
+            var orderItem = (SDataClassOrderItem)SmartHelper.GetNewInstanceOfType(CurrentPluginConfig.OrderItemTableType);
+            UpdateDefaultValuesForSDataClass(orderItem);
+            UpdateBySControls(orderItem);
+            orderItem.OrderId = CurrentOrder.Id;
+            orderItem.OrderWsId = CurrentOrder.WsId;
+            orderItem.InProgress = action.SetOrderItemInProgress;
+            orderItem.Processed = action.SetOrderItemProcessed;
+
+            var articleNo = orderItem.GetMapped(nameof(MappingTable.ArticleNo));
+            if (action.UseMergeEqualPositionsLogic && articleNo != null)
+            {
+                var mappingTable = GetMappingTable(orderItem.GetType());
+                var articleColumn = mappingTable.ArticleNo;
+                var equalItem = DataAccess.Get(orderItem.GetType(), $"orderId = {CurrentOrder.Id} AND {articleColumn} = '{SmartHelper.EscapeSqlChars(articleNo.ToString())}'");
+                if (equalItem != null)
+                {
+                    var quantityColumn = mappingTable.Quantity;
+                    equalItem.Set(quantityColumn, (equalItem.Get<double?>(quantityColumn) ?? 0) + (orderItem.Get<double?>(quantityColumn) ?? 0));
+                    DataAccess.Update(equalItem);
+                    return Task.FromResult(equalItem);
+                }
+            }
+            DataAccess.Insert(orderItem);
+            return Task.FromResult<SDataClass>(orderItem);
+        }
+
+        /// <summary>The rows of the plugin: those of the modules of its pages (or of the plugin id).</summary>
+        private static string GetPluginModulesWhere(SmartPluginConfig pluginConfig)
+        {
+            return "moduleId IN (" + string.Join(",", pluginConfig.Scms.Select(x => x.ModuleId).Concat(new[] { pluginConfig.Id }).Distinct()) + ")";
+        }
+
+        /// <summary>Deletes the captures and items of the plugin.</summary>
+        public static Task DeleteCapturedDataForPlugin(SmartPluginConfig pluginConfig)
+        {
+            DataAccess.DeleteAll(pluginConfig.ItemTableType, GetPluginModulesWhere(pluginConfig));
+            DataAccess.DeleteAll(pluginConfig.CaptureTableType, GetPluginModulesWhere(pluginConfig));
+            CurrentCapture = null;
+            CurrentItem = null;
+            return Task.FromResult(0);
+        }
+
+        /// <summary>Deletes the orders and order items of the plugin, and its captured data.</summary>
+        public static Task DeleteOrderDataForPlugin(SmartPluginConfig pluginConfig)
+        {
+            DeleteCapturedDataForPlugin(pluginConfig);
+            DataAccess.DeleteAll(pluginConfig.OrderItemTableType, GetPluginModulesWhere(pluginConfig));
+            DataAccess.DeleteAll(pluginConfig.OrderTableType, GetPluginModulesWhere(pluginConfig));
+            CurrentOrder = null;
+            CurrentOrderItem = null;
+            return Task.FromResult(0);
+        }
+
+        /// <summary>Whether a culture of the language code ("de-DE") exists.</summary>
+        public static bool IsLanguageSupported(string languageCode)
+        {
+            try
+            {
+                return !string.IsNullOrEmpty(languageCode) && CultureInfo.GetCultureInfo(languageCode) != null;
+            }
+            catch (CultureNotFoundException)
+            {
+                return false;
+            }
         }
 
         /// <summary>Shows a hidden control, hides a shown one.</summary>
