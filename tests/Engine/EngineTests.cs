@@ -13,6 +13,7 @@ using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
 using QuasaRio.Shared.SmartClasses.LeafClasses;
 using QuasaRio.Shared.Util;
+using Seldanix.Decoding.Scanner;
 using Xunit;
 
 namespace Tests.Engine
@@ -234,6 +235,24 @@ namespace Tests.Engine
             Assert.True(SmartUtil.EvaluateConditionString(SmartUtil.ReplacePlaceholdersWithValues("{SControl.3} > 4 && '{CurrentOrder.OrderNo}' != ''")));
             Assert.False(SmartUtil.EvaluateConditionString("!(1 == 1) || 2 < 1"));
             Assert.Throws<ZalraRixException>(() => SmartUtil.ReplacePlaceholdersWithValues("{CurrentShipment.ShipmentNo}"));
+        }
+
+        [Fact]
+        public void ScannedTextsWithAimIdentifiersGiveTheirBarcodeType()
+        {
+            var ean = SmartUtil.ParseDecodeEventArgs("]E04006381333931");
+            Assert.Equal(DecodeEventArgs.BarcodeType.EAN13, ean.CodeType);
+            Assert.Equal("4006381333931", ean.BarcodeContent);
+            Assert.Equal(DecodeEventArgs.BarcodeType.UPCA, SmartUtil.ParseDecodeEventArgs("]E00012345678905").CodeType);
+            var typed = SmartUtil.ParseDecodeEventArgs("A-4711");
+            Assert.Equal(DecodeEventArgs.BarcodeType.None, typed.CodeType);
+            Assert.Equal("A-4711", typed.BarcodeContent);
+
+            var scIO = new Barcode();
+            scIO.BarcodeTypesAllowed.Add(DecodeEventArgs.BarcodeType.Code128);
+            Assert.False(SmartUtil.IsBarcodeTypeAllowed(scIO, ean.CodeType));
+            Assert.True(SmartUtil.IsBarcodeTypeAllowed(scIO, typed.CodeType));
+            Assert.Equal(1, SmartHelper.CalculateEANCheckDigit("400638133393"));
         }
 
         private class Step : IBaseSAction

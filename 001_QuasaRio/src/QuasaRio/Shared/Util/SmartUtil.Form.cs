@@ -250,6 +250,46 @@ namespace QuasaRio.Shared.Util
             }
         }
 
+        /// <summary>
+        /// Looks the barcode control's input up in the product master data (ean for EAN barcodes, else article
+        /// number, or both) and makes the product current; the same input again gives the last result.
+        /// </summary>
+        public static Task<bool> SearchCsProduct(Barcode barcodeSControl)
+        {
+            if (!string.IsNullOrEmpty(barcodeSControl.LastBarcode) && !string.IsNullOrEmpty(barcodeSControl.CurrentInput) && barcodeSControl.LastBarcode == barcodeSControl.CurrentInput)
+            {
+                return Task.FromResult(barcodeSControl.LastBarcodeFound);
+            }
+
+            CurrentProduct = null;
+            if (!string.IsNullOrEmpty(barcodeSControl.CurrentInput))
+            {
+                var escapedString = SmartHelper.EscapeSqlChars(barcodeSControl.CurrentInput);
+                var where = barcodeSControl.SearchGtinAndArticleNo ? $"(ean = '{escapedString}' OR articleno = '{escapedString}')"
+                    : (barcodeSControl.CurrentBarcodeType.ToString().StartsWith("EAN") ? "ean" : "articleno") + $" = '{escapedString}'";
+                CurrentProduct = (BaseCsProduct)DataAccess.Get(DataAccess.CsProductType, "deleted = 0 AND " + where);
+            }
+
+            barcodeSControl.LastBarcode = barcodeSControl.CurrentInput;
+            barcodeSControl.LastBarcodeFound = CurrentProduct != null;
+            return Task.FromResult(CurrentProduct != null);
+        }
+
+        /// <summary>Recomputes the aggregate rows of the control's page (of the current page without one).</summary>
+        public static void RefreshAggregateLabels(SControl sControl = null)
+        {
+            var scm = sControl?.Scm ?? CurrentScm;
+            foreach (var aggregateRow in scm.SControls.OfType<AggregateRow>())
+            {
+                aggregateRow.Update();
+                // A failed aggregate keeps its previous text.
+                if (scm.UpdateResult.IsValid())
+                {
+                    aggregateRow.CurrentInput = scm.UpdateResult.Output;
+                }
+            }
+        }
+
         /// <summary>Shows a hidden control, hides a shown one.</summary>
         public static void ToggleSControlVisibility(SControl sc)
         {

@@ -1,7 +1,10 @@
 using ICSharpCode.SharpZipLib.GZip;
 using ICSharpCode.SharpZipLib.Tar;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.SmartClasses;
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 
 namespace QuasaRio.Shared.Util
@@ -82,6 +85,55 @@ namespace QuasaRio.Shared.Util
         public static bool IsVersionNewer(string newerVersion, string toCheck)
         {
             return Version.Parse(newerVersion.Trim()) > Version.Parse(toCheck.Trim());
+        }
+
+        /// <summary>Export files kept per plugin; -1 keeps all.</summary>
+        public static int MaxFilesInExportDirectory = -1;
+
+        /// <summary>Deletes the oldest files of the plugin's export folder beyond MaxFilesInExportDirectory.</summary>
+        public static void CleanUpExportFolder(SmartPluginConfig pluginConfig)
+        {
+            var exportDir = new DirectoryInfo(pluginConfig.ModulePath + "/export");
+            if (MaxFilesInExportDirectory == -1 || !exportDir.Exists)
+            {
+                return;
+            }
+            var files = exportDir.GetFiles().OrderBy(x => x.CreationTime).ToList();
+            foreach (var file in files.Take(files.Count - MaxFilesInExportDirectory))
+            {
+                file.Delete();
+            }
+        }
+
+        /// <summary>Deletes the chosen databases and creates the tables again.</summary>
+        public static void ResetDatabases(bool dataCapture, bool masterdata, bool language)
+        {
+            if (dataCapture)
+            {
+                DataAccess.DeleteDatabase(EDatabase.DataCapture);
+            }
+            if (masterdata)
+            {
+                DataAccess.DeleteDatabase(EDatabase.Masterdata);
+            }
+            if (language)
+            {
+                DataAccess.DeleteDatabase(EDatabase.LanguageProject);
+                DataAccess.Open(EDatabase.LanguageProject);
+                DataAccess.CreateLanguageTable(false);
+            }
+            InitDatabaseTables();
+        }
+
+        /// <summary>Whether the serial number is a real one (not empty, zeros, "unknown", "null" or the placeholder of emulators).</summary>
+        public static bool IsValidSerial(string serial)
+        {
+            if (string.IsNullOrEmpty(serial) || serial.Equals("0123456789ABCDEF", StringComparison.OrdinalIgnoreCase))
+            {
+                return false;
+            }
+            var lower = serial.ToLower();
+            return !lower.Contains("unknown") && !lower.Contains("null") && serial.Replace("0", "").Length > 0;
         }
 
         /// <summary>Extracts the tar.gz archive into the folder.</summary>
