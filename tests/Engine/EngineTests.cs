@@ -13,6 +13,7 @@ using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
 using QuasaRio.Shared.SmartClasses.LeafClasses;
 using QuasaRio.Shared.Util;
+using Seldanix.Decoding.Scanner;
 using Xunit;
 
 namespace Tests.Engine
@@ -28,6 +29,7 @@ namespace Tests.Engine
       <Id>8150</Id>
       <ModuleName>de.seldanix.picking</ModuleName>
       <OrderTable>CsPicklistOrder</OrderTable>
+      <OrderItemTable>CsPicklistOrderItem</OrderItemTable>
       <Scms>
         <SControlManager>
           <PageId>1</PageId>
@@ -148,6 +150,30 @@ namespace Tests.Engine
         }
 
         [Fact]
+        public void AnOrderItemOfAnArticleAlreadyInTheOrderAddsItsQuantity()
+        {
+            SmartUtil.ProjectConfig = ReadConfig();
+            SmartUtil.CreateCoreDirectories(dir, dir, "test");
+            SmartUtil.InitDatabaseTables();
+            databasesOpen = true;
+            SmartUtil.CurrentPluginConfig = SmartUtil.ProjectConfig.PluginConfigs[0];
+            SmartUtil.CurrentScm = new SControlManager { PageTable = EDataTable.CsPicklistOrderItem };
+            SmartUtil.CurrentScm.AddSControl(new CustomAlphanumeric { Id = 1, ColumnName = "ArticleNumber" });
+            SmartUtil.CurrentScm.AddSControl(new CustomNumeric { Id = 2, ColumnName = "Quantity" });
+            var insert = new InsertOrderItemBySControls { SetToCurrentOrderItem = true };
+
+            foreach (var input in new[] { new[] { "A1", "2" }, new[] { "A1", "3" }, new[] { "B2", "1" } })
+            {
+                SmartUtil.CurrentScm.SControls[0].CurrentInput = input[0];
+                SmartUtil.CurrentScm.SControls[1].CurrentInput = input[1];
+                Assert.True(insert.Perform());
+            }
+
+            var items = DataAccess.GetAll<CsPicklistOrderItem>("orderId = " + SmartUtil.CurrentOrder.Id, "articleNumber");
+            Assert.Equal(new[] { "A1:5", "B2:1" }, items.Select(x => x.ArticleNumber + ":" + x.Quantity));
+        }
+
+        [Fact]
         public void ActionsRunInOrderUntilOneFailsAndTheBadBeepIsPlayed()
         {
             var form = new FormProxy();
@@ -209,6 +235,24 @@ namespace Tests.Engine
             Assert.True(SmartUtil.EvaluateConditionString(SmartUtil.ReplacePlaceholdersWithValues("{SControl.3} > 4 && '{CurrentOrder.OrderNo}' != ''")));
             Assert.False(SmartUtil.EvaluateConditionString("!(1 == 1) || 2 < 1"));
             Assert.Throws<ZalraRixException>(() => SmartUtil.ReplacePlaceholdersWithValues("{CurrentShipment.ShipmentNo}"));
+        }
+
+        [Fact]
+        public void ScannedTextsWithAimIdentifiersGiveTheirBarcodeType()
+        {
+            var ean = SmartUtil.ParseDecodeEventArgs("]E04006381333931");
+            Assert.Equal(DecodeEventArgs.BarcodeType.EAN13, ean.CodeType);
+            Assert.Equal("4006381333931", ean.BarcodeContent);
+            Assert.Equal(DecodeEventArgs.BarcodeType.UPCA, SmartUtil.ParseDecodeEventArgs("]E00012345678905").CodeType);
+            var typed = SmartUtil.ParseDecodeEventArgs("A-4711");
+            Assert.Equal(DecodeEventArgs.BarcodeType.None, typed.CodeType);
+            Assert.Equal("A-4711", typed.BarcodeContent);
+
+            var scIO = new Barcode();
+            scIO.BarcodeTypesAllowed.Add(DecodeEventArgs.BarcodeType.Code128);
+            Assert.False(SmartUtil.IsBarcodeTypeAllowed(scIO, ean.CodeType));
+            Assert.True(SmartUtil.IsBarcodeTypeAllowed(scIO, typed.CodeType));
+            Assert.Equal(1, SmartHelper.CalculateEANCheckDigit("400638133393"));
         }
 
         private class Step : IBaseSAction

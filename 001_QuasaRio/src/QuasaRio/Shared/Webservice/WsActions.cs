@@ -7,21 +7,12 @@ using QuasaRio.Shared.Util;
 
 namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate
 {
-    /// <summary>Base of the actions that fill local tables from the web service.</summary>
     [Serializable]
-    public class WsUpdateLocal : WsAction
+    public class WsUpdateLocalPurchaseOrdersByFilters : WsUpdateLocalOrdersByFilters
     {
-        public bool ThrowExceptionOnEmptyResult;
         public bool UseAfterImportTime = true;
-        public int PartLength = 500;
         public bool ShowProgressBar = true;
         public int ProgressBarMinimumCount = 100;
-    }
-
-    [Serializable]
-    public class WsUpdateLocalPurchaseOrdersByFilters : WsUpdateLocal
-    {
-        public bool PreserveLocalItems;
         public int PreserveForDays;
 
         public override bool Perform()
@@ -32,9 +23,9 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate
     }
 
     [Serializable]
-    public class WsUpdateLocalSendersByFilters : WsUpdateLocal
+    public class WsUpdateLocalSendersByFilters : WsUpdateLocalByFilters
     {
-        public bool IgnoreClient;
+        public bool UseAfterImportTime = true;
 
         public override bool Perform()
         {
