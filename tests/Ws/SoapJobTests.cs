@@ -79,6 +79,17 @@ namespace Tests.Ws
         }
 
         [Fact]
+        public void WithClientsALoginAnsweredForAnotherClientIsRefused()
+        {
+            SmartUtil.ProjectConfig.UseClient = true;
+
+            Assert.Throws<ZalraRixException>(() => SmartUtilWs.WsLoginUser(new CsUser { WsId = "7", Password = "secret", ClientId = 2 }));
+            Assert.Equal(0, DataAccess.Count<CsUser>());
+            SmartUtilWs.WsLoginUser(new CsUser { WsId = "7", Password = "secret", ClientId = 1 });
+            Assert.Equal(1, DataAccess.Get<CsUser>("WsId = '7'").ClientId);
+        }
+
+        [Fact]
         public void UpdateSendersActionPagesTheServerListIntoTheLocalTable()
         {
             SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
