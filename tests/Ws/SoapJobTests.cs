@@ -28,7 +28,8 @@ namespace Tests.Ws
             Directory.CreateDirectory(dir);
             DataAccess.DataCaptureDbFilePath = Path.Combine(dir, "datacapture.db");
             DataAccess.Open(EDatabase.DataCapture);
-            foreach (Type table in new[] { typeof(CsUser), typeof(CsUserRole), typeof(CsUserRight), typeof(CsUserRoleItems), typeof(CsSender) })
+            foreach (Type table in new[] { typeof(CsUser), typeof(CsUserRole), typeof(CsUserRight), typeof(CsUserRoleItems), typeof(CsSender),
+                typeof(CsPicklistOrder), typeof(CsPicklistOrderItem), typeof(CsPicklist), typeof(CsPicklistItem) })
                 DataAccess.CreateTable(table);
             SmartUtil.ProjectConfig = new SmartProjectConfig();
             var uri = new Uri(server.BaseUrl);
@@ -101,6 +102,31 @@ namespace Tests.Ws
             Assert.Equal(new[] { "21", "22" }, senders.Select(x => x.WsId));
             Assert.Equal(new[] { "ACME", "Globex" }, senders.Select(x => x.Name));
             Assert.Equal("Hamburg", senders[1].City);
+        }
+
+        [Fact]
+        public void PicklistOrderByIdIsStoredWithItsItemsAndItemsTheServerDroppedGoUnlessCaptured()
+        {
+            SmartUtilWs.WsLoginUser(new CsUser { WsId = "7", Password = "secret" });
+            var stale = new CsPicklistOrderItem { WsId = "99" };
+            var captured = new CsPicklistOrderItem { WsId = "98" };
+            DataAccess.Insert(new CsPicklistOrder { WsId = "31" });
+            foreach (var item in new[] { stale, captured })
+            {
+                item.OrderId = 1;
+                DataAccess.Insert(item);
+            }
+            DataAccess.Insert(new CsPicklistItem { OrderItemId = captured.Id });
+
+            for (int i = 0; i < 2; i++)
+                Assert.True(SmartUtilWsSOAP.GetOrdersAndSync(OrdersAndSyncRequest.WsUpdateLocalPicklistOrderById, new List<string> { "31" }, new WsUpdateLocal()));
+
+            CsPicklistOrder order = DataAccess.GetAll<CsPicklistOrder>().Single();
+            Assert.Equal(("P-1", "open"), (order.OrderNo, order.Status));
+            List<CsPicklistOrderItem> items = DataAccess.GetAll<CsPicklistOrderItem>(null, "WsId");
+            Assert.Equal(new[] { "311", "312", "98" }, items.Select(x => x.WsId));
+            Assert.All(items, x => Assert.Equal(order.Id, x.OrderId));
+            Assert.Equal("A-200", items[1].ArticleNumber);
         }
 
         [Fact]

@@ -22,7 +22,7 @@ namespace QuasaRio.Shared.Util
     {
         /// <summary>
         /// Copies the scalar properties of a web-service object onto a row of targetType of the same (or JSON)
-        /// name; "id" becomes WsId, a product's "no" its ArticleNo. With syncWithLocal the row with that WsId is
+        /// name; "id" becomes WsId, the "no" of a product its ArticleNo, of an order its OrderNo. With syncWithLocal the row with that WsId is
         /// updated, else a new row is inserted. An order item gets the local order id and the order's WsId.
         /// </summary>
         public static object ConvertFromWsToDbSQLite(Type targetType, object wsObject, object parent, int orderIdLocal, bool syncWithLocal)
@@ -44,7 +44,8 @@ namespace QuasaRio.Shared.Util
                 {
                     continue;
                 }
-                string name = typeof(BaseCsProduct).IsAssignableFrom(targetType) && wsProperty.Name == "no" ? "ArticleNo" : wsProperty.Name;
+                string name = wsProperty.Name != "no" ? wsProperty.Name
+                    : typeof(BaseCsProduct).IsAssignableFrom(targetType) ? "ArticleNo" : typeof(SDataClassOrder).IsAssignableFrom(targetType) ? "OrderNo" : "no";
                 PropertyInfo target = targetType.GetProperties().FirstOrDefault(p => p.GetCustomAttribute<JsonPropertyAttribute>()?.PropertyName == name)
                     ?? SmartUtil.GetProperty(targetType, name);
                 Type targetValueType = target == null ? null : Nullable.GetUnderlyingType(target.PropertyType) ?? target.PropertyType;
@@ -131,49 +132,73 @@ namespace QuasaRio.Shared.Util
         }
 
         /// <summary>
-        /// Fetches purchase orders from the goods-receipt service as the request names them (filters in the order
-        /// the request takes them) and syncs them; a request the SOAP services do not offer is refused.
+        /// Fetches purchase orders (goods-receipt service) or picklist orders (picking service) as the request
+        /// names them (filters in the order the request takes them) and syncs them; a request the SOAP services
+        /// do not offer is refused.
         /// </summary>
         public static bool GetOrdersAndSync(OrdersAndSyncRequest request, List<string> filters, WsUpdateLocal action)
         {
-            var ws = GetWsGoodsReceipt(true);
-            var user = GoodsReceiptLoginUser;
-            wsGoodsReceipt.purchaseOrder[] orders;
+            var goodsReceipt = GetWsGoodsReceipt(true);
+            var picking = GetWsPicking(true);
+            object[] orders;
             bool single = false, withoutItems = false;
             switch (request)
             {
                 case OrdersAndSyncRequest.WsUpdateLocalPurchaseOrderById:
-                    orders = new[] { ws.getPurchaseOrderById(user, filters[0]) };
+                    orders = new[] { goodsReceipt.getPurchaseOrderById(GoodsReceiptLoginUser, filters[0]) };
                     single = true;
                     break;
                 case OrdersAndSyncRequest.WsUpdateLocalPurchaseOrderByNo:
-                    orders = new[] { ws.getPurchaseOrderByNo(user, filters[0]) };
+                    orders = new[] { goodsReceipt.getPurchaseOrderByNo(GoodsReceiptLoginUser, filters[0]) };
                     single = true;
                     break;
                 case OrdersAndSyncRequest.WsUpdateLocalPurchaseOrderByNoAndOrderType:
-                    orders = new[] { ws.getPurchaseOrderByNoAndOrderType(user, filters[0], int.Parse(filters[1], CultureInfo.InvariantCulture), true) };
+                    orders = new[] { goodsReceipt.getPurchaseOrderByNoAndOrderType(GoodsReceiptLoginUser, filters[0], int.Parse(filters[1], CultureInfo.InvariantCulture), true) };
                     single = true;
                     break;
                 case OrdersAndSyncRequest.WsUpdateLocalPurchaseOrdersWithoutItems:
-                    orders = ws.getPurchaseOrdersWithoutItems(user);
+                    orders = goodsReceipt.getPurchaseOrdersWithoutItems(GoodsReceiptLoginUser);
                     withoutItems = true;
                     break;
                 case OrdersAndSyncRequest.WsUpdateLocalPurchaseOrdersByRequestedUserId:
-                    orders = ws.getPurchaseOrdersByRequestedUserId(user, user.id);
+                    orders = goodsReceipt.getPurchaseOrdersByRequestedUserId(GoodsReceiptLoginUser, GoodsReceiptLoginUser.id);
                     break;
                 case OrdersAndSyncRequest.WsUpdateLocalPurchaseOrders:
-                    orders = ws.getAllPurchaseOrders(user);
+                    orders = goodsReceipt.getAllPurchaseOrders(GoodsReceiptLoginUser);
+                    break;
+                case OrdersAndSyncRequest.WsUpdateLocalPicklistOrderById:
+                    orders = new[] { picking.getPicklistOrderById(PickingLoginUser, filters[0]) };
+                    single = true;
+                    break;
+                case OrdersAndSyncRequest.WsUpdateLocalPicklistOrderByNo:
+                    orders = new[] { picking.getPicklistOrderByNo(PickingLoginUser, PickingLoginUser.client, PickingLoginUser.clientSpecified, filters[0]) };
+                    single = true;
+                    break;
+                case OrdersAndSyncRequest.GetPicklistOrderWithoutItemsByPicklistOrderId:
+                    orders = new[] { picking.getPicklistOrderWithoutItemsByPicklistOrderId(PickingLoginUser, filters[0]) };
+                    single = true;
+                    withoutItems = true;
+                    break;
+                case OrdersAndSyncRequest.WsUpdateLocalPicklistOrdersWithoutItems:
+                    orders = picking.getPicklistOrdersWithoutItems(PickingLoginUser, PickingLoginUser.client, PickingLoginUser.clientSpecified);
+                    withoutItems = true;
+                    break;
+                case OrdersAndSyncRequest.WsUpdateLocalPicklistOrders:
+                    orders = picking.getAllPicklistOrders(PickingLoginUser);
                     break;
                 default:
                     throw new WebserviceNotImplementedException();
             }
-            List<object> found = (orders ?? new wsGoodsReceipt.purchaseOrder[0]).Where(x => x != null).Cast<object>().ToList();
+            List<object> found = (orders ?? new object[0]).Where(x => x != null).ToList();
             if (found.Count == 0 && action.ThrowExceptionOnEmptyResult)
             {
                 throw new ZalraRixException("lang:errorNoOrdersFound");
             }
-            return SyncOrders(found, typeof(wsGoodsReceipt.purchaseOrder), typeof(CsPurchaseOrder), typeof(CsPurchaseOrderItem), typeof(CsGoodsReceipt), typeof(CsGoodsReceiptItem),
-                null, !single, withoutItems, false, 0, null);
+            bool picklist = request.ToString().Contains("Picklist");
+            return SyncOrders(found, picklist ? typeof(wsPicking.picklistOrder) : typeof(wsGoodsReceipt.purchaseOrder),
+                picklist ? typeof(CsPicklistOrder) : typeof(CsPurchaseOrder), picklist ? typeof(CsPicklistOrderItem) : typeof(CsPurchaseOrderItem),
+                picklist ? typeof(CsPicklist) : typeof(CsGoodsReceipt), picklist ? typeof(CsPicklistItem) : typeof(CsGoodsReceiptItem),
+                null, !single, withoutItems, action.PreserveLocalItems, 0, null);
         }
 
         /// <summary>

@@ -229,10 +229,23 @@ namespace QuasaRio.Shared.wsPicking {
     }
 
     [XmlType(Namespace="http://solutions.seldanix.de/")]
-    public partial class picklistOrder : baseEntity { }
+    public partial class picklistOrder : baseEntity {
+        public string id { get; set; }
+        public string no { get; set; }
+        public string status { get; set; }
+        public string customerName { get; set; }
+        public picklistOrderItem[] items { get; set; }
+    }
 
     [XmlType(Namespace="http://solutions.seldanix.de/")]
-    public partial class picklistOrderItem : baseEntity { }
+    public partial class picklistOrderItem : baseEntity {
+        public string id { get; set; }
+        public string articleNumber { get; set; }
+        public string articletext { get; set; }
+        public int picklistOrderPosition { get; set; }
+        [XmlIgnore] public bool picklistOrderPositionSpecified { get; set; }
+        public string storageBin { get; set; }
+    }
 
     [XmlType(Namespace="http://solutions.seldanix.de/")]
     public partial class priceChange : baseEntity {
