@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using QuasaRio.Shared;
 using QuasaRio.Shared.Core.License;
+using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.Util;
 using Xunit;
 
@@ -30,6 +32,9 @@ namespace Tests.Ws
         public void Dispose()
         {
             server.Dispose();
+            SmartUtil.CurrentSmartForm = null;
+            SmartUtil.ProjectConfig = null;
+            SmartUtilWsSOAP.ResetAllWebservices();
             SmartUtilLicense.SetLicenseServers(servers);
             SmartUtilLicense.LicenseDevice = device;
             SmartUtil.DeviceSerial = "";
@@ -50,6 +55,29 @@ namespace Tests.Ws
             Assert.Equal("SERIAL-1", SmartUtilLicense.LicenseDevice.Serial);
             Assert.False(SmartUtilLicense.IsLicensed("de.seldanix.inventory"));
             Assert.False(File.Exists(SmartUtil.CoreLicensePath));
+        }
+
+        [Theory]
+        [InlineData(-3, 3)]
+        [InlineData(2, int.MaxValue)]
+        public void RecheckRefusedCountsDaysSinceTheLastSuccessAndResetsAllLicencesWhenTheClockWasTurnedBack(int lastSuccessDays, int expected)
+        {
+            const string key = "lastLicenceDateTimePluginde.seldanix.inventory";
+            var uri = new Uri(server.BaseUrl);
+            SmartUtilWs.WsHost = "http://" + uri.Host;
+            SmartUtilWs.WsPort = uri.Port;
+            SmartUtilWsSOAP.WsStandardInfoContext = "/StandardInfo";
+            SmartUtilLicense.SetLicenseServers(new List<string> { server.BaseUrl + "activation" });
+            SmartUtil.ProjectConfig = new SmartProjectConfig();
+            SmartUtil.ProjectConfig.PluginConfigs.Add(new SmartPluginConfig { ModuleName = "de.seldanix.inventory" });
+            var prefs = new SoapJobTests.Prefs(new Dictionary<string, object> { { key, DateTime.Now.AddDays(lastSuccessDays).AddHours(-1) } });
+            SmartUtil.CurrentSmartForm = (ISmartForm)prefs.GetTransparentProxy();
+
+            Assert.Equal(expected, SmartUtilLicense.CheckLicenseForPluginInIntervalAndGetExpirationDays("de.seldanix.inventory"));
+
+            Assert.Equal(expected == int.MaxValue ? new[] { key + "=" } : new string[0], prefs.Written);
+            Assert.Equal(expected == int.MaxValue, File.Exists(SmartUtil.CoreLicensePath));
+            Assert.False(SmartUtilLicense.IsLicensed("de.seldanix.inventory"));
         }
 
         [Fact]

@@ -145,10 +145,11 @@ namespace Tests.Ws
             Assert.ThrowsAny<System.Net.WebException>(() => action.Perform());
         }
 
-        /// <summary>A form that answers preference reads from a dictionary, everything else with defaults.</summary>
-        private class Prefs : RealProxy
+        /// <summary>A form that answers preference reads from a dictionary and records writes, everything else with defaults.</summary>
+        internal class Prefs : RealProxy
         {
             private readonly Dictionary<string, object> values;
+            public readonly List<string> Written = new List<string>();
 
             public Prefs(Dictionary<string, object> values) : base(typeof(ISmartForm))
             {
@@ -159,6 +160,8 @@ namespace Tests.Ws
             {
                 var call = (IMethodCallMessage)msg;
                 var returnType = ((MethodInfo)call.MethodBase).ReturnType;
+                if (call.MethodName == "SetPrefValue")
+                    Written.Add(call.Args[0] + "=" + call.Args[1]);
                 object value = call.MethodName == "GetPrefValue" ? (values.TryGetValue((string)call.Args[0], out object v) ? v : call.Args[1])
                     : returnType.IsValueType && returnType != typeof(void) ? Activator.CreateInstance(returnType) : null;
                 return new ReturnMessage(value, null, 0, call.LogicalCallContext, call);
