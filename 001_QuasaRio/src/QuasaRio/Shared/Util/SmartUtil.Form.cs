@@ -290,6 +290,15 @@ namespace QuasaRio.Shared.Util
             }
         }
 
+        /// <summary>
+        /// Asks the form whether access is granted (password of the preferences authModeKey/authPasswordKey, or
+        /// the static one). The form's password dialog shows its own caption and message.
+        /// </summary>
+        public static Task<bool> IsGranted(string authModeKey, string authPasswordKey, bool useStaticPassword, string staticPassword, bool isAdminAlwaysAllowed, bool setToCurrentUser, bool cancelable, bool showSupportNumber, string caption = null, string message = null)
+        {
+            return CurrentSmartForm.IsGranted(authModeKey, authPasswordKey, useStaticPassword, staticPassword, isAdminAlwaysAllowed, setToCurrentUser, cancelable, showSupportNumber);
+        }
+
         /// <summary>Shows a hidden control, hides a shown one.</summary>
         public static void ToggleSControlVisibility(SControl sc)
         {

@@ -5,7 +5,7 @@ using QuasaRio.Shared.Data;
 using QuasaRio.Shared.SmartClasses.ActionClasses.WS;
 using QuasaRio.Shared.SmartClasses.TopClasses;
 using QuasaRio.Shared.Util;
-using QuasaRio.Shared.Webservice.WaitForConnection;
+using static QuasaRio.Shared.Webservice.WaitForConnection;
 
 namespace QuasaRio.Shared.SmartClasses.ActionClasses
 {

@@ -1,8 +1,6 @@
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
-using QuasaRio.Shared.SmartClasses.Controls.PluginConfig;
 using QuasaRio.Shared.Util;
-using MimeKit;
 using Newtonsoft.Json;
 using System;
 using System.Drawing;
