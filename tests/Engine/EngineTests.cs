@@ -128,6 +128,23 @@ namespace Tests.Engine
         }
 
         [Fact]
+        public void TheJsonConfigurationOfTheMasterDataPluginIsReadWithItsLists()
+        {
+            SmartUtil.CreateCoreDirectories(dir, dir, "test");
+            File.WriteAllText(SmartUtil.MasterDataPluginDir + "/config/ProjectConfig.json",
+                @"{ ""PoolNumber"": ""77"", ""PluginConfigs"": { ""SmartPluginConfig"": [ { ""Id"": 1 }, { ""Id"": 2, ""ModuleName"": ""m"" } ] },
+                    ""ProjectActionLists"": { ""SActionList"": { ""Id"": 5, ""Actions"": [ { ""AbortActionList"": null }, { ""PlayBeep"": { ""Beep"": ""BadBeep"" } } ] } } }");
+
+            var config = SmartUtil.DeserializeProjectConfig();
+
+            Assert.Equal("77", config.PoolNumber);
+            Assert.Equal(new[] { 1, 2 }, config.PluginConfigs.Select(x => x.Id));
+            var list = config.ProjectActionLists.Single();
+            Assert.True(list.IsProjectActionList);
+            Assert.Equal(EBeep.BadBeep, Assert.IsType<PlayBeep>(list.Actions[1]).Beep);
+        }
+
+        [Fact]
         public void ActionListInsertsTheOrderFromThePageAndStopsAtTheAbortOfTheNestedList()
         {
             var config = ReadConfig();

@@ -84,7 +84,10 @@ namespace QuasaRio.Shared.Util
             {
                 return DeserializeProjectConfig(configPath + ".xml", PlatformActionsNamespace);
             }
-            var xml = JsonConvert.DeserializeXNode(File.ReadAllText(configPath + ".json"), "SmartProjectConfig");
+            var json = File.ReadAllText(configPath + ".json");
+            // the root element is SmartProjectConfig: the JSON's single property of that name, else one added
+            var xml = Newtonsoft.Json.Linq.JObject.Parse(json).Properties().Select(x => x.Name).SequenceEqual(new[] { "SmartProjectConfig" })
+                ? JsonConvert.DeserializeXNode(json) : JsonConvert.DeserializeXNode(json, "SmartProjectConfig");
             File.WriteAllText(configPath + ".xml", xml.ToString());
             return DeserializeProjectConfig(configPath + ".xml", PlatformActionsNamespace);
         }

@@ -44,7 +44,8 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
         protected bool Run(bool isProjectActionList, bool throwException)
         {
             var previousActionList = CurrentActionList;
-            IsProjectActionList = isProjectActionList || IsProjectActionList;
+            var wasProjectActionList = IsProjectActionList;
+            IsProjectActionList = isProjectActionList || wasProjectActionList;
             ThrowException = throwException;
             IsRunning = true;
             CurrentActionList = this;
@@ -93,6 +94,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
             finally
             {
                 IsRunning = false;
+                IsProjectActionList = wasProjectActionList;
                 CurrentActionList = previousActionList;
             }
         }
