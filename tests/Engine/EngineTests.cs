@@ -191,6 +191,23 @@ namespace Tests.Engine
         }
 
         [Fact]
+        public void TheSecureDataPageCopiesTheDatabasesIntoTheBackupFolder()
+        {
+            SmartUtil.CreateCoreDirectories(Path.Combine(dir, "public"), dir, "test");
+            File.WriteAllText(SmartUtil.CoreDatabasesDir + "/datacapture.db", "rows");
+            var form = new FormProxy();
+            SmartUtil.CurrentSmartForm = (ISmartForm)form.GetTransparentProxy();
+            var page = SmartUtil.GenerateSecureDataPage();
+
+            var button = (SButton)page.SControls.Single();
+            Assert.True(page.PageActionLists.Find(x => x.Id == button.ButtonClickActionListId).Perform().Result);
+
+            var backup = Directory.GetDirectories(Path.Combine(dir, "public", "backup")).Single();
+            Assert.Equal("rows", File.ReadAllText(Path.Combine(backup, "datacapture.db")));
+            Assert.Contains("RunOnMainThread", string.Join("|", form.Calls));
+        }
+
+        [Fact]
         public void ActionsRunInOrderUntilOneFailsAndTheBadBeepIsPlayed()
         {
             var form = new FormProxy();

@@ -44,7 +44,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
         /// <summary>
         /// Liste der auszuführenden Aktionen 
         /// </summary>
-        public List<IBaseSAction> Actions;
+        public List<IBaseSAction> Actions = new List<IBaseSAction>();
         /// <summary>
         /// Soll ein BeepOnSuccess ausgegeben werden? 
         /// </summary>

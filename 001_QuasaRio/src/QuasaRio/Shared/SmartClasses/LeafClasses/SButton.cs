@@ -17,6 +17,7 @@ namespace QuasaRio.Shared.SmartClasses.LeafClasses
         public EVisibilityViewState ButtonNotEditModeVisibility = EVisibilityViewState.VisibleEnabled;
         public EVisibilityViewState ButtonCurrentVisibilityViewState = EVisibilityViewState.VisibleEnabled;
         public int ButtonClickActionListId;
+        public System.Drawing.Color ButtonLabelForeColor = System.Drawing.Color.Black;
         public int ButtonTouchActionListId;
 
         /// <summary>
