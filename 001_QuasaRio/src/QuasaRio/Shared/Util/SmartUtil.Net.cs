@@ -81,10 +81,40 @@ namespace QuasaRio.Shared.Util
             }
         }
 
-        /// <summary>Whether the version newerVersion is above the version toCheck ("1.2.3").</summary>
+        /// <summary>
+        /// Whether the version toCheck ("1.2.3") is above the best one so far (newerVersion, null when there is none yet);
+        /// a toCheck of null never is.
+        /// </summary>
         public static bool IsVersionNewer(string newerVersion, string toCheck)
         {
-            return Version.Parse(newerVersion.Trim()) > Version.Parse(toCheck.Trim());
+            return !string.IsNullOrEmpty(toCheck) && (string.IsNullOrEmpty(newerVersion) || Version.Parse(toCheck.Trim()) > Version.Parse(newerVersion.Trim()));
+        }
+
+        /// <summary>
+        /// A line of a versions.txt ("version;channel", e.g. "1.4.2;Release"): its version when the channel matches and
+        /// the version is at least minVersion, else null.
+        /// </summary>
+        public static string CheckVersionsLineMatch(string line, string minVersion, string channel)
+        {
+            var parts = line.Split(';');
+            Version version;
+            if (parts.Length < 2 || !parts[1].Trim().Equals(channel, StringComparison.OrdinalIgnoreCase) || !Version.TryParse(parts[0].Trim(), out version))
+            {
+                return null;
+            }
+            return version >= Version.Parse(minVersion) ? parts[0].Trim() : null;
+        }
+
+        /// <summary>Deletes the data of the app: all databases (created again) and the current objects.</summary>
+        public static void ResetApp()
+        {
+            ResetDatabases(true, true, true);
+            CurrentOrder = null;
+            CurrentOrderItem = null;
+            CurrentCapture = null;
+            CurrentItem = null;
+            CurrentProduct = null;
+            CurrentUser = null;
         }
 
         /// <summary>Export files kept per plugin; -1 keeps all.</summary>

@@ -108,6 +108,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses {
     [Serializable]
     public class GotoPageByTypeName : IBaseSAction {
         public string TypeName;
+        public bool CloseOtherPages;
     }
 
     [Serializable]
