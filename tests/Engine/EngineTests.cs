@@ -128,6 +128,23 @@ namespace Tests.Engine
         }
 
         [Fact]
+        public void TheJsonConfigurationOfTheMasterDataPluginIsReadWithItsLists()
+        {
+            SmartUtil.CreateCoreDirectories(dir, dir, "test");
+            File.WriteAllText(SmartUtil.MasterDataPluginDir + "/config/ProjectConfig.json",
+                @"{ ""PoolNumber"": ""77"", ""PluginConfigs"": { ""SmartPluginConfig"": [ { ""Id"": 1 }, { ""Id"": 2, ""ModuleName"": ""m"" } ] },
+                    ""ProjectActionLists"": { ""SActionList"": { ""Id"": 5, ""Actions"": [ { ""AbortActionList"": null }, { ""PlayBeep"": { ""Beep"": ""BadBeep"" } } ] } } }");
+
+            var config = SmartUtil.DeserializeProjectConfig();
+
+            Assert.Equal("77", config.PoolNumber);
+            Assert.Equal(new[] { 1, 2 }, config.PluginConfigs.Select(x => x.Id));
+            var list = config.ProjectActionLists.Single();
+            Assert.True(list.IsProjectActionList);
+            Assert.Equal(EBeep.BadBeep, Assert.IsType<PlayBeep>(list.Actions[1]).Beep);
+        }
+
+        [Fact]
         public void ActionListInsertsTheOrderFromThePageAndStopsAtTheAbortOfTheNestedList()
         {
             var config = ReadConfig();
@@ -171,6 +188,23 @@ namespace Tests.Engine
 
             var items = DataAccess.GetAll<CsPicklistOrderItem>("orderId = " + SmartUtil.CurrentOrder.Id, "articleNumber");
             Assert.Equal(new[] { "A1:5", "B2:1" }, items.Select(x => x.ArticleNumber + ":" + x.Quantity));
+        }
+
+        [Fact]
+        public void TheSecureDataPageCopiesTheDatabasesIntoTheBackupFolder()
+        {
+            SmartUtil.CreateCoreDirectories(Path.Combine(dir, "public"), dir, "test");
+            File.WriteAllText(SmartUtil.CoreDatabasesDir + "/datacapture.db", "rows");
+            var form = new FormProxy();
+            SmartUtil.CurrentSmartForm = (ISmartForm)form.GetTransparentProxy();
+            var page = SmartUtil.GenerateSecureDataPage();
+
+            var button = (SButton)page.SControls.Single();
+            Assert.True(page.PageActionLists.Find(x => x.Id == button.ButtonClickActionListId).Perform().Result);
+
+            var backup = Directory.GetDirectories(Path.Combine(dir, "public", "backup")).Single();
+            Assert.Equal("rows", File.ReadAllText(Path.Combine(backup, "datacapture.db")));
+            Assert.Contains("RunOnMainThread", string.Join("|", form.Calls));
         }
 
         [Fact]
