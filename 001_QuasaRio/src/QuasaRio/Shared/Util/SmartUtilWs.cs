@@ -200,17 +200,17 @@ namespace QuasaRio.Shared.Util
         {
             if (itemImageType != null && DataAccess.TableExists(itemImageType))
             {
-                DataAccess.DeleteAll(itemImageType, "CaptureId = " + capture.Id);
+                SmartUtilWsSOAP.DeleteRows(itemImageType, "CaptureId = ?", capture.Id);
             }
-            DataAccess.DeleteAll(itemType, "CaptureId = " + capture.Id);
+            SmartUtilWsSOAP.DeleteRows(itemType, "CaptureId = ?", capture.Id);
             DataAccess.Delete(capture);
             if (deleteOrder && orderType != null && capture.OrderId.HasValue)
             {
                 if (orderItemType != null)
                 {
-                    DataAccess.DeleteAll(orderItemType, "OrderId = " + capture.OrderId.Value);
+                    SmartUtilWsSOAP.DeleteRows(orderItemType, "OrderId = ?", capture.OrderId.Value);
                 }
-                DataAccess.DeleteAll(orderType, "Id = " + capture.OrderId.Value);
+                SmartUtilWsSOAP.DeleteRows(orderType, "Id = ?", capture.OrderId.Value);
             }
             foreach (string file in filesToDelete ?? new System.Collections.Generic.List<string>())
             {

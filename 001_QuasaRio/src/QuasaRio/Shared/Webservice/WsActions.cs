@@ -2,6 +2,7 @@
 // classes of the same names derive from them): their configuration fields, and Perform for those whose
 // SOAP helper exists.
 using System;
+using System.Linq;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Util;
 
@@ -59,7 +60,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsSend
             {
                 foreach (CsPriceChange capture in DataAccess.GetAll<CsPriceChange>("IsSended = 0"))
                 {
-                    capture.Items = DataAccess.GetAll<CsPriceChangeItem>("CaptureId = " + capture.Id);
+                    capture.Items = SmartUtilWsSOAP.Rows(typeof(CsPriceChangeItem), "CaptureId = ?", capture.Id).Cast<CsPriceChangeItem>().ToList();
                     SmartUtilWsSOAP.WsSendPriceChange(this, capture);
                 }
                 return true;
