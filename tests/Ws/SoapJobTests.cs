@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
+using System.Threading.Tasks;
 using System.Web.Services.Protocols;
 using QuasaRio.Shared;
 using QuasaRio.Shared.Data;
@@ -22,6 +23,7 @@ namespace Tests.Ws
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "soap-" + Guid.NewGuid().ToString("N"));
         private readonly Server.SoapServer server = WsTests.StartServer();
+        private readonly Prefs prefs;
 
         public SoapJobTests()
         {
@@ -33,10 +35,11 @@ namespace Tests.Ws
                 DataAccess.CreateTable(table);
             SmartUtil.ProjectConfig = new SmartProjectConfig();
             var uri = new Uri(server.BaseUrl);
-            SmartUtil.CurrentSmartForm = (ISmartForm)new Prefs(new Dictionary<string, object>
+            prefs = new Prefs(new Dictionary<string, object>
             {
                 { "wsIpAddress", "http://" + uri.Host }, { "wsPort", uri.Port.ToString() }, { "wsCloudName", "cloud" }
-            }).GetTransparentProxy();
+            });
+            SmartUtil.CurrentSmartForm = (ISmartForm)prefs.GetTransparentProxy();
             SmartUtilWs.SetWebserviceSettings();
         }
 
@@ -46,6 +49,8 @@ namespace Tests.Ws
             SmartUtil.CurrentSmartForm = null;
             SmartUtil.ProjectConfig = null;
             SmartUtil.CurrentUser = null;
+            SmartUtil.CurrentOrder = null;
+            SmartUtil.CurrentPluginConfig = null;
             SmartUtilWsSOAP.CurrentLoginUser = null;
             SmartUtilWsSOAP.ResetAllWebservices();
             DataAccess.Close(EDatabase.DataCapture);
@@ -129,6 +134,30 @@ namespace Tests.Ws
             Assert.Equal("A-200", items[1].ArticleNumber);
         }
 
+        [Theory]
+        [InlineData(false, false, MessageBoxResult.No, true)]
+        [InlineData(true, false, MessageBoxResult.Yes, true)]
+        [InlineData(true, false, MessageBoxResult.No, false)]
+        [InlineData(true, true, MessageBoxResult.Yes, false)]
+        public void AnOrderWithUnprocessedPositionsIsSentOnlyAsTheActionAllows(bool ask, bool deny, MessageBoxResult answer, bool expected)
+        {
+            SmartUtil.CurrentPluginConfig = new SmartPluginConfig { OrderItemTable = EDataTable.CsPicklistOrderItem };
+            SmartUtil.CurrentOrder = new CsPicklistOrder { Id = 1 };
+            DataAccess.Insert(new CsPicklistOrderItem { OrderId = 1 });
+            bool shown = false;
+
+            Assert.False(SmartUtilWs.CheckIfItemsCapturedForCurrentOrder(false, false, ref shown));
+            Assert.Equal(new[] { "ShowError" }, prefs.Shown);
+
+            DataAccess.Insert(new CsPicklistOrderItem { OrderId = 1, Processed = true });
+            prefs.Shown.Clear();
+            prefs.Answer = answer;
+            shown = false;
+            Assert.Equal(expected, SmartUtilWs.CheckIfItemsCapturedForCurrentOrder(ask, deny, ref shown));
+            Assert.Equal(ask || deny, shown);
+            Assert.Equal(prefs.Shown.Count == 1, shown);
+        }
+
         [Fact]
         public void UpdateActionWithoutConnectionUsesLocalDataOrFailsWhenThereIsNone()
         {
@@ -150,6 +179,8 @@ namespace Tests.Ws
         {
             private readonly Dictionary<string, object> values;
             public readonly List<string> Written = new List<string>();
+            public readonly List<string> Shown = new List<string>();
+            public MessageBoxResult Answer = MessageBoxResult.OK;
 
             public Prefs(Dictionary<string, object> values) : base(typeof(ISmartForm))
             {
@@ -162,7 +193,10 @@ namespace Tests.Ws
                 var returnType = ((MethodInfo)call.MethodBase).ReturnType;
                 if (call.MethodName == "SetPrefValue")
                     Written.Add(call.Args[0] + "=" + call.Args[1]);
+                if (returnType == typeof(Task<MessageBoxResult>))
+                    Shown.Add(call.MethodName);
                 object value = call.MethodName == "GetPrefValue" ? (values.TryGetValue((string)call.Args[0], out object v) ? v : call.Args[1])
+                    : returnType == typeof(Task<MessageBoxResult>) ? Task.FromResult(Answer)
                     : returnType.IsValueType && returnType != typeof(void) ? Activator.CreateInstance(returnType) : null;
                 return new ReturnMessage(value, null, 0, call.LogicalCallContext, call);
             }

@@ -192,6 +192,34 @@ namespace QuasaRio.Shared.Util
         }
 
         /// <summary>
+        /// Before the current order is sent: refused (with an error) when none of its positions was processed;
+        /// when some are not processed, denyIfNotProcessedOrderItemsExist refuses and askForNotProcessedOrderItems
+        /// lets the user decide. showDialog tells whether a message was shown.
+        /// </summary>
+        public static bool CheckIfItemsCapturedForCurrentOrder(bool askForNotProcessedOrderItems, bool denyIfNotProcessedOrderItemsExist, ref bool showDialog)
+        {
+            Type orderItemType = SmartUtil.CurrentPluginConfig.OrderItemTableType;
+            int orderId = SmartUtil.CurrentOrder.Id;
+            if (SmartUtilWsSOAP.Rows(orderItemType, "OrderId = ? AND Processed = 1", orderId).Count == 0)
+            {
+                showDialog = true;
+                _ = SmartUtil.CurrentSmartForm.ShowError("Es wurden keine Positionen erfasst!").Result;
+                return false;
+            }
+            if (SmartUtilWsSOAP.Rows(orderItemType, "OrderId = ? AND Processed = 0", orderId).Count == 0 || !(askForNotProcessedOrderItems || denyIfNotProcessedOrderItemsExist))
+            {
+                return true;
+            }
+            showDialog = true;
+            if (denyIfNotProcessedOrderItemsExist)
+            {
+                _ = SmartUtil.CurrentSmartForm.ShowError("Es wurden nicht alle Positionen bearbeitet!").Result;
+                return false;
+            }
+            return SmartUtil.CurrentSmartForm.ShowQuestionDialog("Es wurden nicht alle Positionen bearbeitet! Trotzdem fortfahren?").Result == MessageBoxResult.Yes;
+        }
+
+        /// <summary>
         /// Deletes a sent capture with its items (and the files named), optionally its order with the order
         /// items, and resets the current capture when it was this one.
         /// </summary>
