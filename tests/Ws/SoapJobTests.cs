@@ -11,6 +11,7 @@ using QuasaRio.Shared;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;
+using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsSend;
 using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
 using QuasaRio.Shared.Util;
 using Xunit;
@@ -31,7 +32,7 @@ namespace Tests.Ws
             DataAccess.DataCaptureDbFilePath = Path.Combine(dir, "datacapture.db");
             DataAccess.Open(EDatabase.DataCapture);
             foreach (Type table in new[] { typeof(CsUser), typeof(CsUserRole), typeof(CsUserRight), typeof(CsUserRoleItems), typeof(CsSender),
-                typeof(CsPicklistOrder), typeof(CsPicklistOrderItem), typeof(CsPicklist), typeof(CsPicklistItem) })
+                typeof(CsPicklistOrder), typeof(CsPicklistOrderItem), typeof(CsPicklist), typeof(CsPicklistItem), typeof(CsPriceChange), typeof(CsPriceChangeItem) })
                 DataAccess.CreateTable(table);
             SmartUtil.ProjectConfig = new SmartProjectConfig();
             var uri = new Uri(server.BaseUrl);
@@ -132,6 +133,27 @@ namespace Tests.Ws
             Assert.Equal(new[] { "311", "312", "98" }, items.Select(x => x.WsId));
             Assert.All(items, x => Assert.Equal(order.Id, x.OrderId));
             Assert.Equal("A-200", items[1].ArticleNumber);
+        }
+
+        [Fact]
+        public void PriceChangesNotSentYetGoToTheServerWithTheirItemsAndAreMarkedSent()
+        {
+            SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
+            var capture = new CsPriceChange { Comment = "autumn" };
+            DataAccess.Insert(capture);
+            DataAccess.Insert(new CsPriceChangeItem { CaptureId = capture.Id, ArticleNo = "A-100", ProductWsId = "1" });
+            DataAccess.Insert(new CsPriceChangeItem { CaptureId = capture.Id, ArticleNo = "A-200" });
+            DataAccess.Insert(new CsPriceChange { IsSended = true });
+
+            Assert.True(new WsSendLocalPriceChanges().Perform());
+
+            var sent = (QuasaRio.Shared.wsStandardInfo.priceChange)Assert.Single(server.Store.All(typeof(QuasaRio.Shared.wsStandardInfo.priceChange)));
+            Assert.Equal("autumn", sent.comment);
+            Assert.Equal(new[] { "1", null }, sent.items.Select(x => x.product?.id));
+            CsPriceChange stored = DataAccess.Get<CsPriceChange>("Id = " + capture.Id);
+            Assert.Equal((sent.id.ToString(), true), (stored.WsId, stored.IsSended));
+            Assert.All(DataAccess.GetAll<CsPriceChangeItem>(), x => Assert.True(x.IsSended));
+            Assert.Equal(new[] { "sentItemsCount=2" }, prefs.Written);
         }
 
         [Theory]
