@@ -165,6 +165,10 @@ namespace QuasaRio.Shared {
         /// Async validation of one input control. Returns whether the input is accepted.
         /// </summary>
         Task<Boolean> Validate(SControlIO scIO);
+        /// <summary>
+        /// Input-save mode after a completed input: validates the control and runs the page's ES mode action list.
+        /// </summary>
+        Task<Boolean> PerformESMode(SControlIO scIO);
 
         void SetSControlEditability (SControl sc, bool value);
         void SetSControlVisibility(SControl sc, EVisibility visibility);
@@ -231,6 +235,11 @@ namespace QuasaRio.Shared {
         void UpdateLanguageSettings(Boolean recreateIfNecessary, Boolean resumeIfNecessary);
         void SetImageUrisForImageSlider(ImageSlider imageSlider, List<string> imageUris);
         string GetPackageName();
+        Task<String> GetDeviceId();
+        /// <summary>
+        /// The system information of the device (model, system and app versions, storage, battery); detailed adds the settings.
+        /// </summary>
+        Task<CsDeviceSystemInfo> GenerateDeviceSystemInfo(Boolean detailed);
         int GetBatteryLevel();
 
         /// <summary>
