@@ -63,6 +63,16 @@ namespace Tests.Engine
       </Scms>
     </SmartPluginConfig>
   </PluginConfigs>
+  <PreferenceCategories>
+    <SPreferenceCategory>
+      <Title>Scanner</Title>
+      <PluginId>8150</PluginId>
+      <Entries>
+        <SCheckBoxPreferenceEntry><Key>beep</Key><DefaultValue>true</DefaultValue><PageId>1</PageId></SCheckBoxPreferenceEntry>
+        <SPreferenceEntryCameraScanEngine />
+      </Entries>
+    </SPreferenceCategory>
+  </PreferenceCategories>
   <MainMenuNodes>
     <SmartMainMenuNode><Label>Picking</Label><SubMenus><SmartMainMenuNode><Label>Orders</Label></SmartMainMenuNode></SubMenus></SmartMainMenuNode>
   </MainMenuNodes>
@@ -121,6 +131,12 @@ namespace Tests.Engine
             Assert.True(((InsertOrderBySControls)list.Actions[0]).SetToCurrentOrder);
             Assert.Equal(2, ((CheckConditions)list.Actions[1]).Condition1ActionListId);
             Assert.False(list.PlayGoodBeepOnSuccess);
+
+            var category = config.PreferenceCategories.Single();
+            Assert.Equal(8150, category.PluginId);
+            Assert.Equal(new[] { "beep", "cameraScanEngine" }, category.Entries.Select(x => x.Key));
+            Assert.All(category.Entries, x => Assert.Same(category, x.Category));
+            Assert.Equal(1, category.Entries[0].PageId);
 
             var node = config.MainMenuNodes.Single();
             Assert.Same(node, node.SubMenus.Single().Parent);

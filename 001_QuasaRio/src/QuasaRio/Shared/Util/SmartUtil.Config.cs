@@ -121,30 +121,43 @@ namespace QuasaRio.Shared.Util
                     continue;
                 }
                 var fieldName = reader.Name;
-                var field = type.GetField(fieldName, BindingFlags.Public | BindingFlags.Instance);
-                if (field == null || field.IsDefined(typeof(XmlIgnoreAttribute), true))
+                // public fields, and properties with a setter (lists like SPreferenceCategory.Entries)
+                MemberInfo member = type.GetField(fieldName, BindingFlags.Public | BindingFlags.Instance);
+                if (member == null)
+                {
+                    var property = type.GetProperty(fieldName, BindingFlags.Public | BindingFlags.Instance);
+                    member = property?.GetSetMethod(true) != null ? property : null;
+                }
+                if (member == null || member.IsDefined(typeof(XmlIgnoreAttribute), true))
                 {
                     reader.Skip();
                     continue;
                 }
+                var field = member as FieldInfo;
+                Func<object> getValue = () => field != null ? field.GetValue(value) : ((PropertyInfo)member).GetValue(value);
+                Action<object> setValue = x =>
+                {
+                    if (field != null) field.SetValue(value, x);
+                    else ((PropertyInfo)member).SetValue(value, x);
+                };
                 try
                 {
-                    var fieldType = field.FieldType;
+                    var fieldType = field?.FieldType ?? ((PropertyInfo)member).PropertyType;
                     if (IsXmlTextType(fieldType))
                     {
-                        field.SetValue(value, ConvertXmlText(fieldType, reader.ReadElementContentAsString()));
+                        setValue(ConvertXmlText(fieldType, reader.ReadElementContentAsString()));
                     }
                     else if (typeof(IList).IsAssignableFrom(fieldType))
                     {
-                        var list = field.GetValue(value) as IList ?? (IList)SmartHelper.GetNewInstanceOfType(fieldType);
-                        field.SetValue(value, list);
+                        var list = getValue() as IList ?? (IList)SmartHelper.GetNewInstanceOfType(fieldType);
+                        setValue(list);
                         DeserializeList(reader, list, fieldType.GetGenericArguments().FirstOrDefault() ?? typeof(object), typeDictionary, deserializationErrors);
                     }
                     else
                     {
                         Type elementType;
                         var useFieldType = !typeDictionary.TryGetValue(fieldType.Name, out elementType) || !fieldType.IsAssignableFrom(elementType);
-                        field.SetValue(value, DeserializeElement(reader, fieldName, fieldType.Name, typeDictionary, deserializationErrors, useFieldType ? fieldType : null));
+                        setValue(DeserializeElement(reader, fieldName, fieldType.Name, typeDictionary, deserializationErrors, useFieldType ? fieldType : null));
                     }
                 }
                 catch (Exception ex) when (!(ex is XmlException))
