@@ -299,6 +299,63 @@ namespace QuasaRio.Shared.Util
             return CurrentSmartForm.IsGranted(authModeKey, authPasswordKey, useStaticPassword, staticPassword, isAdminAlwaysAllowed, setToCurrentUser, cancelable, showSupportNumber);
         }
 
+        /// <summary>
+        /// Inserts a row (not an item) of OtherNonItemTable, else of the current page's table, from the current page's
+        /// controls, after the values of assumeObject (same-named properties) when given.
+        /// </summary>
+        public static SDataClass InsertNonItemBySControls(InsertNonItemBySControls action, SDataClass assumeObject)
+        {
+            var tableType = action.OtherNonItemTable != EDataTable.None ? GetTableTypeByEnum(action.OtherNonItemTable) : CurrentScm.PageTableType;
+            var nonItem = (SDataClass)SmartHelper.GetNewInstanceOfType(tableType);
+            if (assumeObject != null)
+            {
+                foreach (var property in assumeObject.GetType().GetProperties().Where(x => x.CanRead && x.Name != nameof(SDataClass.Id) && nonItem.HasProperty(x.Name)))
+                {
+                    nonItem.Set(property.Name, property.GetValue(assumeObject));
+                }
+            }
+            UpdateDefaultValuesForSDataClass(nonItem);
+            UpdateBySControls(nonItem);
+            nonItem.InProgress = action.SetNonItemInProgress;
+            nonItem.Processed = action.SetNonItemProcessed;
+            DataAccess.Insert(nonItem);
+            return nonItem;
+        }
+
+        /// <summary>The WHERE clause of the current page: its static filters and its custom static filter, joined by AND.</summary>
+        public static string GetWhereParams()
+        {
+            var conditions = new List<string>();
+            foreach (var filter in CurrentScm.StaticFilters)
+            {
+                var value = filter.ValueIsColumnName ? filter.Value
+                    : "'" + SmartHelper.EscapeSqlChars(ReplacePlaceholdersWithValues(filter.ValueIsMemberName ? "{" + filter.Value + "}" : filter.Value)) + "'";
+                switch (filter.ValueOperator)
+                {
+                    case EOperator.IsNull:
+                        conditions.Add(filter.ColumnName + " IS NULL");
+                        break;
+                    case EOperator.IsNotNull:
+                        conditions.Add(filter.ColumnName + " IS NOT NULL");
+                        break;
+                    default:
+                        conditions.Add($"{filter.ColumnName} {SqlOperators[filter.ValueOperator]} {value}");
+                        break;
+                }
+            }
+            if (!string.IsNullOrEmpty(CurrentScm.CustomStaticFilter))
+            {
+                conditions.Add(CurrentScm.CustomStaticFilter);
+            }
+            return string.Join(" AND ", conditions);
+        }
+
+        private static readonly Dictionary<EOperator, string> SqlOperators = new Dictionary<EOperator, string>
+        {
+            { EOperator.Smaller, "<" }, { EOperator.SmallerEquals, "<=" }, { EOperator.Bigger, ">" }, { EOperator.BiggerEquals, ">=" },
+            { EOperator.None, "=" }, { EOperator.Equals, "=" }, { EOperator.Unequals, "<>" }, { EOperator.Like, "LIKE" }
+        };
+
         /// <summary>Shows a hidden control, hides a shown one.</summary>
         public static void ToggleSControlVisibility(SControl sc)
         {

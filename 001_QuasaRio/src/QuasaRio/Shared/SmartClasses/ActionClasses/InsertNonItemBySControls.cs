@@ -1,6 +1,5 @@
 using System;
 using QuasaRio.Shared.Data;
-using QuasaRio.Shared.Core.CustomScript;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.Util;
 
