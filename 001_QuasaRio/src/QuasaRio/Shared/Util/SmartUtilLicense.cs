@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml;
-using QuasaRio.Shared.Base;
-using QuasaRio.Shared.Core.Log;
 using QuasaRio.Shared.Core.License;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;
@@ -16,6 +14,12 @@ namespace QuasaRio.Shared.Util
     public static class SmartUtilLicense
     {
         public static LicenseProperties.Device LicenseDevice;
+
+        /// <summary>
+        /// Pool numbers the apps preset for the online activation (the store app's own pool).
+        /// </summary>
+        public static string DefaultPoolNumber;
+        public static string DefaultStorePoolNumber;
 
         /// <summary>
         /// Get a list of all App licences.
@@ -69,6 +73,8 @@ namespace QuasaRio.Shared.Util
 
         public static void InitLicenseRegistry(List<LicenseRegistryEntry> licenseRegistryEntries)
         {
+            // The device the unlock numbers are bound to: its serial, as the platform layer found it.
+            LicenseDevice = LicenseDevice ?? new LicenseProperties.Device { Serial = string.IsNullOrEmpty(SmartUtil.DeviceSerial) ? null : SmartUtil.DeviceSerial };
             LicenseManager = Core.License.LicenseManager.Default;
             if (LicenseManager.Registry.Count == 0)
             {

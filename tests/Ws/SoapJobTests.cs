@@ -1,0 +1,227 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using System.Threading.Tasks;
+using System.Web.Services.Protocols;
+using QuasaRio.Shared;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.SmartClasses;
+using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsSend;
+using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
+using QuasaRio.Shared.Util;
+using Xunit;
+
+namespace Tests.Ws
+{
+    /// <summary>The SOAP jobs of the app against the stand-in server, settings read from the preferences.</summary>
+    [Collection("DataAccess")]
+    public class SoapJobTests : IDisposable
+    {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "soap-" + Guid.NewGuid().ToString("N"));
+        private readonly Server.SoapServer server = WsTests.StartServer();
+        private readonly Prefs prefs;
+
+        public SoapJobTests()
+        {
+            Directory.CreateDirectory(dir);
+            DataAccess.DataCaptureDbFilePath = Path.Combine(dir, "datacapture.db");
+            DataAccess.Open(EDatabase.DataCapture);
+            foreach (Type table in new[] { typeof(CsUser), typeof(CsUserRole), typeof(CsUserRight), typeof(CsUserRoleItems), typeof(CsSender),
+                typeof(CsPicklistOrder), typeof(CsPicklistOrderItem), typeof(CsPicklist), typeof(CsPicklistItem), typeof(CsPriceChange), typeof(CsPriceChangeItem) })
+                DataAccess.CreateTable(table);
+            SmartUtil.ProjectConfig = new SmartProjectConfig();
+            var uri = new Uri(server.BaseUrl);
+            prefs = new Prefs(new Dictionary<string, object>
+            {
+                { "wsIpAddress", "http://" + uri.Host }, { "wsPort", uri.Port.ToString() }, { "wsCloudName", "cloud" }
+            });
+            SmartUtil.CurrentSmartForm = (ISmartForm)prefs.GetTransparentProxy();
+            SmartUtilWs.SetWebserviceSettings();
+        }
+
+        public void Dispose()
+        {
+            server.Dispose();
+            SmartUtil.CurrentSmartForm = null;
+            SmartUtil.ProjectConfig = null;
+            SmartUtil.CurrentUser = null;
+            SmartUtil.CurrentOrder = null;
+            SmartUtil.CurrentPluginConfig = null;
+            SmartUtilWsSOAP.CurrentLoginUser = null;
+            SmartUtilWsSOAP.ResetAllWebservices();
+            DataAccess.Close(EDatabase.DataCapture);
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void LoginSyncsTheUserWithItsRoleAndMobileRightsIntoTheLocalDatabase()
+        {
+            CsUser user = SmartUtilWs.WsLoginUser(new CsUser { WsId = "7", Password = "secret" });
+
+            CsUser stored = DataAccess.Get<CsUser>("WsId = '7'");
+            Assert.Equal(user.Id, stored.Id);
+            Assert.Equal(("Anna", "HASH7", "de-DE"), (stored.Name, stored.PasswordHash2, stored.LanguageCode));
+            Assert.Equal(DataAccess.Get<CsUserRole>("WsId = '3'").Id, stored.RoleId);
+            Assert.Equal("11", DataAccess.GetAll<CsUserRoleItems>().Single().UserRightWsId);
+            Assert.Equal("secret", SmartUtilWsSOAP.CurrentLoginUser.password);
+            Assert.False(SmartUtilWs.NewLoginRequired);
+
+            SmartUtilWs.WsLoginUser(new CsUser { WsId = "7", Password = "secret" });
+            Assert.Equal(1, DataAccess.Count<CsUser>());
+            Assert.Equal(1, DataAccess.Count<CsUserRoleItems>());
+        }
+
+        [Fact]
+        public void LoginWithAWrongPasswordIsRefusedAndStoresNothing()
+        {
+            Assert.Throws<SoapException>(() => SmartUtilWs.WsLoginUser(new CsUser { WsId = "7", Password = "wrong" }));
+
+            Assert.Equal(0, DataAccess.Count<CsUser>());
+            Assert.True(SmartUtilWs.NewLoginRequired);
+        }
+
+        [Fact]
+        public void WithClientsALoginAnsweredForAnotherClientIsRefused()
+        {
+            SmartUtil.ProjectConfig.UseClient = true;
+
+            Assert.Throws<ZalraRixException>(() => SmartUtilWs.WsLoginUser(new CsUser { WsId = "7", Password = "secret", ClientId = 2 }));
+            Assert.Equal(0, DataAccess.Count<CsUser>());
+            SmartUtilWs.WsLoginUser(new CsUser { WsId = "7", Password = "secret", ClientId = 1 });
+            Assert.Equal(1, DataAccess.Get<CsUser>("WsId = '7'").ClientId);
+        }
+
+        [Fact]
+        public void UpdateSendersActionPagesTheServerListIntoTheLocalTable()
+        {
+            SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
+            DataAccess.Insert(new CsSender { WsId = "21", Name = "old name" });
+
+            Assert.True(new WsUpdateLocalSendersByFilters { PartLength = 1 }.Perform());
+
+            List<CsSender> senders = DataAccess.GetAll<CsSender>(null, "WsId");
+            Assert.Equal(new[] { "21", "22" }, senders.Select(x => x.WsId));
+            Assert.Equal(new[] { "ACME", "Globex" }, senders.Select(x => x.Name));
+            Assert.Equal("Hamburg", senders[1].City);
+        }
+
+        [Fact]
+        public void PicklistOrderByIdIsStoredWithItsItemsAndItemsTheServerDroppedGoUnlessCaptured()
+        {
+            SmartUtilWs.WsLoginUser(new CsUser { WsId = "7", Password = "secret" });
+            var stale = new CsPicklistOrderItem { WsId = "99" };
+            var captured = new CsPicklistOrderItem { WsId = "98" };
+            DataAccess.Insert(new CsPicklistOrder { WsId = "31" });
+            foreach (var item in new[] { stale, captured })
+            {
+                item.OrderId = 1;
+                DataAccess.Insert(item);
+            }
+            DataAccess.Insert(new CsPicklistItem { OrderItemId = captured.Id });
+
+            for (int i = 0; i < 2; i++)
+                Assert.True(SmartUtilWsSOAP.GetOrdersAndSync(OrdersAndSyncRequest.WsUpdateLocalPicklistOrderById, new List<string> { "31" }, new WsUpdateLocal()));
+
+            CsPicklistOrder order = DataAccess.GetAll<CsPicklistOrder>().Single();
+            Assert.Equal(("P-1", "open"), (order.OrderNo, order.Status));
+            List<CsPicklistOrderItem> items = DataAccess.GetAll<CsPicklistOrderItem>(null, "WsId");
+            Assert.Equal(new[] { "311", "312", "98" }, items.Select(x => x.WsId));
+            Assert.All(items, x => Assert.Equal(order.Id, x.OrderId));
+            Assert.Equal("A-200", items[1].ArticleNumber);
+        }
+
+        [Fact]
+        public void PriceChangesNotSentYetGoToTheServerWithTheirItemsAndAreMarkedSent()
+        {
+            SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
+            var capture = new CsPriceChange { Comment = "autumn" };
+            DataAccess.Insert(capture);
+            DataAccess.Insert(new CsPriceChangeItem { CaptureId = capture.Id, ArticleNo = "A-100", ProductWsId = "1" });
+            DataAccess.Insert(new CsPriceChangeItem { CaptureId = capture.Id, ArticleNo = "A-200" });
+            DataAccess.Insert(new CsPriceChange { IsSended = true });
+
+            Assert.True(new WsSendLocalPriceChanges().Perform());
+
+            var sent = (QuasaRio.Shared.wsStandardInfo.priceChange)Assert.Single(server.Store.All(typeof(QuasaRio.Shared.wsStandardInfo.priceChange)));
+            Assert.Equal("autumn", sent.comment);
+            Assert.Equal(new[] { "1", null }, sent.items.Select(x => x.product?.id));
+            CsPriceChange stored = DataAccess.Get<CsPriceChange>("Id = " + capture.Id);
+            Assert.Equal((sent.id.ToString(), true), (stored.WsId, stored.IsSended));
+            Assert.All(DataAccess.GetAll<CsPriceChangeItem>(), x => Assert.True(x.IsSended));
+            Assert.Equal(new[] { "sentItemsCount=2" }, prefs.Written);
+        }
+
+        [Theory]
+        [InlineData(false, false, MessageBoxResult.No, true)]
+        [InlineData(true, false, MessageBoxResult.Yes, true)]
+        [InlineData(true, false, MessageBoxResult.No, false)]
+        [InlineData(true, true, MessageBoxResult.Yes, false)]
+        public void AnOrderWithUnprocessedPositionsIsSentOnlyAsTheActionAllows(bool ask, bool deny, MessageBoxResult answer, bool expected)
+        {
+            SmartUtil.CurrentPluginConfig = new SmartPluginConfig { OrderItemTable = EDataTable.CsPicklistOrderItem };
+            SmartUtil.CurrentOrder = new CsPicklistOrder { Id = 1 };
+            DataAccess.Insert(new CsPicklistOrderItem { OrderId = 1 });
+            bool shown = false;
+
+            Assert.False(SmartUtilWs.CheckIfItemsCapturedForCurrentOrder(false, false, ref shown));
+            Assert.Equal(new[] { "ShowError" }, prefs.Shown);
+
+            DataAccess.Insert(new CsPicklistOrderItem { OrderId = 1, Processed = true });
+            prefs.Shown.Clear();
+            prefs.Answer = answer;
+            shown = false;
+            Assert.Equal(expected, SmartUtilWs.CheckIfItemsCapturedForCurrentOrder(ask, deny, ref shown));
+            Assert.Equal(ask || deny, shown);
+            Assert.Equal(prefs.Shown.Count == 1, shown);
+        }
+
+        [Fact]
+        public void UpdateActionWithoutConnectionUsesLocalDataOrFailsWhenThereIsNone()
+        {
+            SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
+            SmartUtilWs.WsPort = 1; // nothing listens there
+            SmartUtilWsSOAP.ResetAllWebservices();
+            var action = new WsUpdateLocalSendersByFilters();
+            action.WsParams.ConnectionMode = EConnectionMode.ConnectionOptional;
+
+            Assert.Throws<ZalraRixException>(() => action.Perform());
+            DataAccess.Insert(new CsSender { WsId = "21", Name = "ACME" });
+            Assert.True(action.Perform());
+            action.WsParams.ConnectionMode = EConnectionMode.ConnectionRequired;
+            Assert.ThrowsAny<System.Net.WebException>(() => action.Perform());
+        }
+
+        /// <summary>A form that answers preference reads from a dictionary and records writes, everything else with defaults.</summary>
+        internal class Prefs : RealProxy
+        {
+            private readonly Dictionary<string, object> values;
+            public readonly List<string> Written = new List<string>();
+            public readonly List<string> Shown = new List<string>();
+            public MessageBoxResult Answer = MessageBoxResult.OK;
+
+            public Prefs(Dictionary<string, object> values) : base(typeof(ISmartForm))
+            {
+                this.values = values;
+            }
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage)msg;
+                var returnType = ((MethodInfo)call.MethodBase).ReturnType;
+                if (call.MethodName == "SetPrefValue")
+                    Written.Add(call.Args[0] + "=" + call.Args[1]);
+                if (returnType == typeof(Task<MessageBoxResult>))
+                    Shown.Add(call.MethodName);
+                object value = call.MethodName == "GetPrefValue" ? (values.TryGetValue((string)call.Args[0], out object v) ? v : call.Args[1])
+                    : returnType == typeof(Task<MessageBoxResult>) ? Task.FromResult(Answer)
+                    : returnType.IsValueType && returnType != typeof(void) ? Activator.CreateInstance(returnType) : null;
+                return new ReturnMessage(value, null, 0, call.LogicalCallContext, call);
+            }
+        }
+    }
+}
