@@ -30,6 +30,8 @@ namespace Tests.Engine
       <ModuleName>de.seldanix.picking</ModuleName>
       <OrderTable>CsPicklistOrder</OrderTable>
       <OrderItemTable>CsPicklistOrderItem</OrderItemTable>
+      <ItemTable>CsPicklistItem</ItemTable>
+      <ExportColumnsItems><string>ArticleNumber</string><string>Quantity</string></ExportColumnsItems>
       <Scms>
         <SControlManager>
           <PageId>1</PageId>
@@ -95,8 +97,8 @@ namespace Tests.Engine
             SmartUtil.ProjectConfig = null;
             if (databasesOpen)
             {
-                DataAccess.Close(EDatabase.DataCapture);
-                DataAccess.Close(EDatabase.Masterdata);
+                foreach (var database in new[] { EDatabase.DataCapture, EDatabase.Masterdata, EDatabase.LanguageCore, EDatabase.LanguageProject })
+                    DataAccess.Close(database);
             }
             Directory.Delete(dir, true);
         }
@@ -204,6 +206,25 @@ namespace Tests.Engine
 
             var items = DataAccess.GetAll<CsPicklistOrderItem>("orderId = " + SmartUtil.CurrentOrder.Id, "articleNumber");
             Assert.Equal(new[] { "A1:5", "B2:1" }, items.Select(x => x.ArticleNumber + ":" + x.Quantity));
+        }
+
+        [Fact]
+        public void ExportDataToFileWritesTheCapturedItemsOfTheModuleAsCsv()
+        {
+            SmartUtil.ProjectConfig = ReadConfig();
+            SmartUtil.CreateCoreDirectories(dir, dir, "test");
+            SmartUtil.InitDatabaseTables();
+            databasesOpen = true;
+            SmartUtil.ProjectConfig.ExportMode = EExportMode.Local;
+            SmartUtil.ProjectConfig.ExportType = EExportType.CSV;
+            DataAccess.Insert(new CsPicklistItem { ArticleNumber = "A;1", Quantity = 2.5, ModuleId = 3 });
+            DataAccess.Insert(new CsPicklistItem { ArticleNumber = "B2", Quantity = 1, ModuleId = 4 });
+
+            Assert.True(new ExportDataToFile { PluginId = 8150, ModuleId = 3 }.Perform());
+
+            var file = Directory.GetFiles(Path.Combine(SmartUtil.RootDataDir, "de.seldanix.picking", "export")).Single();
+            Assert.EndsWith("_picking.csv", file);
+            Assert.Equal(new[] { "ArticleNumber;Quantity", "\"A;1\";" + 2.5.ToString(SmartUtil.CurrentCulture) }, File.ReadAllLines(file));
         }
 
         [Fact]

@@ -250,13 +250,17 @@ namespace QuasaRio.Shared.Util
         }
 
         /// <summary>
-        /// Opens the databases and creates the tables of the configured plugins, the additional indices of the
-        /// table settings and the views.
+        /// Opens the databases and creates the language tables, the tables of the configured plugins, the additional
+        /// indices of the table settings and the views.
         /// </summary>
         public static void InitDatabaseTables(bool verboseMode = false, bool verifyDatabase = false)
         {
             DataAccess.Open(EDatabase.DataCapture);
             DataAccess.Open(EDatabase.Masterdata);
+            DataAccess.Open(EDatabase.LanguageCore);
+            DataAccess.Open(EDatabase.LanguageProject);
+            DataAccess.CreateLanguageTable(true);
+            DataAccess.CreateLanguageTable(false);
             var tables = new List<Type> { DataAccess.CsProductType, typeof(CsUser), typeof(CsUserRole) };
             foreach (var pluginConfig in ProjectConfig.PluginConfigs)
             {
