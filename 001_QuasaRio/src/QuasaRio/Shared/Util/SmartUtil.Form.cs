@@ -356,6 +356,55 @@ namespace QuasaRio.Shared.Util
             { EOperator.None, "=" }, { EOperator.Equals, "=" }, { EOperator.Unequals, "<>" }, { EOperator.Like, "LIKE" }
         };
 
+        /// <summary>
+        /// Inserts an image row of the current plugin for the picture file, linked to the current capture, item, order
+        /// and order item; true when written.
+        /// </summary>
+        public static bool InsertPicture(string imageFile, string imagePath)
+        {
+            var image = (SDataClassImage)SmartHelper.GetNewInstanceOfType(CurrentPluginConfig.ItemImageTableType);
+            UpdateDefaultValuesForSDataClass(image);
+            image.ImageFile = imageFile;
+            image.ImagePath = imagePath;
+            image.CaptureId = CurrentCapture?.Id;
+            image.ItemId = CurrentItem?.Id;
+            image.OrderId = CurrentOrder?.Id;
+            image.OrderItemId = CurrentOrderItem?.Id;
+            DataAccess.Insert(image);
+            CurrentItemImage = image;
+            return true;
+        }
+
+        /// <summary>
+        /// Makes the item of the current order item current: the stored one, else a new one with the order item's
+        /// values (not stored).
+        /// </summary>
+        public static void LoadItemByCurrentOrderItemId()
+        {
+            var itemType = CurrentPluginConfig.ItemTableType;
+            var item = (SDataClassItem)DataAccess.Get(itemType, "orderItemId = " + CurrentOrderItem.Id);
+            if (item == null)
+            {
+                item = (SDataClassItem)SmartHelper.GetNewInstanceOfType(itemType);
+                foreach (var property in CurrentOrderItem.GetType().GetProperties().Where(x => x.CanRead && x.Name != nameof(SDataClass.Id) && item.HasProperty(x.Name)))
+                {
+                    item.Set(property.Name, property.GetValue(CurrentOrderItem));
+                }
+                item.OrderItemId = CurrentOrderItem.Id;
+                item.OrderItemWsId = CurrentOrderItem.WsId;
+            }
+            CurrentItem = item;
+        }
+
+        /// <summary>Deletes the captures of all plugins that have no items.</summary>
+        public static void CleanUpEmptyCapturesAndItems()
+        {
+            foreach (var pluginConfig in ProjectConfig.PluginConfigs.Where(x => x.CaptureTableType != null && x.ItemTableType != null))
+            {
+                DataAccess.DeleteAll(pluginConfig.CaptureTableType, $"id NOT IN (SELECT captureId FROM {pluginConfig.ItemTableType.Name} WHERE captureId IS NOT NULL)");
+            }
+        }
+
         /// <summary>Shows a hidden control, hides a shown one.</summary>
         public static void ToggleSControlVisibility(SControl sc)
         {
