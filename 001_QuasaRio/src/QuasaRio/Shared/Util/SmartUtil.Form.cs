@@ -405,6 +405,27 @@ namespace QuasaRio.Shared.Util
             }
         }
 
+        /// <summary>
+        /// The data grid columns of the page: one per control with a DataGridName, and the additional columns of its
+        /// data grid, ordered by DataGridIndex.
+        /// </summary>
+        public static List<AdditionalDatagridColumn> GetAllDataGridColumns(SControlManager scm)
+        {
+            var columns = scm.SControls.Where(x => !string.IsNullOrEmpty(x.DataGridName) && !string.IsNullOrEmpty(x.ColumnName)).Select(x => new AdditionalDatagridColumn
+            {
+                DataGridName = x.DataGridName,
+                DataGridIndex = x.DataGridIndex,
+                ColumnName = x.ColumnName,
+                DataGridSpace = x.DataGridSpace,
+                DataGridAlignment = x.DataGridAlignment,
+                DataGridFormat = x.DataGridFormat,
+                IsShownInPortrait = x.IsShownInPortrait,
+                IsShownInLandscape = x.IsShownInLandscape
+            }).ToList();
+            columns.AddRange(scm.DataGridSControl?.AdditionalDatagridColumns ?? new List<AdditionalDatagridColumn>());
+            return columns.OrderBy(x => x.DataGridIndex).ToList();
+        }
+
         /// <summary>Shows a hidden control, hides a shown one.</summary>
         public static void ToggleSControlVisibility(SControl sc)
         {

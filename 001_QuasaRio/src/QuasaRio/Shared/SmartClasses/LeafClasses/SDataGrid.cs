@@ -24,6 +24,9 @@ namespace QuasaRio.Shared.SmartClasses.LeafClasses
         /// <summary>On complex pages additional columns can be added to this datagrid, that are not concatenated and each displayed 
         /// in a new line</summary>
         public List<AdditionalDatagridColumn> AdditionalDatagridColumns = new List<AdditionalDatagridColumn>();
+        /// <summary>The columns shown: of the page's controls and the additional ones (SmartUtil.GetAllDataGridColumns)</summary>
+        [XmlIgnore]
+        public List<AdditionalDatagridColumn> AllDataGridColumns;
 
         /// <summary>If true, the underlying column set of this datagrid is minimized using "DISTINCT" in the SQL Select. 
         /// All columns with an expression (UnderlyingColumnObject-ValueExpression) are not used in this select, and therefore its

@@ -8,6 +8,7 @@ namespace QuasaRio.Shared.SmartClasses.MiddleClasses
     {
         public int LengthFrom;
         public int LengthTo;
+        public bool ShowNumericSoftKeyboard;
 
         /// <summary>
         /// Length check on the trimmed input; a zero bound means that side is not limited.

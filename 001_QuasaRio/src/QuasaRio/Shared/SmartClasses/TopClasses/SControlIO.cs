@@ -100,6 +100,48 @@ namespace QuasaRio.Shared.SmartClasses.TopClasses
         [XmlIgnore]
         public object ComboBoxSelectedItem;
 
+        public ESMode ESMode;
+        public bool PerformEsModeAfterDatePicked;
+        public bool PerformEsModeAfterTimePicked;
+        public ESoftKeyboardInputTypes SoftKeyboardInputType;
+        /// <summary>Text of the control's own button (with SControlButtonActionListId)</summary>
+        public string FunctionText;
+
+        /// <summary>Check boxes and radio buttons of one group exclude each other</summary>
+        public int CheckBoxGroup;
+        public int RadioButtonGroup;
+        /// <summary>Captions of the unchecked, checked and undefined state</summary>
+        public string CheckCaption0;
+        public string CheckCaption1;
+        public string CheckCaption2;
+        /// <summary>State of a check box or radio button (null: undefined); CurrentInput holds it as "1"/"0"</summary>
+        [XmlIgnore]
+        public bool? Check;
+        [XmlIgnore]
+        public bool? BoolValue => Check;
+
+        public void SetCheck(bool check)
+        {
+            Check = check;
+            CurrentInput = check ? "1" : "0";
+        }
+
+        public void SetCheck(string check)
+        {
+            SetCheck(check == "1" || check.Equals("true", StringComparison.OrdinalIgnoreCase));
+        }
+
+        /// <summary>A control activated by its check box is active only while that is checked</summary>
+        public bool IsSControlActivated()
+        {
+            return !IsActivatedByCheckbox || Check == true;
+        }
+
+        public bool IsCurrentlyActivated()
+        {
+            return IsSControlActivated() && IsVisible && !Deactivate;
+        }
+
         /// <summary>
         /// Runs the checks from top class to leaf class and stops at the first stage that leaves an
         /// error, so later stages can rely on earlier trimming, cutting and padding.

@@ -68,6 +68,9 @@ namespace QuasaRio.Shared.SmartClasses.UtilClasses
         public bool IsCheckableIfBool;
         /// <summary>Index, width, visibility and format can be changed in the preferences</summary>
         public bool IsEditableInPreferences;
+        /// <summary>Hidden by the user in the grid (not by the configuration)</summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public bool IsHiding;
         #endregion
 
         public override string ToString() { return DataGridName; }
