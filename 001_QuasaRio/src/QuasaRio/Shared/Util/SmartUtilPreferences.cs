@@ -1,15 +1,15 @@
 using Xamarin.Essentials;
 using QuasaRio.Shared.Data;
-using QuasaRio.Shared.Device;
 using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.Util.JSON;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using QuasaRio.Shared.Util.SmartForm;
 namespace QuasaRio.Shared.Util
 {
+    // inside the namespace, so that it is found before the namespace QuasaRio.Shared.Preferences
+    using Preferences = Xamarin.Essentials.Preferences;
+
     /// <summary>
     /// Wraps Xamarin.Essentials Preferences, with optional keys scoped per plugin, module and page.
     /// </summary>
