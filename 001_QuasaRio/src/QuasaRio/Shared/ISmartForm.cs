@@ -150,6 +150,15 @@ namespace QuasaRio.Shared {
         SControlManager Scm { get;set; }
 
         /// <summary>
+        /// The page is being left; background checks stop touching it.
+        /// </summary>
+        bool IsLeaving { get; }
+        /// <summary>
+        /// The page takes no input now (a dialog or long work is running).
+        /// </summary>
+        bool Blocked { get; }
+
+        /// <summary>
         ///  forceLoadDataSourceIfIsFilledOnce == optimization method, o force only when necessary
         ///  false, then data source we only load when empty
         /// </summary>
