@@ -3,8 +3,7 @@ using System.Timers;
 using System.Diagnostics;
 using System.Threading;
 using System.Threading.Tasks;
-using QuasaRio.Shared.Util.JSON;
-using ISmartForm = QuasaRio.Shared.Util.SmartForm.ISmartForm;
+using ISmartForm = QuasaRio.Shared.ISmartForm;
 using Timer = System.Timers.Timer;
 
 namespace QuasaRio.Shared.Util

@@ -9,14 +9,11 @@ using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Xml;
-using QuasaRio.Shared.Controls.ProgressBar;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.Helper;
 using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
-using QuasaRio.Shared.SmartScannerLibraries.FtpLibrary;
-using QuasaRio.Shared.Webservice.WaitForConnection;
+using static QuasaRio.Shared.Webservice.WaitForConnection;
 using FluentFTP;
 using ICSharpCode.SharpZipLib.GZip;
 
@@ -35,7 +32,7 @@ namespace QuasaRio.Shared.Util
 
         #region Export
         
-        public static async Task<bool> FtpSendLocal(FtpExportData action, SmartPluginConfig pluginConfig, int? moduleId, string where, bool checkIfCustomerNoIsEmpty, string customFileName = null, ProgressBarBindingAdapter adapter = null)
+        public static async Task<bool> FtpSendLocal(FtpExportData action, SmartPluginConfig pluginConfig, int? moduleId, string where = null, bool checkIfCustomerNoIsEmpty = true, string customFileName = null, ProgressBarBindingAdapter adapter = null)
         {
             // Default filter exports only processed rows, optionally limited to one module. A
             // caller-supplied where is used verbatim. moduleId is concatenated into SQL as an
