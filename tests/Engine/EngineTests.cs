@@ -103,18 +103,20 @@ namespace Tests.Engine
             Directory.Delete(dir, true);
         }
 
-        private SmartProjectConfig ReadConfig()
+        private SmartProjectConfig ReadConfig(List<DeserializationError> errors = null)
         {
             var path = Path.Combine(dir, "ProjectConfig.xml");
             File.WriteAllText(path, Config);
-            return SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
+            return SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions", deserializationErrors: errors);
         }
 
         [Fact]
         public void ProjectConfigIsReadIntoTheObjectGraphWithItsReferences()
         {
-            var config = ReadConfig();
+            var errors = new List<DeserializationError>();
+            var config = ReadConfig(errors);
 
+            Assert.Equal("NoSuchAction", errors.Single().ElementName);
             var plugin = config.PluginConfigs.Single();
             var scm = plugin.Scms.Single();
             Assert.Equal("Picking", config.AppTitle1);

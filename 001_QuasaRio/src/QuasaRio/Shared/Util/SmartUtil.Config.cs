@@ -103,6 +103,7 @@ namespace QuasaRio.Shared.Util
             if (type == null && !typeDictionary.TryGetValue(typeName, out type))
             {
                 LogUtil.WriteWarningToLog("Unknown element in project configuration: " + elementName);
+                deserializationErrors?.Add(new DeserializationError { ElementName = elementName, Exception = new ZalraRixException("Unbekanntes Element " + elementName) });
                 reader.Skip();
                 return null;
             }
