@@ -250,6 +250,36 @@ namespace QuasaRio.Shared.Util
             return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
         }
 
+        /// <summary>Replaces the master data database by the downloaded one (deleted afterwards) and opens it.</summary>
+        public static void MoveMasterdataFromTempAndReinit(string databaseFilePath, string importDir)
+        {
+            ReplaceDatabase(EDatabase.Masterdata, databaseFilePath, DataAccess.MasterdataDbFilePath, true);
+            DataAccess.CreateTable(DataAccess.CsProductType);
+        }
+
+        /// <summary>Replaces the project language database by the downloaded one; reopens it when reinit.</summary>
+        public static void MoveLanguageFromTempAndReinit(string databaseFilePath, string targetFilePath, bool reinit)
+        {
+            ReplaceDatabase(EDatabase.LanguageProject, databaseFilePath, targetFilePath, reinit);
+        }
+
+        /// <summary>Replaces the data capture database by the downloaded one; reopens it when reinit.</summary>
+        public static void MoveDatacaptureFromTempAndReinit(string databaseFilePath, string targetFilePath, bool reinit)
+        {
+            ReplaceDatabase(EDatabase.DataCapture, databaseFilePath, targetFilePath, reinit);
+        }
+
+        private static void ReplaceDatabase(EDatabase database, string databaseFilePath, string targetFilePath, bool reopen)
+        {
+            DataAccess.Close(database);
+            File.Copy(databaseFilePath, targetFilePath, true);
+            File.Delete(databaseFilePath);
+            if (reopen)
+            {
+                DataAccess.Open(database);
+            }
+        }
+
         /// <summary>
         /// Opens the databases and creates the language tables, the tables of the configured plugins, the additional
         /// indices of the table settings and the views.

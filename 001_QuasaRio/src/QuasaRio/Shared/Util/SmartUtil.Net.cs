@@ -6,6 +6,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Threading.Tasks;
 
 namespace QuasaRio.Shared.Util
 {
@@ -115,6 +116,33 @@ namespace QuasaRio.Shared.Util
             CurrentItem = null;
             CurrentProduct = null;
             CurrentUser = null;
+        }
+
+        /// <summary>
+        /// The newest release version of versions.txt in the project's update path when it is above the app's version,
+        /// else "".
+        /// </summary>
+        public static Task<string> IsUpdateAvailable()
+        {
+            return Task.Run(() =>
+            {
+                var appVersion = SmartUtilLicense.LicenseDevice?.AppVersion ?? "0.0.0";
+                var versionsFilePath = RootUpdateDir + "/versions.txt";
+                if (string.IsNullOrEmpty(ProjectConfig?.UpdatePath) || DownloadFile(ProjectConfig.UpdatePath + "/versions.txt", versionsFilePath) == null)
+                {
+                    return "";
+                }
+                string newerVersion = null;
+                foreach (var line in File.ReadAllLines(versionsFilePath))
+                {
+                    var toCheck = CheckVersionsLineMatch(line, "0.0.0", "Release");
+                    if (IsVersionNewer(newerVersion, toCheck))
+                    {
+                        newerVersion = toCheck;
+                    }
+                }
+                return IsVersionNewer(appVersion, newerVersion) ? newerVersion : "";
+            });
         }
 
         /// <summary>Export files kept per plugin; -1 keeps all.</summary>

@@ -32,7 +32,7 @@ namespace QuasaRio.Shared.Util
 
         #region Export
         
-        public static async Task<bool> FtpSendLocal(FtpExportData action, SmartPluginConfig pluginConfig, int? moduleId, string where = null, bool checkIfCustomerNoIsEmpty = true, string customFileName = null, ProgressBarBindingAdapter adapter = null)
+        public static async Task<bool> FtpSendLocal(FtpExportData action, SmartPluginConfig pluginConfig, int? moduleId, string where = null, bool checkIfCustomerNoIsEmpty = true, string fileNameOverride = null, ProgressBarBindingAdapter adapter = null)
         {
             // Default filter exports only processed rows, optionally limited to one module. A
             // caller-supplied where is used verbatim. moduleId is concatenated into SQL as an
@@ -61,7 +61,7 @@ namespace QuasaRio.Shared.Util
             
             // The export file is written before connecting, so a connection failure leaves the
             // file in the export folder. Only the delete-after-export path below cleans it up.
-            var zipFileName = FtpExportModulDataToFile(pluginConfig, moduleId, checkIfCustomerNoIsEmpty, customFileName, adapter);
+            var zipFileName = FtpExportModulDataToFile(pluginConfig, moduleId, checkIfCustomerNoIsEmpty, fileNameOverride, adapter);
 
             string host;
             string port;
@@ -181,7 +181,7 @@ namespace QuasaRio.Shared.Util
             return true;
         }
 
-        public static string FtpExportModulDataToFile(SmartPluginConfig pluginConfig, int? moduleId, bool checkIfCustomerNoIsEmpty, string customFileName = null, ProgressBarBindingAdapter adapter = null)
+        public static string FtpExportModulDataToFile(SmartPluginConfig pluginConfig, int? moduleId, bool checkIfCustomerNoIsEmpty, string fileNameOverride = null, ProgressBarBindingAdapter adapter = null)
         {
             string customerNumber = null;
 
