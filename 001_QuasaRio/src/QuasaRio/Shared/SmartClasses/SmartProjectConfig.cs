@@ -71,6 +71,7 @@ namespace QuasaRio.Shared.SmartClasses
 
         public EExportType ExportType;
         public ETextQualifier ImportCsvTextQualifier;
+        public EEncoding ImportEncoding;
         public int AllowedHoursTillDataImport;
         public bool UseCentralDataDeleteMenu;
         public bool DeleteDataAfterBackgroundWsSending;

@@ -1,3 +1,4 @@
+using QuasaRio.Shared.Enums;
 using System;
 using System.Globalization;
 using System.Linq;
@@ -58,6 +59,23 @@ namespace QuasaRio.Shared.Util
         public static Type GetType(string typeName)
         {
             return Type.GetType(typeName) ?? AppDomain.CurrentDomain.GetAssemblies().Select(x => x.GetType(typeName)).FirstOrDefault(x => x != null);
+        }
+
+        public static Encoding ConvertEEncodingToEncoding(EEncoding encoding)
+        {
+            switch (encoding)
+            {
+                case EEncoding.ISO_8859_1:
+                    return Encoding.GetEncoding("ISO-8859-1");
+                case EEncoding.Windows_1252:
+                    return Encoding.GetEncoding(1252);
+                case EEncoding.ASCII:
+                    return Encoding.ASCII;
+                case EEncoding.Unicode:
+                    return Encoding.Unicode;
+                default:
+                    return Encoding.UTF8;
+            }
         }
 
         public static T Cast<T>(object value)

@@ -7,7 +7,7 @@ using System;
 namespace QuasaRio.Shared.Util
 {
     /// <summary>
-    /// The login and activation pages, built in code. They run the actions LoginUser and ActivateApp.
+    /// The login page, built in code. It runs the action LoginUser.
     /// </summary>
     public static partial class SmartUtil
     {
@@ -29,17 +29,6 @@ namespace QuasaRio.Shared.Util
                 scm.AddSControl(new CustomAlphanumeric { Id = 5, TabIndex = 5, Name = "lang:labelClient", ControlType = ControlType.ComboBox, SelectionValuesMasterTable = EDataTable.CsClient });
             }
             scm.AddSControl(GenerateButton(4, "lang:buttonLogin", loginList, SButtonImage.IMAGE_ICON_NONE));
-            return scm;
-        }
-
-        /// <summary>Activation: activation code 1 and button 2 that runs list 1: ActivateApp.</summary>
-        public static SControlManager GenerateActivationPage()
-        {
-            var activationList = new SActionList { Id = 1, Name = "Activation" };
-            activationList.Actions.Add(new ActivateApp { ActivationCodeSControlId = 1 });
-            var scm = GeneratePage("lang:titleActivation", activationList);
-            scm.AddSControl(new CustomAlphanumeric { Id = 1, TabIndex = 1, Name = "lang:labelActivationCode" });
-            scm.AddSControl(GenerateButton(2, "lang:buttonActivate", activationList, SButtonImage.IMAGE_ICON_NONE));
             return scm;
         }
     }
