@@ -181,7 +181,7 @@ namespace QuasaRio.Shared.Util
             return true;
         }
 
-        public static string FtpExportModulDataToFile(SmartPluginConfig pluginConfig, int? moduleId, bool checkIfCustomerNoIsEmpty, string fileNameOverride = null, ProgressBarBindingAdapter adapter = null)
+        public static string FtpExportModulDataToFile(SmartPluginConfig pluginConfig, int? moduleId, bool checkIfCustomerNoIsEmpty, string customFileName = null, ProgressBarBindingAdapter adapter = null)
         {
             string customerNumber = null;
 
