@@ -103,6 +103,7 @@ namespace QuasaRio.Shared.Util
             if (type == null && !typeDictionary.TryGetValue(typeName, out type))
             {
                 LogUtil.WriteWarningToLog("Unknown element in project configuration: " + elementName);
+                deserializationErrors?.Add(new DeserializationError { ElementName = elementName, Exception = new ZalraRixException("Unbekanntes Element " + elementName) });
                 reader.Skip();
                 return null;
             }
@@ -249,14 +250,48 @@ namespace QuasaRio.Shared.Util
             return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
         }
 
+        /// <summary>Replaces the master data database by the downloaded one (deleted afterwards) and opens it.</summary>
+        public static void MoveMasterdataFromTempAndReinit(string databaseFilePath, string importDir)
+        {
+            ReplaceDatabase(EDatabase.Masterdata, databaseFilePath, DataAccess.MasterdataDbFilePath, true);
+            DataAccess.CreateTable(DataAccess.CsProductType);
+        }
+
+        /// <summary>Replaces the project language database by the downloaded one; reopens it when reinit.</summary>
+        public static void MoveLanguageFromTempAndReinit(string databaseFilePath, string targetFilePath, bool reinit)
+        {
+            ReplaceDatabase(EDatabase.LanguageProject, databaseFilePath, targetFilePath, reinit);
+        }
+
+        /// <summary>Replaces the data capture database by the downloaded one; reopens it when reinit.</summary>
+        public static void MoveDatacaptureFromTempAndReinit(string databaseFilePath, string targetFilePath, bool reinit)
+        {
+            ReplaceDatabase(EDatabase.DataCapture, databaseFilePath, targetFilePath, reinit);
+        }
+
+        private static void ReplaceDatabase(EDatabase database, string databaseFilePath, string targetFilePath, bool reopen)
+        {
+            DataAccess.Close(database);
+            File.Copy(databaseFilePath, targetFilePath, true);
+            File.Delete(databaseFilePath);
+            if (reopen)
+            {
+                DataAccess.Open(database);
+            }
+        }
+
         /// <summary>
-        /// Opens the databases and creates the tables of the configured plugins, the additional indices of the
-        /// table settings and the views.
+        /// Opens the databases and creates the language tables, the tables of the configured plugins, the additional
+        /// indices of the table settings and the views.
         /// </summary>
         public static void InitDatabaseTables(bool verboseMode = false, bool verifyDatabase = false)
         {
             DataAccess.Open(EDatabase.DataCapture);
             DataAccess.Open(EDatabase.Masterdata);
+            DataAccess.Open(EDatabase.LanguageCore);
+            DataAccess.Open(EDatabase.LanguageProject);
+            DataAccess.CreateLanguageTable(true);
+            DataAccess.CreateLanguageTable(false);
             var tables = new List<Type> { DataAccess.CsProductType, typeof(CsUser), typeof(CsUserRole) };
             foreach (var pluginConfig in ProjectConfig.PluginConfigs)
             {

@@ -356,6 +356,76 @@ namespace QuasaRio.Shared.Util
             { EOperator.None, "=" }, { EOperator.Equals, "=" }, { EOperator.Unequals, "<>" }, { EOperator.Like, "LIKE" }
         };
 
+        /// <summary>
+        /// Inserts an image row of the current plugin for the picture file, linked to the current capture, item, order
+        /// and order item; true when written.
+        /// </summary>
+        public static bool InsertPicture(string imageFile, string imagePath)
+        {
+            var image = (SDataClassImage)SmartHelper.GetNewInstanceOfType(CurrentPluginConfig.ItemImageTableType);
+            UpdateDefaultValuesForSDataClass(image);
+            image.ImageFile = imageFile;
+            image.ImagePath = imagePath;
+            image.CaptureId = CurrentCapture?.Id;
+            image.ItemId = CurrentItem?.Id;
+            image.OrderId = CurrentOrder?.Id;
+            image.OrderItemId = CurrentOrderItem?.Id;
+            DataAccess.Insert(image);
+            CurrentItemImage = image;
+            return true;
+        }
+
+        /// <summary>
+        /// Makes the item of the current order item current: the stored one, else a new one with the order item's
+        /// values (not stored).
+        /// </summary>
+        public static void LoadItemByCurrentOrderItemId()
+        {
+            var itemType = CurrentPluginConfig.ItemTableType;
+            var item = (SDataClassItem)DataAccess.Get(itemType, "orderItemId = " + CurrentOrderItem.Id);
+            if (item == null)
+            {
+                item = (SDataClassItem)SmartHelper.GetNewInstanceOfType(itemType);
+                foreach (var property in CurrentOrderItem.GetType().GetProperties().Where(x => x.CanRead && x.Name != nameof(SDataClass.Id) && item.HasProperty(x.Name)))
+                {
+                    item.Set(property.Name, property.GetValue(CurrentOrderItem));
+                }
+                item.OrderItemId = CurrentOrderItem.Id;
+                item.OrderItemWsId = CurrentOrderItem.WsId;
+            }
+            CurrentItem = item;
+        }
+
+        /// <summary>Deletes the captures of all plugins that have no items.</summary>
+        public static void CleanUpEmptyCapturesAndItems()
+        {
+            foreach (var pluginConfig in ProjectConfig.PluginConfigs.Where(x => x.CaptureTableType != null && x.ItemTableType != null))
+            {
+                DataAccess.DeleteAll(pluginConfig.CaptureTableType, $"id NOT IN (SELECT captureId FROM {pluginConfig.ItemTableType.Name} WHERE captureId IS NOT NULL)");
+            }
+        }
+
+        /// <summary>
+        /// The data grid columns of the page: one per control with a DataGridName, and the additional columns of its
+        /// data grid, ordered by DataGridIndex.
+        /// </summary>
+        public static List<AdditionalDatagridColumn> GetAllDataGridColumns(SControlManager scm)
+        {
+            var columns = scm.SControls.Where(x => !string.IsNullOrEmpty(x.DataGridName) && !string.IsNullOrEmpty(x.ColumnName)).Select(x => new AdditionalDatagridColumn
+            {
+                DataGridName = x.DataGridName,
+                DataGridIndex = x.DataGridIndex,
+                ColumnName = x.ColumnName,
+                DataGridSpace = x.DataGridSpace,
+                DataGridAlignment = x.DataGridAlignment,
+                DataGridFormat = x.DataGridFormat,
+                IsShownInPortrait = x.IsShownInPortrait,
+                IsShownInLandscape = x.IsShownInLandscape
+            }).ToList();
+            columns.AddRange(scm.DataGridSControl?.AdditionalDatagridColumns ?? new List<AdditionalDatagridColumn>());
+            return columns.OrderBy(x => x.DataGridIndex).ToList();
+        }
+
         /// <summary>Shows a hidden control, hides a shown one.</summary>
         public static void ToggleSControlVisibility(SControl sc)
         {
