@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using QuasaRio.Shared;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.SmartClasses;
+using QuasaRio.Shared.Util;
+using Tests.Ws;
+using Xunit;
+
+namespace Tests.WsActions
+{
+    /// <summary>Web-service actions read from a project configuration and run in their action lists against the stand-in server.</summary>
+    [Collection("DataAccess")]
+    public class WsActionTests : IDisposable
+    {
+        private const string Config = @"<?xml version=""1.0"" encoding=""utf-8""?>
+<SmartProjectConfig>
+  <CheckLoginCredentials>true</CheckLoginCredentials>
+  <UseWebserviceLogin>true</UseWebserviceLogin>
+  <PluginConfigs>
+    <SmartPluginConfig>
+      <Id>8150</Id>
+      <OrderTable>CsPicklistOrder</OrderTable>
+      <OrderItemTable>CsPicklistOrderItem</OrderItemTable>
+      <Scms>
+        <SControlManager>
+          <PageId>1</PageId>
+          <SControls>
+            <CustomAlphanumeric><Id>1</Id></CustomAlphanumeric>
+            <CustomAlphanumeric><Id>2</Id></CustomAlphanumeric>
+          </SControls>
+          <PageActionLists>
+            <SActionList>
+              <Id>1</Id>
+              <Actions><LoginUser><UsernameSControlId>1</UsernameSControlId><PasswordSControlId>2</PasswordSControlId></LoginUser></Actions>
+            </SActionList>
+            <SActionList>
+              <Id>2</Id>
+              <Actions><WsUpdateLocalPicklistOrderById><OrderId>{SControl.1}</OrderId></WsUpdateLocalPicklistOrderById></Actions>
+            </SActionList>
+          </PageActionLists>
+        </SControlManager>
+      </Scms>
+    </SmartPluginConfig>
+  </PluginConfigs>
+</SmartProjectConfig>";
+
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "wsactions-" + Guid.NewGuid().ToString("N"));
+        private readonly Server.SoapServer server = WsTests.StartServer();
+        private readonly SControlManager page;
+
+        public WsActionTests()
+        {
+            Directory.CreateDirectory(dir);
+            DataAccess.DataCaptureDbFilePath = Path.Combine(dir, "datacapture.db");
+            DataAccess.Open(EDatabase.DataCapture);
+            foreach (Type table in new[] { typeof(CsUser), typeof(CsUserRole), typeof(CsUserRight), typeof(CsUserRoleItems),
+                typeof(CsPicklistOrder), typeof(CsPicklistOrderItem), typeof(CsPicklistItem) })
+                DataAccess.CreateTable(table);
+            var path = Path.Combine(dir, "ProjectConfig.xml");
+            File.WriteAllText(path, Config);
+            SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
+            SmartUtil.CurrentPluginConfig = SmartUtil.ProjectConfig.PluginConfigs[0];
+            SmartUtil.CurrentScm = page = SmartUtil.CurrentPluginConfig.Scms[0];
+            var uri = new Uri(server.BaseUrl);
+            var prefs = new SoapJobTests.Prefs(new Dictionary<string, object> { { "wsIpAddress", "http://" + uri.Host }, { "wsPort", uri.Port.ToString() } });
+            SmartUtil.CurrentSmartForm = (ISmartForm)prefs.GetTransparentProxy();
+            SmartUtilWs.SetWebserviceSettings();
+        }
+
+        public void Dispose()
+        {
+            server.Dispose();
+            SmartUtil.CurrentSmartForm = null;
+            SmartUtil.ProjectConfig = null;
+            SmartUtil.CurrentPluginConfig = null;
+            SmartUtil.CurrentScm = null;
+            SmartUtil.CurrentUser = null;
+            SmartUtilWsSOAP.CurrentLoginUser = null;
+            SmartUtilWsSOAP.ResetAllWebservices();
+            SmartUtilWs.NewLoginRequired = true;
+            DataAccess.Close(EDatabase.DataCapture);
+            Directory.Delete(dir, true);
+        }
+
+        private bool Run(int listId, string input1, string input2 = "")
+        {
+            page.SControls[0].CurrentInput = input1;
+            page.SControls[1].CurrentInput = input2;
+            return page.PageActionLists.Single(x => x.Id == listId).Perform(false, true).Result;
+        }
+
+        [Fact]
+        public void LoginUserLogsInAtTheServerAndMakesTheStoredUserCurrent()
+        {
+            Assert.True(Run(1, "7", "secret"));
+
+            Assert.Equal(("Anna", "de-DE"), (SmartUtil.CurrentUser.Name, SmartUtil.CurrentUser.LanguageCode));
+            Assert.Equal(SmartUtil.CurrentUser.Id, DataAccess.Get<CsUser>("WsId = '7'").Id);
+        }
+
+        [Fact]
+        public void LoginUserWithAWrongPasswordIsRefused()
+        {
+            var e = Assert.Throws<AggregateException>(() => Run(1, "7", "wrong"));
+
+            Assert.Equal("errorUserOrPasswordIncorrect", Assert.IsType<ZalraRixException>(e.InnerException).Message);
+            Assert.Null(SmartUtil.CurrentUser);
+        }
+
+        [Fact]
+        public void UpdatePicklistOrdersByIdFillsTheLocalTablesFromTheServer()
+        {
+            SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
+
+            Assert.True(Run(2, "31;32"));
+
+            Assert.Equal(new[] { "P-1", "P-2" }, DataAccess.GetAll<CsPicklistOrder>(null, "OrderNo").Select(x => x.OrderNo));
+            Assert.Equal(new[] { "A-100", "A-200" }, DataAccess.GetAll<CsPicklistOrderItem>(null, "WsId").Select(x => x.ArticleNumber));
+        }
+    }
+}
