@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Net;
+using System.Threading.Tasks;
+using QuasaRio.Shared;
+using QuasaRio.Shared.Core.License;
+using QuasaRio.Shared.SmartClasses.ActionClasses;
+using QuasaRio.Shared.Util;
+using Tests.Ws;
+using Xunit;
+
+namespace Tests.WsActions
+{
+    /// <summary>
+    /// Activation of the app: the archive comes from a download host on 127.0.0.1 (WebRequest's prefix table sends the
+    /// code's https://download.example/ there), licensing stays in force and the stand-in licence server refuses.
+    /// </summary>
+    [Collection("DataAccess")]
+    public class ActivateAppTests : IDisposable
+    {
+        private static readonly string Root = Path.Combine(Path.GetTempPath(), "download-" + Guid.NewGuid().ToString("N"));
+        private static readonly int Port = StartDownloadHost();
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "activate-" + Guid.NewGuid().ToString("N"));
+        private readonly List<string> servers = DeviceLicenseActivator.Default.Servers;
+        private readonly Server.SoapServer server = WsTests.StartServer();
+
+        /// <summary>Serves the files of Root; requests for https://download.example/ reach it.</summary>
+        private static int StartDownloadHost()
+        {
+            Directory.CreateDirectory(Root);
+            Server.SoapServer probe = WsTests.StartServer();
+            int port = new Uri(probe.BaseUrl).Port;
+            probe.Dispose();
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            Task.Run(() =>
+            {
+                while (listener.IsListening)
+                {
+                    HttpListenerContext context = listener.GetContext();
+                    string file = Path.Combine(Root, context.Request.Url.AbsolutePath.TrimStart('/'));
+                    context.Response.StatusCode = File.Exists(file) ? 200 : 404;
+                    if (File.Exists(file))
+                    {
+                        byte[] body = File.ReadAllBytes(file);
+                        context.Response.OutputStream.Write(body, 0, body.Length);
+                    }
+                    context.Response.Close();
+                }
+            });
+            WebRequest.RegisterPrefix("https://download.example/", new ToDownloadHost());
+            return port;
+        }
+
+        private class ToDownloadHost : IWebRequestCreate
+        {
+            public WebRequest Create(Uri uri) => WebRequest.CreateHttp("http://127.0.0.1:" + Port + uri.PathAndQuery);
+        }
+
+        public ActivateAppTests()
+        {
+            Directory.CreateDirectory(dir);
+            SmartUtil.CreateCoreDirectories(dir, dir, "test");
+            SmartUtil.CoreLicensePath = Path.Combine(dir, "license.xml");
+            SmartUtil.ProjectConfig = new QuasaRio.Shared.SmartClasses.SmartProjectConfig();
+            SmartUtil.CurrentSmartForm = (ISmartForm)new SoapJobTests.Prefs(new Dictionary<string, object>()).GetTransparentProxy();
+            SmartUtilLicense.SetLicenseServers(new List<string> { server.BaseUrl + "activation" });
+            LicenseRegistry.Reset();
+            LicenseManager.Reset();
+        }
+
+        public void Dispose()
+        {
+            server.Dispose();
+            SmartUtil.CurrentSmartForm = null;
+            SmartUtil.ProjectConfig = null;
+            SmartUtilLicense.SetLicenseServers(servers);
+            LicenseRegistry.Reset();
+            LicenseManager.Reset();
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void ActivationWithTheDownloadedConfigurationIsRefusedByTheLicenceCheck()
+        {
+            string content = Path.Combine(dir, "content");
+            Directory.CreateDirectory(content);
+            File.WriteAllText(Path.Combine(content, "PoolNo.txt"), "4711");
+            File.WriteAllText(Path.Combine(content, "ProjectConfig.json"),
+                @"{ ""PluginConfigs"": { ""SmartPluginConfig"": [ { ""Id"": 8150, ""ModuleName"": ""de.seldanix.inventory"" } ] } }");
+            Directory.CreateDirectory(Path.Combine(Root, "baseapp/activation/CODE"));
+            ZipFile.CreateFromDirectory(content, Path.Combine(Root, "baseapp/activation/CODE/1.2.0.zip"));
+
+            var e = Assert.Throws<AggregateException>(() =>
+                new ActivateApp().ActivateOrUpdate(true, "https://download.example/baseapp/activation/CODE/1.2.0.zip", "CODE").Wait());
+
+            Assert.Equal("errorLicensingFailed", Assert.IsType<ZalraRixException>(e.InnerException).Message);
+            Assert.Equal("de.seldanix.inventory", SmartUtil.ProjectConfig.PluginConfigs[0].ModuleName);
+            Assert.False(SmartUtilLicense.IsLicensed("de.seldanix.inventory"));
+            Assert.False(File.Exists(SmartUtil.CoreLicensePath));
+            Assert.True(AndroidCommon.SmartStartAppActivity.ShowActivationPage);
+        }
+    }
+}
