@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading.Tasks;
+using System.Xml.Linq;
 using QuasaRio.Shared;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
@@ -41,6 +45,15 @@ namespace Tests.WsActions
               <Id>2</Id>
               <Actions><WsUpdateLocalPicklistOrderById><OrderId>{SControl.1}</OrderId></WsUpdateLocalPicklistOrderById></Actions>
             </SActionList>
+            <SActionList>
+              <Id>3</Id>
+              <Actions>
+                <WsPrintPicklistItems>
+                  <ItemWhere>OrderItemId = {SControl.1}</ItemWhere><UseCheckedColumnInDataGrid>true</UseCheckedColumnInDataGrid>
+                  <PrinterWhere>Name = '{SControl.2}'</PrinterWhere><PrintType>2</PrintType><PrintCount>3</PrintCount>
+                </WsPrintPicklistItems>
+              </Actions>
+            </SActionList>
           </PageActionLists>
         </SControlManager>
       </Scms>
@@ -58,7 +71,7 @@ namespace Tests.WsActions
             DataAccess.DataCaptureDbFilePath = Path.Combine(dir, "datacapture.db");
             DataAccess.Open(EDatabase.DataCapture);
             foreach (Type table in new[] { typeof(CsUser), typeof(CsUserRole), typeof(CsUserRight), typeof(CsUserRoleItems),
-                typeof(CsPicklistOrder), typeof(CsPicklistOrderItem), typeof(CsPicklistItem) })
+                typeof(CsPicklistOrder), typeof(CsPicklistOrderItem), typeof(CsPicklistItem), typeof(CsPrinter) })
                 DataAccess.CreateTable(table);
             var path = Path.Combine(dir, "ProjectConfig.xml");
             File.WriteAllText(path, Config);
@@ -120,6 +133,43 @@ namespace Tests.WsActions
 
             Assert.Equal(new[] { "P-1", "P-2" }, DataAccess.GetAll<CsPicklistOrder>(null, "OrderNo").Select(x => x.OrderNo));
             Assert.Equal(new[] { "A-100", "A-200" }, DataAccess.GetAll<CsPicklistOrderItem>(null, "WsId").Select(x => x.ArticleNumber));
+        }
+
+        [Fact]
+        public void PrintPicklistItemsSendsTheCheckedItemsOfTheOrderItemWithThePrinterToThePickingService()
+        {
+            DataAccess.Insert(new CsPrinter { WsId = "P1", Name = "Office" });
+            DataAccess.Insert(new CsPicklistItem { OrderItemId = 5, ArticleNumber = "A-100", IsChecked = true });
+            DataAccess.Insert(new CsPicklistItem { OrderItemId = 5, ArticleNumber = "A-200" });
+            DataAccess.Insert(new CsPicklistItem { OrderItemId = 6, ArticleNumber = "A-300", IsChecked = true });
+            var requests = new List<XDocument>();
+            using (var recorder = new HttpListener())
+            {
+                var uri = new Uri(server.BaseUrl);
+                server.Dispose();
+                recorder.Prefixes.Add(server.BaseUrl);
+                recorder.Start();
+                Task.Run(() =>
+                {
+                    HttpListenerContext context = recorder.GetContext();
+                    XDocument request = XDocument.Load(context.Request.InputStream);
+                    requests.Add(request);
+                    byte[] answer = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s='http://schemas.xmlsoap.org/soap/envelope/'><s:Body><printPicklistItemsResponse xmlns='http://solutions.seldanix.de/'/></s:Body></s:Envelope>");
+                    context.Response.ContentType = "text/xml; charset=utf-8";
+                    context.Response.OutputStream.Write(answer, 0, answer.Length);
+                    context.Response.Close();
+                });
+                SmartUtilWsSOAP.CurrentLoginUser = new QuasaRio.Shared.wsStandardInfo.user { id = "7", password = "secret" };
+                SmartUtilWs.NewWsConnectionTestRequired = SmartUtilWs.NewLoginRequired = false;
+
+                Assert.True(Run(3, "5", "Office"));
+            }
+
+            XNamespace ns = "http://solutions.seldanix.de/";
+            XElement call = Assert.Single(requests).Descendants(ns + "printPicklistItems").Single();
+            Assert.Equal(new[] { "A-100" }, call.Elements("picklistitems").Select(x => (string)x.Element(ns + "articleNumber")));
+            Assert.Equal(("2", "3", "P1", "7"), ((string)call.Element("printtype"), (string)call.Element("printcount"),
+                (string)call.Element("printer").Element(ns + "id"), (string)call.Element("user").Element(ns + "id")));
         }
     }
 }
