@@ -18,6 +18,8 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate
         public bool PreserveLocalItems;
         /// <summary>Entities per request</summary>
         public int PartLength = 100;
+        /// <summary>The progress bar is shown from this many entities on</summary>
+        public int ProgressBarMinimumCount;
 
         public virtual string GetErrorEmptyResultMessage()
         {
