@@ -311,6 +311,41 @@ namespace Tests.Engine
         }
 
         [Fact]
+        public void ValidationCutsThePrefixAndSplitsTheBarcodeIntoTheTargetControls()
+        {
+            SmartUtil.ProjectConfig = ReadConfig();
+            SmartUtil.CreateCoreDirectories(dir, dir, "test");
+            SmartUtil.InitDatabaseTables();
+            databasesOpen = true;
+            var scm = new SControlManager();
+            var barcode = new Barcode { Id = 1, PanelIndex = 1, CheckPrefix = true, CutPrefix = true, PrefixList = new List<string> { "P:" } };
+            barcode.BarcodeSplitters.Add(new QuasaRio.Shared.SmartClasses.UtilClasses.BarcodeSplitter
+            {
+                RegularExpression = @"^(?<Article>\d{4})(?<Qty>\d{2})$",
+                BarcodeParts = new List<QuasaRio.Shared.SmartClasses.UtilClasses.BarcodePart>
+                {
+                    new QuasaRio.Shared.SmartClasses.UtilClasses.BarcodePart { Name = "Article", TargetPanelIndex = 2 },
+                    new QuasaRio.Shared.SmartClasses.UtilClasses.BarcodePart { Name = "Qty", TargetPanelIndex = 3 }
+                }
+            });
+            scm.AddSControl(barcode);
+            scm.AddSControl(new CustomAlphanumeric { Id = 2, PanelIndex = 2, IsOptional = true });
+            scm.AddSControl(new CustomNumeric { Id = 3, PanelIndex = 3, IsOptional = true });
+
+            barcode.Validate();
+            Assert.Equal("errorMandatoryInput", scm.ValidationResult.ErrorString);
+
+            barcode.CurrentInput = "X:471105";
+            barcode.Validate();
+            Assert.False(scm.ValidationResult.IsValid());
+
+            barcode.CurrentInput = "P:471105";
+            barcode.Validate();
+            Assert.True(scm.ValidationResult.IsValid());
+            Assert.Equal(new[] { "471105", "4711", "05" }, scm.SControls.Select(x => x.CurrentInput));
+        }
+
+        [Fact]
         public void ScannedTextsWithAimIdentifiersGiveTheirBarcodeType()
         {
             var ean = SmartUtil.ParseDecodeEventArgs("]E04006381333931");

@@ -318,13 +318,13 @@ namespace QuasaRio.Shared.SmartClasses.TopClasses
                             switch (barcodePart.InfillingMode)
                             {
                                 case EInfillingMode.Overwrite:
-                                    CurrentInput = infillingPattern;
+                                    tsControl.CurrentInput = infillingPattern;
                                     break;
                                 case EInfillingMode.AppendLeft:
-                                    CurrentInput = infillingPattern + CurrentInput;
+                                    tsControl.CurrentInput = infillingPattern + tsControl.CurrentInput;
                                     break;
                                 case EInfillingMode.AppendRight:
-                                    CurrentInput = CurrentInput + infillingPattern;
+                                    tsControl.CurrentInput = tsControl.CurrentInput + infillingPattern;
                                     break;
                             }
                         }
