@@ -426,6 +426,30 @@ namespace QuasaRio.Shared.Util
             return columns.OrderBy(x => x.DataGridIndex).ToList();
         }
 
+        /// <summary>
+        /// Looks the input of the current page's barcode control up in the product master data (SearchCsProduct);
+        /// with showErrorIfNotFound an unknown article is reported.
+        /// </summary>
+        public static async Task<bool> CheckBarcodeSControl(bool showErrorIfNotFound)
+        {
+            var found = await SearchCsProduct(CurrentScm.BarcodeSControl);
+            if (!found && showErrorIfNotFound)
+            {
+                await CurrentSmartForm.ShowError(Translate("lang:errorArticleNotFound"));
+            }
+            return found;
+        }
+
+        /// <summary>A new order item (not stored) of the current plugin for the order, with the default values.</summary>
+        public static SDataClassOrderItem GenerateNewOrderItemByOrder(SDataClassOrder order)
+        {
+            var orderItem = (SDataClassOrderItem)SmartHelper.GetNewInstanceOfType(CurrentPluginConfig.OrderItemTableType);
+            UpdateDefaultValuesForSDataClass(orderItem);
+            orderItem.OrderId = order.Id;
+            orderItem.OrderWsId = order.WsId;
+            return orderItem;
+        }
+
         /// <summary>Shows a hidden control, hides a shown one.</summary>
         public static void ToggleSControlVisibility(SControl sc)
         {

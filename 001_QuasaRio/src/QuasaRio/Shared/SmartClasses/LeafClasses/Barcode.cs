@@ -16,6 +16,8 @@ namespace QuasaRio.Shared.SmartClasses.LeafClasses
         public EBarcodeCatsEnterable BarcodeCatsEnterable = EBarcodeCatsEnterable.GtinAndArticleNo;
         public bool SearchGtinAndArticleNo;
         public bool SearchGtinInProductVariants;
+        /// <summary>The column searched with BarcodeCatsEnterable.Custom</summary>
+        public string CustomBarcodeCat;
         public string LastConfirmedExtraPositionBarcode;
         public bool ToggleSerialNoBatch;
         public bool ClearArticleTextWhenBarcodeWasCleared;
