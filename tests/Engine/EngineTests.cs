@@ -307,6 +307,7 @@ namespace Tests.Engine
             Assert.Equal("orderNo = 'A-1' AND qty = 5", SmartUtil.ReplacePlaceholdersWithValues("orderNo = '{CurrentOrder.OrderNo}' AND qty = {SControl.code}"));
             Assert.True(SmartUtil.EvaluateConditionString(SmartUtil.ReplacePlaceholdersWithValues("{SControl.3} > 4 && '{CurrentOrder.OrderNo}' != ''")));
             Assert.False(SmartUtil.EvaluateConditionString("!(1 == 1) || 2 < 1"));
+            Assert.True(SmartUtil.EvaluateConditionString("'a!=b' == 'a!=b' && !('x' == 'y')"));
             Assert.Throws<ZalraRixException>(() => SmartUtil.ReplacePlaceholdersWithValues("{CurrentShipment.ShipmentNo}"));
         }
 

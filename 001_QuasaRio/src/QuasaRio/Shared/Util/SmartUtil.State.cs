@@ -221,7 +221,8 @@ namespace QuasaRio.Shared.Util
         /// </summary>
         public static bool EvaluateConditionString(string condition)
         {
-            var expression = Regex.Replace(condition, @"==|!=|&&|\|\||!(?!=)", x =>
+            // quoted texts are kept as they are
+            var expression = Regex.Replace(condition, @"'(?:[^']|'')*'|==|!=|&&|\|\||!(?!=)", x =>
             {
                 switch (x.Value)
                 {
@@ -229,7 +230,8 @@ namespace QuasaRio.Shared.Util
                     case "!=": return "<>";
                     case "&&": return " AND ";
                     case "||": return " OR ";
-                    default: return " NOT ";
+                    case "!": return " NOT ";
+                    default: return x.Value;
                 }
             });
             return Convert.ToBoolean(new System.Data.DataTable { Locale = CultureInfo.InvariantCulture }.Compute(expression, ""));
