@@ -22,7 +22,7 @@ namespace QuasaRio.Shared {
         //
         // SHORTCUT METHODS FOR BETTER UNDERSTANDING WHAT IS HAPPENING IN DOPP-FILES
         //
-        T GetPrefValue<T> (string key, T defaultValue);
+        T GetPrefValue<T> (string key, T defaultValue = default);
         /// <summary>
         /// Like GetPrefValue, but the key is resolved against the current page's plugin, module and
         /// page ids.

@@ -55,7 +55,7 @@ namespace QuasaRio.Shared.Util
         /// Replaces the placeholders, innermost first, until none is left:
         /// {CurrentX.Column} / {CurrentXId} (the current objects above), {CurrentOrders.Column} (comma separated,
         /// {CurrentOrders.'Column'} quoted), {SControl.Id} / {SControl.Name} (its input), {Self.Member},
-        /// {SelectedDataGridItem.Member}, {DeviceSerial}, {DeviceNo}, {lang:key}, {SELECT column FROM table WHERE ...}.
+        /// {SelectedDataGridItem.Member}, {Pref.key}, {DeviceSerial}, {DeviceNo}, {lang:key}, {SELECT column FROM table WHERE ...}.
         /// </summary>
         public static string ReplacePlaceholdersWithValues(string replacingString, SControlManager scm = null, SDataClass selectedDataGridItem = null, object selfObject = null)
         {
@@ -104,6 +104,10 @@ namespace QuasaRio.Shared.Util
                 else if (identifierType == "SelectedDataGridItem")
                 {
                     value = Format(ReadMember(selectedDataGridItem ?? CurrentSmartForm?.GetSelectedDataGridItem(), identifier), escapeSqlChars, useInvariantCulture);
+                }
+                else if (identifierType == "Pref")
+                {
+                    value = CurrentSmartForm.GetUnknownPrefValue(identifier, "")?.ToString();
                 }
                 else if (identifierType == "DeviceSerial" || identifierType == "DeviceId")
                 {
