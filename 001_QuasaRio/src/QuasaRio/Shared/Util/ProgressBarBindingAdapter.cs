@@ -30,10 +30,11 @@ namespace QuasaRio.Shared.Util
             ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(progress));
         }
 
-        public void InvokeMaxValueChangedEvent(double maxValue)
+        /// <summary>unit: what the values count, e.g. "MB" (null: items)</summary>
+        public void InvokeMaxValueChangedEvent(double maxValue, string unit = null)
         {
             MaxValue = maxValue;
-            MaxValueChanged?.Invoke(this, new MaxValueChangedEventArgs(maxValue));
+            MaxValueChanged?.Invoke(this, new MaxValueChangedEventArgs(maxValue, unit));
         }
 
         public void InvokeStatusChangedEvent(string status)
@@ -54,9 +55,11 @@ namespace QuasaRio.Shared.Util
     public class MaxValueChangedEventArgs : EventArgs
     {
         public double Max { get; }
-        public MaxValueChangedEventArgs(double max)
+        public string Unit { get; }
+        public MaxValueChangedEventArgs(double max, string unit = null)
         {
             Max = max;
+            Unit = unit;
         }
     }
 }
