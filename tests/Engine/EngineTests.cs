@@ -144,6 +144,7 @@ namespace Tests.Engine
 
             var node = config.MainMenuNodes.Single();
             Assert.Same(node, node.SubMenus.Single().Parent);
+            SmartUtil.ProjectConfig = config;
             Assert.True(SmartUtil.CheckLicences);
         }
 
