@@ -144,6 +144,7 @@ namespace Tests.Engine
 
             var node = config.MainMenuNodes.Single();
             Assert.Same(node, node.SubMenus.Single().Parent);
+            SmartUtil.ProjectConfig = config;
             Assert.True(SmartUtil.CheckLicences);
         }
 
@@ -307,7 +308,43 @@ namespace Tests.Engine
             Assert.Equal("orderNo = 'A-1' AND qty = 5", SmartUtil.ReplacePlaceholdersWithValues("orderNo = '{CurrentOrder.OrderNo}' AND qty = {SControl.code}"));
             Assert.True(SmartUtil.EvaluateConditionString(SmartUtil.ReplacePlaceholdersWithValues("{SControl.3} > 4 && '{CurrentOrder.OrderNo}' != ''")));
             Assert.False(SmartUtil.EvaluateConditionString("!(1 == 1) || 2 < 1"));
+            Assert.True(SmartUtil.EvaluateConditionString("'a!=b' == 'a!=b' && !('x' == 'y')"));
             Assert.Throws<ZalraRixException>(() => SmartUtil.ReplacePlaceholdersWithValues("{CurrentShipment.ShipmentNo}"));
+        }
+
+        [Fact]
+        public void ValidationCutsThePrefixAndSplitsTheBarcodeIntoTheTargetControls()
+        {
+            SmartUtil.ProjectConfig = ReadConfig();
+            SmartUtil.CreateCoreDirectories(dir, dir, "test");
+            SmartUtil.InitDatabaseTables();
+            databasesOpen = true;
+            var scm = new SControlManager();
+            var barcode = new Barcode { Id = 1, PanelIndex = 1, CheckPrefix = true, CutPrefix = true, PrefixList = new List<string> { "P:" } };
+            barcode.BarcodeSplitters.Add(new QuasaRio.Shared.SmartClasses.UtilClasses.BarcodeSplitter
+            {
+                RegularExpression = @"^(?<Article>\d{4})(?<Qty>\d{2})$",
+                BarcodeParts = new List<QuasaRio.Shared.SmartClasses.UtilClasses.BarcodePart>
+                {
+                    new QuasaRio.Shared.SmartClasses.UtilClasses.BarcodePart { Name = "Article", TargetPanelIndex = 2 },
+                    new QuasaRio.Shared.SmartClasses.UtilClasses.BarcodePart { Name = "Qty", TargetPanelIndex = 3 }
+                }
+            });
+            scm.AddSControl(barcode);
+            scm.AddSControl(new CustomAlphanumeric { Id = 2, PanelIndex = 2, IsOptional = true });
+            scm.AddSControl(new CustomNumeric { Id = 3, PanelIndex = 3, IsOptional = true });
+
+            barcode.Validate();
+            Assert.Equal("errorMandatoryInput", scm.ValidationResult.ErrorString);
+
+            barcode.CurrentInput = "X:471105";
+            barcode.Validate();
+            Assert.False(scm.ValidationResult.IsValid());
+
+            barcode.CurrentInput = "P:471105";
+            barcode.Validate();
+            Assert.True(scm.ValidationResult.IsValid());
+            Assert.Equal(new[] { "471105", "4711", "05" }, scm.SControls.Select(x => x.CurrentInput));
         }
 
         [Fact]

@@ -55,7 +55,7 @@ namespace QuasaRio.Shared.Util
         /// Replaces the placeholders, innermost first, until none is left:
         /// {CurrentX.Column} / {CurrentXId} (the current objects above), {CurrentOrders.Column} (comma separated,
         /// {CurrentOrders.'Column'} quoted), {SControl.Id} / {SControl.Name} (its input), {Self.Member},
-        /// {SelectedDataGridItem.Member}, {DeviceSerial}, {DeviceNo}, {lang:key}, {SELECT column FROM table WHERE ...}.
+        /// {SelectedDataGridItem.Member}, {Pref.key}, {DeviceSerial}, {DeviceNo}, {lang:key}, {SELECT column FROM table WHERE ...}.
         /// </summary>
         public static string ReplacePlaceholdersWithValues(string replacingString, SControlManager scm = null, SDataClass selectedDataGridItem = null, object selfObject = null)
         {
@@ -104,6 +104,10 @@ namespace QuasaRio.Shared.Util
                 else if (identifierType == "SelectedDataGridItem")
                 {
                     value = Format(ReadMember(selectedDataGridItem ?? CurrentSmartForm?.GetSelectedDataGridItem(), identifier), escapeSqlChars, useInvariantCulture);
+                }
+                else if (identifierType == "Pref")
+                {
+                    value = CurrentSmartForm.GetUnknownPrefValue(identifier, "")?.ToString();
                 }
                 else if (identifierType == "DeviceSerial" || identifierType == "DeviceId")
                 {
@@ -221,7 +225,8 @@ namespace QuasaRio.Shared.Util
         /// </summary>
         public static bool EvaluateConditionString(string condition)
         {
-            var expression = Regex.Replace(condition, @"==|!=|&&|\|\||!(?!=)", x =>
+            // quoted texts are kept as they are
+            var expression = Regex.Replace(condition, @"'(?:[^']|'')*'|==|!=|&&|\|\||!(?!=)", x =>
             {
                 switch (x.Value)
                 {
@@ -229,7 +234,8 @@ namespace QuasaRio.Shared.Util
                     case "!=": return "<>";
                     case "&&": return " AND ";
                     case "||": return " OR ";
-                    default: return " NOT ";
+                    case "!": return " NOT ";
+                    default: return x.Value;
                 }
             });
             return Convert.ToBoolean(new System.Data.DataTable { Locale = CultureInfo.InvariantCulture }.Compute(expression, ""));
