@@ -249,5 +249,33 @@ namespace QuasaRio.Shared.Util
                 SmartUtil.CurrentCapture = null;
             }
         }
+
+        /// <summary>
+        /// A new targetType whose properties take the values of the source's properties of the same name and
+        /// type; Specified flags, items and the ids are left out.
+        /// </summary>
+        public static object AssumeFromOrderItemWs(object sourceObject, Type targetType)
+        {
+            var tempObject = SmartHelper.GetNewInstanceOfType(targetType);
+            foreach (System.Reflection.PropertyInfo propInfo in targetType.GetProperties())
+            {
+                string name = propInfo.Name.ToLower();
+                if (propInfo.Name.EndsWith("Specified") || name == "items" || name == "id" || name == "wsid")
+                {
+                    continue;
+                }
+                var sourceProp = SmartUtil.GetProperty(sourceObject.GetType(), propInfo.Name);
+                if (sourceProp != null && sourceProp.PropertyType == propInfo.PropertyType && propInfo.CanWrite)
+                {
+                    propInfo.SetValue(tempObject, sourceProp.GetValue(sourceObject, null), null);
+                }
+            }
+            return tempObject;
+        }
+
+        public static T AssumeFromOrderItemWs<T>(object sourceObject)
+        {
+            return (T)AssumeFromOrderItemWs(sourceObject, typeof(T));
+        }
     }
 }
