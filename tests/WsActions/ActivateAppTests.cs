@@ -76,6 +76,7 @@ namespace Tests.WsActions
         {
             server.Dispose();
             SmartUtil.CurrentSmartForm = null;
+            SmartUtil.CurrentScm = null;
             SmartUtil.ProjectConfig = null;
             SmartUtilLicense.SetLicenseServers(servers);
             LicenseRegistry.Reset();
@@ -93,9 +94,11 @@ namespace Tests.WsActions
                 @"{ ""PluginConfigs"": { ""SmartPluginConfig"": [ { ""Id"": 8150, ""ModuleName"": ""de.seldanix.inventory"" } ] } }");
             Directory.CreateDirectory(Path.Combine(Root, "baseapp/activation/CODE"));
             ZipFile.CreateFromDirectory(content, Path.Combine(Root, "baseapp/activation/CODE/1.2.0.zip"));
+            File.WriteAllText(Path.Combine(Root, "baseapp/activation/CODE/versions.txt"), "1.1.0;Release\n1.2.0;Release\n1.3.0;Beta\n");
+            var code = new QuasaRio.Shared.SmartClasses.LeafClasses.CustomAlphanumeric { Id = 1, CurrentInput = "CODE" };
+            SmartUtil.CurrentScm = new QuasaRio.Shared.SmartClasses.SControlManager { SControls = new List<QuasaRio.Shared.SmartClasses.SControl> { code } };
 
-            var e = Assert.Throws<AggregateException>(() =>
-                new ActivateApp().ActivateOrUpdate(true, "https://download.example/baseapp/activation/CODE/1.2.0.zip", "CODE").Wait());
+            var e = Assert.Throws<AggregateException>(() => new ActivateApp { ActivationCodeSControlId = 1 }.Perform());
 
             Assert.Equal("errorLicensingFailed", Assert.IsType<ZalraRixException>(e.InnerException).Message);
             Assert.Equal("de.seldanix.inventory", SmartUtil.ProjectConfig.PluginConfigs[0].ModuleName);

@@ -83,17 +83,18 @@ namespace QuasaRio.Shared.Util
         }
 
         /// <summary>
-        /// Whether the version toCheck ("1.2.3") is above the best one so far (newerVersion, null when there is none yet);
-        /// a toCheck of null never is.
+        /// Whether the version toCheck ("1.2.3" or its archive "1.2.3.zip") is above the best one so far (newerVersion,
+        /// null when there is none yet); a toCheck of null never is.
         /// </summary>
         public static bool IsVersionNewer(string newerVersion, string toCheck)
         {
-            return !string.IsNullOrEmpty(toCheck) && (string.IsNullOrEmpty(newerVersion) || Version.Parse(toCheck.Trim()) > Version.Parse(newerVersion.Trim()));
+            Version ToVersion(string v) => Version.Parse(v.Trim().Replace(".zip", ""));
+            return !string.IsNullOrEmpty(toCheck) && (string.IsNullOrEmpty(newerVersion) || ToVersion(toCheck) > ToVersion(newerVersion));
         }
 
         /// <summary>
-        /// A line of a versions.txt ("version;channel", e.g. "1.4.2;Release"): its version when the channel matches and
-        /// the version is at least minVersion, else null.
+        /// A line of a versions.txt ("version;channel", e.g. "1.4.2;Release"): the archive of its version ("1.4.2.zip")
+        /// when the channel matches and the version is at least minVersion, else null.
         /// </summary>
         public static string CheckVersionsLineMatch(string line, string minVersion, string channel)
         {
@@ -103,7 +104,7 @@ namespace QuasaRio.Shared.Util
             {
                 return null;
             }
-            return version >= Version.Parse(minVersion) ? parts[0].Trim() : null;
+            return version >= Version.Parse(minVersion) ? parts[0].Trim() + ".zip" : null;
         }
 
         /// <summary>Deletes the data of the app: all databases (created again) and the current objects.</summary>
@@ -119,8 +120,8 @@ namespace QuasaRio.Shared.Util
         }
 
         /// <summary>
-        /// The newest release version of versions.txt in the project's update path when it is above the app's version,
-        /// else "".
+        /// The archive of the newest release version of versions.txt in the project's update path when it is above the
+        /// app's version, else "".
         /// </summary>
         public static Task<string> IsUpdateAvailable()
         {
