@@ -342,6 +342,19 @@ namespace QuasaRio.Shared.Util
 			return SendSQL<T>(query);
 		}
 
+        /// <summary>Rows of a table that match a WHERE clause with "?" placeholders for its values.</summary>
+        public static List<SDataClass> Rows(Type table, string where, params object[] values)
+        {
+            SQLiteConnection conn = GetConnectionByTableType(table);
+            return conn.Query(conn.GetMapping(table), "SELECT * FROM " + table.Name + " WHERE " + where, values).Cast<SDataClass>().ToList();
+        }
+
+        /// <summary>Deletes the rows of a table that match a WHERE clause with "?" placeholders for its values.</summary>
+        public static void DeleteRows(Type table, string where, params object[] values)
+        {
+            GetConnectionByTableType(table).Execute("DELETE FROM " + table.Name + " WHERE " + where, values);
+        }
+
 		public static SDataClass Get(Type tableType, string where)
         {
             return Get(tableType, where, null);

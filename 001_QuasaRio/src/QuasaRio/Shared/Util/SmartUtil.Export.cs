@@ -95,7 +95,7 @@ namespace QuasaRio.Shared.Util
 
         private static List<SDataClass> GetExportRows(Type exportType, int? moduleId, string where, ProgressBarBindingAdapter progressBarBindingAdapter)
         {
-            var rows = DataAccess.GetAll(exportType, where ?? (moduleId.HasValue ? "moduleId = " + moduleId : null));
+            var rows = where == null && moduleId.HasValue ? DataAccess.Rows(exportType, "moduleId = ?", moduleId) : DataAccess.GetAll(exportType, where);
             progressBarBindingAdapter?.InvokeMaxValueChangedEvent(rows.Count);
             progressBarBindingAdapter?.InvokeProgressChangedEvent(rows.Count);
             return rows;

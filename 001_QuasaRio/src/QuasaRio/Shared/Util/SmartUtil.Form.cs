@@ -155,7 +155,7 @@ namespace QuasaRio.Shared.Util
             {
                 return CurrentCapture;
             }
-            var capture = createNew ? null : (SDataClassCapture)DataAccess.Get(captureType, "processed = 0" + (CurrentOrder != null ? " AND orderId = " + CurrentOrder.Id : ""));
+            var capture = createNew ? null : (SDataClassCapture)(CurrentOrder != null ? DataAccess.Rows(captureType, "processed = 0 AND orderId = ?", CurrentOrder.Id) : DataAccess.Rows(captureType, "processed = 0")).FirstOrDefault();
             if (capture == null)
             {
                 capture = (SDataClassCapture)SmartHelper.GetNewInstanceOfType(captureType);
@@ -197,7 +197,7 @@ namespace QuasaRio.Shared.Util
             {
                 var mappingTable = GetMappingTable(orderItem.GetType());
                 var articleColumn = mappingTable.ArticleNo;
-                var equalItem = DataAccess.Get(orderItem.GetType(), $"orderId = {CurrentOrder.Id} AND {articleColumn} = '{SmartHelper.EscapeSqlChars(articleNo.ToString())}'");
+                var equalItem = DataAccess.Rows(orderItem.GetType(), $"orderId = ? AND {articleColumn} = ?", CurrentOrder.Id, articleNo.ToString()).FirstOrDefault();
                 if (equalItem != null)
                 {
                     var quantityColumn = mappingTable.Quantity;
@@ -382,7 +382,7 @@ namespace QuasaRio.Shared.Util
         public static void LoadItemByCurrentOrderItemId()
         {
             var itemType = CurrentPluginConfig.ItemTableType;
-            var item = (SDataClassItem)DataAccess.Get(itemType, "orderItemId = " + CurrentOrderItem.Id);
+            var item = (SDataClassItem)DataAccess.Rows(itemType, "orderItemId = ?", CurrentOrderItem.Id).FirstOrDefault();
             if (item == null)
             {
                 item = (SDataClassItem)SmartHelper.GetNewInstanceOfType(itemType);

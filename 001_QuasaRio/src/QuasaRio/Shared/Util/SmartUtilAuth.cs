@@ -1,3 +1,4 @@
+using System.Linq;
 using QuasaRio.Shared.Data;
 
 namespace QuasaRio.Shared.Util
@@ -20,7 +21,7 @@ namespace QuasaRio.Shared.Util
             {
                 return AutoLoginUserForTesting;
             }
-            var lastUser = lastUserId > 0 ? DataAccess.Get<CsUser>("id = " + lastUserId) : null;
+            var lastUser = lastUserId > 0 ? (CsUser)DataAccess.Rows(typeof(CsUser), "id = ?", lastUserId).FirstOrDefault() : null;
             return lastUser?.UseForAutologin == true ? lastUser : DataAccess.GetUserForAutoLogin();
         }
     }

@@ -200,13 +200,13 @@ namespace QuasaRio.Shared.Util
         {
             Type orderItemType = SmartUtil.CurrentPluginConfig.OrderItemTableType;
             int orderId = SmartUtil.CurrentOrder.Id;
-            if (SmartUtilWsSOAP.Rows(orderItemType, "OrderId = ? AND Processed = 1", orderId).Count == 0)
+            if (DataAccess.Rows(orderItemType, "OrderId = ? AND Processed = 1", orderId).Count == 0)
             {
                 showDialog = true;
                 _ = SmartUtil.CurrentSmartForm.ShowError("Es wurden keine Positionen erfasst!").Result;
                 return false;
             }
-            if (SmartUtilWsSOAP.Rows(orderItemType, "OrderId = ? AND Processed = 0", orderId).Count == 0 || !(askForNotProcessedOrderItems || denyIfNotProcessedOrderItemsExist))
+            if (DataAccess.Rows(orderItemType, "OrderId = ? AND Processed = 0", orderId).Count == 0 || !(askForNotProcessedOrderItems || denyIfNotProcessedOrderItemsExist))
             {
                 return true;
             }
@@ -228,17 +228,17 @@ namespace QuasaRio.Shared.Util
         {
             if (itemImageType != null && DataAccess.TableExists(itemImageType))
             {
-                SmartUtilWsSOAP.DeleteRows(itemImageType, "CaptureId = ?", capture.Id);
+                DataAccess.DeleteRows(itemImageType, "CaptureId = ?", capture.Id);
             }
-            SmartUtilWsSOAP.DeleteRows(itemType, "CaptureId = ?", capture.Id);
+            DataAccess.DeleteRows(itemType, "CaptureId = ?", capture.Id);
             DataAccess.Delete(capture);
             if (deleteOrder && orderType != null && capture.OrderId.HasValue)
             {
                 if (orderItemType != null)
                 {
-                    SmartUtilWsSOAP.DeleteRows(orderItemType, "OrderId = ?", capture.OrderId.Value);
+                    DataAccess.DeleteRows(orderItemType, "OrderId = ?", capture.OrderId.Value);
                 }
-                SmartUtilWsSOAP.DeleteRows(orderType, "Id = ?", capture.OrderId.Value);
+                DataAccess.DeleteRows(orderType, "Id = ?", capture.OrderId.Value);
             }
             foreach (string file in filesToDelete ?? new System.Collections.Generic.List<string>())
             {

@@ -31,7 +31,7 @@ namespace QuasaRio.Shared.Util
             SDataClass local = null;
             if (syncWithLocal && wsId != null && DataAccess.TableExists(targetType))
             {
-                local = Rows(targetType, "WsId = ?", wsId).FirstOrDefault();
+                local = DataAccess.Rows(targetType, "WsId = ?", wsId).FirstOrDefault();
             }
             local = local ?? (SDataClass)Activator.CreateInstance(targetType);
             local.WsId = wsId;
@@ -103,9 +103,9 @@ namespace QuasaRio.Shared.Util
                     List<object> items = wsItems.Cast<object>().ToList();
                     ConvertListFromWsToDbSQLite(orderItemType, items, wsOrders[i], order.Id, true);
                     HashSet<string> itemWsIds = new HashSet<string>(items.Select(x => Convert.ToString(x.GetType().GetProperty("id")?.GetValue(x), CultureInfo.InvariantCulture)));
-                    foreach (SDataClass localItem in Rows(orderItemType, "OrderId = ?", order.Id))
+                    foreach (SDataClass localItem in DataAccess.Rows(orderItemType, "OrderId = ?", order.Id))
                     {
-                        if (!preserveLocalItems && !itemWsIds.Contains(localItem.WsId) && Rows(itemType, "OrderItemId = ?", localItem.Id).Count == 0)
+                        if (!preserveLocalItems && !itemWsIds.Contains(localItem.WsId) && DataAccess.Rows(itemType, "OrderItemId = ?", localItem.Id).Count == 0)
                         {
                             DataAccess.Delete(localItem);
                         }
@@ -118,12 +118,12 @@ namespace QuasaRio.Shared.Util
                 DateTime keepAfter = DateTime.Now.AddDays(-preserveForDays);
                 foreach (SDataClassOrder localOrder in DataAccess.GetAll(orderType, string.IsNullOrEmpty(whereFilters) ? null : whereFilters).Cast<SDataClassOrder>())
                 {
-                    if (localOrder.WsId == null || orderWsIds.Contains(localOrder.WsId) || Rows(captureType, "OrderId = ?", localOrder.Id).Count > 0
+                    if (localOrder.WsId == null || orderWsIds.Contains(localOrder.WsId) || DataAccess.Rows(captureType, "OrderId = ?", localOrder.Id).Count > 0
                         || (preserveForDays > 0 && SmartUtil.GetPropertyValue(localOrder, "ImportTime") is DateTime imported && imported > keepAfter))
                     {
                         continue;
                     }
-                    DeleteRows(orderItemType, "OrderId = ?", localOrder.Id);
+                    DataAccess.DeleteRows(orderItemType, "OrderId = ?", localOrder.Id);
                     DataAccess.Delete(localOrder);
                 }
             }
@@ -243,19 +243,6 @@ namespace QuasaRio.Shared.Util
                 attachment.IsSended = true;
                 DataAccess.Update(attachment);
             }
-        }
-
-        /// <summary>Rows of a table that match a WHERE clause with "?" placeholders for its values.</summary>
-        internal static List<SDataClass> Rows(Type table, string where, params object[] values)
-        {
-            SQLiteConnection conn = DataAccess.GetConnectionByTableType(table);
-            return conn.Query(conn.GetMapping(table), "SELECT * FROM " + table.Name + " WHERE " + where, values).Cast<SDataClass>().ToList();
-        }
-
-        /// <summary>Deletes the rows of a table that match a WHERE clause with "?" placeholders for its values.</summary>
-        internal static void DeleteRows(Type table, string where, params object[] values)
-        {
-            DataAccess.GetConnectionByTableType(table).Execute("DELETE FROM " + table.Name + " WHERE " + where, values);
         }
     }
 }

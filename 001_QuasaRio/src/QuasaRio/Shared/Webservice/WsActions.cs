@@ -60,7 +60,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsSend
             {
                 foreach (CsPriceChange capture in DataAccess.GetAll<CsPriceChange>("IsSended = 0"))
                 {
-                    capture.Items = SmartUtilWsSOAP.Rows(typeof(CsPriceChangeItem), "CaptureId = ?", capture.Id).Cast<CsPriceChangeItem>().ToList();
+                    capture.Items = DataAccess.Rows(typeof(CsPriceChangeItem), "CaptureId = ?", capture.Id).Cast<CsPriceChangeItem>().ToList();
                     SmartUtilWsSOAP.WsSendPriceChange(this, capture);
                 }
                 return true;
