@@ -299,6 +299,15 @@ namespace QuasaRio.Shared.Util
             return CurrentSmartForm.IsGranted(authModeKey, authPasswordKey, useStaticPassword, staticPassword, isAdminAlwaysAllowed, setToCurrentUser, cancelable, showSupportNumber);
         }
 
+        /// <summary>Gives the row the values of the source's properties that it has too, all but the Id.</summary>
+        private static void AssumeProperties(SDataClass target, object source)
+        {
+            foreach (var property in source.GetType().GetProperties().Where(x => x.CanRead && x.Name != nameof(SDataClass.Id) && target.HasProperty(x.Name)))
+            {
+                target.Set(property.Name, property.GetValue(source));
+            }
+        }
+
         /// <summary>
         /// Inserts a row (not an item) of OtherNonItemTable, else of the current page's table, from the current page's
         /// controls, after the values of assumeObject (same-named properties) when given.
@@ -309,10 +318,7 @@ namespace QuasaRio.Shared.Util
             var nonItem = (SDataClass)SmartHelper.GetNewInstanceOfType(tableType);
             if (assumeObject != null)
             {
-                foreach (var property in assumeObject.GetType().GetProperties().Where(x => x.CanRead && x.Name != nameof(SDataClass.Id) && nonItem.HasProperty(x.Name)))
-                {
-                    nonItem.Set(property.Name, property.GetValue(assumeObject));
-                }
+                AssumeProperties(nonItem, assumeObject);
             }
             UpdateDefaultValuesForSDataClass(nonItem);
             UpdateBySControls(nonItem);
@@ -386,10 +392,7 @@ namespace QuasaRio.Shared.Util
             if (item == null)
             {
                 item = (SDataClassItem)SmartHelper.GetNewInstanceOfType(itemType);
-                foreach (var property in CurrentOrderItem.GetType().GetProperties().Where(x => x.CanRead && x.Name != nameof(SDataClass.Id) && item.HasProperty(x.Name)))
-                {
-                    item.Set(property.Name, property.GetValue(CurrentOrderItem));
-                }
+                AssumeProperties(item, CurrentOrderItem);
                 item.OrderItemId = CurrentOrderItem.Id;
                 item.OrderItemWsId = CurrentOrderItem.WsId;
             }
