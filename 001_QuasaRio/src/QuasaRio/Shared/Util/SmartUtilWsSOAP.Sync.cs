@@ -162,6 +162,9 @@ namespace QuasaRio.Shared.Util
                 case OrdersAndSyncRequest.WsUpdateLocalPurchaseOrdersByRequestedUserId:
                     orders = goodsReceipt.getPurchaseOrdersByRequestedUserId(GoodsReceiptLoginUser, GoodsReceiptLoginUser.id);
                     break;
+                case OrdersAndSyncRequest.WsUpdateLocalPurchaseOrdersByOrderType:
+                    orders = goodsReceipt.getAllPurchaseOrdersByOrderType(GoodsReceiptLoginUser, int.Parse(filters[0], CultureInfo.InvariantCulture), true);
+                    break;
                 case OrdersAndSyncRequest.WsUpdateLocalPurchaseOrders:
                     orders = goodsReceipt.getAllPurchaseOrders(GoodsReceiptLoginUser);
                     break;
