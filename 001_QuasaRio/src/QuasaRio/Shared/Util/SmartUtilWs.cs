@@ -9,8 +9,8 @@ namespace QuasaRio.Shared.Util
 {
     /// <summary>
     /// Connection settings of the web services and the calls that do not depend on the kind of web service:
-    /// SOAP goes to SmartUtilWsSOAP; the REST layer is not in the build, so REST projects get
-    /// WebserviceNotImplementedException.
+    /// they go to SmartUtilWsSOAP or SmartUtilWsREST as ProjectConfig.Webservice says. NewLoginRequired and
+    /// NewWsConnectionTestRequired are the SOAP side's; the REST side keeps its own (IsNew*Required).
     /// </summary>
     public static class SmartUtilWs
     {
@@ -60,41 +60,97 @@ namespace QuasaRio.Shared.Util
             SmartUtilWsSOAP.WsFieldForceContext = form.GetPrefValue("wsFieldForceContext" + profile, "/SELDANIXSolutionsEE/FieldForce");
             SmartUtilWsSOAP.WsSurveyContext = form.GetPrefValue("wsSurveyContext" + profile, "/SELDANIXSolutionsEE/SurveyService");
             SmartUtilWsSOAP.WsPaymentContext = form.GetPrefValue("wsPaymentContext" + profile, "/SELDANIXSolutionsEE/Payment");
+            SmartUtilWsREST.WsRestContext = form.GetPrefValue("wsRestContext" + profile, "/rest");
             SmartUtilWsSOAP.ResetAllWebservices();
+            SmartUtilWsREST.ResetWebservice();
             NewWsConnectionTestRequired = true;
             NewLoginRequired = true;
         }
 
-        private static void RequireSoap()
-        {
-            if (SmartUtil.ProjectConfig != null && SmartUtil.ProjectConfig.Webservice != EWebservice.SOAP)
-            {
-                throw new WebserviceNotImplementedException();
-            }
-        }
+        /// <summary>The kind of web service of the project (SOAP without a project configuration).</summary>
+        private static EWebservice CurrentWebservice => SmartUtil.ProjectConfig?.Webservice ?? EWebservice.SOAP;
 
         public static DateTime WsGetCurrentTimestamp()
         {
-            RequireSoap();
-            return SmartUtilWsSOAP.WsGetCurrentTimestamp();
+            return CurrentWebservice == EWebservice.REST ? SmartUtilWsREST.WsGetCurrentTimestamp() : SmartUtilWsSOAP.WsGetCurrentTimestamp();
         }
 
         public static void CancelWsGetCurrentTimestamp()
         {
-            RequireSoap();
-            SmartUtilWsSOAP.GetFastWsStandardInfo().Abort();
+            if (CurrentWebservice == EWebservice.REST)
+            {
+                SmartUtilWsREST.WsGetCurrentTimestampCancellation.Cancel();
+            }
+            else
+            {
+                SmartUtilWsSOAP.GetFastWsStandardInfo().Abort();
+            }
+        }
+
+        public static bool IsNewConnectionTestRequired(EWebservice webservice)
+        {
+            return webservice == EWebservice.REST ? SmartUtilWsREST.NewWsConnectionTestRequired : NewWsConnectionTestRequired;
+        }
+
+        public static bool IsNewLoginRequired(EWebservice webservice)
+        {
+            return webservice == EWebservice.REST ? SmartUtilWsREST.NewLoginRequired : NewLoginRequired;
         }
 
         public static void TestWsConnection()
         {
-            WsGetCurrentTimestamp();
-            NewWsConnectionTestRequired = false;
+            TestWsConnection(CurrentWebservice);
+        }
+
+        public static void TestWsConnection(EWebservice webservice)
+        {
+            if (webservice == EWebservice.REST)
+            {
+                SmartUtilWsREST.WsGetCurrentTimestamp();
+                SmartUtilWsREST.NewWsConnectionTestRequired = false;
+            }
+            else
+            {
+                SmartUtilWsSOAP.WsGetCurrentTimestamp();
+                NewWsConnectionTestRequired = false;
+            }
+        }
+
+        /// <summary>
+        /// Tests the connection to the web server of the plain HTTP downloads (preferences httpIpAddress, httpPort,
+        /// httpCloudName of the backend system profile): any answer of the server will do.
+        /// </summary>
+        public static void TestHttpConnection()
+        {
+            ISmartForm form = SmartUtil.CurrentSmartForm;
+            string profile = form.GetPrefValue<string>("backendSystemProfile", "");
+            string host = UseTestConnection ? TestConnection.Host : form.GetPrefValue<string>("httpIpAddress" + profile, "");
+            int port = TestConnectionPort;
+            if (!UseTestConnection)
+            {
+                int.TryParse(form.GetPrefValue<string>("httpPort" + profile, ""), out port);
+            }
+            SmartUtil.CheckHostAndPort(host, port);
+            var request = (HttpWebRequest)WebRequest.Create(host + ":" + port + GetCloudNameForUrl(form.GetPrefValue<string>("httpCloudName" + profile, "")));
+            request.Timeout = 5000;
+            try
+            {
+                request.GetResponse().Close();
+            }
+            catch (WebException e) when (e.Response != null)
+            {
+                e.Response.Close();
+            }
         }
 
         public static CsUser WsLoginUser(CsUser user)
         {
-            RequireSoap();
-            return SmartUtilWsSOAP.WsLoginUser(user);
+            return WsLoginUser(CurrentWebservice, user);
+        }
+
+        public static CsUser WsLoginUser(EWebservice webservice, CsUser user)
+        {
+            return webservice == EWebservice.REST ? SmartUtilWsREST.WsLoginUser(user) : SmartUtilWsSOAP.WsLoginUser(user);
         }
 
         /// <summary>
@@ -102,7 +158,12 @@ namespace QuasaRio.Shared.Util
         /// </summary>
         public static void PrepareWsLoginUser()
         {
-            WsLoginUser(SmartUtil.CurrentUser);
+            PrepareWsLoginUser(CurrentWebservice);
+        }
+
+        public static void PrepareWsLoginUser(EWebservice webservice)
+        {
+            WsLoginUser(webservice, SmartUtil.CurrentUser);
         }
 
         /// <summary>
@@ -123,11 +184,33 @@ namespace QuasaRio.Shared.Util
 
         /// <summary>
         /// Runs a web-service job of an action: tests the connection and logs in first when that is due.
-        /// Without a connection an action whose connection is not required is skipped (true).
+        /// Without a connection an action whose connection is not required is skipped (true); where it is required,
+        /// the user waits for the connection (Ignore only when dataExists, Cancel only when cancelable): Cancel gives
+        /// false, Ignore true, a connection back runs the job again. Other failures are reported with ErrorMessage.
         /// </summary>
-        public static bool WsBaseGet(WsAction action, Func<bool> job)
+        public static bool WsBaseGet(WsAction action, Func<bool> job, bool dataExists = false, bool Cancelable = true, string ErrorMessage = null)
         {
-            return Run(action, job, out _);
+            while (true)
+            {
+                try
+                {
+                    return Run(action, job, out _);
+                }
+                catch (Exception e) when (IsStatusPageWebException(e) && SmartUtil.CurrentSmartForm != null)
+                {
+                    switch (SmartUtil.CurrentSmartForm.ShowWaitForConnection(action.ConnectionMode, EConnectionType.WsConnection, dataExists, Cancelable))
+                    {
+                        case Webservice.WaitForConnection.WaitForConnectionResult.Cancel:
+                            return false;
+                        case Webservice.WaitForConnection.WaitForConnectionResult.Ignore:
+                            return true;
+                    }
+                }
+                catch (Exception e) when (ErrorMessage != null && !(e is ZalraRixException))
+                {
+                    throw new ZalraRixException(ErrorMessage, e);
+                }
+            }
         }
 
         private static bool Run(WsAction action, Func<bool> job, out bool offline)
@@ -135,11 +218,11 @@ namespace QuasaRio.Shared.Util
             offline = false;
             try
             {
-                if (NewWsConnectionTestRequired)
+                if (IsNewConnectionTestRequired(CurrentWebservice))
                 {
                     TestWsConnection();
                 }
-                if (NewLoginRequired)
+                if (IsNewLoginRequired(CurrentWebservice))
                 {
                     PrepareWsLoginUser();
                 }
@@ -149,6 +232,7 @@ namespace QuasaRio.Shared.Util
             {
                 LogUtil.WriteWarningToLog(e, "No connection to the web service, " + action.GetType().Name + " skipped");
                 NewWsConnectionTestRequired = true;
+                SmartUtilWsREST.NewWsConnectionTestRequired = true;
                 offline = true;
                 return true;
             }
