@@ -44,6 +44,8 @@ namespace QuasaRio.Shared.Data
 		public string ReferenceTable { get; set; }
 		public string ReferenceTableFk { get; set; }
 		public string Title { get; set; }
+		public string TargetType { get; set; }
+		public string TargetWsId { get; set; }
 		/// <summary>
 		/// Nullable; null means the attachment carries no expiration date.
 		/// </summary>

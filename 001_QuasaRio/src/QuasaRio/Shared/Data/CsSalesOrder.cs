@@ -53,6 +53,8 @@ namespace QuasaRio.Shared.Data
 
 		public Int32? OrderTypeId { get; set; }
 
+		public string OrderType { get; set; }
+
 		public Boolean? IsOrderAcknowledgment { get; set; }
 
 		/// <summary>

@@ -227,7 +227,7 @@ namespace QuasaRio.Shared.Util
             return stored;
         }
 
-        /// <summary>One entity into the row of table with its WsId (or a new row), saved.</summary>
+        /// <summary>One entity into the row of table with its WsId (or a new row), saved; an order with its items.</summary>
         public static SDataClass ConvertFromWsToDbSQLite(Type table, JObject wsObject, Action<SDataClass, JObject> prepare = null)
         {
             string wsId = (string)wsObject["id"];
@@ -241,6 +241,19 @@ namespace QuasaRio.Shared.Util
             else
             {
                 DataAccess.Update(row);
+            }
+            // An order's items go into the table of its Items list, linked to the order.
+            Type itemType = table.GetProperty("Items")?.PropertyType.GetGenericArguments().FirstOrDefault();
+            if (row is SDataClassOrder && wsObject["items"] is JArray items && itemType != null && typeof(SDataClassOrderItem).IsAssignableFrom(itemType))
+            {
+                foreach (JObject item in items.OfType<JObject>())
+                {
+                    ConvertFromWsToDbSQLite(itemType, item, (orderItem, _) =>
+                    {
+                        ((SDataClassOrderItem)orderItem).OrderId = row.Id;
+                        ((SDataClassOrderItem)orderItem).OrderWsId = row.WsId;
+                    });
+                }
             }
             return row;
         }

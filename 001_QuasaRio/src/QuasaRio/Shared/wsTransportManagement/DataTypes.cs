@@ -348,7 +348,14 @@ namespace QuasaRio.Shared.wsTransportManagement {
     public partial class tour : baseEntity { }
 
     [XmlType(Namespace="http://transport.solutions.seldanix.de/")]
-    public partial class tourInstance : baseEntity { }
+    public partial class tourInstance : baseEntity {
+        public string id { get; set; }
+        public string tourStatus { get; set; }
+        public System.DateTime beginTime { get; set; }
+        [XmlIgnore] public bool beginTimeSpecified { get; set; }
+        public System.DateTime endTime { get; set; }
+        [XmlIgnore] public bool endTimeSpecified { get; set; }
+    }
 
     [XmlType(Namespace="http://transport.solutions.seldanix.de/")]
     public partial class user : baseEntity {

@@ -51,7 +51,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS
 
                     // The check comes after the local changes, but because it throws before
                     // Update, nothing is saved when the exception is raised.
-                    if (SmartUtil.ProjectConfig.Webservice == EWebserviceType.None && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
+                    if (SmartUtil.ProjectConfig.Webservice == EWebservice.REST && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
                     {
                         throw new WebserviceNotImplementedException();
                     }

@@ -37,7 +37,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate
 
             // Both filters are optional; each value that is set adds one condition.
             SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsPurchaseOrderProposalOrder), nameof(CsPurchaseOrderProposalOrder.WsId)), replacedWsId, replacedWhereConditions, replacedCustomFilters, "=");
-            SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsPurchaseOrderProposalOrder), nameof(CsPurchaseOrderProposalOrder.Orderno)), replacedOrderNo, replacedWhereConditions, replacedCustomFilters, "=");
+            SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsPurchaseOrderProposalOrder), nameof(CsPurchaseOrderProposalOrder.OrderNo)), replacedOrderNo, replacedWhereConditions, replacedCustomFilters, "=");
 
             string where = string.Join(" AND ", replacedWhereConditions);
 
