@@ -35,6 +35,8 @@ namespace QuasaRio.Shared.wsStandardInfo {
         public string referenceTable { get; set; }
         public string referenceTableFk { get; set; }
         public string title { get; set; }
+        public string targetType { get; set; }
+        public string targetWsId { get; set; }
         public System.DateTime expirationDate { get; set; }
         [XmlIgnore] public bool expirationDateSpecified { get; set; }
     }

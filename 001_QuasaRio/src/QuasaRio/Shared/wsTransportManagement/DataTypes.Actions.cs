@@ -112,12 +112,6 @@ namespace QuasaRio.Shared.wsTransportManagement {
     }
 
     public partial class tourInstance {
-        public string id { get; set; }
-        public string tourStatus { get; set; }
-        public System.DateTime beginTime { get; set; }
-        [XmlIgnore] public bool beginTimeSpecified { get; set; }
-        public System.DateTime endTime { get; set; }
-        [XmlIgnore] public bool endTimeSpecified { get; set; }
         public string no { get; set; }
         public tourInstanceItem[] items { get; set; }
     }
