@@ -1,5 +1,5 @@
 // The SOAP side of the shared web-service action bases (WsUpdateLocal*, WsSendLocal*, the one-shot WS actions):
-// downloads of lists and orders into the local tables and uploads of the unsent local rows, for any service proxy.
+// downloads of lists and orders into the local tables and the web-service objects of local rows, for any service proxy.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -24,7 +24,11 @@ namespace QuasaRio.Shared.Util
         /// </summary>
         public static bool WsUpdateLocalList(WsUpdateLocal action, Type localType, IEnumerable wsObjects, string where = null, params object[] values)
         {
-            List<object> list = Found(action, wsObjects);
+            return StoreList(action, localType, Found(action, wsObjects), where, values);
+        }
+
+        private static bool StoreList(WsUpdateLocal action, Type localType, List<object> list, string where, object[] values)
+        {
             if (!action.PreserveLocalItems)
             {
                 HashSet<string> wsIds = WsIds(list);
@@ -52,11 +56,18 @@ namespace QuasaRio.Shared.Util
         public static bool WsUpdateLocalOrders(WsUpdateLocal action, IEnumerable wsOrders, bool withoutItems, bool deleteMissing, string where, object[] values,
             Type orderType, Type orderItemType, Type captureType, Type itemType)
         {
-            List<object> list = Found(action, wsOrders);
+            return StoreOrders(action, Found(action, wsOrders), withoutItems, deleteMissing, where, values, orderType, orderItemType, captureType, itemType);
+        }
+
+        private static bool StoreOrders(WsUpdateLocal action, List<object> list, bool withoutItems, bool deleteMissing, string where, object[] values,
+            Type orderType, Type orderItemType, Type captureType, Type itemType)
+        {
             if (list.Count > 0)
             {
+                // DeleteLocalSplittetOrderItems: the order items the server no longer sends go even with PreserveLocalItems;
                 // without capture tables nothing can have been captured, so the order items the server dropped stay
-                SyncOrders(list, list[0].GetType(), orderType, orderItemType, captureType, itemType, null, false, withoutItems, action.PreserveLocalItems || itemType == null, 0, null);
+                bool preserveItems = action.PreserveLocalItems && !((action as WsUpdateLocalOrdersByFilters)?.DeleteLocalSplittetOrderItems ?? false);
+                SyncOrders(list, list[0].GetType(), orderType, orderItemType, captureType, itemType, null, false, withoutItems, preserveItems || itemType == null, 0, null);
             }
             if (deleteMissing && !action.PreserveLocalItems)
             {
@@ -101,39 +112,54 @@ namespace QuasaRio.Shared.Util
         }
 
         /// <summary>
-        /// Pages through a *ByFilters operation (PartLength a page; the custom filter and IgnoreClient as set) and stores
-        /// what came as WsUpdateLocalList does, or as orders when tables names order, order item, capture and item table.
+        /// Pages through a *ByFilters operation (PartLength a page, or one page of limit; the custom filter and IgnoreClient
+        /// as set) and stores what came as WsUpdateLocalList does the rows of where, or as orders (with their items unless
+        /// withoutItems) when tables names order, order item, capture and item table. An order download with
+        /// UseAfterUpdateTime asks only the orders imported after the newest local one and deletes none.
         /// </summary>
-        public static bool WsUpdateLocalByFilters<TQuery, TFilter>(WsUpdateLocalByFilters action, CustomFilter filter, string where, object[] values,
-            Func<TQuery, TFilter, IEnumerable> fetch, params Type[] tables) where TQuery : new()
+        public static bool WsUpdateLocalByFilters<TQuery, TFilter>(WsUpdateLocalByFilters action, CustomFilter filter, string where,
+            Func<TQuery, TFilter, IEnumerable> fetch, Type[] tables, int limit = 0, bool withoutItems = false) where TQuery : new()
         {
             TQuery query = QueryFilter<TQuery>(action);
+            int pageLength = limit > 0 ? limit : action.PartLength;
+            SetSpecified(query, "limit", pageLength);
+            bool deleteMissing = true;
+            if (action is WsUpdateLocalOrdersByFilters orders && orders.UseAfterUpdateTime && tables.Length > 1)
+            {
+                DateTime? after = LocalRows(tables[0], where, null).Select(x => SmartUtil.GetPropertyValue(x, "ImportTime") as DateTime?).Max();
+                if (after.HasValue)
+                {
+                    SetSpecified(query, "afterImportTime", after.Value);
+                    deleteMissing = false;
+                }
+            }
             TFilter wsFilter = WsFilter<TFilter>(filter);
             List<object> found = new List<object>();
             while (true)
             {
                 List<object> page = (fetch(query, wsFilter) ?? new object[0]).Cast<object>().Where(x => x != null).ToList();
                 found.AddRange(page);
-                if (page.Count < action.PartLength || action.PartLength <= 0)
+                if (limit > 0 || page.Count < pageLength || pageLength <= 0)
                 {
                     break;
                 }
-                SetSpecified(query, "offset", (int)query.GetType().GetProperty("offset").GetValue(query) + action.PartLength);
+                SetSpecified(query, "offset", (int)query.GetType().GetProperty("offset").GetValue(query) + pageLength);
+            }
+            // as over REST, an empty download is an error only while the local table holds no rows of where
+            if (found.Count == 0 && action.ThrowExceptionOnEmptyResult && LocalRows(tables[0], where, null).Count == 0)
+            {
+                throw new ZalraRixException(action.GetErrorEmptyResultMessage());
             }
             return tables.Length > 1
-                ? WsUpdateLocalOrders(action, found, false, true, where, values, tables[0], tables[1], tables[2], tables[3])
-                : WsUpdateLocalList(action, tables[0], found, where, values);
+                ? StoreOrders(action, found, withoutItems, deleteMissing, where, null, tables[0], tables[1], tables[2], tables[3])
+                : StoreList(action, tables[0], found, where, null);
         }
 
-        /// <summary>The queryFilter of a service for a filtered download: the first page of PartLength, IgnoreClient.</summary>
+        /// <summary>The queryFilter of a service for a filtered download: the first page, IgnoreClient.</summary>
         public static TQuery QueryFilter<TQuery>(WsUpdateLocalByFilters action) where TQuery : new()
         {
             TQuery query = new TQuery();
             SetSpecified(query, "offset", 0);
-            if (action.PartLength > 0)
-            {
-                SetSpecified(query, "limit", action.PartLength);
-            }
             if (action.IgnoreClient)
             {
                 SetSpecified(query, "ignoreClient", true);
@@ -205,79 +231,14 @@ namespace QuasaRio.Shared.Util
 
         #endregion
 
+        /// <summary>Whether an inventory instance is finished (getInventoryInstanceIsFinished).</summary>
+        public static bool WsGetInventoryInstanceIsFinished(string inventoryInstanceId)
+        {
+            GetWsInventory(true).getInventoryInstanceIsFinished(InventoryLoginUser, inventoryInstanceId, out bool isFinished, out bool isFinishedSpecified);
+            return isFinishedSpecified && isFinished;
+        }
+
         #region upload
-
-        /// <summary>
-        /// Sends the unsent captures of captureType (CaptureWhere, placeholders filled) with their unsent items; send gets
-        /// the capture (items set) and returns the web-service id it was stored under. Each sent capture is deleted (with
-        /// DeleteCaptureAfterSending) or keeps that id and is marked sent as the action says.
-        /// </summary>
-        public static bool WsSendLocalCaptures(WsSendLocalCaptures action, Type captureType, Type itemType, Func<SDataClassCapture, string> send)
-        {
-            string where = string.Join(" AND ", new[] { "IsSended = 0", SmartUtil.ReplacePlaceholdersWithValues(action.CaptureWhere) }
-                .Where(x => !string.IsNullOrEmpty(x)).Select(x => "(" + x + ")"));
-            List<SDataClassCapture> captures = DataAccess.GetAllCapturesWithItems(captureType, itemType, where)
-                .Where(x => action.CaptureCanBeEmpty || x.GetItems().Count > 0).ToList();
-            if (!MaySend(action, captures.Count, action.AskForNotProcessedOrderItems))
-            {
-                return false;
-            }
-            foreach (SDataClassCapture capture in captures)
-            {
-                string localInfo = captureType.Name + " local ID = " + capture.Id;
-                LogUtil.WriteInfoToLog("Starting send (" + localInfo + ")");
-                string wsId = send(capture);
-                LogUtil.WriteInfoToLog("Finished send (" + localInfo + ", WebService ID = " + wsId + ")");
-                List<SDataClassItem> items = capture.GetItems();
-                if (action.DeleteCaptureAfterSending)
-                {
-                    SmartUtilWs.DeleteAllForCaptureAndResetCurrentCapture(captureType, itemType, null, SmartUtil.CurrentPluginConfig?.OrderTableType,
-                        SmartUtil.CurrentPluginConfig?.OrderItemTableType, capture, action.DeleteOrderAfterSending, null, null);
-                }
-                else
-                {
-                    capture.WsId = wsId ?? capture.WsId;
-                    capture.IsSended = capture.IsSended || action.SetCaptureIsSendedAfterSending;
-                    capture.SendedTime = DateTime.Now;
-                    DataAccess.Update(capture);
-                    foreach (SDataClassItem item in items.Where(x => action.SetItemsIsSendedAfterSending))
-                    {
-                        item.IsSended = true;
-                        item.SendedTime = DateTime.Now;
-                        DataAccess.Update(item);
-                    }
-                }
-                SmartUtil.CurrentSmartForm.SetPrefValue("sentItemsCount", SmartUtil.CurrentSmartForm.GetPrefValue("sentItemsCount", 0) + items.Count);
-            }
-            return true;
-        }
-
-        /// <summary>
-        /// Sends the unsent rows of localType (where with "?" values) one by one; send returns the web-service id of the
-        /// row. A sent row is deleted (deleteAfterSending) or keeps that id and is marked sent.
-        /// </summary>
-        public static bool WsSendLocalRows(WsSendLocal action, Type localType, bool askUser, bool deleteAfterSending, Func<SDataClass, string> send, string where = null, params object[] values)
-        {
-            List<SDataClass> rows = DataAccess.Rows(localType, string.IsNullOrEmpty(where) ? "IsSended = 0" : "IsSended = 0 AND (" + where + ")", values ?? new object[0]);
-            if (!MaySend(action, rows.Count, false, askUser))
-            {
-                return false;
-            }
-            foreach (SDataClass row in rows)
-            {
-                string wsId = send(row);
-                if (deleteAfterSending)
-                {
-                    DataAccess.Delete(row);
-                    continue;
-                }
-                row.WsId = wsId ?? row.WsId;
-                row.IsSended = true;
-                row.SendedTime = DateTime.Now;
-                DataAccess.Update(row);
-            }
-            return true;
-        }
 
         /// <summary>
         /// The web-service object of a local capture (or row) with its items as web-service items of itemType; the
@@ -318,27 +279,6 @@ namespace QuasaRio.Shared.Util
         {
             object id = wsObject?.GetType().GetProperty("id")?.GetValue(wsObject);
             return id == null ? null : Convert.ToString(id, CultureInfo.InvariantCulture);
-        }
-
-        /// <summary>
-        /// Whether sending may start: with CheckForDataBeforeSending nothing to send is an error; with
-        /// AskUserBeforeSending the user confirms; with askForNotProcessedOrderItems the current order's positions are checked.
-        /// </summary>
-        private static bool MaySend(WsSendLocal action, int count, bool askForNotProcessedOrderItems, bool? askUser = null)
-        {
-            WsSendLocalCaptures captures = action as WsSendLocalCaptures;
-            if (count == 0 && captures != null && captures.CheckForDataBeforeSending)
-            {
-                throw new ZalraRixException("lang:errorDatabaseEmptyNoExport");
-            }
-            if (count > 0 && (askUser ?? captures?.AskUserBeforeSending ?? false)
-                && SmartUtil.CurrentSmartForm.ShowQuestionDialog("lang:questionReallySendData", "lang:questionReallySendDataCaption").Result != MessageBoxResult.Yes)
-            {
-                return false;
-            }
-            bool showDialog = false;
-            return !askForNotProcessedOrderItems || SmartUtil.CurrentOrder == null
-                || SmartUtilWs.CheckIfItemsCapturedForCurrentOrder(true, captures.DenyIfNotProcessedOrderItemsExist, ref showDialog);
         }
 
         #endregion

@@ -71,10 +71,34 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsSend
     [Serializable]
     public class WsSendLocalProducts : WsSendLocal
     {
+        /// <summary>Sends every product created on the device (one without web-service id) with its images and attachments.</summary>
+        public override bool Perform()
+        {
+            return SmartUtilWs.WsBaseGet(this, () =>
+            {
+                foreach (CsProduct product in DataAccess.Rows(typeof(CsProduct), "WsId IS NULL").Cast<CsProduct>())
+                {
+                    SmartUtilWsSOAP.WsSendProduct(this, product);
+                }
+                return true;
+            });
+        }
     }
 
     [Serializable]
     public class WsSendLocalAttachments : WsSendLocal
     {
+        /// <summary>Sends every attachment not sent yet with its content.</summary>
+        public override bool Perform()
+        {
+            return SmartUtilWs.WsBaseGet(this, () =>
+            {
+                foreach (CsAttachment attachment in DataAccess.Rows(typeof(CsAttachment), "IsSended = 0").Cast<CsAttachment>())
+                {
+                    SmartUtilWsSOAP.WsSendAttachment(this, attachment);
+                }
+                return true;
+            });
+        }
     }
 }

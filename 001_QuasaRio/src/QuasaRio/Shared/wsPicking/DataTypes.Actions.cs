@@ -53,6 +53,10 @@ namespace QuasaRio.Shared.wsPicking {
         [XmlIgnore] public bool targetTimeSecondsSpecified { get; set; }
     }
 
+    public partial class requestParams {
+        public customFilter customFilter { get; set; }
+    }
+
     public partial class storage {
         public string id { get; set; }
         public string articleNo { get; set; }

@@ -74,9 +74,82 @@ namespace QuasaRio.Shared.wsStandardInfo {
         [XmlIgnore] public bool longitudeSpecified { get; set; }
     }
 
+    public partial class deviceSystemInfo {
+        public string id { get; set; }
+    }
+
+    public partial class @enum {
+        public string id { get; set; }
+        public System.DateTime acquisitionTime { get; set; }
+        [XmlIgnore] public bool acquisitionTimeSpecified { get; set; }
+        public string acquisitionUserId { get; set; }
+        public string acquisitionUserName { get; set; }
+        public int clientId { get; set; }
+        [XmlIgnore] public bool clientIdSpecified { get; set; }
+        public string color { get; set; }
+        public string description { get; set; }
+        public string enumGroupWsId { get; set; }
+        public int enumValue { get; set; }
+        [XmlIgnore] public bool enumValueSpecified { get; set; }
+        public string imageUrl { get; set; }
+        public System.DateTime importTime { get; set; }
+        [XmlIgnore] public bool importTimeSpecified { get; set; }
+        public bool isLocked { get; set; }
+        [XmlIgnore] public bool isLockedSpecified { get; set; }
+        public string title { get; set; }
+    }
+
     public partial class freightCarrier {
         public string id { get; set; }
         public string name { get; set; }
+    }
+
+    public partial class print {
+        public string id { get; set; }
+        public string custom { get; set; }
+        public string custom2 { get; set; }
+        public string custom3 { get; set; }
+        public string custom4 { get; set; }
+        public double customDobule2 { get; set; }
+        [XmlIgnore] public bool customDobule2Specified { get; set; }
+        public double customDouble { get; set; }
+        [XmlIgnore] public bool customDoubleSpecified { get; set; }
+        public double customDouble3 { get; set; }
+        [XmlIgnore] public bool customDouble3Specified { get; set; }
+        public double customDouble4 { get; set; }
+        [XmlIgnore] public bool customDouble4Specified { get; set; }
+        public int customInt { get; set; }
+        [XmlIgnore] public bool customIntSpecified { get; set; }
+        public int customInt2 { get; set; }
+        [XmlIgnore] public bool customInt2Specified { get; set; }
+        public int customInt3 { get; set; }
+        [XmlIgnore] public bool customInt3Specified { get; set; }
+        public int customInt4 { get; set; }
+        [XmlIgnore] public bool customInt4Specified { get; set; }
+        public string printId { get; set; }
+    }
+
+    public partial class purchaseOrderProposal {
+        public string id { get; set; }
+        public purchaseOrderProposalItem[] items { get; set; }
+    }
+
+    public partial class reminder {
+        public string id { get; set; }
+        public System.DateTime acquisitionTime { get; set; }
+        [XmlIgnore] public bool acquisitionTimeSpecified { get; set; }
+        public System.DateTime criticalTime { get; set; }
+        [XmlIgnore] public bool criticalTimeSpecified { get; set; }
+        public System.DateTime exportTime { get; set; }
+        [XmlIgnore] public bool exportTimeSpecified { get; set; }
+        public System.DateTime importTime { get; set; }
+        [XmlIgnore] public bool importTimeSpecified { get; set; }
+        public bool isCriticalNotified { get; set; }
+        [XmlIgnore] public bool isCriticalNotifiedSpecified { get; set; }
+        public bool isNotified { get; set; }
+        [XmlIgnore] public bool isNotifiedSpecified { get; set; }
+        public System.DateTime notificationTime { get; set; }
+        [XmlIgnore] public bool notificationTimeSpecified { get; set; }
     }
 
     public partial class requestParams {
@@ -236,6 +309,13 @@ namespace QuasaRio.Shared.wsStandardInfo {
         public string storageLocationWsId { get; set; }
         public bool exhausted { get; set; }
         [XmlIgnore] public bool exhaustedSpecified { get; set; }
+    }
+
+    [XmlType(Namespace="http://solutions.seldanix.de/")]
+    public partial class purchaseOrderProposalItem : baseEntity {
+        public string id { get; set; }
+        public bool deleted { get; set; }
+        [XmlIgnore] public bool deletedSpecified { get; set; }
     }
 
     public partial class stockTransferItem {

@@ -13,12 +13,27 @@ namespace QuasaRio.Shared.wsSurvey {
         public customFilter customFilter { get; set; }
     }
 
+    public partial class survey {
+        public string id { get; set; }
+        public string acquisitionUserSign { get; set; }
+        public bool isDeleted { get; set; }
+        [XmlIgnore] public bool isDeletedSpecified { get; set; }
+        public surveyItem[] items { get; set; }
+    }
+
     public partial class surveyOrder {
         public string id { get; set; }
         public bool isDeleted { get; set; }
         [XmlIgnore] public bool isDeletedSpecified { get; set; }
         public string no { get; set; }
         public surveyOrderItem[] items { get; set; }
+    }
+
+    [XmlType(Namespace="http://survey.solutions.seldanix.de/")]
+    public partial class surveyItem : baseEntity {
+        public string id { get; set; }
+        public bool isDeleted { get; set; }
+        [XmlIgnore] public bool isDeletedSpecified { get; set; }
     }
 
     [XmlType(Namespace="http://survey.solutions.seldanix.de/")]

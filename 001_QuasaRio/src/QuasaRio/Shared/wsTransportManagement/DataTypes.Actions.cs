@@ -7,6 +7,37 @@ namespace QuasaRio.Shared.wsTransportManagement {
         public string id { get; set; }
     }
 
+    public partial class cartLogBook {
+        public string id { get; set; }
+        public cartLogBookItem[] items { get; set; }
+    }
+
+    public partial class containerTransfer {
+        public string id { get; set; }
+        public string acquisitionUserId { get; set; }
+        public string acquisitionUserName { get; set; }
+        public int clientId { get; set; }
+        [XmlIgnore] public bool clientIdSpecified { get; set; }
+        public string containerTransferOrderWsId { get; set; }
+        public string correlationGroup { get; set; }
+        public string custom1 { get; set; }
+        public string custom2 { get; set; }
+        public string customerWsId { get; set; }
+        public string customerNo { get; set; }
+        public int customInt1 { get; set; }
+        [XmlIgnore] public bool customInt1Specified { get; set; }
+        public int customInt2 { get; set; }
+        [XmlIgnore] public bool customInt2Specified { get; set; }
+        public string deliveryAddressCustomerNo { get; set; }
+        public string deliveryAddressWsId { get; set; }
+        public string deliveryTransportWsId { get; set; }
+        public bool temporary { get; set; }
+        [XmlIgnore] public bool temporarySpecified { get; set; }
+        public string tourInstanceWsId { get; set; }
+        public string tourInstanceItemWsId { get; set; }
+        public containerTransferItem[] items { get; set; }
+    }
+
     public partial class containerTransferOrder {
         public string id { get; set; }
         public System.DateTime acquisitionTime { get; set; }
@@ -46,6 +77,18 @@ namespace QuasaRio.Shared.wsTransportManagement {
         public customFilter[] filters { get; set; }
     }
 
+    public partial class deliveryCartLogBookItem {
+        public string id { get; set; }
+        public string correlationGroup { get; set; }
+    }
+
+    public partial class deliveryShiplist {
+        public string id { get; set; }
+        public int clientId { get; set; }
+        [XmlIgnore] public bool clientIdSpecified { get; set; }
+        public deliveryShiplistItem[] items { get; set; }
+    }
+
     public partial class deliveryShiplistOrder {
         public string id { get; set; }
         public System.DateTime importTime { get; set; }
@@ -55,6 +98,13 @@ namespace QuasaRio.Shared.wsTransportManagement {
         public string tourNo { get; set; }
         public string no { get; set; }
         public deliveryShiplistOrderItem[] items { get; set; }
+    }
+
+    public partial class deliveryTransport {
+        public string id { get; set; }
+        public int clientId { get; set; }
+        [XmlIgnore] public bool clientIdSpecified { get; set; }
+        public deliveryTransportItem[] items { get; set; }
     }
 
     public partial class deliveryTransportOrder {
@@ -107,6 +157,10 @@ namespace QuasaRio.Shared.wsTransportManagement {
         public string text { get; set; }
     }
 
+    public partial class shipmentStatusType {
+        public string id { get; set; }
+    }
+
     public partial class tour {
         public string id { get; set; }
     }
@@ -114,6 +168,43 @@ namespace QuasaRio.Shared.wsTransportManagement {
     public partial class tourInstance {
         public string no { get; set; }
         public tourInstanceItem[] items { get; set; }
+    }
+
+    [XmlType(Namespace="http://transport.solutions.seldanix.de/")]
+    public partial class cartLogBookItem : baseEntity {
+        public string id { get; set; }
+    }
+
+    [XmlType(Namespace="http://transport.solutions.seldanix.de/")]
+    public partial class containerTransferItem : baseEntity {
+        public string id { get; set; }
+        public string acquisitionUserId { get; set; }
+        public string acquisitionUserName { get; set; }
+        public int clientId { get; set; }
+        [XmlIgnore] public bool clientIdSpecified { get; set; }
+        public string containerTransferWsId { get; set; }
+        public string containerTransferOrderItemWsId { get; set; }
+        public string containerWsId { get; set; }
+        public string containerTypeWsId { get; set; }
+        public string containerTypeText { get; set; }
+        public string correlationGroup { get; set; }
+        public string custom1 { get; set; }
+        public string custom2 { get; set; }
+        public string customerWsId { get; set; }
+        public string customerNo { get; set; }
+        public int customInt1 { get; set; }
+        [XmlIgnore] public bool customInt1Specified { get; set; }
+        public int customInt2 { get; set; }
+        [XmlIgnore] public bool customInt2Specified { get; set; }
+        public System.DateTime exportTime { get; set; }
+        [XmlIgnore] public bool exportTimeSpecified { get; set; }
+        public System.DateTime importTime { get; set; }
+        [XmlIgnore] public bool importTimeSpecified { get; set; }
+        public int outQuantity { get; set; }
+        [XmlIgnore] public bool outQuantitySpecified { get; set; }
+        public string serialNo { get; set; }
+        public bool temporary { get; set; }
+        [XmlIgnore] public bool temporarySpecified { get; set; }
     }
 
     [XmlType(Namespace="http://transport.solutions.seldanix.de/")]
@@ -148,8 +239,22 @@ namespace QuasaRio.Shared.wsTransportManagement {
     }
 
     [XmlType(Namespace="http://transport.solutions.seldanix.de/")]
+    public partial class deliveryShiplistItem : baseEntity {
+        public string id { get; set; }
+        public int clientId { get; set; }
+        [XmlIgnore] public bool clientIdSpecified { get; set; }
+    }
+
+    [XmlType(Namespace="http://transport.solutions.seldanix.de/")]
     public partial class deliveryShiplistOrderItem : baseEntity {
         public string id { get; set; }
+    }
+
+    [XmlType(Namespace="http://transport.solutions.seldanix.de/")]
+    public partial class deliveryTransportItem : baseEntity {
+        public string id { get; set; }
+        public int clientId { get; set; }
+        [XmlIgnore] public bool clientIdSpecified { get; set; }
     }
 
     [XmlType(Namespace="http://transport.solutions.seldanix.de/")]

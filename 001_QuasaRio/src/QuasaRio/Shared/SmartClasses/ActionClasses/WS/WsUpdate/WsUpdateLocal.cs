@@ -44,5 +44,9 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate
     [Serializable]
     public class WsUpdateLocalOrdersByFilters : WsUpdateLocalByFilters
     {
+        /// <summary>Only the orders changed since the newest local one are downloaded; no local order is deleted</summary>
+        public bool UseAfterUpdateTime;
+        /// <summary>Order items the web service no longer sends (split off) are deleted even with PreserveLocalItems</summary>
+        public bool DeleteLocalSplittetOrderItems;
     }
 }

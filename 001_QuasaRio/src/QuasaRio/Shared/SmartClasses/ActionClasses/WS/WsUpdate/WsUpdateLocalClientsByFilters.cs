@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.Util;
+
+namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate
+{
+    /// <summary>
+    /// Downloads the clients of the filters into the local table (REST: the service offers no filtered request over SOAP).
+    /// </summary>
+    [Serializable]
+    [RestOnlyWsAction]
+    public class WsUpdateLocalClientsByFilters : WsUpdateLocalByFilters
+    {
+        public WsUpdateLocalClientsByFilters()
+        {
+            ProgressBarTitle = "lang:clients";
+            ErrorEmptyResult = "lang:errorNoClientsFound";
+        }
+
+        public override bool Perform()
+        {
+            var whereConditions = new List<string>();
+            var customFilters = new List<CustomFilter>();
+            string where = string.Join(" AND ", whereConditions);
+            CustomFilter customFilter = customFilters.Count == 0 ? null : new CustomFilter { FilterListCondition = customFilters.Count > 1 ? "AND" : null, Filters = customFilters };
+            return SmartUtilWs.WsUpdateLocal(this, () =>
+            {
+                if (SmartUtil.ProjectConfig.Webservice == EWebservice.SOAP && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
+                {
+                    throw new WebserviceNotImplementedException();
+                }
+                return SmartUtilWsREST.WsUpdateLocalClientsByFilters(this, where, customFilter);
+            }, () => DataAccess.Exists(typeof(CsClient), where), ErrorEmptyResult, "lang:errorTransferClientsNotSuccessful");
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.Util;
+
+namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate
+{
+    /// <summary>
+    /// Downloads all inventory instances into the local table (REST: the service offers no such request over SOAP).
+    /// </summary>
+    [Serializable]
+    [RestOnlyWsAction]
+    public class WsUpdateLocalInventoryInstances : WsUpdateLocal
+    {
+        public WsUpdateLocalInventoryInstances()
+        {
+            ProgressBarTitle = "lang:inventoryInstances";
+            ErrorEmptyResult = "lang:errorNoInventoryInstancesFound";
+        }
+
+        public override bool Perform()
+        {
+            var whereConditions = new List<string>();
+            var customFilters = new List<CustomFilter>();
+            string where = string.Join(" AND ", whereConditions);
+            CustomFilter customFilter = customFilters.Count == 0 ? null : new CustomFilter { FilterListCondition = customFilters.Count > 1 ? "AND" : null, Filters = customFilters };
+            return SmartUtilWs.WsUpdateLocal(this, () =>
+            {
+                if (SmartUtil.ProjectConfig.Webservice == EWebservice.SOAP && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
+                {
+                    throw new WebserviceNotImplementedException();
+                }
+                return SmartUtilWsREST.WsUpdateLocalInventoryInstances(this, where, customFilter);
+            }, () => DataAccess.Exists(typeof(CsInventoryInstance), where), ErrorEmptyResult, "lang:errorTransferInventoryInstancesNotSuccessful");
+        }
+    }
+}
