@@ -76,6 +76,8 @@ namespace Server
                     found = found.Where(e => named != null ? Store.Text(named.GetValue(e)) == value
                         : type.GetProperties().Any(p => Store.IsScalar(p.PropertyType) && Store.Text(p.GetValue(e)) == value));
                 }
+                object custom = arg.GetType().Name == "customFilter" ? arg : arg.GetType().GetProperty("customFilter")?.GetValue(arg);
+                if (custom != null) found = found.Where(e => CustomFilters.Matches(e, custom)).ToList();
                 object filter = arg.GetType().GetProperty("queryFilter")?.GetValue(arg) ?? (arg.GetType().Name == "queryFilter" ? arg : null);
                 if (filter != null)
                 {

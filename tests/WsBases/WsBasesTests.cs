@@ -1,0 +1,172 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using QuasaRio.Shared;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.SmartClasses;
+using QuasaRio.Shared.Util;
+using Tests.Ws;
+using Xunit;
+
+namespace Tests.WsBases
+{
+    /// <summary>The shared web-service action bases, read from a project configuration and run in their action lists against the stand-in server.</summary>
+    [Collection("DataAccess")]
+    public class WsBasesTests : IDisposable
+    {
+        private const string Config = @"<?xml version=""1.0"" encoding=""utf-8""?>
+<SmartProjectConfig>
+  <PluginConfigs>
+    <SmartPluginConfig>
+      <Id>1</Id>
+      <Scms>
+        <SControlManager>
+          <PageId>1</PageId>
+          <SControls><CustomAlphanumeric><Id>1</Id></CustomAlphanumeric><CustomAlphanumeric><Id>2</Id></CustomAlphanumeric></SControls>
+          <PageActionLists>
+            <SActionList><Id>1</Id><Actions>
+              <WsUpdateLocalCustomers />
+              <WsUpdateLocalStorageLocationsByFilters><Storage>{SControl.1}</Storage></WsUpdateLocalStorageLocationsByFilters>
+              <WsUpdateLocalInventoryOrders />
+            </Actions></SActionList>
+            <SActionList><Id>2</Id><Actions>
+              <WsSendLocalGoodsReceipts><AskUserBeforeSending>false</AskUserBeforeSending></WsSendLocalGoodsReceipts>
+              <WsSendLocalCustomers />
+            </Actions></SActionList>
+            <SActionList><Id>3</Id><Actions>
+              <WsGetInventoryInstanceById><InventoryInstanceId>{SControl.1}</InventoryInstanceId></WsGetInventoryInstanceById>
+              <WsGetShipmentByShipmentNoAndCustomInt1AndSetToCurrentShipment><ShipmentNo>S-1</ShipmentNo><CustomInt1>{SControl.2}</CustomInt1></WsGetShipmentByShipmentNoAndCustomInt1AndSetToCurrentShipment>
+            </Actions></SActionList>
+          </PageActionLists>
+        </SControlManager>
+      </Scms>
+    </SmartPluginConfig>
+  </PluginConfigs>
+</SmartProjectConfig>";
+
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "wsbases-" + Guid.NewGuid().ToString("N"));
+        private readonly Server.SoapServer server;
+        private readonly SControlManager page;
+
+        public WsBasesTests()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            server = Server.SoapServer.Start(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WsBases", "store.xml"));
+            Directory.CreateDirectory(dir);
+            DataAccess.DataCaptureDbFilePath = Path.Combine(dir, "datacapture.db");
+            DataAccess.Open(EDatabase.DataCapture);
+            foreach (Type table in new[] { typeof(CsUser), typeof(CsUserRole), typeof(CsUserRight), typeof(CsUserRoleItems), typeof(CsCustomer), typeof(CsStorageLocation),
+                typeof(CsInventoryOrder), typeof(CsInventoryOrderItem), typeof(CsInventory), typeof(CsInventoryItem), typeof(CsGoodsReceipt), typeof(CsGoodsReceiptItem),
+                typeof(CsInventoryInstance), typeof(CsShipment) })
+                DataAccess.CreateTable(table);
+            var path = Path.Combine(dir, "ProjectConfig.xml");
+            File.WriteAllText(path, Config);
+            SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
+            SmartUtil.CurrentPluginConfig = SmartUtil.ProjectConfig.PluginConfigs[0];
+            SmartUtil.CurrentScm = page = SmartUtil.CurrentPluginConfig.Scms[0];
+            var uri = new Uri(server.BaseUrl);
+            var prefs = new SoapJobTests.Prefs(new Dictionary<string, object> { { "wsIpAddress", "http://" + uri.Host }, { "wsPort", uri.Port.ToString() } });
+            SmartUtil.CurrentSmartForm = (ISmartForm)prefs.GetTransparentProxy();
+            SmartUtilWs.SetWebserviceSettings();
+            SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
+        }
+
+        public void Dispose()
+        {
+            server.Dispose();
+            SmartUtil.CurrentSmartForm = null;
+            SmartUtil.ProjectConfig = null;
+            SmartUtil.CurrentPluginConfig = null;
+            SmartUtil.CurrentScm = null;
+            SmartUtil.CurrentUser = null;
+            SmartUtil.CurrentShipment = null;
+            SmartUtilWsSOAP.CurrentLoginUser = null;
+            SmartUtilWsSOAP.ResetAllWebservices();
+            SmartUtilWs.NewLoginRequired = true;
+            DataAccess.Close(EDatabase.DataCapture);
+            Directory.Delete(dir, true);
+        }
+
+        private bool Run(int listId, string input1 = "", string input2 = "")
+        {
+            page.SControls[0].CurrentInput = input1;
+            page.SControls[1].CurrentInput = input2;
+            return page.PageActionLists.Single(x => x.Id == listId).Perform(false, true).Result;
+        }
+
+        [Fact]
+        public void MasterDataUpdatesReplaceTheLocalRowsOfTheirScopeWithTheServers()
+        {
+            DataAccess.Insert(new CsCustomer { WsId = "C9", Name1 = "Gone" });
+            DataAccess.Insert(new CsCustomer { Name1 = "Captured here" });
+            DataAccess.Insert(new CsStorageLocation { WsId = "L8", Storage = "Main", StorageBinCode = "A-99" });
+            DataAccess.Insert(new CsStorageLocation { WsId = "L7", Storage = "Far", StorageBinCode = "F-01" });
+
+            Assert.True(Run(1, "Main"));
+
+            Assert.Equal(new[] { "Baker", "Captured here", "Miller" }, DataAccess.GetAll<CsCustomer>(null, "Name1").Select(x => x.Name1));
+            Assert.Equal("100", DataAccess.Get<CsCustomer>("WsId = 'C1'").CustomerNo);
+            Assert.Equal(new[] { "A-01", "A-02", "F-01" }, DataAccess.GetAll<CsStorageLocation>(null, "StorageBinCode").Select(x => x.StorageBinCode));
+            CsInventoryOrder order = DataAccess.Get<CsInventoryOrder>("WsId = 'I1'");
+            Assert.Equal(("INV-1", "9"), (order.OrderNo, order.StoreNo));
+            Assert.Equal(new[] { ("A-100", 5.0), ("A-200", 0.0) }, DataAccess.GetAll<CsInventoryOrderItem>($"OrderId = {order.Id}", "ArticleNo")
+                .Select(x => (x.ArticleNo, x.TargetQuantity)));
+        }
+
+        [Fact]
+        public void AnEmptyDownloadIsTheActionsErrorAndChangesNothing()
+        {
+            DataAccess.Insert(new CsStorageLocation { WsId = "L8", Storage = "Main", StorageBinCode = "A-99" });
+
+            var e = Assert.Throws<AggregateException>(() => Run(1, "Nowhere"));
+
+            Assert.Equal("errorNoStorageLocationsFound", Assert.IsType<ZalraRixException>(e.InnerException).Message);
+            Assert.Equal("A-99", DataAccess.GetAll<CsStorageLocation>().Single().StorageBinCode);
+        }
+
+        [Fact]
+        public void SendsGiveTheUnsentCapturesWithTheirItemsAndTheUnsentRowsToTheServerMarkThemSentAndNothingLeftIsAnError()
+        {
+            var receipt = new CsGoodsReceipt { AcquisitionTime = DateTime.Now };
+            DataAccess.Insert(receipt);
+            DataAccess.Insert(new CsGoodsReceiptItem { CaptureId = receipt.Id, ArticleNumber = "A-100", Quantity = 2 });
+            DataAccess.Insert(new CsGoodsReceiptItem { CaptureId = receipt.Id, ArticleNumber = "A-200", Quantity = 3 });
+            DataAccess.Insert(new CsGoodsReceipt { WsId = "G0", IsSended = true });
+            DataAccess.Insert(new CsCustomer { CustomerNo = "300", Name1 = "Walker" });
+
+            Assert.True(Run(2));
+
+            var sent = Assert.Single(server.Store.All(typeof(QuasaRio.Shared.wsGoodsReceipt.goodsReceipt)).Cast<QuasaRio.Shared.wsGoodsReceipt.goodsReceipt>());
+            Assert.Equal(new[] { "A-100", "A-200" }, sent.items.Select(x => x.articleNumber));
+            CsGoodsReceipt stored = DataAccess.Get<CsGoodsReceipt>($"Id = {receipt.Id}");
+            Assert.Equal((sent.id, true), (stored.WsId, stored.IsSended));
+            Assert.All(DataAccess.GetAll<CsGoodsReceiptItem>(), x => Assert.True(x.IsSended));
+            var customer = server.Store.All(typeof(QuasaRio.Shared.wsStandardInfo.customer)).Cast<QuasaRio.Shared.wsStandardInfo.customer>().Single(x => x.customerNo == "300");
+            Assert.Equal((customer.id, true), (DataAccess.Get<CsCustomer>("CustomerNo = '300'").WsId, DataAccess.Get<CsCustomer>("CustomerNo = '300'").IsSended));
+
+            var e = Assert.Throws<AggregateException>(() => Run(2));
+            Assert.Equal("errorDatabaseEmptyNoExport", Assert.IsType<ZalraRixException>(e.InnerException).Message);
+            Assert.Single(server.Store.All(typeof(QuasaRio.Shared.wsGoodsReceipt.goodsReceipt)));
+        }
+
+        [Fact]
+        public void OneShotGetsStoreWhatTheyAskForAndTheShipmentOfTheCustomValueBecomesCurrent()
+        {
+            Assert.True(Run(3, "II1", "2"));
+
+            Assert.Equal("Year end", DataAccess.Get<CsInventoryInstance>("WsId = 'II1'").Comment);
+            Assert.Equal(("42", "second"), (SmartUtil.CurrentShipment.WsId, SmartUtil.CurrentShipment.Comment));
+            Assert.Equal(SmartUtil.CurrentShipment.Id, DataAccess.Get<CsShipment>("WsId = '42'").Id);
+
+            var e = Assert.Throws<AggregateException>(() => Run(3, "II1", "3"));
+            Assert.IsType<ZalraRixException>(e.InnerException);
+        }
+    }
+}
