@@ -1,4 +1,4 @@
-// Stand-in business server: answers the SOAP services of the app on 127.0.0.1.
+// Stand-in business server: answers the SOAP services and the REST API of the app on 127.0.0.1.
 using System;
 
 namespace Server
@@ -15,7 +15,7 @@ namespace Server
             }
             using (SoapServer server = SoapServer.Start(int.Parse(args[0]), args[1]))
             {
-                Console.WriteLine("Server: SOAP services on " + server.BaseUrl + " (enter ends it)");
+                Console.WriteLine("Server: SOAP services on " + server.BaseUrl + ", REST API on " + server.BaseUrl + "rest (enter ends it)");
                 Console.ReadLine();
             }
             return 0;

@@ -2,6 +2,7 @@
 // QuasaRio.Shared.ws* declare them. The last URL segment picks the proxy class, the operation
 // element its method; reads filter the entity store, writes change it, counts count it. A GET of
 // .../activation answers the plain-text list of activation servers (this one), whose every activation is refused.
+// Paths with a segment "rest" go to the REST side (RestServer) on the same store.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -21,12 +22,14 @@ namespace Server
         private readonly HttpListener listener = new HttpListener();
         private readonly Dictionary<string, XmlSerializer> serializers = new Dictionary<string, XmlSerializer>();
         private readonly List<Type> services;
+        private readonly RestServer rest;
         public Store Store { get; }
         public string BaseUrl { get; }
 
         private SoapServer(int port, Store store)
         {
             Store = store;
+            rest = new RestServer(store);
             BaseUrl = "http://127.0.0.1:" + port + "/";
             services = typeof(QuasaRio.Shared.wsStandardInfo.StandardInfoService).Assembly.GetTypes()
                 .Where(t => t.BaseType == typeof(SoapHttpClientProtocol) && t.Namespace.StartsWith("QuasaRio.Shared.ws")).ToList();
@@ -51,6 +54,10 @@ namespace Server
             catch (Exception)
             {
                 return; // stopped
+            }
+            if (rest.TryAnswer(context))
+            {
+                return;
             }
             int status = 200;
             string body;

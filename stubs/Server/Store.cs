@@ -11,7 +11,7 @@ using System.Xml.Linq;
 
 namespace Server
 {
-    public sealed class Store
+    public sealed partial class Store
     {
         private readonly List<XElement> entities;
         private int nextId = 1000;
