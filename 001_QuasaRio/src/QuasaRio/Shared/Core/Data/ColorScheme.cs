@@ -1,4 +1,4 @@
-namespace TordaVex.QuasaRio.Core.Data
+namespace QuasaRio.Shared.Core.Data
 {
     /// <summary>
     /// No members yet; construction has no effect beyond creating the object.

@@ -1,6 +1,6 @@
 using System;
 
-namespace TordaVex.QuasaRio.Core.Data.Webservice
+namespace QuasaRio.Shared.Core.Data.Webservice
 {
     /// <summary>
     /// A named set of hosts that an app can connect through.

@@ -5,11 +5,11 @@ using System.IO;
 using System.Text.RegularExpressions;
 using System.Xml;
 using System.Xml.Serialization;
-using TordaVex.QuasaRio.SeldanixLib;
-using TordaVex.QuasaRio.Core.Data.Vars.Generic;
-using TordaVex.QuasaRio.Core.IO.Util;
+using QuasaRio.Shared.SeldanixLib;
+using QuasaRio.Shared.Core.Data.Vars.Generic;
+using FileBackupUtil = QuasaRio.Shared.Core.License.LicenseRegistry.FileBackupUtil;
 
-namespace TordaVex.QuasaRio.Core.Data.Vars
+namespace QuasaRio.Shared.Core.Data.Vars
 {
     [XmlRoot("variables")]
     public sealed class Variables

@@ -1,4 +1,4 @@
-namespace TordaVex.QuasaRio.Core.Data.Webservice
+namespace QuasaRio.Shared.Core.Data.Webservice
 {
     /// <summary>
     /// The path or query part that is appended to a host's HostPart to form a request URL.

@@ -4,7 +4,7 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-namespace TordaVex.QuasaRio.Core.Data.Vars.Generic
+namespace QuasaRio.Shared.Core.Data.Vars.Generic
 {
     [XmlRoot("variable", Namespace = "variables"), Serializable]
     public sealed class Variable<T> : IFormattable, IComparable, IComparable<Variable>, IEquatable<Variable>, IXmlSerializable, INotifyPropertyChanged

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-namespace TordaVex.QuasaRio.Core.Data.Webservice
+namespace QuasaRio.Shared.Core.Data.Webservice
 {
     /// <summary>
     /// An ordered list of profiles with one current profile. It follows the same fallback-to-first

@@ -1,4 +1,4 @@
-namespace TordaVex.QuasaRio.Core.Data
+namespace QuasaRio.Shared.Core.Data
 {
     using System;
     using System.Collections.Generic;
@@ -7,7 +7,7 @@ namespace TordaVex.QuasaRio.Core.Data
     using System.IO;
     using System.Xml;
 
-    using TordaVex.QuasaRio.Util;
+    using QuasaRio.Shared.Util;
 
     /// <summary>
     /// The config xml.

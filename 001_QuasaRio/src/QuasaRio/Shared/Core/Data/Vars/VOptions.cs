@@ -1,6 +1,6 @@
 using System;
 
-namespace TordaVex.QuasaRio.Core.Data.Vars
+namespace QuasaRio.Shared.Core.Data.Vars
 {
     /// <summary>
     /// Flags enum, so values combine bitwise; Normal is zero and therefore means no option set.

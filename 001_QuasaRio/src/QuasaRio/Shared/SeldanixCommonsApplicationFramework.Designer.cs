@@ -1,4 +1,4 @@
-namespace TordaVex.QuasaRio {
+namespace QuasaRio.Shared {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
@@ -26,7 +26,7 @@ namespace TordaVex.QuasaRio {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("AndroidCommon.QuasaRio.SeldanixCommonsApplicationFramework", typeof(SeldanixCommonsApplicationFramework).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("AndroidCommon.QuasaRio.Shared.SeldanixCommonsApplicationFramework", typeof(SeldanixCommonsApplicationFramework).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

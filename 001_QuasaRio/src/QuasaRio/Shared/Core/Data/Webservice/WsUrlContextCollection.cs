@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-namespace TordaVex.QuasaRio.Core.Data.Webservice
+namespace QuasaRio.Shared.Core.Data.Webservice
 {
     /// <summary>
     /// An ordered list of URL contexts that can be looked up by index or by Id. Unlike the host and

@@ -1,6 +1,6 @@
-using TordaVex.QuasaRio.Enums;
+using QuasaRio.Shared.Enums;
 
-namespace TordaVex.QuasaRio.Core.Data
+namespace QuasaRio.Shared.Core.Data
 {
     /// <summary>
     /// Each member carries a short text caption through StringValue, read in place of an image, and

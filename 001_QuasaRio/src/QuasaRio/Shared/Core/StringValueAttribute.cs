@@ -1,7 +1,7 @@
 using System;
 using System.Reflection;
 
-namespace TordaVex.QuasaRio.Core
+namespace QuasaRio.Shared.Core
 {
   /// <summary>
   /// This attribute is used to represent a string value

@@ -1,4 +1,4 @@
-namespace TordaVex.QuasaRio.Core.Data.Webservice
+namespace QuasaRio.Shared.Core.Data.Webservice
 {
     /// <summary>
     /// A single web service endpoint: the base URL part plus timeouts.

@@ -1,6 +1,6 @@
 using System.IO;
 
-namespace TordaVex.QuasaRio.Core
+namespace QuasaRio.Shared.Core
 {
 	/// <summary>
 	/// Holds process-wide static settings; constructing an instance replaces the shared Instance,

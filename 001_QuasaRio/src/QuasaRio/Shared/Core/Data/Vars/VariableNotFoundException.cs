@@ -1,6 +1,6 @@
 using System;
 
-namespace TordaVex.QuasaRio.Core.Data.Vars
+namespace QuasaRio.Shared.Core.Data.Vars
 {
     /// <summary>
     /// Thrown when a variable name is not registered.

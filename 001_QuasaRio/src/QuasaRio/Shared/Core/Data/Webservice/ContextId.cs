@@ -1,6 +1,6 @@
-using TordaVex.QuasaRio.Enums;
+using QuasaRio.Shared.Enums;
 
-namespace TordaVex.QuasaRio.Core.Data.Webservice
+namespace QuasaRio.Shared.Core.Data.Webservice
 {
     /// <summary>
     /// The StringValue text is the context name passed to the web service; it matches the member

@@ -5,7 +5,7 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-namespace TordaVex.QuasaRio.Core.Data.Vars
+namespace QuasaRio.Shared.Core.Data.Vars
 {
     [XmlRoot("variable", Namespace = "variables"), Serializable]
     public sealed class Variable : IFormattable, IComparable, IComparable<Variable>, IEquatable<Variable>, IXmlSerializable, INotifyPropertyChanged

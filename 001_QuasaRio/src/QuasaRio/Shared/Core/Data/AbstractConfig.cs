@@ -4,11 +4,11 @@ using System.Linq;
 using System.Text;
 using System.IO;
 using System.Xml;
-using TordaVex.QuasaRio.Core.Data.Webservice;
+using QuasaRio.Shared.Core.Data.Webservice;
 using System.ComponentModel;
 using System.Globalization;
 
-namespace TordaVex.QuasaRio.Core.Data
+namespace QuasaRio.Shared.Core.Data
 {
     /// <summary>
     /// Base for XML-backed settings; each property setter raises PropertyChanged only when a

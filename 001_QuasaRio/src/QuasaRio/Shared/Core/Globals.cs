@@ -1,6 +1,6 @@
 using System.IO;
 
-namespace TordaVex.QuasaRio.Core
+namespace QuasaRio.Shared.Core
 {
     /// <summary>
     /// Process-wide settings shared by the whole app.

@@ -1,6 +1,6 @@
-using TordaVex.QuasaRio.Core.Data.Vars.Generic;
+using QuasaRio.Shared.Core.Data.Vars.Generic;
 
-namespace TordaVex.QuasaRio.Core.Data.Vars
+namespace QuasaRio.Shared.Core.Data.Vars
 {
     /// <summary>
     /// Static handles to the well-known variables; each field stays null until Init runs, which

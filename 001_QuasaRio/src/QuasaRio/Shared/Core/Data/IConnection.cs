@@ -1,4 +1,4 @@
-namespace TordaVex.QuasaRio.Core.Data
+namespace QuasaRio.Shared.Core.Data
 {
     /// <summary>
     /// Describes one configured connection; CanRemove tells whether the user may delete it from the
