@@ -15,7 +15,6 @@ namespace AndroidPlayStoreBaseApp
 	///
 	/// Use Resources/Values/*.xml files to change design properties
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCodeAttribute ("Xamarin.Android.Build.Tasks", "13.0.0.73")]
 	public partial class Resource
 	{
 		static Resource()

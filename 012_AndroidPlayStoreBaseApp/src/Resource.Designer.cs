@@ -9,9 +9,5 @@ namespace AndroidPlayStoreBaseApp {
 	/// </summary>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.0.0.73")]
 	public partial class Resource {
-		static Resource() {
-			global::Android.Runtime.ResourceIdManager.UpdateIdValues();
-		}
-		
 	}
 }
