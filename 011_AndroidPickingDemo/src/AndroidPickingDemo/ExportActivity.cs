@@ -1,11 +1,12 @@
 using Android.App;
 using Android.Content.PM;
 using AndroidCommon;
-using TordaVex.QuasaRio;
-using TordaVex.QuasaRio.SmartClasses;
-using TordaVex.QuasaRio.SmartClasses.LeafClasses;
-using TordaVex.QuasaRio.SmartClasses.UtilClasses;
-using TordaVex.QuasaRio.Util;
+using QuasaRio.Shared;
+using QuasaRio.Shared.SmartClasses;
+using QuasaRio.Shared.SmartClasses.LeafClasses;
+using QuasaRio.Shared.SmartClasses.UtilClasses;
+using QuasaRio.Shared.Util;
+using Enums = QuasaRio.Shared.Enums;
 
 namespace AndroidPickingDemo
 {
@@ -49,7 +50,7 @@ namespace AndroidPickingDemo
                     "lang:labelPickingOrderData",
                     "lang:labelPickingData"
                 },
-                DataSource = Enums.DataSource.Selection,
+                DataSource = Enums.DataSource.DefaultValue,
                 DefaultValue = "lang:labelPickingData",
                 Scm = Scm,
             };
@@ -91,18 +92,18 @@ namespace AndroidPickingDemo
             };
 
             // The order of adding controls matches their TabIndex values of 1 to 3 and then 5.
-            Scm.Scontrols.Add(dataSelectionSControl);
-            Scm.Scontrols.Add(exportFormatSControl);
-            Scm.Scontrols.Add(exportDestinationSControl);
+            Scm.SControls.Add(dataSelectionSControl);
+            Scm.SControls.Add(exportFormatSControl);
+            Scm.SControls.Add(exportDestinationSControl);
 
-            Scm.Scontrols.Add(new SButton()
+            Scm.SControls.Add(new SButton()
             {
                 Id = 5,
                 TabIndex = 5,
                 PanelSize = new SSize(0, -2, 1),
                 Name = "Export",
                 ButtonClickAction = ExecuteExport,
-                ButtonImage = Enums.SButtonImage.Export,
+                ButtonImage = Enums.SButtonImage.IMAGE_ICON_EXPORT,
                 ControlSize = new SSize(50, 50),
                 LabelForeColor = System.Drawing.Color.White
             });

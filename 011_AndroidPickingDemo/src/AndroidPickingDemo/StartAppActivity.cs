@@ -9,21 +9,20 @@ using Android.Views;
 using Android.Views.Animations;
 using Android.Widget;
 
-using TordaVex.QuasaRio.Preferences;
-using TordaVex.QuasaRio.PopupMenu;
-using TordaVex.QuasaRio.SmartClasses;
-using TordaVex.QuasaRio.SmartClasses.ActionClasses;
-using TordaVex.QuasaRio.SmartClasses.LeafClasses;
-using TordaVex.QuasaRio.SmartClasses.UtilClasses;
-using TordaVex.QuasaRio.Util;
-using TordaVex.QuasaRio.Violations;
+using QuasaRio.Shared.Preferences;
+using QuasaRio.Shared.PopupMenu;
+using QuasaRio.Shared.SmartClasses;
+using QuasaRio.Shared.SmartClasses.ActionClasses;
+using QuasaRio.Shared.SmartClasses.LeafClasses;
+using QuasaRio.Shared.SmartClasses.UtilClasses;
+using QuasaRio.Shared.Util;
 using ZXing.Net.Mobile.Android;
 
 using AndroidCommon;
 using AndroidCommon.Activities;
 using AndroidCommon.Actions;
 
-using MasterData = TordaVex.QuasaRio;
+using MasterData = QuasaRio.Shared;
 
 namespace AndroidPickingDemo {
     [Activity(Theme = "@android:style/Theme.NoTitleBar.Fullscreen", MainLauncher = true)]
@@ -98,13 +97,13 @@ namespace AndroidPickingDemo {
             // already sees SmartUtil.ProjectConfig.
             base.OnCreate(bundle);
 
-            SetContentView(Resource.Layout.StartApp);
-            splashLayout = FindViewById<LinearLayout>(Resource.Id.splash_layout);
+            SetContentView(Resource.Layout.Splash);
+            splashLayout = FindViewById<LinearLayout>(Resource.Id.splashLayout);
 
             // On square displays the splash background is replaced with a separate drawable; on
             // other displays the layout's own background is kept.
             if (SmartUtilAndroid.IsDisplaySquare(this))
-                splashLayout.SetBackgroundDrawable(Resources.GetDrawable(Resource.Drawable.seldanix_logo_500));
+                splashLayout.SetBackgroundDrawable(Resources.GetDrawable(Resource.Drawable.splash_watch_square));
 
             // A zero delay still posts the fade-in to the message queue, so it starts only after
             // OnCreate returns and the layout is attached.
@@ -212,7 +211,7 @@ namespace AndroidPickingDemo {
             var projectConfig = new SmartProjectConfig {
                 AppTitle2 = "lang:titlePicking",
                 IsLocalized = true,
-                DataImportMenuVisibility = MasterData.Enums.EDataMenuNodeVisibility.AlwaysHide,
+                DataImportMenuVisibility = MasterData.Enums.EDataMenuNodeVisibility.Invisible,
                 UseSDCard = false,
                 UsePluginImages = true,
                 InterceptVolumeKeys = true,
@@ -233,7 +232,7 @@ namespace AndroidPickingDemo {
             var pluginConfig52 = new SmartPluginConfig {
                 Id = 1,
                 ModuleName = "de.seldanix.quasario",
-                ItemTable = MasterData.Enums.EDataTable.Items,
+                ItemTable = MasterData.Enums.EDataTable.CsProduct,
                 ExportColumnsItems = new List < string > {
                     "AcquisitionTime",
                     "AcquisitionUserName",
@@ -275,10 +274,10 @@ namespace AndroidPickingDemo {
                 Id = 2,
                 ModuleName = "de.seldanix.picking",
 
-                OrderTable = MasterData.Enums.EDataTable.PicklistOrders,
-                OrderItemTable = MasterData.Enums.EDataTable.PicklistOrderItems,
-                CaptureTable = MasterData.Enums.EDataTable.PicklistCaptures,
-                ItemTable = MasterData.Enums.EDataTable.PicklistItems,
+                OrderTable = MasterData.Enums.EDataTable.CsPicklistOrder,
+                OrderItemTable = MasterData.Enums.EDataTable.CsPicklistOrderItem,
+                CaptureTable = MasterData.Enums.EDataTable.CsPicklist,
+                ItemTable = MasterData.Enums.EDataTable.CsPicklistItem,
 
                     ExportColumnsItems = new List < string > {
                     "AcquisitionTime",
@@ -354,7 +353,7 @@ namespace AndroidPickingDemo {
             var page1ActionList1 = new SActionList {
                 Id = 1,
                 ShowHourglass = true,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new ValidateAll(),
                     new CheckIfOrderIsAlreadyInDatabaseBySControls {
                         ErrorAlreadyInDatabase = "lang:errorPickingOrderWithSameOrderNoAlreadyExists"
@@ -373,7 +372,7 @@ namespace AndroidPickingDemo {
             // does not sound a success tone.
             var page1ActionList4 = new SActionList {
                 Id = 4,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new StartSoftScanner()
                 },
                 PlayGoodBeepOnSuccess = false
@@ -381,7 +380,7 @@ namespace AndroidPickingDemo {
 
             var page1ActionList5 = new SActionList {
                 Id = 5,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new StopSoftScanner()
                 },
                 PlayGoodBeepOnSuccess = false
@@ -394,7 +393,7 @@ namespace AndroidPickingDemo {
             var popupMenuEntry3 = new SPopupMenuEntry {
                 Position = 1,
                 Title = "Info",
-                ButtonImage = MasterData.Enums.SButtonImage.ButtonInfo
+                ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_POPUP_INFO
             };
             popupMenuEntry3.AddSubEntry(popupMenuEntry);
             popupMenuEntry3.AddSubEntry(popupMenuEntry2);
@@ -403,17 +402,17 @@ namespace AndroidPickingDemo {
             // article list holds position 1.
             var scmPicklistOrders = new SControlManager {
                 PageId = 1,
-                PageTable = MasterData.Enums.EDataTable.PicklistOrders,
+                PageTable = MasterData.Enums.EDataTable.CsPicklistOrder,
                 EsModeActionListId = 1,
                 PageTitle = "lang:titlePicklistOrderCapturePage",
-                PageActionLists = new List<BaseSActionList> {
+                PageActionLists = new List<SActionList> {
                     page1ActionList1,
                     page1ActionList4,
                     page1ActionList5
                 },
                 MainMenuNode = new SmartMainMenuNode {
                     Label = "lang:menuPickingNewPickingOrder",
-                    Image = MasterData.Enums.SButtonImage.ButtonPickingOrders,
+                    Image = MasterData.Enums.SButtonImage.IMAGE_ICON_PICKING,
                     IsVisible = true,
                     Position = 2
                 },
@@ -424,7 +423,7 @@ namespace AndroidPickingDemo {
 
             // Button Ids 5 and 7 match the action list ids they trigger only by their
             // ButtonClickActionListId and ButtonTouchActionListId values, not by their own Id.
-            scmPicklistOrders.Scontrols.AddRange(new List<SControl> {
+            scmPicklistOrders.SControls.AddRange(new List<SControl> {
                     new CustomAlphanumeric {
                         // Order number: required, at most 16 characters. LengthFrom 0 leaves the
                         // minimum length unchecked here, and IsOptional false still rejects an
@@ -449,11 +448,11 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonAddNew",
                         ButtonClickActionListId = 1,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonAdd,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_ADD,
                         ControlSize = new SSize(50, 50),
                         LabelForeColor = Color.White
                     },
@@ -463,12 +462,12 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonScan",
                         ButtonTouchActionListId = 4,
                         ButtonClickActionListId = 5,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonScanner,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_BARCODE,
                         ControlSize = new SSize(70, 50),
                         LabelForeColor = Color.White,
                         HideIfDeviceHasNoScanner = true
@@ -486,7 +485,7 @@ namespace AndroidPickingDemo {
             var page2ActionList1 = new SActionList {
                 Id = 1,
                 ShowHourglass = true,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new ValidateAll(),
                     new CheckIfOrderItemIsAlreadyInDatabaseBySControls {
                         CheckOnlyHeadData = true
@@ -497,7 +496,7 @@ namespace AndroidPickingDemo {
                     new UpdateGUI {
                         FilterDataGrid = true,
                         LoadDataSources = true,
-                        SetFocusToAfterUpdate = MasterData.Enums.ESetFocusToAfterLoading.Dynamic
+                        SetFocusToAfterUpdate = MasterData.Enums.ESetFocusToAfterLoading.FirstControlToFill
                     },
                     new ShowToast {
                         ToastText = "lang:toastOrderItemAdded"
@@ -508,7 +507,7 @@ namespace AndroidPickingDemo {
             // Opens the order line list (page 3) from the List button or the popup entry.
             var page2ActionList2 = new SActionList {
                 Id = 2,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new GotoActivity {
                         // Target page is this plugin's PageId 3. Both the order line list and the
                         // order edit page declare PageId 3, so which page this opens depends on
@@ -521,7 +520,7 @@ namespace AndroidPickingDemo {
 
             var page2ActionList4 = new SActionList {
                 Id = 4,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new StartSoftScanner()
                 },
                 PlayGoodBeepOnSuccess = false
@@ -529,7 +528,7 @@ namespace AndroidPickingDemo {
 
             var page2ActionList5 = new SActionList {
                 Id = 5,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new StopSoftScanner()
                 },
                 PlayGoodBeepOnSuccess = false
@@ -539,12 +538,12 @@ namespace AndroidPickingDemo {
             // totals.
             var page2ActionList7 = new SActionList {
                 Id = 7,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new DeleteLastOrderItem(),
                     new UpdateGUI {
                         FilterDataGrid = true,
                         LoadDataSources = true,
-                        SetFocusToAfterUpdate = MasterData.Enums.ESetFocusToAfterLoading.Dynamic,
+                        SetFocusToAfterUpdate = MasterData.Enums.ESetFocusToAfterLoading.FirstControlToFill,
                         RefreshAggregateLabels = true
                     }
                 }
@@ -556,7 +555,7 @@ namespace AndroidPickingDemo {
             var popupMenuEntry3 = new SPopupMenuEntry {
                 Position = 1,
                 Title = "Info",
-                ButtonImage = MasterData.Enums.SButtonImage.ButtonInfo
+                ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_POPUP_INFO
             };
             popupMenuEntry3.AddSubEntry(popupMenuEntry);
             popupMenuEntry3.AddSubEntry(popupMenuEntry2);
@@ -567,9 +566,9 @@ namespace AndroidPickingDemo {
                 new SPopupMenuEntry {
                     Position = 2,
                     Title = "lang:popupMenuDeleteLastOrderItem",
-                    ButtonImage = MasterData.Enums.SButtonImage.ButtonDelete,
-                    DeletedPositionVisibility = MasterData.Enums.EVisibilityViewState.AlwaysHide,
-                    EmptyDataGridVisibility = MasterData.Enums.EVisibilityViewState.AlwaysHide,
+                    ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_REMOVE,
+                    DeletedPositionVisibility = MasterData.Enums.EVisibilityViewState.Gone,
+                    EmptyDataGridVisibility = MasterData.Enums.EVisibilityViewState.Gone,
                     ActionListId = 7
                 }
             };
@@ -583,7 +582,7 @@ namespace AndroidPickingDemo {
                     new SPopupMenuEntry {
                         Position = 4,
                         Title = "lang:popupMenuList",
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonList,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_LIST,
                         ActionListId = 2
                     });
 
@@ -598,10 +597,10 @@ namespace AndroidPickingDemo {
 
             var scmPicklistOrderItems = new SControlManager {
                 PageId = 2,
-                PageTable = MasterData.Enums.EDataTable.PicklistOrderItems,
+                PageTable = MasterData.Enums.EDataTable.CsPicklistOrderItem,
                 EsModeActionListId = 1,
                 PageTitle = "lang:titlePicklistOrderItemCapturePage",
-                PageActionLists = new List<BaseSActionList> {
+                PageActionLists = new List<SActionList> {
                     page2ActionList1,
                     page2ActionList2,
                     page2ActionList4,
@@ -612,7 +611,7 @@ namespace AndroidPickingDemo {
                 StaticFilters = staticFilters
             };
 
-            scmPicklistOrderItems.Scontrols.AddRange(new List<SControl> {
+            scmPicklistOrderItems.SControls.AddRange(new List<SControl> {
                     new CustomAlphanumeric {
                         // Read-only display of the current order number. The source column here is
                         // lowercase "orderno"; the picking pages further down use "orderNo".
@@ -620,7 +619,7 @@ namespace AndroidPickingDemo {
                         TabIndex = 1,
                         PanelIndex = 1,
                         Name = "lang:labelOrderNo",
-                        DataSource = MasterData.Enums.DataSource.CaptureByBarcode,
+                        DataSource = MasterData.Enums.DataSource.CurrentOrder,
                         DataSourceColumnName = "orderno",
                         Scm = scmPicklistOrderItems,
                         IsEditable = false
@@ -633,7 +632,7 @@ namespace AndroidPickingDemo {
                         DataSource = MasterData.Enums.DataSource.CurrentItem,
                         DefaultValue = "",
                         ColumnName = "ean",
-                        BarcodeCatsEnterable = MasterData.Enums.EBarcodeCatsEnterable.None,
+                        BarcodeCatsEnterable = MasterData.Enums.EBarcodeCatsEnterable.GtinAndArticleNo,
                         DataGridIndex = 1,
                         DataGridName = "lang:labelBarcode",
                         DataGridSpace = new SSize(0, -2, 4),
@@ -675,9 +674,9 @@ namespace AndroidPickingDemo {
                         IsEditable = true,
                         IsOptional = false,
                         Max = 99999,
-                        MaxOperator = MasterData.Enums.EOperator.LessThanOrEqualTo,
+                        MaxOperator = MasterData.Enums.EOperator.SmallerEquals,
                         Min = 1,
-                        MinOperator = MasterData.Enums.EOperator.GreaterThanOrEqualTo,
+                        MinOperator = MasterData.Enums.EOperator.BiggerEquals,
                         MaxDecimalPlaces = 2,
                         FloatAllowed = true,
                         IsZeroAllowed = false
@@ -688,11 +687,11 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonAdd",
                         ButtonClickActionListId = 1,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonAdd,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_ADD,
                         ControlSize = new SSize(50, 50),
                         LabelForeColor = Color.White
                     },
@@ -702,11 +701,11 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonList",
                         ButtonClickActionListId = 2,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonList,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_LIST,
                         ControlSize = new SSize(50, 50),
                         LabelForeColor = Color.White
                     },
@@ -716,12 +715,12 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonScan",
                         ButtonTouchActionListId = 4,
                         ButtonClickActionListId = 5,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonScanner,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_BARCODE,
                         ControlSize = new SSize(70, 50),
                         LabelForeColor = Color.White,
                         HideIfDeviceHasNoScanner = true
@@ -746,7 +745,7 @@ namespace AndroidPickingDemo {
             var page3ActionList1 = new SActionList {
                 Id = 1,
                 ShowHourglass = true,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new SetToCurrentOrderItem(),
                     new DeleteCurrentOrderItem(),
                     new UpdateGUI {
@@ -762,7 +761,7 @@ namespace AndroidPickingDemo {
             var popupMenuEntry3 = new SPopupMenuEntry {
                 Position = 1,
                 Title = "Info",
-                ButtonImage = MasterData.Enums.SButtonImage.ButtonInfo
+                ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_POPUP_INFO
             };
             popupMenuEntry3.AddSubEntry(popupMenuEntry);
             popupMenuEntry3.AddSubEntry(popupMenuEntry2);
@@ -816,22 +815,22 @@ namespace AndroidPickingDemo {
             var scmPigklistOrderItems = new SControlManager {
                 PageId = 3,
                 UseScrollView = false,
-                PageTable = MasterData.Enums.EDataTable.PicklistOrderItems,
+                PageTable = MasterData.Enums.EDataTable.CsPicklistOrderItem,
                 PageTitle = "lang:titlePicklistOrderItemListPage",
-                PageActionLists = new List<BaseSActionList> {
+                PageActionLists = new List<SActionList> {
                     page3ActionList1
                 },
                 PopupMenuEntries = popupMenuEntries,
                 StaticFilters = staticFilters
             };
 
-            scmPigklistOrderItems.Scontrols.AddRange(new List<SControl> {
+            scmPigklistOrderItems.SControls.AddRange(new List<SControl> {
                     new CustomAlphanumeric {
                         Id = 1,
                         TabIndex = 1,
                         PanelIndex = 1,
                         Name = "lang:labelOrderNo",
-                        DataSource = MasterData.Enums.DataSource.CaptureByBarcode,
+                        DataSource = MasterData.Enums.DataSource.CurrentOrder,
                         DataSourceColumnName = "orderno",
                         Scm = scmPigklistOrderItems,
                         IsEditable = false
@@ -844,7 +843,7 @@ namespace AndroidPickingDemo {
                         Name = "lang:labelTotalTargetQuantity",
                         SumColumn = "targetQuantity",
                         Where = "orderId = {CurrentOrderId}",
-                        SqlCommand = MasterData.Enums.EAggregateSqlCommand.Sum
+                        SqlCommand = MasterData.Enums.EAggregateSqlCommand.SUM
                     },
                     new SDataGrid {
                         Id = 3,
@@ -863,15 +862,15 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonDelete",
                         ButtonClickActionListId = 1,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonDelete,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_REMOVE,
                         ControlSize = new SSize(50, 50),
                         LabelForeColor = Color.White,
-                        ButtonEmptyDataGridVisibility = MasterData.Enums.EVisibilityViewState.AlwaysHide,
-                        ButtonDeletedPositionVisibility = MasterData.Enums.EVisibilityViewState.AlwaysHide
+                        ButtonEmptyDataGridVisibility = MasterData.Enums.EVisibilityViewState.Gone,
+                        ButtonDeletedPositionVisibility = MasterData.Enums.EVisibilityViewState.Gone
                     }
             });
 
@@ -884,7 +883,7 @@ namespace AndroidPickingDemo {
             var page4ActionList1 = new SActionList {
                 Id = 1,
                 ShowHourglass = true,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new SetToCurrentOrder(),
                     new GotoActivity {
                         PageId = 2
@@ -897,7 +896,7 @@ namespace AndroidPickingDemo {
             var page4ActionList2 = new SActionList {
                 Id = 2,
                 ShowHourglass = true,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new SetToCurrentOrder(),
                     new DeleteCurrentOrderWithOrderItems() { },
                     new UpdateGUI {
@@ -910,7 +909,7 @@ namespace AndroidPickingDemo {
             var page4ActionList3 = new SActionList {
                 Id = 3,
                 ShowHourglass = true,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new SetToCurrentOrder(),
                     new ResetCurrentOrder(),
                     new UpdateGUI {
@@ -924,7 +923,7 @@ namespace AndroidPickingDemo {
             var popupMenuEntry3 = new SPopupMenuEntry {
                 Position = 1,
                 Title = "Info",
-                ButtonImage = MasterData.Enums.SButtonImage.ButtonInfo
+                ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_POPUP_INFO
             };
             popupMenuEntry3.AddSubEntry(popupMenuEntry);
             popupMenuEntry3.AddSubEntry(popupMenuEntry2);
@@ -955,16 +954,16 @@ namespace AndroidPickingDemo {
             var scmPickOrders = new SControlManager {
                 PageId = 3,
                 UseScrollView = false,
-                PageTable = MasterData.Enums.EDataTable.PicklistOrders,
+                PageTable = MasterData.Enums.EDataTable.CsPicklistOrder,
                 PageTitle = "lang:titlePicklistOrderEditPage",
-                PageActionLists = new List<BaseSActionList> {
+                PageActionLists = new List<SActionList> {
                     page4ActionList1,
                     page4ActionList2,
                     page4ActionList3
                 },
                 MainMenuNode = new SmartMainMenuNode {
                     Label = "lang:menuPickingEditPickingOrder",
-                    Image = MasterData.Enums.SButtonImage.ButtonEdit,
+                    Image = MasterData.Enums.SButtonImage.IMAGE_ICON_EDIT,
                     IsVisible = true,
                     Position = 3
                 },
@@ -973,7 +972,7 @@ namespace AndroidPickingDemo {
 
             // Orders are shown newest first by creationDate. All three buttons are hidden when the
             // list is empty, because each one needs a selected row.
-            scmPickOrders.Scontrols.AddRange(new List<SControl> {
+            scmPickOrders.SControls.AddRange(new List<SControl> {
                     new SDataGrid {
                         Id = 1,
                         TabIndex = 1,
@@ -988,14 +987,14 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonDelete",
                         ButtonClickActionListId = 2,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonDelete,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_REMOVE,
                         ControlSize = new SSize(50, 50),
                         LabelForeColor = Color.White,
-                        ButtonEmptyDataGridVisibility = MasterData.Enums.EVisibilityViewState.AlwaysHide
+                        ButtonEmptyDataGridVisibility = MasterData.Enums.EVisibilityViewState.Gone
                     },
                     new SButton {
                         Id = 3,
@@ -1003,14 +1002,14 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonReset",
                         ButtonClickActionListId = 3,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonReset,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_RESET,
                         ControlSize = new SSize(50, 50),
                         LabelForeColor = Color.White,
-                        ButtonEmptyDataGridVisibility = MasterData.Enums.EVisibilityViewState.AlwaysHide
+                        ButtonEmptyDataGridVisibility = MasterData.Enums.EVisibilityViewState.Gone
                     },
                     new SButton {
                         Id = 4,
@@ -1018,14 +1017,14 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonSelect",
                         ButtonClickActionListId = 1,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonSelect,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_OK_APPLY,
                         ControlSize = new SSize(50, 50),
                         LabelForeColor = Color.White,
-                        ButtonEmptyDataGridVisibility = MasterData.Enums.EVisibilityViewState.AlwaysHide
+                        ButtonEmptyDataGridVisibility = MasterData.Enums.EVisibilityViewState.Gone
                     }
             });
 
@@ -1040,7 +1039,7 @@ namespace AndroidPickingDemo {
             var page1ActionList1 = new SActionList {
                 Id = 1,
                 ShowHourglass = true,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new ValidateAll(),
                     new SetCurrentOrderByOrderno() {
                         OrdernoSControlId = 1
@@ -1055,7 +1054,7 @@ namespace AndroidPickingDemo {
 
             var page1ActionList4 = new SActionList {
                 Id = 4,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new StartSoftScanner()
                 },
                 PlayGoodBeepOnSuccess = false
@@ -1063,7 +1062,7 @@ namespace AndroidPickingDemo {
 
             var page1ActionList5 = new SActionList {
                 Id = 5,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new StopSoftScanner()
                 },
                 PlayGoodBeepOnSuccess = false
@@ -1074,7 +1073,7 @@ namespace AndroidPickingDemo {
             var popupMenuEntry3 = new SPopupMenuEntry {
                 Position = 1,
                 Title = "Info",
-                ButtonImage = MasterData.Enums.SButtonImage.ButtonInfo
+                ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_POPUP_INFO
             };
             popupMenuEntry3.AddSubEntry(popupMenuEntry);
             popupMenuEntry3.AddSubEntry(popupMenuEntry2);
@@ -1083,17 +1082,17 @@ namespace AndroidPickingDemo {
             // 4 is the same as the capture edit page's menu node.
             var scmPicklistOrders = new SControlManager {
                 PageId = 4,
-                PageTable = MasterData.Enums.EDataTable.PicklistCaptures,
+                PageTable = MasterData.Enums.EDataTable.CsPicklist,
                 EsModeActionListId = 1,
                 PageTitle = "lang:titlePickingOrderSelectPage",
-                PageActionLists = new List<BaseSActionList> {
+                PageActionLists = new List<SActionList> {
                     page1ActionList1,
                     page1ActionList4,
                     page1ActionList5
                 },
                 MainMenuNode = new SmartMainMenuNode {
                     Label = "lang:menuPickingStart",
-                    Image = MasterData.Enums.SButtonImage.ButtonStart,
+                    Image = MasterData.Enums.SButtonImage.IMAGE_ICON_1RIGHTARROW,
                     IsVisible = true,
                     Position = 4
                 },
@@ -1102,7 +1101,7 @@ namespace AndroidPickingDemo {
                 }
             };
 
-            scmPicklistOrders.Scontrols.AddRange(new List<SControl> {
+            scmPicklistOrders.SControls.AddRange(new List<SControl> {
                     new CustomAlphanumeric {
                         // Same limits as the order number on the new-order page: required, at most
                         // 16 characters. This one binds to the picklistOrderNo column.
@@ -1126,11 +1125,11 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonSelect",
                         ButtonClickActionListId = 1,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonSelect,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_OK_APPLY,
                         ControlSize = new SSize(50, 50),
                         LabelForeColor = Color.White
                     },
@@ -1140,12 +1139,12 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonScan",
                         ButtonTouchActionListId = 4,
                         ButtonClickActionListId = 5,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonScanner,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_BARCODE,
                         ControlSize = new SSize(70, 50),
                         LabelForeColor = Color.White,
                         HideIfDeviceHasNoScanner = true
@@ -1163,7 +1162,7 @@ namespace AndroidPickingDemo {
             var page2ActionList1 = new SActionList {
                 Id = 1,
                 ShowHourglass = true,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new Validate {
                         SControlId = 2
                     },
@@ -1177,7 +1176,7 @@ namespace AndroidPickingDemo {
                     new UpdateGUI {
                         FilterDataGrid = true,
                         LoadDataSources = true,
-                        SetFocusToAfterUpdate = MasterData.Enums.ESetFocusToAfterLoading.Dynamic
+                        SetFocusToAfterUpdate = MasterData.Enums.ESetFocusToAfterLoading.FirstControlToFill
                     }
                 }
             };
@@ -1187,7 +1186,7 @@ namespace AndroidPickingDemo {
             // is found, and list 1 triggers it as well.
             var page2ActionList3 = new SActionList {
                 Id = 3,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new SetCurrentOrderItemByBarcode(),
                     new LoadDataSource {
                         SControlId = 4
@@ -1199,7 +1198,7 @@ namespace AndroidPickingDemo {
             // Opens the pick list page (PageId 6).
             var page2ActionList2 = new SActionList {
                 Id = 2,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new GotoActivity {
                         PageId = 6
                     }
@@ -1209,7 +1208,7 @@ namespace AndroidPickingDemo {
 
             var page2ActionList4 = new SActionList {
                 Id = 4,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new StartSoftScanner()
                 },
                 PlayGoodBeepOnSuccess = false
@@ -1217,7 +1216,7 @@ namespace AndroidPickingDemo {
 
             var page2ActionList5 = new SActionList {
                 Id = 5,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new StopSoftScanner()
                 },
                 PlayGoodBeepOnSuccess = false
@@ -1227,12 +1226,12 @@ namespace AndroidPickingDemo {
             // it.
             var page2ActionList7 = new SActionList {
                 Id = 7,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new DeleteLastOrderItem(),
                     new UpdateGUI {
                         FilterDataGrid = true,
                         LoadDataSources = true,
-                        SetFocusToAfterUpdate = MasterData.Enums.ESetFocusToAfterLoading.Dynamic,
+                        SetFocusToAfterUpdate = MasterData.Enums.ESetFocusToAfterLoading.FirstControlToFill,
                         RefreshAggregateLabels = true
                     }
                 }
@@ -1244,7 +1243,7 @@ namespace AndroidPickingDemo {
             var popupMenuEntry3 = new SPopupMenuEntry {
                 Position = 1,
                 Title = "Info",
-                ButtonImage = MasterData.Enums.SButtonImage.ButtonInfo
+                ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_POPUP_INFO
             };
             popupMenuEntry3.AddSubEntry(popupMenuEntry);
             popupMenuEntry3.AddSubEntry(popupMenuEntry2);
@@ -1257,7 +1256,7 @@ namespace AndroidPickingDemo {
                 new SPopupMenuEntry {
                     Position = 4,
                     Title = "lang:popupMenuList",
-                    ButtonImage = MasterData.Enums.SButtonImage.ButtonList,
+                    ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_LIST,
                     ActionListId = 2
                 });
 
@@ -1272,10 +1271,10 @@ namespace AndroidPickingDemo {
             // list 3 coming last does not change which list runs.
             var scmPicklistOrderItems = new SControlManager {
                 PageId = 5,
-                PageTable = MasterData.Enums.EDataTable.PicklistOrderItems,
+                PageTable = MasterData.Enums.EDataTable.CsPicklistOrderItem,
                 EsModeActionListId = 1,
                 PageTitle = "lang:titlePickingOrderCapturePage",
-                PageActionLists = new List<BaseSActionList> {
+                PageActionLists = new List<SActionList> {
                     page2ActionList1,
                     page2ActionList2,
                     page2ActionList4,
@@ -1287,13 +1286,13 @@ namespace AndroidPickingDemo {
                 StaticFilters = staticFilters
             };
 
-            scmPicklistOrderItems.Scontrols.AddRange(new List<SControl> {
+            scmPicklistOrderItems.SControls.AddRange(new List<SControl> {
                     new CustomAlphanumeric {
                         Id = 1,
                         TabIndex = 1,
                         PanelIndex = 1,
                         Name = "lang:labelOrderNo",
-                        DataSource = MasterData.Enums.DataSource.CaptureByBarcode,
+                        DataSource = MasterData.Enums.DataSource.CurrentOrder,
                         DataSourceColumnName = "orderNo",
                         Scm = scmPicklistOrderItems,
                         IsEditable = false
@@ -1306,7 +1305,7 @@ namespace AndroidPickingDemo {
                         DataSource = MasterData.Enums.DataSource.CurrentItem,
                         DefaultValue = "",
                         ColumnName = "ean",
-                        BarcodeCatsEnterable = MasterData.Enums.EBarcodeCatsEnterable.None,
+                        BarcodeCatsEnterable = MasterData.Enums.EBarcodeCatsEnterable.GtinAndArticleNo,
                         DataGridIndex = 1,
                         DataGridName = "lang:labelBarcode",
                         DataGridSpace = new SSize(120, -2),
@@ -1366,9 +1365,9 @@ namespace AndroidPickingDemo {
                         IsEditable = true,
                         IsOptional = false,
                         Max = 99999,
-                        MaxOperator = MasterData.Enums.EOperator.LessThanOrEqualTo,
+                        MaxOperator = MasterData.Enums.EOperator.SmallerEquals,
                         Min = 1,
-                        MinOperator = MasterData.Enums.EOperator.GreaterThanOrEqualTo,
+                        MinOperator = MasterData.Enums.EOperator.BiggerEquals,
                         MaxDecimalPlaces = 2,
                         FloatAllowed = true,
                         IsZeroAllowed = false
@@ -1379,11 +1378,11 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonAdd",
                         ButtonClickActionListId = 1,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonAdd,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_ADD,
                         ControlSize = new SSize(50, 50),
                         LabelForeColor = Color.White
                     },
@@ -1393,11 +1392,11 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonList",
                         ButtonClickActionListId = 2,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonList,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_LIST,
                         ControlSize = new SSize(50, 50),
                         LabelForeColor = Color.White
                     },
@@ -1407,12 +1406,12 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonScan",
                         ButtonTouchActionListId = 4,
                         ButtonClickActionListId = 5,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonScanner,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_BARCODE,
                         ControlSize = new SSize(70, 50),
                         LabelForeColor = Color.White,
                         HideIfDeviceHasNoScanner = true
@@ -1426,7 +1425,7 @@ namespace AndroidPickingDemo {
 
                         OrderBy = "processed ASC, inProgress ASC, ean ASC",
                         ItemToShowThreshold = 10,
-                        DataGridColorScheme = MasterData.Enums.DataGridColorScheme.PicklistCaptures
+                        DataGridColorScheme = MasterData.Enums.DataGridColorScheme.InProgressProcessed
                     }
             });
 
@@ -1438,7 +1437,7 @@ namespace AndroidPickingDemo {
             var page3ActionList1 = new SActionList {
                 Id = 1,
                 ShowHourglass = true,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new SetToCurrentOrderItem(),
                     new ResetCurrentOrderItem(),
                     new UpdateGUI {
@@ -1454,7 +1453,7 @@ namespace AndroidPickingDemo {
             var popupMenuEntry3 = new SPopupMenuEntry {
                 Position = 1,
                 Title = "Info",
-                ButtonImage = MasterData.Enums.SButtonImage.ButtonInfo
+                ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_POPUP_INFO
             };
             popupMenuEntry3.AddSubEntry(popupMenuEntry);
             popupMenuEntry3.AddSubEntry(popupMenuEntry2);
@@ -1505,22 +1504,22 @@ namespace AndroidPickingDemo {
             var scmPigklistOrderItems = new SControlManager {
                 PageId = 6,
                 UseScrollView = false,
-                PageTable = MasterData.Enums.EDataTable.PicklistOrderItems,
+                PageTable = MasterData.Enums.EDataTable.CsPicklistOrderItem,
                 PageTitle = "lang:titlePickingOrderListPage",
-                PageActionLists = new List<BaseSActionList> {
+                PageActionLists = new List<SActionList> {
                     page3ActionList1
                 },
                 PopupMenuEntries = popupMenuEntries,
                 StaticFilters = staticFilters
             };
 
-            scmPigklistOrderItems.Scontrols.AddRange(new List<SControl> {
+            scmPigklistOrderItems.SControls.AddRange(new List<SControl> {
                     new CustomAlphanumeric {
                         Id = 1,
                         TabIndex = 1,
                         PanelIndex = 1,
                         Name = "lang:labelOrderNo",
-                        DataSource = MasterData.Enums.DataSource.CaptureByBarcode,
+                        DataSource = MasterData.Enums.DataSource.CurrentOrder,
                         DataSourceColumnName = "orderNo",
                         Scm = scmPigklistOrderItems,
                         IsEditable = false
@@ -1533,7 +1532,7 @@ namespace AndroidPickingDemo {
                         Name = "lang:labelTotalActualQuantity",
                         SumColumn = "quantity",
                         Where = "orderId = {CurrentOrderId}",
-                        SqlCommand = MasterData.Enums.EAggregateSqlCommand.Sum,
+                        SqlCommand = MasterData.Enums.EAggregateSqlCommand.SUM,
                         PanelSize = new SSize(0, -2, 1)
                     },
 
@@ -1545,7 +1544,7 @@ namespace AndroidPickingDemo {
                         Name = "lang:labelTotalTargetQuantity",
                         SumColumn = "targetQuantity",
                         Where = "orderId = {CurrentOrderId}",
-                        SqlCommand = MasterData.Enums.EAggregateSqlCommand.Sum,
+                        SqlCommand = MasterData.Enums.EAggregateSqlCommand.SUM,
                         PanelSize = new SSize(0, -2, 1)
                     },
 
@@ -1559,7 +1558,7 @@ namespace AndroidPickingDemo {
                             additionalDatagridColumns,
                         OrderBy = "ean ASC",
                         ItemToShowThreshold = 20,
-                        DataGridColorScheme = MasterData.Enums.DataGridColorScheme.PicklistCaptures
+                        DataGridColorScheme = MasterData.Enums.DataGridColorScheme.InProgressProcessed
                     },
 
                     new SButton {
@@ -1568,15 +1567,15 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonReset",
                         ButtonClickActionListId = 1,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonReset,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_RESET,
                         ControlSize = new SSize(50, 50),
                         LabelForeColor = Color.White,
-                        ButtonEmptyDataGridVisibility = MasterData.Enums.EVisibilityViewState.AlwaysHide,
-                        ButtonDeletedPositionVisibility = MasterData.Enums.EVisibilityViewState.AlwaysHide
+                        ButtonEmptyDataGridVisibility = MasterData.Enums.EVisibilityViewState.Gone,
+                        ButtonDeletedPositionVisibility = MasterData.Enums.EVisibilityViewState.Gone
                     }
             });
 
@@ -1588,7 +1587,7 @@ namespace AndroidPickingDemo {
             var page4ActionList1 = new SActionList {
                 Id = 1,
                 ShowHourglass = true,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new SetToCurrentCapture(),
                     new GotoActivity { 
                         PageId = 5 
@@ -1600,7 +1599,7 @@ namespace AndroidPickingDemo {
             var page4ActionList2 = new SActionList {
                 Id = 2,
                 ShowHourglass = true,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new SetToCurrentCapture(),
                     new DeleteCurrentCaptureWithItems(),
                     new UpdateGUI {
@@ -1614,7 +1613,7 @@ namespace AndroidPickingDemo {
             var popupMenuEntry3 = new SPopupMenuEntry {
                 Position = 1,
                 Title = "Info",
-                ButtonImage = MasterData.Enums.SButtonImage.ButtonInfo
+                ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_POPUP_INFO
             };
             popupMenuEntry3.AddSubEntry(popupMenuEntry);
             popupMenuEntry3.AddSubEntry(popupMenuEntry2);
@@ -1645,22 +1644,22 @@ namespace AndroidPickingDemo {
             var scmPickOrders = new SControlManager {
                 PageId = 7,
                 UseScrollView = false,
-                PageTable = MasterData.Enums.EDataTable.PicklistCaptures,
+                PageTable = MasterData.Enums.EDataTable.CsPicklist,
                 PageTitle = "lang:titlePickingEditCapturePage",
-                PageActionLists = new List<BaseSActionList> {
+                PageActionLists = new List<SActionList> {
                     page4ActionList1,
                     page4ActionList2
                 },
                 PopupMenuEntries = popupMenuEntries,
                 MainMenuNode = new SmartMainMenuNode {
                     Label = "lang:menuPickingEdit",
-                    Image = MasterData.Enums.SButtonImage.ButtonStart,
+                    Image = MasterData.Enums.SButtonImage.IMAGE_ICON_1RIGHTARROW,
                     IsVisible = true,
                     Position = 4
                 }
             };
 
-            scmPickOrders.Scontrols.AddRange(new List<SControl> {
+            scmPickOrders.SControls.AddRange(new List<SControl> {
                     new SDataGrid {
                         Id = 1,
                         TabIndex = 1,
@@ -1674,14 +1673,14 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonDelete",
                         ButtonClickActionListId = 2,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonDelete,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_REMOVE,
                         ControlSize = new SSize(50, 50),
                         LabelForeColor = Color.White,
-                        ButtonEmptyDataGridVisibility = MasterData.Enums.EVisibilityViewState.AlwaysHide
+                        ButtonEmptyDataGridVisibility = MasterData.Enums.EVisibilityViewState.Gone
                     },
                     new SButton {
                         Id = 3,
@@ -1689,14 +1688,14 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonSelect",
                         ButtonClickActionListId = 1,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonSelect,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_OK_APPLY,
                         ControlSize = new SSize(50, 50),
                         LabelForeColor = Color.White,
-                        ButtonEmptyDataGridVisibility = MasterData.Enums.EVisibilityViewState.AlwaysHide
+                        ButtonEmptyDataGridVisibility = MasterData.Enums.EVisibilityViewState.Gone
                     }
             });
 
@@ -1709,7 +1708,7 @@ namespace AndroidPickingDemo {
             var page1ActionList1 = new SActionList {
                 Id = 1,
                 ShowHourglass = true,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new ValidateAll(),
                     new CheckIfItemIsAlreadyInDatabaseBySControls {
                         CheckOnlyHeadData = true
@@ -1719,7 +1718,7 @@ namespace AndroidPickingDemo {
                     new UpdateGUI {
                         FilterDataGrid = true,
                         LoadDataSources = true,
-                        SetFocusToAfterUpdate = MasterData.Enums.ESetFocusToAfterLoading.Dynamic
+                        SetFocusToAfterUpdate = MasterData.Enums.ESetFocusToAfterLoading.FirstControlToFill
                     },
                     new ShowToast {
                         ToastText = "lang:toastArticleAdded"
@@ -1729,7 +1728,7 @@ namespace AndroidPickingDemo {
 
             var page1ActionList2 = new SActionList {
                 Id = 2,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new GotoActivity {
                         PageId = 2
                     }
@@ -1739,7 +1738,7 @@ namespace AndroidPickingDemo {
 
             var page1ActionList4 = new SActionList {
                 Id = 4,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new StartSoftScanner()
                 },
                 PlayGoodBeepOnSuccess = false
@@ -1747,7 +1746,7 @@ namespace AndroidPickingDemo {
 
             var page1ActionList5 = new SActionList {
                 Id = 5,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new StopSoftScanner()
                 },
                 PlayGoodBeepOnSuccess = false
@@ -1756,14 +1755,14 @@ namespace AndroidPickingDemo {
             // Delete-last asks for confirmation with the given question key before it deletes.
             var page1ActionList7 = new SActionList {
                 Id = 7,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new DeleteLastItem {
                         QuestionReallyDelete = "lang:questionReallyDeleteLastArticle"
                     },
                     new UpdateGUI {
                         FilterDataGrid = true,
                         LoadDataSources = true,
-                        SetFocusToAfterUpdate = MasterData.Enums.ESetFocusToAfterLoading.Dynamic,
+                        SetFocusToAfterUpdate = MasterData.Enums.ESetFocusToAfterLoading.FirstControlToFill,
                         RefreshAggregateLabels = true
                     }
                 }
@@ -1775,7 +1774,7 @@ namespace AndroidPickingDemo {
             var popupMenuEntry3 = new SPopupMenuEntry {
                 Position = 1,
                 Title = "Info",
-                ButtonImage = MasterData.Enums.SButtonImage.ButtonInfo
+                ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_POPUP_INFO
             };
             popupMenuEntry3.AddSubEntry(popupMenuEntry);
             popupMenuEntry3.AddSubEntry(popupMenuEntry2);
@@ -1785,8 +1784,8 @@ namespace AndroidPickingDemo {
                 new SPopupMenuEntry {
                     Position = 2,
                     Title = "lang:popupMenuDeleteLastArticle",
-                    ButtonImage = MasterData.Enums.SButtonImage.ButtonDelete,
-                    EmptyDataGridVisibility = MasterData.Enums.EVisibilityViewState.AlwaysHide,
+                    ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_REMOVE,
+                    EmptyDataGridVisibility = MasterData.Enums.EVisibilityViewState.Gone,
                     ActionListId = 7
                 }
             };
@@ -1794,17 +1793,17 @@ namespace AndroidPickingDemo {
                     new SPopupMenuEntry {
                         Position = 4,
                         Title = "lang:popupMenuList",
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonList,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_LIST,
                         ActionListId = 2
                     });
 
             // Article capture page, PageId 1 in the article plugin. UseCsProducts false.
             var scmPhArticles = new SControlManager {
                 PageId = 1,
-                PageTable = MasterData.Enums.EDataTable.Items,
+                PageTable = MasterData.Enums.EDataTable.CsProduct,
                 EsModeActionListId = 1,
                 PageTitle = "lang:titleArticlesCapturePage",
-                PageActionLists = new List<BaseSActionList> {
+                PageActionLists = new List<SActionList> {
                     page1ActionList1,
                     page1ActionList2,
                     page1ActionList4,
@@ -1816,13 +1815,13 @@ namespace AndroidPickingDemo {
                 PopupMenuEntries = popupMenuEntries,
                 MainMenuNode = new SmartMainMenuNode {
                     Label = "lang:menuArticles",
-                    Image = MasterData.Enums.SButtonImage.ButtonProduct,
+                    Image = MasterData.Enums.SButtonImage.IMAGE_ICON_MASTERDATA,
                     IsVisible = true,
                     Position = 1
                 }
             };
 
-            scmPhArticles.Scontrols.AddRange(new List<SControl> {
+            scmPhArticles.SControls.AddRange(new List<SControl> {
                     new Barcode {
                         // The barcode is the head data used for the duplicate check, at most 20
                         // characters. The article text below is optional and may be left empty.
@@ -1834,7 +1833,7 @@ namespace AndroidPickingDemo {
                         DefaultValue = "",
                         IsHeadData = true,
                         ColumnName = "ean",
-                        BarcodeCatsEnterable = MasterData.Enums.EBarcodeCatsEnterable.None,
+                        BarcodeCatsEnterable = MasterData.Enums.EBarcodeCatsEnterable.GtinAndArticleNo,
                         DataGridIndex = 1,
                         DataGridName = "lang:labelBarcode",
                         DataGridSpace = new SSize(0, -2, 4),
@@ -1865,11 +1864,11 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonAdd",
                         ButtonClickActionListId = 1,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonAdd,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_ADD,
                         ControlSize = new SSize(50, 50),
                         LabelForeColor = Color.White
                     },
@@ -1879,11 +1878,11 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonList",
                         ButtonClickActionListId = 2,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonList,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_LIST,
                         ControlSize = new SSize(50, 50),
                         LabelForeColor = Color.White
                     },
@@ -1893,12 +1892,12 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonScan",
                         ButtonTouchActionListId = 4,
                         ButtonClickActionListId = 5,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonScanner,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_BARCODE,
                         ControlSize = new SSize(70, 50),
                         LabelForeColor = Color.White,
                         HideIfDeviceHasNoScanner = true
@@ -1922,7 +1921,7 @@ namespace AndroidPickingDemo {
             var page2ActionList1 = new SActionList {
                 Id = 1,
                 ShowHourglass = true,
-                Actions = new List<ISAction> {
+                Actions = new List<IBaseSAction> {
                     new DeleteSelectedItem {
                         QuestionReallyDelete = "lang:questionReallyDeleteArticle",
                     },
@@ -1930,7 +1929,7 @@ namespace AndroidPickingDemo {
                         FilterDataGrid = true,
                         LoadDataSources = true,
                         RefreshAggregateLabels = true,
-                        SetFocusToAfterUpdate = MasterData.Enums.ESetFocusToAfterLoading.Dynamic
+                        SetFocusToAfterUpdate = MasterData.Enums.ESetFocusToAfterLoading.FirstControlToFill
                     }
                 }
             };
@@ -1940,7 +1939,7 @@ namespace AndroidPickingDemo {
             var popupMenuEntry3 = new SPopupMenuEntry {
                 Position = 1,
                 Title = "Info",
-                ButtonImage = MasterData.Enums.SButtonImage.ButtonInfo
+                ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_POPUP_INFO
             };
             popupMenuEntry3.AddSubEntry(popupMenuEntry);
             popupMenuEntry3.AddSubEntry(popupMenuEntry2);
@@ -1969,9 +1968,9 @@ namespace AndroidPickingDemo {
             var scmPhArticles = new SControlManager {
                 PageId = 2,
                 UseScrollView = false,
-                PageTable = MasterData.Enums.EDataTable.Items,
+                PageTable = MasterData.Enums.EDataTable.CsProduct,
                 PageTitle = "lang:titleArticlesListPage",
-                PageActionLists = new List<BaseSActionList> {
+                PageActionLists = new List<SActionList> {
                     page2ActionList1
                 },
                 PopupMenuEntries = popupMenuEntries
@@ -1979,7 +1978,7 @@ namespace AndroidPickingDemo {
 
             // The list is sorted by EAN. Delete is hidden when the list is empty and when a
             // deleted position is shown.
-            scmPhArticles.Scontrols.AddRange(new List<SControl> {
+            scmPhArticles.SControls.AddRange(new List<SControl> {
                     new SDataGrid {
                         Id = 1,
                         TabIndex = 1,
@@ -1997,15 +1996,15 @@ namespace AndroidPickingDemo {
                         PanelSize = new SSize {
                             Width = 0,
                             Height = -2,
-                            Proportion = 1
+                            Weight = 1
                         },
                         Name = "lang:buttonDelete",
                         ButtonClickActionListId = 1,
-                        ButtonImage = MasterData.Enums.SButtonImage.ButtonDelete,
+                        ButtonImage = MasterData.Enums.SButtonImage.IMAGE_ICON_REMOVE,
                         ControlSize = new SSize(50, 50),
                         LabelForeColor = Color.White,
-                        ButtonEmptyDataGridVisibility = MasterData.Enums.EVisibilityViewState.AlwaysHide,
-                        ButtonDeletedPositionVisibility = MasterData.Enums.EVisibilityViewState.AlwaysHide
+                        ButtonEmptyDataGridVisibility = MasterData.Enums.EVisibilityViewState.Gone,
+                        ButtonDeletedPositionVisibility = MasterData.Enums.EVisibilityViewState.Gone
                     }
             });
 
