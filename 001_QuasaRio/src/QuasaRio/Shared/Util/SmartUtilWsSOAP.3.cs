@@ -1,19 +1,4 @@
 using System;
-using QuasaRio.Shared.Asynchronous;
-using QuasaRio.Shared.log;
-using QuasaRio.Shared.redhandler;
-using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsSend;
-using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsSend.Legacy;
-using QuasaRio.Shared.Data;
-using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsReceive;
-using QuasaRio.Shared.Data.SmartInventory;
-using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsSend.SendInternalOrder;
-using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsSend.SendPickingOrder;
-using QuasaRio.Shared.SmartClasses.ActionClasses.WS.DataContracts.PickingOrder.InternalOrder;
-using QuasaRio.Shared.WorkflowClasses.SmartInventory.Storage;
-using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsSend.SendStorageOrder;
-using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsSend.SendDisposalOrder;
-using QuasaRio.Shared.Util.Communication;
 
 namespace QuasaRio.Shared.Util
 {
