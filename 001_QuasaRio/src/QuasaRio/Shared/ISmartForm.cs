@@ -271,5 +271,17 @@ namespace QuasaRio.Shared {
         void ClearAllCookies();
         void ClearWebStorage();
         void ClearWebViewData(int webViewSControlId);
+
+        //
+        // MEMBERS THE SHARED ACTIONS CALL
+        //
+        /// <summary>
+        /// Focuses the control; selectAll selects its text as well.
+        /// </summary>
+        void SelectSControl(SControl sc, bool selectAll);
+        /// <summary>
+        /// Focuses the first control of the page that the user fills.
+        /// </summary>
+        void SelectFirstControl();
     }
 }

@@ -2,5 +2,5 @@ using System;
 
 namespace QuasaRio.Shared.Enums {
     [Serializable]
-    public enum EMessageBoxButton { OK }
+    public enum EMessageBoxButton { OK, YesNo }
 }

@@ -2,5 +2,5 @@ using System;
 
 namespace QuasaRio.Shared.Enums {
     [Serializable]
-    public enum MessageBoxButton { OKCancel, YesNo }
+    public enum MessageBoxButton { OKCancel, YesNo, OK }
 }

@@ -300,7 +300,7 @@ namespace QuasaRio.Shared.Util
         }
 
         /// <summary>Gives the row the values of the source's properties that it has too, all but the Id.</summary>
-        private static void AssumeProperties(SDataClass target, object source)
+        internal static void AssumeProperties(SDataClass target, object source)
         {
             foreach (var property in source.GetType().GetProperties().Where(x => x.CanRead && x.Name != nameof(SDataClass.Id) && target.HasProperty(x.Name)))
             {

@@ -4,7 +4,7 @@ using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.Util;
 using QuasaRio.Shared.SmartClasses.LeafClasses;
-using SmartPluginConfig = QuasaRio.Shared.SmartClasses.LeafClasses.SmartPluginConfig;
+using SmartPluginConfig = QuasaRio.Shared.SmartClasses.SmartPluginConfig;
 
 namespace QuasaRio.Shared.SmartClasses.ActionClasses
 {
@@ -20,11 +20,11 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
         {
             // Oldest processed inventory gives the report start date; with no processed rows both
             // dates are null and the subject ends in a bare dash.
-            DateTime? startDateTime = DataAccess.Get<CsInventory>(filter: "processed = 1", order: "AcquisitionTime ASC", fields: "AcquisitionTime").GetMapped<DateTime?>(EMappingColumns.AcquisitionTime);
+            DateTime? startDateTime = DataAccess.Get<CsInventory>("processed = 1", "AcquisitionTime ASC", "AcquisitionTime").GetMapped<DateTime?>(EMappingColumns.AcquisitionTime);
             string startDateString = startDateTime.HasValue ? startDateTime.GetValueOrDefault().ToString("dd.MM.yyyy") : null;
 
             // Same query in descending order gives the newest acquisition time as the period end.
-            DateTime? endDateTime = DataAccess.Get<CsInventory>(filter: "processed = 1", order: "AcquisitionTime DESC", fields: "AcquisitionTime").GetMapped<DateTime?>(EMappingColumns.AcquisitionTime);
+            DateTime? endDateTime = DataAccess.Get<CsInventory>("processed = 1", "AcquisitionTime DESC", "AcquisitionTime").GetMapped<DateTime?>(EMappingColumns.AcquisitionTime);
             string endDateString = endDateTime.HasValue ? endDateTime.GetValueOrDefault().ToString("dd.MM.yyyy") : null; 
 
             string mail_Subject = "Report erfasster Lieferscheine " + startDateString + " – " + endDateString;
