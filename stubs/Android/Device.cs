@@ -38,6 +38,7 @@ namespace Android.StandIn
         {
             Idle();
             Stack.Clear(); Dialogs.Clear(); SentIntents.Clear(); Receivers.Clear();
+            Camera.Reset();
         }
 
         /// <summary>A value of the device folder's settings.properties (key=value lines), or def.</summary>

@@ -101,11 +101,13 @@ namespace Android.Hardware.Usb
         internal UsbDevice device;
         public bool ClaimInterface(UsbInterface intf, bool force) => true;
         public bool ReleaseInterface(UsbInterface intf) => true;
-        public int BulkTransfer(UsbEndpoint endpoint, byte[] buffer, int length, int timeout)
+        public int BulkTransfer(UsbEndpoint endpoint, byte[] buffer, int length, int timeout) => BulkTransfer(endpoint, buffer, 0, length, timeout);
+        public int BulkTransfer(UsbEndpoint endpoint, byte[] buffer, int offset, int length, int timeout)
         {
-            using (var f = new FileStream(Path.Combine(Device.Dir("usb"), device.DeviceName.Replace('/', '_') + ".out"), FileMode.Append))
-                f.Write(buffer, 0, length);
-            Device.Print("[usb] " + length + " bytes to " + device.DeviceName);
+            var file = Path.Combine(Device.Dir("usb"), device.DeviceName.Replace('/', '_') + ".out");
+            using (var f = new FileStream(file, FileMode.Append))
+                f.Write(buffer, offset, length);
+            Device.Print("[usb] " + length + " bytes to " + device.DeviceName + ": " + file);
             return length;
         }
         public void Close() { }

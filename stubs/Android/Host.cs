@@ -1,5 +1,5 @@
 // Stand-in for the device's user: loads an app assembly, starts its launcher activity and plays
-// the commands of the host program (tap, type, key, scan, menu, dialog, dump, wait, quit) on the
+// the commands of the host program (tap, type, key, scan, camera, menu, dialog, dump, wait, quit) on the
 // UI thread.
 using System;
 using System.IO;
@@ -70,6 +70,7 @@ namespace Android.StandIn
                     break;
                 case "key": Key(arg); break;
                 case "scan": Scan(arg); break;
+                case "camera": Camera.Show(arg); break;
                 case "menu":
                     if (act == null) return;
                     var m = (Menu)act.OptionsMenu();
@@ -82,7 +83,7 @@ namespace Android.StandIn
                     if (d == null || !d.Choose(arg)) Device.Print("[host] no dialog button " + arg);
                     break;
                 case "dump": Device.Print(Dump()); break;
-                default: Device.Print("[host] commands: tap, type, key, scan, menu, dialog, dump, wait, quit"); break;
+                default: Device.Print("[host] commands: tap, type, key, scan, camera, menu, dialog, dump, wait, quit"); break;
             }
         }
 

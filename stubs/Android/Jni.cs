@@ -2,7 +2,8 @@
 // is a handle table. A Java object made by a binding's constructor records its constructor
 // arguments under the parameter names of the binding's registered constructor; calls then act
 // as on a Kotlin data class (getX/isX/setX, componentN, copy, describeContents, writeToParcel).
-// Any other Java method has no implementation here and throws NotSupportedException.
+// A class whose Java side a stand-in brings answers its own methods (JavaClasses.cs); any other
+// Java method has no implementation here and throws NotSupportedException.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -153,6 +154,8 @@ namespace Android.StandIn
             string name = encoded.Substring(0, encoded.IndexOf('.'));
             var o = Raw(self) as JavaInstance
                 ?? throw new NotSupportedException(name + ": no Java object behind it in the stand-in");
+            var javaSide = JavaClasses.Find(o.Class);
+            if (javaSide != null) return javaSide(o, name, a);
             object Field(string f) => o.Fields.TryGetValue(f, out var v) ? v : throw new NotSupportedException(o.Class + "." + name + ": no Java implementation in the stand-in");
             if (name.StartsWith("get") && a.Length == 0) return Field(Lower(name.Substring(3)));
             if (name.StartsWith("is") && a.Length == 0) return Field(name);
@@ -353,6 +356,8 @@ namespace Android.Runtime
         public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, JValue* parms)
         {
             if (Name(jmethod) == "valueOf") return Constant(jclass, (string)A(jmethod, parms)[0]);
+            var javaSide = Android.StandIn.JavaClasses.Find(ClassName(jclass));
+            if (javaSide != null) return R(javaSide(null, Name(jmethod), A(jmethod, parms)));
             throw new NotSupportedException(ClassName(jclass) + "." + Name(jmethod) + ": no Java implementation in the stand-in");
         }
         public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod) => CallStaticObjectMethod(jclass, jmethod);

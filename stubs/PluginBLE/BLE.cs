@@ -101,7 +101,7 @@ namespace Plugin.BLE.Android
             if (device.State != DeviceState.Connected) throw new InvalidOperationException("device not connected");
             var file = Path.Combine(StandIn.Dir("ble"), device.BluetoothDevice.Address.Replace(":", "") + ".out");
             using (var f = new FileStream(file, FileMode.Append)) f.Write(data, 0, data.Length);
-            StandIn.Print("[ble] " + data.Length + " bytes to " + device.BluetoothDevice.Address);
+            StandIn.Print("[ble] " + data.Length + " bytes to " + device.BluetoothDevice.Address + ": " + file);
             return Task.FromResult(true);
         }
     }

@@ -23,6 +23,12 @@ namespace QuasaRio.Shared
             return values.Contains(value);
         }
 
+        /// <summary>The text cut to at most maxLength characters (null stays null).</summary>
+        public static string Truncate(this string text, int maxLength)
+        {
+            return text == null || text.Length <= maxLength ? text : text.Substring(0, maxLength);
+        }
+
         public static int GetDecimalPlaces(this string decimalString)
         {
             return SmartUtil.GetDecimalPlaces(decimalString);
