@@ -65,7 +65,7 @@ namespace Android.Net.Wifi
 
 namespace Android.Bluetooth
 {
-    public class BluetoothDevice : Java.Lang.Object
+    public partial class BluetoothDevice : Java.Lang.Object
     {
         public const string ExtraDevice = "android.bluetooth.device.extra.DEVICE";
         public string Address { get; internal set; }
@@ -73,7 +73,7 @@ namespace Android.Bluetooth
     }
 
     /// <summary>Setting bluetooth.devices lists "address name" pairs separated by commas; none means no Bluetooth.</summary>
-    public class BluetoothAdapter : Java.Lang.Object
+    public partial class BluetoothAdapter : Java.Lang.Object
     {
         public static BluetoothAdapter DefaultAdapter => Device.Setting("bluetooth.devices") == null ? null : new BluetoothAdapter();
         public bool IsEnabled => Device.Setting("bluetooth.enabled", "true") == "true";
