@@ -14,59 +14,25 @@ using Xunit;
 namespace Tests.WsActions
 {
     /// <summary>
-    /// Activation of the app: the archive comes from a download host on 127.0.0.1 (WebRequest's prefix table sends the
-    /// code's https://download.example/ there), licensing stays in force and the stand-in licence server refuses.
+    /// Activation of the app: the archive comes from the download host of stubs/Server on 127.0.0.1 (preference
+    /// downloadServerUrl, https://download.example by default), licensing stays in force and the stand-in licence server refuses.
     /// </summary>
     [Collection("DataAccess")]
     public class ActivateAppTests : IDisposable
     {
-        private static readonly string Root = Path.Combine(Path.GetTempPath(), "download-" + Guid.NewGuid().ToString("N"));
-        private static readonly int Port = StartDownloadHost();
         private readonly string dir = Path.Combine(Path.GetTempPath(), "activate-" + Guid.NewGuid().ToString("N"));
         private readonly List<string> servers = DeviceLicenseActivator.Default.Servers;
         private readonly Server.SoapServer server = WsTests.StartServer();
-
-        /// <summary>Serves the files of Root; requests for https://download.example/ reach it.</summary>
-        private static int StartDownloadHost()
-        {
-            Directory.CreateDirectory(Root);
-            Server.SoapServer probe = WsTests.StartServer();
-            int port = new Uri(probe.BaseUrl).Port;
-            probe.Dispose();
-            var listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
-            Task.Run(() =>
-            {
-                while (listener.IsListening)
-                {
-                    HttpListenerContext context = listener.GetContext();
-                    string file = Path.Combine(Root, context.Request.Url.AbsolutePath.TrimStart('/'));
-                    context.Response.StatusCode = File.Exists(file) ? 200 : 404;
-                    if (File.Exists(file))
-                    {
-                        byte[] body = File.ReadAllBytes(file);
-                        context.Response.OutputStream.Write(body, 0, body.Length);
-                    }
-                    context.Response.Close();
-                }
-            });
-            WebRequest.RegisterPrefix("https://download.example/", new ToDownloadHost());
-            return port;
-        }
-
-        private class ToDownloadHost : IWebRequestCreate
-        {
-            public WebRequest Create(Uri uri) => WebRequest.CreateHttp("http://127.0.0.1:" + Port + uri.PathAndQuery);
-        }
+        private readonly Server.DownloadHost download;
 
         public ActivateAppTests()
         {
             Directory.CreateDirectory(dir);
+            download = new Server.DownloadHost(Tests.DataMenu.Servers.FreePort(), Path.Combine(dir, "download"));
             SmartUtil.CreateCoreDirectories(dir, dir, "test");
             SmartUtil.CoreLicensePath = Path.Combine(dir, "license.xml");
             SmartUtil.ProjectConfig = new QuasaRio.Shared.SmartClasses.SmartProjectConfig();
-            SmartUtil.CurrentSmartForm = (ISmartForm)new SoapJobTests.Prefs(new Dictionary<string, object>()).GetTransparentProxy();
+            SmartUtil.CurrentSmartForm = (ISmartForm)new SoapJobTests.Prefs(new Dictionary<string, object> { { "downloadServerUrl", download.BaseUrl.TrimEnd('/') } }).GetTransparentProxy();
             SmartUtilLicense.SetLicenseServers(new List<string> { server.BaseUrl + "activation" });
             LicenseRegistry.Reset();
             LicenseManager.Reset();
@@ -75,6 +41,7 @@ namespace Tests.WsActions
         public void Dispose()
         {
             server.Dispose();
+            download.Dispose();
             SmartUtil.CurrentSmartForm = null;
             SmartUtil.CurrentScm = null;
             SmartUtil.ProjectConfig = null;
@@ -92,9 +59,9 @@ namespace Tests.WsActions
             File.WriteAllText(Path.Combine(content, "PoolNo.txt"), "4711");
             File.WriteAllText(Path.Combine(content, "ProjectConfig.json"),
                 @"{ ""PluginConfigs"": { ""SmartPluginConfig"": [ { ""Id"": 8150, ""ModuleName"": ""de.seldanix.inventory"" } ] } }");
-            Directory.CreateDirectory(Path.Combine(Root, "baseapp/activation/CODE"));
-            ZipFile.CreateFromDirectory(content, Path.Combine(Root, "baseapp/activation/CODE/1.2.0.zip"));
-            File.WriteAllText(Path.Combine(Root, "baseapp/activation/CODE/versions.txt"), "1.1.0;Release\n1.2.0;Release\n1.3.0;Beta\n");
+            Directory.CreateDirectory(Path.Combine(download.Root, "baseapp/activation/CODE"));
+            ZipFile.CreateFromDirectory(content, Path.Combine(download.Root, "baseapp/activation/CODE/1.2.0.zip"));
+            File.WriteAllText(Path.Combine(download.Root, "baseapp/activation/CODE/versions.txt"), "1.1.0;Release\n1.2.0;Release\n1.3.0;Beta\n");
             var code = new QuasaRio.Shared.SmartClasses.LeafClasses.CustomAlphanumeric { Id = 1, CurrentInput = "CODE" };
             SmartUtil.CurrentScm = new QuasaRio.Shared.SmartClasses.SControlManager { SControls = new List<QuasaRio.Shared.SmartClasses.SControl> { code } };
 

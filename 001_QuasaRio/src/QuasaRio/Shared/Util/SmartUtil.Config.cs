@@ -257,16 +257,16 @@ namespace QuasaRio.Shared.Util
             DataAccess.CreateTable(DataAccess.CsProductType);
         }
 
-        /// <summary>Replaces the project language database by the downloaded one; reopens it when reinit.</summary>
-        public static void MoveLanguageFromTempAndReinit(string databaseFilePath, string targetFilePath, bool reinit)
+        /// <summary>Replaces the project language database by the downloaded one (of the temp folder); reopens it when reinit.</summary>
+        public static void MoveLanguageFromTempAndReinit(string databaseFilePath, string tempDir, bool reinit)
         {
-            ReplaceDatabase(EDatabase.LanguageProject, databaseFilePath, targetFilePath, reinit);
+            ReplaceDatabase(EDatabase.LanguageProject, databaseFilePath, DataAccess.LanguageProjectDbFilePath, reinit);
         }
 
-        /// <summary>Replaces the data capture database by the downloaded one; reopens it when reinit.</summary>
-        public static void MoveDatacaptureFromTempAndReinit(string databaseFilePath, string targetFilePath, bool reinit)
+        /// <summary>Replaces the data capture database by the downloaded one (of the temp folder); reopens it when reinit.</summary>
+        public static void MoveDatacaptureFromTempAndReinit(string databaseFilePath, string tempDir, bool reinit)
         {
-            ReplaceDatabase(EDatabase.DataCapture, databaseFilePath, targetFilePath, reinit);
+            ReplaceDatabase(EDatabase.DataCapture, databaseFilePath, DataAccess.DataCaptureDbFilePath, reinit);
         }
 
         private static void ReplaceDatabase(EDatabase database, string databaseFilePath, string targetFilePath, bool reopen)

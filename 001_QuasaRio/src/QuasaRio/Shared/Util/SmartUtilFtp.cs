@@ -294,6 +294,28 @@ namespace QuasaRio.Shared.Util
             }
         }
 
+        /// <summary>
+        /// The master data import of the project (FtpImportMasterdata with the project's import type and columns) behind a
+        /// progress bar of the current form; after success the preference LastDataImportTime holds its time.
+        /// </summary>
+        public static async Task<bool> FtpImportMasterdataWithProgressBar()
+        {
+            var smartForm = SmartUtil.CurrentSmartForm;
+            var adapter = new ProgressBarBindingAdapter();
+            smartForm.ShowProgressBar(SmartUtil.Translate("lang:titleLoadingArticleMaster"), "Status: Verbindung wird hergestellt", adapter);
+            try
+            {
+                if (!await FtpImportMasterdata(adapter, smartForm, true, SmartUtil.ProjectConfig.ImportType, SmartUtil.ProjectConfig.ImportColumns))
+                    return false;
+                smartForm.SetPrefValue("LastDataImportTime", DateTime.Now);
+                return true;
+            }
+            finally
+            {
+                smartForm.HideProgressBar();
+            }
+        }
+
         private static bool ImportAsXml(ProgressBarBindingAdapter adapter, ISmartForm smartForm)
         {
             adapter.InvokeMaxValueChangedEvent(0);
@@ -673,34 +695,28 @@ namespace QuasaRio.Shared.Util
                 ? FtpDataConnectionType.AutoActive
                 : FtpDataConnectionType.AutoPassive;
 
-            // Reset so a path from an earlier run is never reused. For a non-Auto importType it
-            // stays null, and Path.GetFileName(null) below yields null.
+            // Reset so a path from an earlier run is never reused.
             masterDataFtpImportFilePath = null;
 
-            if (importType == EImportType.Auto)
+            try
             {
-                try
+                // FindMasterdataFileOnFTP connects and finds the file of the import type.
+                masterDataFtpImportFilePath = FindMasterdataFileOnFTP(myFtpConnection, smartForm, importType);
+            }
+            catch
+            {
+                if (myFtpConnection.IsConnected)
                 {
-                    // Only Auto searches the server, and only FindMasterdataFileOnFTP connects.
-                    // Other import types reach OpenRead with an unconnected client and a null
-                    // path.
-                    masterDataFtpImportFilePath = FindMasterdataFileOnFTP(myFtpConnection, smartForm, importType);
-                }
-                catch
-                {
-                    if (myFtpConnection.IsConnected)
+                    try
                     {
-                        try
-                        {
-                            myFtpConnection.Disconnect();
-                        }
-                        catch (Exception)
-                        {
-                            // Da kann nichts mehr gemacht werden
-                        }
+                        myFtpConnection.Disconnect();
                     }
-                    throw;
+                    catch (Exception)
+                    {
+                        // Da kann nichts mehr gemacht werden
+                    }
                 }
+                throw;
             }
 
             if (askBeforeImport)
@@ -852,6 +868,58 @@ namespace QuasaRio.Shared.Util
         #endregion
 
         #region Sonstige Ftp-Funktionen
+
+        /// <summary>
+        /// Uploads the file into the folder remotePath (ending with '/') of the FTP server of the preferences (ftpIpAddress,
+        /// ftpPort, ftpUserName, ftpPassword, ftpConnectionType; the test server with UseTestConnection).
+        /// </summary>
+        public static void FtpUploadFile(string filePath, string remotePath)
+        {
+            var form = SmartUtil.CurrentSmartForm;
+            var host = SmartUtilWs.UseTestConnection ? TestConnection.Host.Remove(0, "http://".Length) : form.GetPrefValue("ftpIpAddress", "");
+            var port = SmartUtilWs.UseTestConnection ? "21" : form.GetPrefValue("ftpPort", "");
+            if (host.ToLower().StartsWith("ftp://"))
+                host = host.Remove(0, 6);
+            int.TryParse(port, out var portNr);
+            SmartUtil.CheckHostAndPort(host, portNr);
+
+            var ftpClient = new FtpClient
+            {
+                Credentials = new NetworkCredential(form.GetPrefValue("ftpUserName", "anonymous"), form.GetPrefValue("ftpPassword", "anonymous")),
+                Host = host,
+                Port = portNr,
+                DataConnectionType = form.GetPrefValue("ftpConnectionType", "Passive").Equals("Passive")
+                    ? FtpDataConnectionType.AutoPassive
+                    : FtpDataConnectionType.AutoActive
+            };
+            try
+            {
+                ftpClient.Connect();
+                using (var fileStream = File.OpenRead(filePath))
+                using (var ftpStream = ftpClient.OpenWrite(remotePath + Path.GetFileName(filePath)))
+                {
+                    fileStream.CopyTo(ftpStream);
+                }
+            }
+            catch (Exception ex)
+            {
+                throw new ZalraRixException("FEHLER: Verbindung nicht möglich!", ex);
+            }
+            finally
+            {
+                if (ftpClient.IsConnected)
+                {
+                    try
+                    {
+                        ftpClient.Disconnect();
+                    }
+                    catch (Exception)
+                    {
+                        // Da kann nichts mehr gemacht werden
+                    }
+                }
+            }
+        }
         
         public static void TestFtpConnection(int timeout = 5000)
         {

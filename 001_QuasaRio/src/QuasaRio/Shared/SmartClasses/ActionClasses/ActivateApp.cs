@@ -24,7 +24,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
             var activationCodeSControlId = SmartUtil.CurrentScm.SControls.Find(x => x.Id == ActivationCodeSControlId);
             var activationCode = activationCodeSControlId.CurrentInput;
 
-            var serverUrl = $"https://download.example/baseapp/activation/{activationCode}";
+            var serverUrl = $"{SmartUtil.CurrentSmartForm.GetPrefValue("downloadServerUrl", "https://download.example")}/baseapp/activation/{activationCode}";
 
             // An unreachable versions.txt is taken to mean the activation code is wrong.
             if (!SmartUtil.IsUrlReachable($"{serverUrl}/versions.txt"))

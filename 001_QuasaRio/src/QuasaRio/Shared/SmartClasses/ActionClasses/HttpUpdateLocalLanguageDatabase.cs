@@ -4,7 +4,6 @@ using System.Net;
 using System.Threading.Tasks;
 using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.SmartClasses.LeafClasses;
-using QuasaRio.Shared.Services;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.Util;
 using QuasaRio.Shared.Webservice;

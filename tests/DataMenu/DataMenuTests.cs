@@ -1,0 +1,275 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using System.Threading.Tasks;
+using ICSharpCode.SharpZipLib.GZip;
+using ICSharpCode.SharpZipLib.Tar;
+using QuasaRio.Shared;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.Util;
+using SQLite;
+using Xunit;
+
+namespace Tests.DataMenu
+{
+    /// <summary>The FTP and download-host stand-ins of stubs/Server on free ports of 127.0.0.1, each serving a new folder.</summary>
+    public sealed class Servers : IDisposable
+    {
+        public readonly Server.FtpServer Ftp = new Server.FtpServer(FreePort(), NewDir("ftp"));
+        public readonly Server.DownloadHost Download = new Server.DownloadHost(FreePort(), NewDir("download"));
+
+        public static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
+        private static string NewDir(string name) => Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), name + "-" + Guid.NewGuid().ToString("N"))).FullName;
+
+        public void Dispose()
+        {
+            Ftp.Dispose();
+            Download.Dispose();
+            Directory.Delete(Ftp.Root, true);
+            Directory.Delete(Download.Root, true);
+        }
+    }
+
+    /// <summary>
+    /// Master data import by FTP (CSV, tar.gz database), language database by HTTP, bug report upload, update check: the project configuration read by
+    /// SmartUtil.DeserializeProjectConfig, the import run as the action FtpImportData of a project action list.
+    /// </summary>
+    [Collection("DataAccess")]
+    public class DataMenuTests : IClassFixture<Servers>, IDisposable
+    {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "datamenu-" + Guid.NewGuid().ToString("N"));
+        private readonly Servers servers;
+        private readonly Form form;
+        private bool databasesOpen;
+
+        public DataMenuTests(Servers servers)
+        {
+            this.servers = servers;
+            Directory.CreateDirectory(dir);
+            SmartUtil.CreateCoreDirectories(dir, dir, "test");
+            form = new Form(new Dictionary<string, object>
+            {
+                { "ftpIpAddress", "127.0.0.1" }, { "ftpPort", servers.Ftp.Port.ToString() }, { "ftpServerImportPath", "/import/" },
+                { "ftpServerExportPath", "/reports/" }, { "csvNumericFormatLanguage", "en" }
+            });
+            SmartUtil.CurrentSmartForm = (ISmartForm)form.GetTransparentProxy();
+            Directory.CreateDirectory(Path.Combine(servers.Ftp.Root, "import"));
+            Directory.CreateDirectory(Path.Combine(servers.Ftp.Root, "reports"));
+        }
+
+        public void Dispose()
+        {
+            SmartUtil.CurrentSmartForm = null;
+            SmartUtil.ProjectConfig = null;
+            SmartUtil.DeviceSerial = "";
+            if (databasesOpen)
+            {
+                foreach (var database in new[] { EDatabase.DataCapture, EDatabase.Masterdata, EDatabase.LanguageCore, EDatabase.LanguageProject })
+                    DataAccess.Close(database);
+            }
+            foreach (var file in Directory.GetFiles(servers.Ftp.Root, "*", SearchOption.AllDirectories))
+                File.Delete(file);
+            Directory.Delete(dir, true);
+        }
+
+        private void ReadConfig(string settings, string actions = "<FtpImportData />")
+        {
+            var path = Path.Combine(dir, "ProjectConfig.xml");
+            File.WriteAllText(path, @"<?xml version=""1.0"" encoding=""utf-8""?>
+<SmartProjectConfig>
+  <CheckLicences>false</CheckLicences>
+  " + settings + @"
+  <ProjectActionLists>
+    <SActionList><Id>1</Id><Name>DataImport</Name><Actions>" + actions + @"</Actions></SActionList>
+  </ProjectActionLists>
+</SmartProjectConfig>");
+            SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
+            SmartUtil.InitDatabaseTables();
+            databasesOpen = true;
+        }
+
+        private const string CsvImport = @"<ImportMode>FTP</ImportMode><ImportType>CSV</ImportType><ImportIgnoreRows>1</ImportIgnoreRows>
+  <ImportColumns><string>ArticleNo</string><string>Ean</string><string>@ignore</string><string>Price</string><string>Text1</string></ImportColumns>";
+
+        private bool Import() => SmartUtil.ProjectConfig.ProjectActionLists.Single().Perform(true).Result;
+
+        [Fact]
+        public void FtpImportOfTheCsvFileReplacesTheArticleMaster()
+        {
+            ReadConfig(CsvImport);
+            DataAccess.Insert(new CsProduct { ArticleNo = "OLD" });
+            File.WriteAllText(Path.Combine(servers.Ftp.Root, "import/masterdata.csv"),
+                "article;ean;unit;price;text\n4711;4006381333931;PCE;12.50;\"Bolt; zinc\"\n4712;4006381333948;PCE;0;Nut\n");
+
+            Assert.True(Import());
+
+            var products = DataAccess.GetAll<CsProduct>(orderBy: "ArticleNo");
+            Assert.Equal(new[] { "4711", "4712" }, products.Select(x => x.ArticleNo));
+            Assert.Equal("4006381333931", products[0].Ean);
+            Assert.Equal(12.5, products[0].Price);
+            Assert.Equal("Bolt; zinc", products[0].Text1);
+            Assert.Null(products[1].Price);
+            Assert.Contains(form.Written, x => x.StartsWith("LastDataImportTime="));
+            Assert.Equal(new[] { "ShowProgressBar", "ShowQuestionDialog", "HideProgressBar" }, form.Calls.Where(x => x.Contains("Progress") || x.Contains("Dialog")));
+        }
+
+        [Fact]
+        public void ALineThatDoesNotParseKeepsTheOldArticleMaster()
+        {
+            ReadConfig(CsvImport);
+            DataAccess.Insert(new CsProduct { ArticleNo = "OLD" });
+            File.WriteAllText(Path.Combine(servers.Ftp.Root, "import/masterdata.csv"), "header\n4711;1;PCE;12.50;Bolt\n4712;2;PCE;twelve;Nut\n");
+
+            Assert.False(Import());
+
+            Assert.Equal("OLD", DataAccess.GetAll<CsProduct>().Single().ArticleNo);
+            Assert.Contains(form.Errors, x => x.Contains(" 3: "));
+            Assert.DoesNotContain(form.Written, x => x.StartsWith("LastDataImportTime="));
+        }
+
+        [Fact]
+        public void WithoutTheFileOnTheServerTheImportFailsWithItsPath()
+        {
+            ReadConfig(CsvImport);
+
+            Assert.False(Import());
+
+            Assert.Contains(form.Errors, x => x.Contains("nicht gefunden") && x.Contains("ftp://127.0.0.1:" + servers.Ftp.Port + "/import/masterdata"));
+        }
+
+        [Fact]
+        public void FtpImportOfTheTarGzDatabaseReplacesTheMasterdataDatabase()
+        {
+            ReadConfig("<ImportMode>FTP</ImportMode><ImportType>Auto</ImportType>");
+            var db = Path.Combine(dir, "masterdata.db");
+            using (var connection = new SQLiteConnection(db))
+            {
+                connection.CreateTable<CsProduct>();
+                connection.Insert(new CsProduct { ArticleNo = "4711", Ean = "4006381333931" });
+            }
+            // the archive holds masterdata.db; Auto takes it before a CSV file of the same name
+            TarGz(db, Path.Combine(servers.Ftp.Root, "import/masterdata.tar.gz"));
+            File.WriteAllText(Path.Combine(servers.Ftp.Root, "import/masterdata.csv"), "4712;1\n");
+
+            Assert.True(Import());
+
+            Assert.Equal("4006381333931", DataAccess.GetAll<CsProduct>().Single().Ean);
+        }
+
+        private static void TarGz(string file, string archive)
+        {
+            using (var output = File.Create(archive))
+            using (var gzip = new GZipOutputStream(output))
+            using (var tar = TarArchive.CreateOutputTarArchive(gzip, System.Text.Encoding.UTF8))
+            {
+                var entry = TarEntry.CreateEntryFromFile(file);
+                entry.Name = Path.GetFileName(file);
+                tar.WriteEntry(entry, false);
+            }
+        }
+
+        [Fact]
+        public void TheLanguageDatabaseIsDownloadedFromTheHttpServerAndInstalled()
+        {
+            ReadConfig("", "<HttpUpdateLocalLanguageDatabase />");
+            form.Values["httpIpAddress"] = "http://127.0.0.1";
+            form.Values["httpPort"] = new Uri(servers.Download.BaseUrl).Port.ToString();
+            var db = Path.Combine(dir, "language.db");
+            using (var connection = new SQLiteConnection(db))
+            {
+                connection.CreateTable<CsLanguage>();
+                connection.Insert(new CsLanguage { LangKey = "titleImport", LangValue = "Import", LanguageCode = "de" });
+            }
+            Directory.CreateDirectory(Path.Combine(servers.Download.Root, "databases/language"));
+            TarGz(db, Path.Combine(servers.Download.Root, "databases/language/language.tar.gz"));
+
+            Assert.True(Import());
+
+            Assert.True(DataAccess.IsLanguageKeyExists("titleImport", "de"));
+            Assert.Contains(form.Written, x => x.StartsWith("HttpLanguageLastContentLength="));
+        }
+
+        [Fact]
+        public void TheBugReportLandsOnTheFtpServerWithTheChosenLog()
+        {
+            File.WriteAllText(SmartUtil.CoreLogFilePath, "error log");
+            File.WriteAllText(SmartUtil.CoreLogcatLogFilePath, "action log");
+            SmartUtil.DeviceSerial = "SN1";
+
+            SmartUtil.SendBugReportToSeldanixFtp("Scanner hangs", true, false);
+
+            var report = Directory.GetFiles(Path.Combine(servers.Ftp.Root, "reports")).Single();
+            Assert.StartsWith("Bugreport_SN1_", Path.GetFileName(report));
+            using (var zip = ZipFile.OpenRead(report))
+            {
+                Assert.Equal(new[] { "description.txt", "log.txt" }, zip.Entries.Select(x => x.FullName));
+                Assert.Equal("Scanner hangs", new StreamReader(zip.Entries[0].Open()).ReadToEnd());
+            }
+            Assert.Empty(Directory.GetFiles(SmartUtil.CoreCachePath));
+        }
+
+        [Fact]
+        public void TheUpdateCheckFindsTheNewestReleaseOnTheDownloadHost()
+        {
+            ReadConfig($"<UpdatePath>{servers.Download.BaseUrl}update</UpdatePath>");
+            Directory.CreateDirectory(Path.Combine(servers.Download.Root, "update"));
+            File.WriteAllText(Path.Combine(servers.Download.Root, "update/versions.txt"), "1.0.0;Release\n2.1.0;Release\n3.0.0;Beta\n");
+            File.WriteAllText(Path.Combine(servers.Download.Root, "update/2.1.0.zip"), "archive");
+
+            var version = SmartUtil.IsUpdateAvailable().Result;
+
+            Assert.Equal("2.1.0.zip", version);
+            var local = SmartUtil.DownloadFile(SmartUtil.ProjectConfig.UpdatePath + "/" + version, Path.Combine(SmartUtil.RootUpdateDir, version));
+            Assert.Equal("archive", File.ReadAllText(local));
+        }
+
+        /// <summary>The screen: preferences from a dictionary, calls and errors recorded, dialogs answered Yes.</summary>
+        internal class Form : RealProxy
+        {
+            public readonly Dictionary<string, object> Values;
+            public readonly List<string> Calls = new List<string>();
+            public readonly List<string> Written = new List<string>();
+            public readonly List<string> Errors = new List<string>();
+
+            public Form(Dictionary<string, object> values) : base(typeof(ISmartForm))
+            {
+                Values = values;
+            }
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage)msg;
+                var returnType = ((MethodInfo)call.MethodBase).ReturnType;
+                lock (Calls)
+                {
+                    Calls.Add(call.MethodName);
+                    if (call.MethodName == "SetPrefValue")
+                        Written.Add(call.Args[0] + "=" + call.Args[1]);
+                    if (call.MethodName == "ShowError")
+                        Errors.Add(string.Join(" ", call.Args.Select(x => (x as Exception)?.Message ?? x?.ToString())));
+                }
+                object value = call.MethodName == "GetPrefValue" ? (Values.TryGetValue((string)call.Args[0], out object v) ? v : call.Args[1])
+                    : returnType == typeof(Task<MessageBoxResult>) ? Task.FromResult(MessageBoxResult.Yes)
+                    : returnType == typeof(Task) ? Task.CompletedTask
+                    : returnType.IsValueType && returnType != typeof(void) ? Activator.CreateInstance(returnType) : null;
+                return new ReturnMessage(value, null, 0, call.LogicalCallContext, call);
+            }
+        }
+    }
+}
