@@ -189,7 +189,7 @@ namespace QuasaRio.Shared.Util
                     orders = picking.getAllPicklistOrders(PickingLoginUser);
                     break;
                 default:
-                    throw new WebserviceNotImplementedException();
+                    return GetStockAndDeliveryOrdersAndSync(request, filters, action);
             }
             List<object> found = (orders ?? new object[0]).Where(x => x != null).ToList();
             if (found.Count == 0 && action.ThrowExceptionOnEmptyResult)
