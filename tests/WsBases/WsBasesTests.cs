@@ -20,6 +20,7 @@ namespace Tests.WsBases
     {
         private const string Config = @"<?xml version=""1.0"" encoding=""utf-8""?>
 <SmartProjectConfig>
+  <Webservice>{0}</Webservice>
   <PluginConfigs>
     <SmartPluginConfig>
       <Id>1</Id>
@@ -29,17 +30,17 @@ namespace Tests.WsBases
           <SControls><CustomAlphanumeric><Id>1</Id></CustomAlphanumeric><CustomAlphanumeric><Id>2</Id></CustomAlphanumeric></SControls>
           <PageActionLists>
             <SActionList><Id>1</Id><Actions>
-              <WsUpdateLocalCustomers />
-              <WsUpdateLocalStorageLocationsByFilters><Storage>{SControl.1}</Storage></WsUpdateLocalStorageLocationsByFilters>
-              <WsUpdateLocalInventoryOrders />
+              <WsUpdateLocalCustomersByFilters />
+              <WsUpdateLocalStorageLocationsByFilters><Storage>{{SControl.1}}</Storage></WsUpdateLocalStorageLocationsByFilters>
+              <WsUpdateLocalStockTransferOrdersByFilters><ProductWsId>1</ProductWsId></WsUpdateLocalStockTransferOrdersByFilters>
             </Actions></SActionList>
             <SActionList><Id>2</Id><Actions>
               <WsSendLocalGoodsReceipts><AskUserBeforeSending>false</AskUserBeforeSending></WsSendLocalGoodsReceipts>
               <WsSendLocalCustomers />
             </Actions></SActionList>
             <SActionList><Id>3</Id><Actions>
-              <WsGetInventoryInstanceById><InventoryInstanceId>{SControl.1}</InventoryInstanceId></WsGetInventoryInstanceById>
-              <WsGetShipmentByShipmentNoAndCustomInt1AndSetToCurrentShipment><ShipmentNo>S-1</ShipmentNo><CustomInt1>{SControl.2}</CustomInt1></WsGetShipmentByShipmentNoAndCustomInt1AndSetToCurrentShipment>
+              <WsGetInventoryInstanceById><InventoryInstanceId>{{SControl.1}}</InventoryInstanceId></WsGetInventoryInstanceById>
+              <WsGetShipmentByShipmentNoAndCustomInt1AndSetToCurrentShipment><ShipmentNo>S-1</ShipmentNo><CustomInt1>{{SControl.2}}</CustomInt1></WsGetShipmentByShipmentNoAndCustomInt1AndSetToCurrentShipment>
             </Actions></SActionList>
           </PageActionLists>
         </SControlManager>
@@ -50,7 +51,7 @@ namespace Tests.WsBases
 
         private readonly string dir = Path.Combine(Path.GetTempPath(), "wsbases-" + Guid.NewGuid().ToString("N"));
         private readonly Server.SoapServer server;
-        private readonly SControlManager page;
+        private SControlManager page;
 
         public WsBasesTests()
         {
@@ -63,19 +64,24 @@ namespace Tests.WsBases
             DataAccess.DataCaptureDbFilePath = Path.Combine(dir, "datacapture.db");
             DataAccess.Open(EDatabase.DataCapture);
             foreach (Type table in new[] { typeof(CsUser), typeof(CsUserRole), typeof(CsUserRight), typeof(CsUserRoleItems), typeof(CsCustomer), typeof(CsStorageLocation),
-                typeof(CsInventoryOrder), typeof(CsInventoryOrderItem), typeof(CsInventory), typeof(CsInventoryItem), typeof(CsGoodsReceipt), typeof(CsGoodsReceiptItem),
+                typeof(CsStockTransferOrder), typeof(CsStockTransferOrderItem), typeof(CsStockTransfer), typeof(CsStockTransferItem), typeof(CsGoodsReceipt), typeof(CsGoodsReceiptItem),
                 typeof(CsInventoryInstance), typeof(CsShipment) })
                 DataAccess.CreateTable(table);
-            var path = Path.Combine(dir, "ProjectConfig.xml");
-            File.WriteAllText(path, Config);
-            SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
-            SmartUtil.CurrentPluginConfig = SmartUtil.ProjectConfig.PluginConfigs[0];
-            SmartUtil.CurrentScm = page = SmartUtil.CurrentPluginConfig.Scms[0];
             var uri = new Uri(server.BaseUrl);
             var prefs = new SoapJobTests.Prefs(new Dictionary<string, object> { { "wsIpAddress", "http://" + uri.Host }, { "wsPort", uri.Port.ToString() } });
             SmartUtil.CurrentSmartForm = (ISmartForm)prefs.GetTransparentProxy();
-            SmartUtilWs.SetWebserviceSettings();
             SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
+        }
+
+        /// <summary>The project configuration of a SOAP or a REST project.</summary>
+        private void Load(string webservice)
+        {
+            var path = Path.Combine(dir, "ProjectConfig.xml");
+            File.WriteAllText(path, string.Format(Config, webservice));
+            SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
+            SmartUtil.CurrentPluginConfig = SmartUtil.ProjectConfig.PluginConfigs[0];
+            SmartUtil.CurrentScm = page = SmartUtil.CurrentPluginConfig.Scms[0];
+            SmartUtilWs.SetWebserviceSettings();
         }
 
         public void Dispose()
@@ -89,6 +95,7 @@ namespace Tests.WsBases
             SmartUtil.CurrentShipment = null;
             SmartUtilWsSOAP.CurrentLoginUser = null;
             SmartUtilWsSOAP.ResetAllWebservices();
+            SmartUtilWsREST.ResetWebservice();
             SmartUtilWs.NewLoginRequired = true;
             DataAccess.Close(EDatabase.DataCapture);
             Directory.Delete(dir, true);
@@ -101,28 +108,31 @@ namespace Tests.WsBases
             return page.PageActionLists.Single(x => x.Id == listId).Perform(false, true).Result;
         }
 
-        [Fact]
-        public void MasterDataUpdatesReplaceTheLocalRowsOfTheirScopeWithTheServers()
+        [Theory, InlineData("SOAP"), InlineData("REST")]
+        public void MasterDataUpdatesReplaceTheLocalRowsOfTheirFiltersWithTheServers(string webservice)
         {
+            Load(webservice);
             DataAccess.Insert(new CsCustomer { WsId = "C9", Name1 = "Gone" });
-            DataAccess.Insert(new CsCustomer { Name1 = "Captured here" });
             DataAccess.Insert(new CsStorageLocation { WsId = "L8", Storage = "Main", StorageBinCode = "A-99" });
             DataAccess.Insert(new CsStorageLocation { WsId = "L7", Storage = "Far", StorageBinCode = "F-01" });
+            var stale = new CsStockTransferOrder { WsId = "T0", OrderNo = "ST-0" };
+            DataAccess.Insert(stale);
+            DataAccess.Insert(new CsStockTransferOrderItem { OrderId = stale.Id, ProductWsId = "1" });
 
             Assert.True(Run(1, "Main"));
 
-            Assert.Equal(new[] { "Baker", "Captured here", "Miller" }, DataAccess.GetAll<CsCustomer>(null, "Name1").Select(x => x.Name1));
+            Assert.Equal(new[] { "Baker", "Miller" }, DataAccess.GetAll<CsCustomer>(null, "Name1").Select(x => x.Name1));
             Assert.Equal("100", DataAccess.Get<CsCustomer>("WsId = 'C1'").CustomerNo);
             Assert.Equal(new[] { "A-01", "A-02", "F-01" }, DataAccess.GetAll<CsStorageLocation>(null, "StorageBinCode").Select(x => x.StorageBinCode));
-            CsInventoryOrder order = DataAccess.Get<CsInventoryOrder>("WsId = 'I1'");
-            Assert.Equal(("INV-1", "9"), (order.OrderNo, order.StoreNo));
-            Assert.Equal(new[] { ("A-100", 5.0), ("A-200", 0.0) }, DataAccess.GetAll<CsInventoryOrderItem>($"OrderId = {order.Id}", "ArticleNo")
-                .Select(x => (x.ArticleNo, x.TargetQuantity)));
+            CsStockTransferOrder order = Assert.Single(DataAccess.GetAll<CsStockTransferOrder>());
+            Assert.Equal(("T1", "ST-1"), (order.WsId, order.OrderNo));
+            Assert.Equal("A-100", DataAccess.GetAll<CsStockTransferOrderItem>($"OrderId = {order.Id}").Single().ArticleNo);
         }
 
-        [Fact]
-        public void AnEmptyDownloadIsTheActionsErrorAndChangesNothing()
+        [Theory, InlineData("SOAP"), InlineData("REST")]
+        public void AnEmptyDownloadIsTheActionsErrorAndChangesNothing(string webservice)
         {
+            Load(webservice);
             DataAccess.Insert(new CsStorageLocation { WsId = "L8", Storage = "Main", StorageBinCode = "A-99" });
 
             var e = Assert.Throws<AggregateException>(() => Run(1, "Nowhere"));
@@ -131,9 +141,10 @@ namespace Tests.WsBases
             Assert.Equal("A-99", DataAccess.GetAll<CsStorageLocation>().Single().StorageBinCode);
         }
 
-        [Fact]
-        public void SendsGiveTheUnsentCapturesWithTheirItemsAndTheUnsentRowsToTheServerMarkThemSentAndNothingLeftIsAnError()
+        [Theory, InlineData("SOAP"), InlineData("REST")]
+        public void SendsGiveTheUnsentCapturesWithTheirItemsAndTheUnsentRowsToTheServerMarkThemSentAndNothingLeftIsAnError(string webservice)
         {
+            Load(webservice);
             var receipt = new CsGoodsReceipt { AcquisitionTime = DateTime.Now };
             DataAccess.Insert(receipt);
             DataAccess.Insert(new CsGoodsReceiptItem { CaptureId = receipt.Id, ArticleNumber = "A-100", Quantity = 2 });
@@ -156,9 +167,10 @@ namespace Tests.WsBases
             Assert.Single(server.Store.All(typeof(QuasaRio.Shared.wsGoodsReceipt.goodsReceipt)));
         }
 
-        [Fact]
-        public void OneShotGetsStoreWhatTheyAskForAndTheShipmentOfTheCustomValueBecomesCurrent()
+        [Theory, InlineData("SOAP"), InlineData("REST")]
+        public void OneShotGetsStoreWhatTheyAskForAndTheShipmentOfTheCustomValueBecomesCurrent(string webservice)
         {
+            Load(webservice);
             Assert.True(Run(3, "II1", "2"));
 
             Assert.Equal("Year end", DataAccess.Get<CsInventoryInstance>("WsId = 'II1'").Comment);

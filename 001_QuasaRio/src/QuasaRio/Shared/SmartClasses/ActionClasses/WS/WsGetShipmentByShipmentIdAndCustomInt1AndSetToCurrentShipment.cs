@@ -29,7 +29,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS
                 if (SmartUtil.ProjectConfig.Webservice == EWebservice.REST)
                 {
                     var filter = new CustomFilter { FilterListCondition = "AND", Filters = new List<CustomFilter> { new CustomFilter { Property = "id", Operator = "=", Value1 = shipmentId }, new CustomFilter { Property = "customInt1", Operator = "=", Value1 = customInt1 } } };
-                    JObject found = SmartUtilWsREST.WsGetListByFilters("shipments", null, filter).FirstOrDefault();
+                    JObject found = SmartUtilWsREST.WsGetListByFilters("shipments", new WsUpdate.WsUpdateLocal(), filter).FirstOrDefault();
                     shipment = found == null ? null : (CsShipment)SmartUtilWsREST.ConvertFromWsToDbSQLite(typeof(CsShipment), found);
                 }
                 else
