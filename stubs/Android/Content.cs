@@ -15,13 +15,14 @@ namespace Android.Content
     public class Context : Java.Lang.Object
     {
         public const string InputMethodService = "input_method", TelephonyService = "phone", WifiService = "wifi",
-            UsbService = "usb", VibratorService = "vibrator";
+            UsbService = "usb", VibratorService = "vibrator", BatteryService = "batterymanager";
 
         public virtual Context ApplicationContext => Android.App.Application.Context;
         public virtual string PackageName => Device.PackageName;
         public virtual PM.PackageManager PackageManager { get; } = new PM.PackageManager();
         public virtual Res.Resources Resources => Res.Resources.System;
         public virtual ContentResolver ContentResolver { get; } = new ContentResolver();
+        public virtual Res.AssetManager Assets { get; } = new Res.AssetManager();
         public virtual Java.IO.File FilesDir => new Java.IO.File(Device.Dir("files"));
         public virtual Java.IO.File GetExternalFilesDir(string type) => new Java.IO.File(Device.Dir(Path.Combine("sdcard", "Android", "data", PackageName, "files", type ?? "")));
 
@@ -34,6 +35,7 @@ namespace Android.Content
                 case WifiService: return new Net.Wifi.WifiManager();
                 case UsbService: return new Hardware.Usb.UsbManager();
                 case VibratorService: return new OS.Vibrator();
+                case BatteryService: return new OS.BatteryManager();
                 default: return null;
             }
         }
@@ -55,7 +57,9 @@ namespace Android.Content
     public class Intent : Java.Lang.Object
     {
         public const string ActionView = "android.intent.action.VIEW", ActionSendto = "android.intent.action.SENDTO",
-            ActionDial = "android.intent.action.DIAL";
+            ActionDial = "android.intent.action.DIAL", ActionSend = "android.intent.action.SEND",
+            ExtraEmail = "android.intent.extra.EMAIL", ExtraSubject = "android.intent.extra.SUBJECT", ExtraText = "android.intent.extra.TEXT",
+            ExtraStream = "android.intent.extra.STREAM";
         internal global::System.Type activityType;
         readonly Dictionary<string, object> extras = new Dictionary<string, object>();
         public Intent() { }
@@ -75,6 +79,7 @@ namespace Android.Content
         public Intent PutExtra(string name, OS.IParcelable value) => Put(name, value);
         public Intent SetDataAndType(Net.Uri data, string type) { Data = data; Type = type; return this; }
         public Intent SetFlags(ActivityFlags flags) { Flags = flags; return this; }
+        public Intent SetData(Net.Uri data) { Data = data; return this; }
         public Intent SetPackage(string package) { Package = package; return this; }
         public bool HasExtra(string name) => extras.ContainsKey(name);
         public string GetStringExtra(string name) => extras.TryGetValue(name, out var v) ? v as string : null;
@@ -246,6 +251,14 @@ namespace Android.Content.PM
             return new ApplicationInfo { PackageName = name };
         }
 
+        /// <summary>The app's own MainLauncher activity (another app's launch intent is not known here).</summary>
+        public Intent GetLaunchIntentForPackage(string name)
+        {
+            var launcher = name != Device.PackageName ? null : AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic && a.GetName().Name.ToLowerInvariant() == name)
+                .SelectMany(a => a.GetTypes()).FirstOrDefault(t => (t.GetCustomAttributes(typeof(App.ActivityAttribute), false).FirstOrDefault() as App.ActivityAttribute)?.MainLauncher == true);
+            return launcher == null ? null : new Intent(Android.App.Application.Context, launcher);
+        }
+
         /// <summary>Activities of other apps: device setting "handles" lists the intent actions some app answers.</summary>
         public IList<ResolveInfo> QueryIntentActivities(Intent intent, PackageInfoFlags flags) =>
             (Device.Setting("handles", "") ?? "").Split(',').Select(p => p.Trim()).Contains(intent.Action) ? new List<ResolveInfo> { new ResolveInfo() } : new List<ResolveInfo>();
@@ -264,7 +277,19 @@ namespace Android.Content.Res
         public Configuration Configuration { get; } = new Configuration();
         public Graphics.Drawables.Drawable GetDrawable(int id) => new Graphics.Drawables.Drawable { ResourceId = id };
         public string GetString(int id) => Layouts.Name("String", id) ?? id.ToString();
+        /// <summary>The id of the resource NAME of the type ("drawable", "raw", ...) in the loaded Resource classes, 0 for none.</summary>
+        public int GetIdentifier(string name, string defType, string defPackage) => Layouts.Find(char.ToUpperInvariant(defType[0]) + defType.Substring(1), name);
+        public string GetResourceEntryName(int id) => Layouts.Name("Drawable", id) ?? Layouts.Name("Id", id) ?? throw new NotFoundException("0x" + id.ToString("x"));
         public class NotFoundException : Exception { public NotFoundException(string name) : base(name) { } }
+    }
+
+    /// <summary>The assets of the parts: files in an Assets folder beside their assemblies.</summary>
+    public class AssetManager : Java.Lang.Object
+    {
+        public string[] List(string path) => Layouts.AssetDirs().Select(d => System.IO.Path.Combine(d, path)).Where(Directory.Exists)
+            .SelectMany(Directory.GetFileSystemEntries).Select(System.IO.Path.GetFileName).Distinct().ToArray();
+        public Stream Open(string name) => File.OpenRead(Layouts.AssetDirs().Select(d => System.IO.Path.Combine(d, name)).FirstOrDefault(File.Exists)
+            ?? throw new FileNotFoundException(name));
     }
 }
 

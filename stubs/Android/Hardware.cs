@@ -149,6 +149,23 @@ namespace Android.Webkit
     }
     [AttributeUsage(AttributeTargets.Method)] public sealed class JavascriptInterfaceAttribute : Attribute { }
 
+    /// <summary>The web views' cookies by host (no page here sets any).</summary>
+    public class CookieManager : Java.Lang.Object
+    {
+        readonly Dictionary<string, string> cookies = new Dictionary<string, string>();
+        public static CookieManager Instance { get; } = new CookieManager();
+        static string Host(string url) => global::System.Uri.TryCreate(url, UriKind.Absolute, out var u) ? u.Host : url;
+        public string GetCookie(string url) { lock (cookies) return cookies.TryGetValue(Host(url), out var c) ? c : null; }
+        public void SetCookie(string url, string value) { lock (cookies) cookies[Host(url)] = cookies.TryGetValue(Host(url), out var c) ? c + "; " + value : value; }
+        public void RemoveAllCookies(Java.Lang.Object callback) { lock (cookies) cookies.Clear(); }
+    }
+
+    public class WebStorage : Java.Lang.Object
+    {
+        public static WebStorage Instance { get; } = new WebStorage();
+        public void DeleteAllData() => Device.Print("[web] storage cleared");
+    }
+
     public class WebView : Views.View
     {
         WebViewClient client;
@@ -163,6 +180,8 @@ namespace Android.Webkit
             Device.Print("[web] " + url);
         }
         public void AddJavascriptInterface(Java.Lang.Object obj, string name) { }
+        public void ClearCache(bool includeDiskFiles) { }
+        public void ClearHistory() { }
         internal override void State(System.Text.StringBuilder sb) { if (Url != null) sb.Append(" url=\"").Append(Url).Append('"'); }
     }
 }

@@ -61,6 +61,12 @@ namespace Android.StandIn
         static int Ref(string kind, string reference) =>
             reference == null ? 0 : Fields(kind).Where(x => x.Name == reference.Substring(reference.IndexOf('/') + 1)).Select(x => (int)x.GetValue(null)).FirstOrDefault();
 
+        /// <summary>The value of Resource.KIND.NAME, 0 when no designer has it.</summary>
+        public static int Find(string kind, string name) => Fields(kind).Where(x => x.Name == name).Select(x => (int)x.GetValue(null)).FirstOrDefault();
+
+        /// <summary>The Assets folders beside the parts' assemblies.</summary>
+        public static IEnumerable<string> AssetDirs() => Parts().Select(a => Path.Combine(Path.GetDirectoryName(a.Location), "Assets")).Distinct();
+
         public static string Text(string s) => s != null && s.StartsWith("@string/") ? s.Substring(8) : s;
 
         public static XDocument Load(string kind, int id)

@@ -21,6 +21,7 @@ namespace Android.OS
 
     public static class Environment
     {
+        public const string DirectoryPictures = "Pictures";
         public static Java.IO.File GetExternalStoragePublicDirectory(string type) => new Java.IO.File(Device.Dir(System.IO.Path.Combine("sdcard", type)));
     }
 
@@ -83,6 +84,13 @@ namespace Android.OS
     }
 
     public interface IBinder { }
+
+    public enum BatteryProperty { Capacity = 4 }
+    /// <summary>The battery: device setting battery (percent, default 100).</summary>
+    public class BatteryManager : Java.Lang.Object
+    {
+        public int GetIntProperty(int id) => id == (int)BatteryProperty.Capacity ? int.Parse(Device.Setting("battery", "100")) : 0;
+    }
 
     public class Vibrator : Java.Lang.Object
     {

@@ -123,6 +123,7 @@ namespace Android.Widget
         public EditText(Context context) : base(context) { FocusableInTouchMode = true; }
         public EditText(Context context, Util.IAttributeSet attrs) : this(context) { }
         public EditText(Context context, Util.IAttributeSet attrs, int defStyle) : this(context) { }
+        public void SelectAll() => SetSelection(Text.Length);
     }
 
     public class AutoCompleteTextView : EditText

@@ -13,7 +13,7 @@ namespace Xamarin.Essentials
 {
     public static class Preferences
     {
-        static ISharedPreferences Prefs => Application.Context.GetSharedPreferences(Application.Context.PackageName + ".xamarinessentials", FileCreationMode.Private);
+        static ISharedPreferences Prefs => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Application.Context);
 
         public static bool ContainsKey(string key) => Prefs.Contains(key);
         public static void Remove(string key) => Prefs.Edit().Remove(key).Commit();

@@ -1,4 +1,4 @@
-using TordaVex.QuasaRio.SmartClasses.UtilClasses;
+using QuasaRio.Shared.SmartClasses.UtilClasses;
 
 using Android.Views;
 using System;

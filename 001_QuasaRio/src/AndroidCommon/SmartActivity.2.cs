@@ -5,7 +5,6 @@ using Android.App;
 using Android.Content.PM;
 using Android.Widget;
 using AndroidCommon.Util;
-using AndroidCommon.Async;
 using QuasaRio.Shared;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;
@@ -22,12 +21,11 @@ using Android.Views;
 using AndroidCommon.Activities;
 using Android.Runtime;
 using Android.Content;
-using RestSharp;
-using Renci.SshNet;
 using Plugin.StoreReview;
 using QuasaRio.Shared.SmartClasses.TopClasses;
 using Android.Text;
 using Android.Support.V4.App;
+using DE.Seldanix.Cameralibrary;
 
 namespace AndroidCommon
 {
@@ -245,7 +243,7 @@ namespace AndroidCommon
 
 		protected virtual void scIO_Text_AfterTextChanged(object sender_, Android.Text.AfterTextChangedEventArgs args)
 		{
-			UpdateControlFormat((ControlIO.View)sender_);
+			UpdateControlFormat((View)sender_);
 			UpdateOutputFormat();
 		}
 
@@ -253,13 +251,13 @@ namespace AndroidCommon
 		{
 			// Aktualisiert auch alle Summen-Felder
 			if (!isScanComplete)
-				await SmartUtil.RefreshAggregateLabels((SControl)((SControlIO)sender_).SControl);
+				SmartUtil.RefreshAggregateLabels((SControlIO)sender_);
 		}
 
 		protected virtual void scIO_Check_CheckedChange(object sender_, EventArgs args)
 		{
-			var scIO = ((SControlIO.View)sender_).SControlIO;
-			var sc = scIO.SControl;
+			var scIO = (SControlIO)FindSControlByView((View)sender_);
+			var sc = scIO.Scm.SControls.OfType<SControlIO>().ToList();
 			var caption = "";
 			if (scIO.Check == true)
 			{
@@ -267,7 +265,7 @@ namespace AndroidCommon
 				// Checking a box unchecks every other checkbox with the same CheckBoxGroup on this
 				// SControl, which makes the group act like a radio group. Unchecking a box leaves
 				// the others unchanged.
-				foreach (SControlIO scIOLoop in sc.ScIOs.FindAll(x => x != scIO && x.ControlType == ControlType.CheckBox && x.CheckBoxGroup == scIO.CheckBoxGroup)) // Uncheck other checkboxes in the same group
+				foreach (SControlIO scIOLoop in sc.FindAll(x => x != scIO && x.ControlType == ControlType.CheckBox && x.CheckBoxGroup == scIO.CheckBoxGroup)) // Uncheck other checkboxes in the same group
 				{
 					scIOLoop.SetCheck(false);
 				}
@@ -282,12 +280,12 @@ namespace AndroidCommon
 
 		protected void scIO_CheckBox_CheckedChange(object sender_, EventArgs args_)
 		{
-			var scIO = ((SControlIO.View)sender_).SControlIO;
-			var sc = scIO.SControl;
+			var scIO = (SControlIO)FindSControlByView((View)sender_);
+			var sc = scIO.Scm.SControls.OfType<SControlIO>().ToList();
 
 			if (scIO.BoolValue == true)
 			{
-				foreach (SControlIO scIOLoop in sc.ScIOs.FindAll(x => x != scIO && x.ControlType == ControlType.CheckBox && x.CheckBoxGroup == scIO.CheckBoxGroup)) // Uncheck other checkboxes in the same group
+				foreach (SControlIO scIOLoop in sc.FindAll(x => x != scIO && x.ControlType == ControlType.CheckBox && x.CheckBoxGroup == scIO.CheckBoxGroup)) // Uncheck other checkboxes in the same group
 				{
 					scIOLoop.SetCheck("false");
 				}
@@ -296,14 +294,14 @@ namespace AndroidCommon
 
 		protected void scIO_RadioButton_CheckedChange(object sender_, EventArgs args_)
 		{
-			var scIO = ((SControlIO.View)sender_).SControlIO;
-			var sc = scIO.SControl;
+			var scIO = (SControlIO)FindSControlByView((View)sender_);
+			var sc = scIO.Scm.SControls.OfType<SControlIO>().ToList();
 
 			if (scIO.BoolValue == true)
 			{
 				// Only radio buttons sharing this RadioButtonGroup are cleared. The selected
 				// button itself is excluded.
-				foreach (SControlIO scIOLoop in sc.ScIOs.FindAll(x => x != scIO && x.ControlType == ControlType.RadioButton && x.RadioButtonGroup == scIO.RadioButtonGroup)) // Uncheck other radiobuttons in the same group
+				foreach (SControlIO scIOLoop in sc.FindAll(x => x != scIO && x.ControlType == ControlType.RadioButton && x.RadioButtonGroup == scIO.RadioButtonGroup)) // Uncheck other radiobuttons in the same group
 				{
 					scIOLoop.SetCheck("false");
 				}

@@ -37,22 +37,17 @@ using AndroidCommon.Adapters;
 using Android.Support.V4.App;
 using Android;
 using Plugin.Geolocator;
-using AndroidCommon.Exceptions;
-using QuasaRio.Shared.Util.Database;
 using System.Net.Http;
 using SysFile = System.IO.File;
 using File = Java.IO.File;
 using Environment = Android.OS.Environment;
 using Android.Graphics;
-using RestSharp.Extensions;
 using Com.Evsanix.Barcode;
 using Com.Evsanix.Barcode.Ui;
 using Com.Evsanix.Barcode.Capture;
 using Com.Evsanix.Barcode.Generic;
-using AndroidCommon.CustomControls.CodeEasyOcr;
 using Android.Media;
 using NLog;
-using AndroidCommon.CustomControls.CodeEasyEngineWrapper;
 
 namespace AndroidCommon
 {
@@ -311,7 +306,7 @@ namespace AndroidCommon
 				{
 					// Reads the "Value" column of the row at the tapped position in the adapter's
 					// data.
-					string val = ((DataRow)autoCompleteAdapter.Data[args.Position])["Value"].ToString();
+					string val = AutoCompleteHelper.GetAutoCompleteResultString(scIO, autoCompleteAdapter.Items[args.Position]);
 					FillMirrorData(scAlphaNum, val);
 					editText.Text = val; // required for AC on android-devices without hardware keyboard
 					editText.DismissDropDown(); // required for performance and AC on android-devices without hardware keyboard

@@ -58,7 +58,7 @@ namespace AndroidCommon
         /// it the count shows in normal dark gray. For example, with LengthTo 10, 11 characters
         /// show red and 10 stay gray.
         /// </summary>
-        private void EditText_TextChanged(EditText editText, TextView charCountTextView, SControlAlphaNum scAlphaNum)
+        private void EditText_TextChanged(EditText editText, TextView charCountTextView, SControlAlphanumeric scAlphaNum)
         {
             int charCount = editText.Text.Length;
             charCountTextView.Text = charCount.ToString();

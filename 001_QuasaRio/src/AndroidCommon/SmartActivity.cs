@@ -27,7 +27,7 @@ namespace AndroidCommon
         {
             // The picture view's Tag must hold the image file path, because the path is read from
             // it below.
-            var pictureView = (ImageView)smartForm.Picture.ControlGuiReference;
+            var pictureView = (ImageView)smartForm.Picture.controlUi;
             string imagePath = pictureView.Tag.ToString();
             // The placeholder image is shown first, so a picture that is slow to load or missing
             // still leaves a visible image.

@@ -4,9 +4,10 @@ using ZXing.Mobile;
 using AndroidCommon;
 using Android.Preferences;
 using Android.Content.Res;
-using TordaVex.QuasaRio.Enums;
+using QuasaRio.Shared.Enums;
 using Android.App;
-using TordaVex.QuasaRio.Util;
+using QuasaRio.Shared.Util;
+using Seldanix.Decoding.Scanner;
 using Java.Util;
 using Android.Content;
 using Android.Telephony;
@@ -15,32 +16,27 @@ using Android.Net;
 using Java.IO;
 using Android.Gms.Gcm;
 using ZXing;
-using TordaVex.QuasaRio.SmartClasses.UtilClasses;
+using QuasaRio.Shared.SmartClasses.UtilClasses;
 using System.Drawing;
 using Android.Graphics;
 using Android.Views;
 using Android.Database;
-using TordaVex.QuasaRio.StaticClasses;
 using System.Collections.Generic;
-using TordaVex.QuasaRio.Data;
+using QuasaRio.Shared.Data;
 using Android.OS;
 using Android.Util;
 using Android.Graphics.Drawables;
 using Android.Widget;
-using Seldanix.PDOE.Portable;
-using TordaVex.QuasaRio.wsFieldForce;
-using TordaVex.QuasaRio.wsStandardInfo;
-using TordaVex.QuasaRio.Classes;
+using QuasaRio.Shared.wsFieldForce;
+using QuasaRio.Shared.wsStandardInfo;
 using Java.Lang;
 using Exception = System.Exception;
 using Console = System.Console;
 using File = System.IO.File;
 using Path = System.IO.Path;
 using String = System.String;
-using wsFieldForce = TordaVex.QuasaRio.wsFieldForce;
-using wsStandardInfo = TordaVex.QuasaRio.wsStandardInfo;
-using TordaVex.QuasaRio.wsCsCommon;
-using TordaVex.QuasaRio.wsGui; 
+using wsFieldForce = QuasaRio.Shared.wsFieldForce;
+using wsStandardInfo = QuasaRio.Shared.wsStandardInfo;
 
 namespace AndroidCommon
 {
@@ -418,7 +414,7 @@ namespace AndroidCommon
 			}
 			catch (Exception ex)
 			{
-				ExceptionHandling.WriteToLog(ex);
+				LogUtil.WriteErrorToLog(ex);
 				return "";
 			}
 		}
@@ -453,16 +449,16 @@ namespace AndroidCommon
 
             foreach (var sale in sales)
             {
-                var saleWs = (wsFieldForce.sales)SmartUtilWs.ConvertFromObjectToWebserviceObject(typeof(wsFieldForce.sales), sale);
+                var saleWs = SmartUtilWsSOAP.ConvertFromObjectToWebserviceObject<wsFieldForce.sales>(sale);
 
                 // The filter is built by string concatenation on the sale's Id and selects the
                 // items that belong to this sale.
-                var items = DataAccess.GetAll("salesId = " + sale.Id, null, typeof(CsSalesItem));
+                var items = DataAccess.GetAll(typeof(CsSalesItem), "salesId = " + sale.Id, null);
                 saleWs.items = new salesItem[items.Count];
                 for (int i = 0; i < items.Count; i++)
                 {
                     var item = (CsSalesItem)items[i];
-                    saleWs.items[i] = (salesItem)SmartUtilWs.ConvertFromObjectToWebserviceObject(typeof(wsFieldForce.salesItem), item);
+                    saleWs.items[i] = SmartUtilWsSOAP.ConvertFromObjectToWebserviceObject<wsFieldForce.salesItem>(item);
                 }
 
                 salesWs.Add(saleWs);
@@ -492,21 +488,21 @@ namespace AndroidCommon
 
                 string userName = activity.Prefs.GetString("sendingName", "");
                 string password = activity.Prefs.GetString("sendingPassword", "");
-                SmartUtilWs.InitWebServices();
-				var user = SmartUtilWs.LoginUser(new wsStandardInfo.user()
+                SmartUtilWs.SetWebserviceSettings();
+				var user = SmartUtilWs.WsLoginUser(new CsUser()
 				{
-					id = userName,
-					password = password
+					WsId = userName,
+					Password = password
 				});
 
-				SmartUtilWs.SetWsLoginUsers(user);
+				SmartUtilWsSOAP.SetCurrentLoginUser(user);
 
 				// Orders are sent one by one. If one send fails, the ones before it have already
 				// reached the server, and the method still reports false overall.
 				foreach (var saleWs in salesWs)
 				{
 					WriteLineToLog(activity, log, "Sende Auftrag " + saleWs.orderno + ".");
-					SmartUtilWs.WsFieldForce.setSales(SmartUtilWs.FieldForceUser, saleWs);
+					SmartUtilWsSOAP.GetWsFieldForce(false).setSales(SmartUtilWsSOAP.FieldForceUser, saleWs);
 				}
 			}
 				catch

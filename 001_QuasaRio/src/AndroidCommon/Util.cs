@@ -18,7 +18,7 @@ using QuasaRio.Shared.SmartClasses.MiddleClasses;
 using QuasaRio.Shared.SmartClasses.TopClasses;
 using QuasaRio.Shared.SmartClasses.UtilClasses;
 
-namespace AndroidCommon
+namespace AndroidCommon.Util
 {
     public static class Util
     {
@@ -179,7 +179,7 @@ namespace AndroidCommon
         }
 
         // Drawing Color -> Android Color
-        public static Android.Graphics.Color ConvertColorToAndroidColor(System.Drawing.Color color)
+        public static Android.Graphics.Color ConvertColorToAndroidColor(this System.Drawing.Color color)
         {
             // Android.Graphics.Color takes red, green, blue, alpha in that order, which differs
             // from System.Drawing's ARGB order.

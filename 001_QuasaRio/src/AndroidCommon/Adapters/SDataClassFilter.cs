@@ -5,8 +5,8 @@ using System;
 using  System.Collections.Generic;
 using System.Linq;
 
-using TordaVex.QuasaRio.Data;
-using TordaVex.QuasaRio.Util;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Util;
 
 namespace AndroidCommon.Adapters
 {
@@ -27,7 +27,7 @@ namespace AndroidCommon.Adapters
         {
             // Shows the configured column value of the chosen row instead of the object's
             // ToString.
-            string item = SmartUtil.Cast<SDataClass>(resultValue).Get(adapter.Column).ToString();
+            string item = SmartHelper.Cast<SDataClass>(resultValue).Get(adapter.Column).ToString();
             return base.ConvertResultToStringFormatted(item);
         }
 
@@ -46,7 +46,7 @@ namespace AndroidCommon.Adapters
             // Doubled single quotes keep the typed text inside the SQL string literal. At most 20
             // suggestions are returned.
             string search = constraint.ToString().Replace("'", "''");
-            adapter.Items = DataAccess.SendSQL("SELECT " + adapter.Column + " FROM " + adapter.Table.Name + " WHERE " + adapter.Column + " LIKE '%" + search + "%' LIMIT 20", adapter.Table);
+            adapter.Items = DataAccess.SendSQL(adapter.Table, "SELECT " + adapter.Column + " FROM " + adapter.Table.Name + " WHERE " + adapter.Column + " LIKE '%" + search + "%' LIMIT 20");
             adapter.NotifyDataSetChanged();
         }
     }

@@ -4,6 +4,7 @@ using Android.Content;
 using Android.Views;
 using Android.Widget;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
+using QuasaRio.Shared;
 using QuasaRio.Shared.Util;
 using AndroidCommon.Util;
 using Android.OS;

@@ -35,7 +35,7 @@ namespace AndroidCommon.CustomControls
 			// 90 dip at density 2.0 becomes 180 px.
 			LayoutParams itemLayoutParams = new LayoutParams(LayoutParams.MatchParent, (int)(activity.ConvertDip(useImagePlugin ? 90 : 55)), 2);
 
-			if (Util.IsTablet(activity))
+			if (Util.Util.IsTablet(activity))
 			{
 				((MarginLayoutParams)itemLayoutParams)
 					.SetMargins((int)activity.ConvertDip(16), (int)activity.ConvertDip(8), (int)activity.ConvertDip(16), (int)activity.ConvertDip(8));

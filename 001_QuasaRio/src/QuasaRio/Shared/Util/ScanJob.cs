@@ -17,5 +17,12 @@ namespace QuasaRio.Shared.Util
             Barcode = barcode;
             BarcodeType = barcodeType;
         }
+
+        /// <summary>A scan not yet given to a control: its type read from its AIM identifier.</summary>
+        public ScanJob(string barcode)
+        {
+            Barcode = barcode;
+            BarcodeType = SmartUtil.ParseDecodeEventArgs(barcode).CodeType;
+        }
     }
 }

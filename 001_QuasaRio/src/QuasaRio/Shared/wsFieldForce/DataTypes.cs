@@ -123,6 +123,7 @@ namespace QuasaRio.Shared.wsFieldForce {
     [XmlType(Namespace="http://solutions.seldanix.de/")]
     public partial class sales : baseEntity {
         public string id { get; set; }
+        public string orderno { get; set; }
         public string acquisitionUserId { get; set; }
         public int client { get; set; }
         [XmlIgnore] public bool clientSpecified { get; set; }

@@ -197,6 +197,7 @@ namespace QuasaRio.Shared.Core.License
             public int DeviceDisplayHeightPixels { get; internal set; }
 
             public bool HasHardwareScanner { get; internal set; }
+            public bool HasHardwareKeyboard { get; internal set; }
 
             protected bool Equals(Device other)
             {

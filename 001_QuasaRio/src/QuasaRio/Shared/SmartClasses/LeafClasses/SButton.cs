@@ -16,9 +16,9 @@ namespace QuasaRio.Shared.SmartClasses.LeafClasses
         public EVisibilityViewState ButtonEditModeVisibility = EVisibilityViewState.VisibleEnabled;
         public EVisibilityViewState ButtonNotEditModeVisibility = EVisibilityViewState.VisibleEnabled;
         public EVisibilityViewState ButtonCurrentVisibilityViewState = EVisibilityViewState.VisibleEnabled;
-        public int ButtonClickActionListId;
+        public int? ButtonClickActionListId;
         public System.Drawing.Color ButtonLabelForeColor = System.Drawing.Color.Black;
-        public int ButtonTouchActionListId;
+        public int? ButtonTouchActionListId;
 
         /// <summary>
         /// This action is always called, when this button was pressed.

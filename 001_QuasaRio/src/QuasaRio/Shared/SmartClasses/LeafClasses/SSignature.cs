@@ -22,6 +22,9 @@ namespace QuasaRio.Shared.SmartClasses.LeafClasses
 
         /// <summary>true if the image should be turned horizontally</summary>
         public bool TurnHorizontally;
+
+        /// <summary>The placeholder picture stays behind the shown picture</summary>
+        public bool ShowNoPictureBackground;
         #endregion
 
         /// <inheritdoc />

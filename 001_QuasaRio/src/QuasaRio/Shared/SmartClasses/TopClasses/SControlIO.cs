@@ -25,6 +25,8 @@ namespace QuasaRio.Shared.SmartClasses.TopClasses
         public bool UncheckOtherCheckBoxesIfChecked;
         public bool IsInitiallyChecked;
         public bool IsActivatedByCheckbox;
+        /// <summary>The data source is loaded again when the activating check box is unchecked</summary>
+        public bool LoadDataSourceIfActivationCheckBoxDeactivated;
         public bool WriteAimIdentifier;
         public bool SelectAllAfterScanning;
         public bool EnterAfterScanning;
@@ -114,6 +116,12 @@ namespace QuasaRio.Shared.SmartClasses.TopClasses
         public string CheckCaption0;
         public string CheckCaption1;
         public string CheckCaption2;
+        /// <summary>The initial state of a check box</summary>
+        public TernaryBool DefaultValueCheck;
+        /// <summary>A check box starts checked when the current sub view of the module schema lists it</summary>
+        public bool CheckIsSControlForViewSetting;
+        /// <summary>How the input is offered (ActiveMobile groups the text in blocks of four)</summary>
+        public Visibility Visibility;
         /// <summary>State of a check box or radio button (null: undefined); CurrentInput holds it as "1"/"0"</summary>
         [XmlIgnore]
         public bool? Check;

@@ -34,6 +34,13 @@ namespace QuasaRio.Shared.SmartClasses.UtilClasses
                            });
             }
         }
+
+        /// <summary>Width in pixels of the device (the converted size)</summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public int WidthDip => ConvertedSize.Width;
+        /// <summary>Height in pixels of the device (the converted size)</summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public int HeightDip => ConvertedSize.Height;
         #endregion
         /// <summary>
         /// Empty constructor
