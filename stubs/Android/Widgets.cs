@@ -72,7 +72,10 @@ namespace Android.Widget
                 if (value == text) return;
                 var old = text;
                 text = value;
-                TextChanged?.Invoke(this, new TextChangedEventArgs(value, 0, old.Length, value.Length));
+                // the change starts after the common beginning, as typing or pasting into the field would
+                int start = 0;
+                while (start < old.Length && start < value.Length && old[start] == value[start]) start++;
+                TextChanged?.Invoke(this, new TextChangedEventArgs(value, start, old.Length - start, value.Length - start));
                 AfterTextChanged?.Invoke(this, new AfterTextChangedEventArgs());
             }
         }
@@ -95,13 +98,15 @@ namespace Android.Widget
         public virtual void SetSingleLine(bool singleLine) => this.singleLine = singleLine;
         public void SetSelection(int index) => SelectionStart = index;
 
-        /// <summary>Enter on a text field: an editor action, handled or not.</summary>
+        /// <summary>Enter on a text field: an editor action; when none handles it, a field that is not single-line gets a line break.</summary>
         internal override bool OnKeyEvent(KeyEvent e)
         {
-            if (e.KeyCode != Keycode.Enter || e.Action != KeyEventActions.Down || !(this is EditText) || EditorAction == null) return false;
+            if (e.KeyCode != Keycode.Enter || e.Action != KeyEventActions.Down || !(this is EditText)) return false;
             var a = new EditorActionEventArgs(false, ImeOptions == ImeAction.ImeNull ? ImeAction.Done : ImeOptions, e);
-            EditorAction(this, a);
-            return a.Handled;
+            EditorAction?.Invoke(this, a);
+            if (a.Handled || singleLine || !Enabled) return a.Handled;
+            Text += "\n";
+            return true;
         }
         internal override void State(StringBuilder sb)
         {
