@@ -5,6 +5,7 @@ using Android.App;
 using Android.Content.PM;
 using Android.Widget;
 using AndroidCommon.Util;
+using AndroidCommon.Async;
 using QuasaRio.Shared;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;

@@ -329,8 +329,8 @@ namespace AndroidCommon
 
         #region selection
 
-        /// <summary>The control becomes the current one and its view gets the focus (and the keyboard when asked for).</summary>
-        public void SelectSControl(SControl sc, bool showKeyboard)
+        /// <summary>The control becomes the current one and its view gets the focus (its text selected when asked for).</summary>
+        public void SelectSControl(SControl sc, bool selectAll)
         {
             if (sc == null)
                 return;
@@ -345,8 +345,11 @@ namespace AndroidCommon
                 {
                     if (scIO.ClearIfGotFocus)
                         editText.Text = "";
-                    editText.SetSelection(editText.Text.Length);
-                    if (showKeyboard && scIO.ShowSoftKeyboardOnFocus)
+                    if (selectAll)
+                        editText.SelectAll();
+                    else
+                        editText.SetSelection(editText.Text.Length);
+                    if (scIO.ShowSoftKeyboardOnFocus)
                         ShowKeyboard();
                 }
             });
@@ -361,6 +364,11 @@ namespace AndroidCommon
                         ?? Scm.SControls.OfType<SControlIO>().Where(x => x.IsVisible && x.IsEditable && !x.Deactivate && x.IsSControlActivated()).OrderBy(x => x.TabIndex).FirstOrDefault();
             SelectSControl(first, false);
             return first;
+        }
+
+        void ISmartForm.SelectFirstControl()
+        {
+            SelectFirstControl();
         }
 
         #endregion
