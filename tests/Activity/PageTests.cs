@@ -33,6 +33,7 @@ namespace Tests.Pages
           <EsModeActionListId>1</EsModeActionListId>
           <SControls>
             <Barcode><Id>1</Id><Name>Barcode</Name><PanelIndex>1</PanelIndex><TabIndex>1</TabIndex><IsOptional>true</IsOptional>
+              <BarcodeTypesAllowed><BarcodeType>None</BarcodeType><BarcodeType>Code128</BarcodeType></BarcodeTypesAllowed>
               <BarcodeSplitters><BarcodeSplitter><RegularExpression>^(?&lt;Article&gt;\d{4})(?&lt;Qty&gt;\d{2})$</RegularExpression>
                 <BarcodeParts><BarcodePart><Name>Article</Name><TargetPanelIndex>2</TargetPanelIndex></BarcodePart><BarcodePart><Name>Qty</Name><TargetPanelIndex>3</TargetPanelIndex></BarcodePart></BarcodeParts>
               </BarcodeSplitter></BarcodeSplitters></Barcode>
@@ -132,6 +133,18 @@ namespace Tests.Pages
             Assert.Contains("SmartEditText tag=\"1;Control\" text=\"471105\"", dump);
             Assert.Contains("SmartEditText tag=\"2;Control\" focused text=\"4711\"", dump);
             Assert.Contains("SmartEditTextNumeric tag=\"3;Control\" text=\"05\"", dump);
+        }
+
+        [Fact]
+        public void AScanOfABarcodeTypeTheControlDoesNotTakeIsRefused()
+        {
+            OpenPage();
+            // a scanner in keyboard mode types its barcode with the AIM identifier in brackets (EAN-13 here)
+            var text = Run("scan ]]E04006381333931[", "dump");
+
+            Assert.Contains("[dialog] Fehler: errorBarcodeTypeNotAllowed [OK]", text);
+            Assert.Contains("SmartEditText tag=\"1;Control\" focused text=\"\"", Host.Dump());
+            Assert.Contains("SmartEditText tag=\"2;Control\" text=\"\"", Host.Dump());
         }
 
         [Fact]

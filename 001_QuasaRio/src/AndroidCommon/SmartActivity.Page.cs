@@ -102,6 +102,7 @@ namespace AndroidCommon
                 case HtmlWebView htmlWebView:
                     var webView = new SmartWebView(this, htmlWebView);
                     webView.SetWebViewClient(new SmartWebViewClient(this));
+                    webView.AddJavascriptInterface(new ZalraRixJSInterface(this, htmlWebView), "ZalraRix");
                     control = webView;
                     break;
                 case SControlIO scIO:

@@ -10,6 +10,8 @@ namespace QuasaRio.Shared.SmartClasses.LeafClasses
         /// <summary>Address of the page (placeholders allowed)</summary>
         public string Url;
         public bool IsIonicWebView;
+        /// <summary>The action lists the page's JavaScript may run</summary>
+        public System.Collections.Generic.List<int> JSApiAllowedActionListIds = new System.Collections.Generic.List<int>();
 
         public HtmlWebView()
         {
