@@ -22,6 +22,7 @@ using Android.Views;
 using AndroidCommon.Activities;
 using Android.Runtime;
 using Android.Content;
+using RestSharp;
 using Plugin.StoreReview;
 using QuasaRio.Shared.SmartClasses.TopClasses;
 using Android.Text;

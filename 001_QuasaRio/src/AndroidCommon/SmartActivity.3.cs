@@ -42,6 +42,7 @@ using SysFile = System.IO.File;
 using File = Java.IO.File;
 using Environment = Android.OS.Environment;
 using Android.Graphics;
+using RestSharp.Extensions;
 using Com.Evsanix.Barcode;
 using Com.Evsanix.Barcode.Ui;
 using Com.Evsanix.Barcode.Capture;

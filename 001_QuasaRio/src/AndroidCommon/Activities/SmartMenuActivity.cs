@@ -1,4 +1,6 @@
 using System.Threading.Tasks;
+using Android.OS;
+using QuasaRio.Shared.Util;
 
 namespace AndroidCommon.Activities
 {
@@ -8,6 +10,13 @@ namespace AndroidCommon.Activities
     /// </summary>
     public class SmartMenuActivity : SmartActivity
     {
+        /// <summary>A menu shows no page: the page of the screen before is not taken over.</summary>
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            SmartUtil.CurrentScm = null;
+            base.OnCreate(savedInstanceState);
+        }
+
         public Task StopBackgroundThreads(bool stopAll)
         {
             return Task.CompletedTask;
