@@ -75,6 +75,29 @@ namespace Tests.Actions
       </Scms>
     </SmartPluginConfig>
     <SmartPluginConfig><Id>8160</Id><ModuleName>de.seldanix.shipping</ModuleName><ItemTable>CsShipment</ItemTable></SmartPluginConfig>
+    <SmartPluginConfig>
+      <Id>8170</Id>
+      <ModuleName>de.seldanix.stocktransfer</ModuleName>
+      <CaptureTable>CsStockTransfer</CaptureTable>
+      <ItemTable>CsStockTransferItem</ItemTable>
+      <Scms>
+        <SControlManager>
+          <PageId>1</PageId>
+          <PageTable>CsStockTransferItem</PageTable>
+          <SControls>
+            <Quantity><Id>1</Id><ColumnName>Quantity</ColumnName></Quantity>
+            <CustomAlphanumeric><Id>2</Id><ColumnName>ProductWsId</ColumnName></CustomAlphanumeric>
+            <CustomAlphanumeric><Id>3</Id><ColumnName>StorageLocationWsId</ColumnName></CustomAlphanumeric>
+          </SControls>
+          <PageActionLists>
+            <SActionList><Id>1</Id><Actions>
+              <CheckStorage><ProductWsId>{SControl.2}</ProductWsId><StorageLocationWsId>{SControl.3}</StorageLocationWsId><Quantity>{SControl.1}</Quantity></CheckStorage>
+              <InsertItemBySControls />
+            </Actions></SActionList>
+          </PageActionLists>
+        </SControlManager>
+      </Scms>
+    </SmartPluginConfig>
   </PluginConfigs>
 </SmartProjectConfig>";
 
@@ -109,7 +132,7 @@ namespace Tests.Actions
         /// <summary>Runs a list of the page (the page becomes current); exceptions are rethrown.</summary>
         private bool Run(int pageId, int listId, bool throwException = true)
         {
-            SmartUtil.CurrentScm = plugin.Scms.Find(x => x.PageId == pageId);
+            SmartUtil.CurrentScm = SmartUtil.CurrentPluginConfig.Scms.Find(x => x.PageId == pageId);
             return SmartUtil.CurrentScm.PageActionLists.Find(x => x.Id == listId).Perform(false, throwException).Result;
         }
 
@@ -219,6 +242,26 @@ namespace Tests.Actions
             Input(1, "A;4006381333932;C");
             plugin.Scms[2].PageActionLists[0].Actions.RemoveAt(2);
             Assert.False(Run(3, 1, false));
+        }
+    
+        [Fact]
+        public void AnItemIsBookedFromTheStorageLocationOnlyWhileItsStockLasts()
+        {
+            DataAccess.CreateTable(typeof(CsStorage));
+            DataAccess.Insert(new CsStorage { ProductWsId = "P1", StorageLocationWsId = "L1", InStock = 5 });
+            SmartUtil.CurrentPluginConfig = SmartUtil.ProjectConfig.PluginConfigs.Find(x => x.Id == 8170);
+            SmartUtil.CurrentScm = SmartUtil.CurrentPluginConfig.Scms[0];
+            Input(1, "3");
+            Input(2, "P1");
+            Input(3, "L1");
+
+            Assert.True(Run(1, 1));
+            var item = DataAccess.GetAll<CsStockTransferItem>().Single();
+            Assert.Equal(("P1", "L1", 3.0), (item.ProductWsId, item.StorageLocationWsId, item.Quantity.Value));
+
+            // 2 of the 5 are left: the second booking of 3 is refused and nothing is inserted
+            Assert.False(Run(1, 1, false));
+            Assert.Single(DataAccess.GetAll<CsStockTransferItem>());
         }
     }
 }

@@ -38,6 +38,8 @@ namespace QuasaRio.Shared.Data
         public string StorageSection { get; set; }
 
         public string ProductId { get; set; }
+        /// <summary>The product (its WsId) the stock is of, as the storage lookups read it.</summary>
+        public string ProductWsId { get; set; }
         public string StorageLocationId { get; set; }
         public string StorageLocationWsId { get; set; }
         public double PackageTypeQuantity { get; set; }

@@ -1,5 +1,6 @@
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
 using System;
 using System.Linq;
@@ -83,10 +84,74 @@ namespace QuasaRio.Shared.Util
             return item;
         }
 
+        /// <summary>
+        /// Inserts the item (a new one of the current plugin when null) into the current capture (the open capture of
+        /// the current order, made when there is none), with the inputs of the current page's controls when the action
+        /// says so; the inserted item.
+        /// </summary>
+        public static System.Threading.Tasks.Task<SDataClass> InsertItemBySControls(InsertItemBySControls action, SDataClassItem item)
+        {
+            var pluginConfig = CurrentPluginConfig;
+            if (CurrentCapture == null || CurrentCapture.GetType() != pluginConfig.CaptureTableType || (CurrentOrder != null && CurrentCapture.OrderId != CurrentOrder.Id))
+            {
+                CurrentCapture = GetOrCreateCurrentCapture(pluginConfig.CaptureTableType, pluginConfig.ItemTableType, false, false);
+            }
+            item = item ?? (SDataClassItem)SmartHelper.GetNewInstanceOfType(pluginConfig.ItemTableType);
+            UpdateDefaultValuesForSDataClass(item, true);
+            if (action.UpdateBySControls)
+            {
+                UpdateBySControls(item);
+            }
+            item.CaptureId = CurrentCapture.Id;
+            item.InProgress = action.SetItemInProgress;
+            item.Processed = action.SetItemProcessed;
+            DataAccess.Insert(item);
+            if (action.SetToCurrentItem)
+            {
+                CurrentItem = item;
+            }
+            return System.Threading.Tasks.Task.FromResult<SDataClass>(item);
+        }
+
         /// <summary>Sends the unsent captures of the current plugin with the settings of the e-mail action, as the file of the name.</summary>
         public static bool EmailSendLocal(EmailSendLocalInventories email, string fileName)
         {
             return email.SendEmail(CurrentPluginConfig, fileName);
+        }
+
+        /// <summary>The customer's price of the current article: the (mapped) price of the current order item, else the current product's price.</summary>
+        public static double? GetCustomerProductPrice()
+        {
+            var price = CurrentOrderItem != null && CurrentOrderItem.HasPropertyMapped("Price") ? CurrentOrderItem.GetMapped<double?>("Price") : null;
+            return price ?? CurrentProduct?.Price;
+        }
+
+        /// <summary>
+        /// Deletes the image rows of the plugin (and their files) that belong to nothing any more: none of their
+        /// capture, item, order and order item exists.
+        /// </summary>
+        public static void CleanUpUnassignedImagesForPlugin(SmartPluginConfig pluginConfig)
+        {
+            var imageType = pluginConfig.ItemImageTableType;
+            if (imageType == null || !DataAccess.TableExists(imageType))
+            {
+                return;
+            }
+            bool Exists(Type table, int? id) => table != null && id.HasValue && DataAccess.TableExists(table) && DataAccess.Rows(table, "id = ?", id).Count > 0;
+            foreach (SDataClassImage image in DataAccess.GetAll(imageType))
+            {
+                if (Exists(pluginConfig.CaptureTableType, image.CaptureId) || Exists(pluginConfig.ItemTableType, image.ItemId)
+                    || Exists(pluginConfig.OrderTableType, image.OrderId) || Exists(pluginConfig.OrderItemTableType, image.OrderItemId))
+                {
+                    continue;
+                }
+                var file = string.IsNullOrEmpty(image.ImagePath) ? image.ImageFile : System.IO.Path.Combine(image.ImagePath, image.ImageFile ?? "");
+                if (!string.IsNullOrEmpty(file) && System.IO.File.Exists(file))
+                {
+                    System.IO.File.Delete(file);
+                }
+                DataAccess.Delete(image);
+            }
         }
 
         /// <summary>Sets the current object (SmartUtil.CurrentX) that the enum value names.</summary>

@@ -55,7 +55,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
             {
                 correctedParts[i] = int.Parse(parts[i]);
             }
-            return string.Join('.', correctedParts);
+            return string.Join(".", correctedParts);
         }
     }
 }

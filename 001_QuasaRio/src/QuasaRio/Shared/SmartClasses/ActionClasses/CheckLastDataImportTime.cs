@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.SmartClasses.AttributeClasses;
 using QuasaRio.Shared.Util;
 
 namespace QuasaRio.Shared.SmartClasses.ActionClasses
@@ -106,7 +105,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
 
                     form.SetPrefValue("LastDataImportTime", DateTime.Now);
                 }
-                else if (SmartUtil.ProjectConfig.ImportMode == ESDataImportMode.Ftp)
+                else if (SmartUtil.ProjectConfig.ImportMode == EImportMode.FTP)
                 {
                     // The waiting cursor is hidden for the progress bar and restored only after a
                     // successful import.

@@ -4,8 +4,6 @@ using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.Util;
 using QuasaRio.Shared.SmartClasses.LeafClasses;
-using QuasaRio.Shared.Services;
-using QuasaRio.Shared.Legacy;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Webservice;
 using System.ComponentModel;

@@ -1,6 +1,5 @@
 using System;
 using QuasaRio.Shared.SmartClasses;
-using QuasaRio.Shared.Services;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.Util;
 using QuasaRio.Shared.SmartClasses.LeafClasses;

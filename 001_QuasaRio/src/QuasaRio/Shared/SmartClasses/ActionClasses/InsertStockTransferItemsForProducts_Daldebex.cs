@@ -4,12 +4,10 @@ using System.Collections.Generic;
 using System.Net.Sockets;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.Util;
-using QuasaRio.Shared.Services;
 using QuasaRio.Shared.SmartClasses.LeafClasses;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
 using QuasaRio.Shared.Webservice;
-using QuasaRio.Shared.Legacy;
 
 namespace QuasaRio.Shared.SmartClasses.ActionClasses
 {

@@ -31,6 +31,9 @@ namespace QuasaRio.Shared.SmartClasses.LeafClasses
         public Action ArticleWasNotFoundAction;
         public int ArticleWasNotFoundActionListId;
 
+        /// <summary>The barcode splitter that the current input matches (null when none does).</summary>
+        public UtilClasses.BarcodeSplitter MatchedBarcodeSplitter => SmartUtil.MatchBarcodeToBarcodeSplitter(this);
+
         public override void ValidateLeafClass()
         {
         }
