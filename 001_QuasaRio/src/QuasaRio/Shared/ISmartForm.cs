@@ -282,6 +282,6 @@ namespace QuasaRio.Shared {
         /// <summary>
         /// Focuses the first control of the page that the user fills.
         /// </summary>
-        void SelectFirstControl();
+        SControl SelectFirstControl();
     }
 }

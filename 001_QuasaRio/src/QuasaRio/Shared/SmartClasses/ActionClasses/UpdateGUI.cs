@@ -44,7 +44,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
             }
             if (SetFocusToAfterUpdate == ESetFocusToAfterLoading.FirstControlToFill)
             {
-                form.RunOnMainThread(form.SelectFirstControl);
+                form.RunOnMainThread(() => form.SelectFirstControl());
             }
             return true;
         }
