@@ -367,11 +367,6 @@ namespace AndroidCommon
             return first;
         }
 
-        void ISmartForm.SelectFirstControl()
-        {
-            SelectFirstControl();
-        }
-
         #endregion
 
         #region binding, visibility, editability
