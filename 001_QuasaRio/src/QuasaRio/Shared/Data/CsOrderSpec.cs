@@ -10,7 +10,7 @@ namespace QuasaRio.Shared.Data
         public string ReferenceTableFk { get; set; }
         public string OrderStatus { get; set; }
         public string OldOrderStatus { get; set; }
-        public bool IsLocked { get; set; }
+        public bool? IsLocked { get; set; }
         public string LockingUserId { get; set; }
         public string Comment1 { get; set; }
     }

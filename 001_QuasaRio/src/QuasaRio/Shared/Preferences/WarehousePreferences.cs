@@ -1,13 +1,8 @@
 using System;
 using System.Collections.Generic;
 using QuasaRio.Shared.BaseConfig;
-using QuasaRio.Shared.DataSource;
-using QuasaRio.Shared.DataSource.Interface;
-using QuasaRio.Shared.DataSource.Warehouse;
-using QuasaRio.Shared.DataSource.Warehouse.Customer;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.Util;
-using static QuasaRio.Shared.Extension.JavaExtension;
 using static QuasaRio.Shared.Util.WarehouseUtil;
 using static QuasaRio.Shared.Util.SmartUtil;
 using Newtonsoft.Json;

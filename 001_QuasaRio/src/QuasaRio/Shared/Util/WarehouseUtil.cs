@@ -1,6 +1,5 @@
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.SmartClasses.ActionClasses.MD;
 using QuasaRio.Shared.SmartClasses.ActionClasses.WS;
 using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsSend;
 using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate;
@@ -126,8 +125,8 @@ namespace QuasaRio.Shared.Util
         {
             // Same key and default as the page-based overload, so both read the same setting for a
             // product management.
-            var captureMode = SmartUtil.CurrentSmartForm.GetPrefValue($"captureMode{productManagement}",
-                nameof(ECaptureMode.OrderItemPositions), pluginId, moduleId);
+            var captureMode = SmartUtil.CurrentSmartForm.GetPrefValue(SmartUtil.CurrentSmartForm.GenerateGetKeyForPage($"captureMode{productManagement}", pluginId, moduleId, null),
+                nameof(ECaptureMode.OrderItemPositions));
 
             return (ECaptureMode) Enum.Parse(typeof(ECaptureMode), captureMode);
         }
@@ -437,7 +436,7 @@ namespace QuasaRio.Shared.Util
             // incrementQuantityByScanEnabled_Batch.
             bool incrementQuantityByScanEnabled =
                 SmartUtil.CurrentSmartForm.GetPrefValueForCurrentPage<bool>(
-                    $"incrementQuantityByScanEnabled_{GetCurrentProductManagement()}", false, update: true);
+                    $"incrementQuantityByScanEnabled_{GetCurrentProductManagement()}", false, true);
 
             if (!incrementQuantityByScanEnabled)
             {
@@ -448,7 +447,7 @@ namespace QuasaRio.Shared.Util
             // throw.
             int incrementQuantityByScanThreshold =
                 int.Parse(SmartUtil.CurrentSmartForm.GetPrefValueForCurrentPage<string>(
-                    $"incrementQuantityByScanThreshold_{GetCurrentProductManagement()}", "10", update: true));
+                    $"incrementQuantityByScanThreshold_{GetCurrentProductManagement()}", "10", true));
 
             // Incrementing applies only to positions with a target quantity below the threshold,
             // e.g. target 5 with threshold 10 increments, target 10 does not.

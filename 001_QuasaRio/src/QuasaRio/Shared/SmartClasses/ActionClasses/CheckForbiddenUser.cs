@@ -1,5 +1,4 @@
 using QuasaRio.Shared.Data;
-using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsGet;
 using QuasaRio.Shared.Util;
 using System;
 using System.Collections.Generic;

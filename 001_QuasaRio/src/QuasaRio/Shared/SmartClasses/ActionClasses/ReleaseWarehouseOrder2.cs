@@ -1,6 +1,5 @@
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsRead;
 using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsSend;
 using QuasaRio.Shared.Util;
 using System;
