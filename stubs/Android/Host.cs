@@ -103,6 +103,9 @@ namespace Android.StandIn
         static void Tap(string target)
         {
             var v = Find(target);
+            // as on Android, a tap on a label inside a clickable view (a menu node) is the tap of that view
+            for (var p = v?.Parent; v != null && !v.Clickable && p != null; p = p.Parent)
+                if (p.Clickable) { v = p; break; }
             if (v != null)
             {
                 v.DispatchTouchEvent(new MotionEvent(MotionEventActions.Down, 0, 0));

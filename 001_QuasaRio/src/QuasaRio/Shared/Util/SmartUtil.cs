@@ -419,7 +419,7 @@ namespace QuasaRio.Shared.Util
                     }
                     item.ProjectConfig = projectConfig;
                 }
-                SetParentReferenceForMainMenuNodes(null, projectConfig.MainMenuNodes);
+                SetParentReferenceForMainMenuNodes(null, projectConfig.MainMenuNodes, projectConfig.PluginConfigs);
                 SetParentReferenceForPreferences(projectConfig.PreferenceCategories);
                 foreach (var actionList in projectConfig.ProjectActionLists)
                 {
@@ -454,14 +454,16 @@ namespace QuasaRio.Shared.Util
             }
         }
 
-        public static void SetParentReferenceForMainMenuNodes(SmartMainMenuNode parent, List<SmartMainMenuNode> subMenus)
+        /// <summary>Sets the parents of the nodes; a node's plugin (given by its Id) becomes the configured plugin of that Id.</summary>
+        public static void SetParentReferenceForMainMenuNodes(SmartMainMenuNode parent, List<SmartMainMenuNode> subMenus, List<SmartPluginConfig> pluginConfigs = null)
         {
             foreach (SmartMainMenuNode subMenu in subMenus)
             {
                 subMenu.Parent = parent;
+                subMenu.PluginConfig = pluginConfigs?.Find(x => x.Id == subMenu.PluginConfig?.Id) ?? subMenu.PluginConfig;
                 if (subMenu.HasSubMenus())
                 {
-                    SetParentReferenceForMainMenuNodes(subMenu, subMenu.SubMenus);
+                    SetParentReferenceForMainMenuNodes(subMenu, subMenu.SubMenus, pluginConfigs);
                 }
             }
         }
