@@ -66,17 +66,19 @@ namespace Tests.DataMenu
             form = new Form(new Dictionary<string, object>
             {
                 { "ftpIpAddress", "127.0.0.1" }, { "ftpPort", servers.Ftp.Port.ToString() }, { "ftpServerImportPath", "/import/" },
-                { "ftpServerExportPath", "/reports/" }, { "csvNumericFormatLanguage", "en" }
+                { "ftpServerExportPath", "/export/" }, { "csvNumericFormatLanguage", "en" }
             });
             SmartUtil.CurrentSmartForm = (ISmartForm)form.GetTransparentProxy();
             Directory.CreateDirectory(Path.Combine(servers.Ftp.Root, "import"));
-            Directory.CreateDirectory(Path.Combine(servers.Ftp.Root, "reports"));
+            Directory.CreateDirectory(Path.Combine(servers.Ftp.Root, "export"));
         }
 
         public void Dispose()
         {
             SmartUtil.CurrentSmartForm = null;
             SmartUtil.ProjectConfig = null;
+            SmartUtil.CurrentPluginConfig = null;
+            SmartUtil.CurrentScm = null;
             SmartUtil.DeviceSerial = "";
             if (databasesOpen)
             {
@@ -206,6 +208,27 @@ namespace Tests.DataMenu
         }
 
         [Fact]
+        public void FtpExportSendsTheProcessedItemsOfTheModuleAsCsvAndDeletesTheLocalData()
+        {
+            ReadConfig(@"<PluginConfigs><SmartPluginConfig><Id>8150</Id><ModuleName>de.seldanix.picking</ModuleName><ItemTable>CsPicklistItem</ItemTable>
+  <ExportColumnsItems><string>ArticleNumber</string><string>Quantity</string></ExportColumnsItems>
+  <Scms><SControlManager><PageId>1</PageId><ModuleId>3</ModuleId><PageActionLists><SActionList><Id>1</Id><Actions>
+    <FtpExportData><AskUserBeforeSending>false</AskUserBeforeSending><CheckIfCustomerNoIsEmpty>false</CheckIfCustomerNoIsEmpty></FtpExportData>
+  </Actions></SActionList></PageActionLists></SControlManager></Scms></SmartPluginConfig></PluginConfigs>");
+            SmartUtil.CurrentPluginConfig = SmartUtil.ProjectConfig.PluginConfigs[0];
+            SmartUtil.CurrentScm = SmartUtil.CurrentPluginConfig.Scms[0];
+            DataAccess.Insert(new CsPicklistItem { ArticleNumber = "4711", Quantity = 2, Processed = true, ModuleId = 3 });
+            DataAccess.Insert(new CsPicklistItem { ArticleNumber = "4712", Quantity = 1, Processed = true, ModuleId = 4 });
+
+            Assert.True(SmartUtil.CurrentScm.PageActionLists[0].Perform().Result);
+
+            var export = Directory.GetFiles(Path.Combine(servers.Ftp.Root, "export")).Single();
+            Assert.EndsWith("_picking.csv", export);
+            Assert.Equal(new[] { "ArticleNumber;Quantity", "4711;2" }, File.ReadAllLines(export));
+            Assert.False(DataAccess.Exists(typeof(CsPicklistItem)));
+        }
+
+        [Fact]
         public void TheBugReportLandsOnTheFtpServerWithTheChosenLog()
         {
             File.WriteAllText(SmartUtil.CoreLogFilePath, "error log");
@@ -214,7 +237,7 @@ namespace Tests.DataMenu
 
             SmartUtil.SendBugReportToSeldanixFtp("Scanner hangs", true, false);
 
-            var report = Directory.GetFiles(Path.Combine(servers.Ftp.Root, "reports")).Single();
+            var report = Directory.GetFiles(Path.Combine(servers.Ftp.Root, "export")).Single();
             Assert.StartsWith("Bugreport_SN1_", Path.GetFileName(report));
             using (var zip = ZipFile.OpenRead(report))
             {
