@@ -65,7 +65,7 @@ namespace Android.Net.Wifi
 
 namespace Android.Bluetooth
 {
-    public class BluetoothDevice : Java.Lang.Object
+    public partial class BluetoothDevice : Java.Lang.Object
     {
         public const string ExtraDevice = "android.bluetooth.device.extra.DEVICE";
         public string Address { get; internal set; }
@@ -73,7 +73,7 @@ namespace Android.Bluetooth
     }
 
     /// <summary>Setting bluetooth.devices lists "address name" pairs separated by commas; none means no Bluetooth.</summary>
-    public class BluetoothAdapter : Java.Lang.Object
+    public partial class BluetoothAdapter : Java.Lang.Object
     {
         public static BluetoothAdapter DefaultAdapter => Device.Setting("bluetooth.devices") == null ? null : new BluetoothAdapter();
         public bool IsEnabled => Device.Setting("bluetooth.enabled", "true") == "true";
@@ -101,11 +101,13 @@ namespace Android.Hardware.Usb
         internal UsbDevice device;
         public bool ClaimInterface(UsbInterface intf, bool force) => true;
         public bool ReleaseInterface(UsbInterface intf) => true;
-        public int BulkTransfer(UsbEndpoint endpoint, byte[] buffer, int length, int timeout)
+        public int BulkTransfer(UsbEndpoint endpoint, byte[] buffer, int length, int timeout) => BulkTransfer(endpoint, buffer, 0, length, timeout);
+        public int BulkTransfer(UsbEndpoint endpoint, byte[] buffer, int offset, int length, int timeout)
         {
-            using (var f = new FileStream(Path.Combine(Device.Dir("usb"), device.DeviceName.Replace('/', '_') + ".out"), FileMode.Append))
-                f.Write(buffer, 0, length);
-            Device.Print("[usb] " + length + " bytes to " + device.DeviceName);
+            var file = Path.Combine(Device.Dir("usb"), device.DeviceName.Replace('/', '_') + ".out");
+            using (var f = new FileStream(file, FileMode.Append))
+                f.Write(buffer, offset, length);
+            Device.Print("[usb] " + length + " bytes to " + device.DeviceName + ": " + file);
             return length;
         }
         public void Close() { }
