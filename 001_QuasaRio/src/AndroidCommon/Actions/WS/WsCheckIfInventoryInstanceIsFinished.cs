@@ -1,4 +1,4 @@
-using QuasaRio.Shared.Connector;
+using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
 using QuasaRio.Shared.SmartClasses.ActionClasses.WS;
 using QuasaRio.Shared.Util;
@@ -41,7 +41,7 @@ namespace AndroidCommon.Actions.WS
 
                 // With the internal web-service type and the throw flag set, the action fails here
                 // instead of calling an endpoint that is not available.
-                if (SmartUtil.ProjectConfig.Webservice == ProjectConfigWebserviceType.Internal && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
+                if (SmartUtil.ProjectConfig.Webservice == EWebservice.REST && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
                 {
                     throw new WebserviceNotImplementedException();
                 }

@@ -1,4 +1,3 @@
-using QuasaRio.Shared.Connector;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
 using QuasaRio.Shared.SmartClasses.ActionClasses.WS;
 using QuasaRio.Shared.Util;

@@ -1,5 +1,5 @@
-// The uploads of the shared WsSendLocal* actions, for SOAP and REST alike: which unsent local rows go, asked and
-// checked as the action says, and what becomes of them once the web service has them.
+// The uploads of the shared WsSendLocal* actions (and of the device system information), for SOAP and REST alike:
+// which unsent local rows go, asked and checked as the action says, and what becomes of them once the web service has them.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -89,6 +89,20 @@ namespace QuasaRio.Shared.Util
                 row.IsSended = true;
                 row.SendedTime = DateTime.Now;
                 DataAccess.Update(row);
+            }
+            return true;
+        }
+
+        /// <summary>Sends the system information of a device (setDeviceSystemInfo, over REST POST deviceSystemInfos).</summary>
+        public static bool WsSetDeviceSystemInfo(CsDeviceSystemInfo deviceSystemInfo)
+        {
+            if (CurrentWebservice == EWebservice.REST)
+            {
+                SmartUtilWsREST.WsPost("deviceSystemInfos", deviceSystemInfo);
+            }
+            else
+            {
+                SmartUtilWsSOAP.GetWsStandardInfo(false).setDeviceSystemInfo(SmartUtilWsSOAP.StandardInfoLoginUser, SmartUtilWsSOAP.ToWs<wsStandardInfo.deviceSystemInfo>(deviceSystemInfo));
             }
             return true;
         }

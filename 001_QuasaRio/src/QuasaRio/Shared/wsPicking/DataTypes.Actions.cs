@@ -82,6 +82,7 @@ namespace QuasaRio.Shared.wsPicking {
         public string storageBinCode { get; set; }
         public string storageSection { get; set; }
         public string productId { get; set; }
+        public string productWsId { get; set; }
         public string storageLocationId { get; set; }
         public string storageLocationWsId { get; set; }
         public double packageTypeQuantity { get; set; }

@@ -76,6 +76,39 @@ namespace QuasaRio.Shared.wsStandardInfo {
 
     public partial class deviceSystemInfo {
         public string id { get; set; }
+        public System.DateTime acquisitionTime { get; set; }
+        [XmlIgnore] public bool acquisitionTimeSpecified { get; set; }
+        public string batteryInfo { get; set; }
+        public string comment1 { get; set; }
+        public string comment2 { get; set; }
+        public string csDeviceId { get; set; }
+        public string currentForm { get; set; }
+        public string currentProcessNames { get; set; }
+        public string customDeviceSerial { get; set; }
+        public string deviceId { get; set; }
+        public string deviceNo { get; set; }
+        public string deviceSerial { get; set; }
+        public System.DateTime exporttime { get; set; }
+        [XmlIgnore] public bool exporttimeSpecified { get; set; }
+        public string firmwareVersion { get; set; }
+        public double flashUsage { get; set; }
+        [XmlIgnore] public bool flashUsageSpecified { get; set; }
+        public int gcobjectsCount { get; set; }
+        [XmlIgnore] public bool gcobjectsCountSpecified { get; set; }
+        public string ipAddress { get; set; }
+        public System.DateTime importTime { get; set; }
+        [XmlIgnore] public bool importTimeSpecified { get; set; }
+        public int manufacturerCode { get; set; }
+        [XmlIgnore] public bool manufacturerCodeSpecified { get; set; }
+        public string manufacturerName { get; set; }
+        public string model { get; set; }
+        public string osName { get; set; }
+        public string osVersion { get; set; }
+        public string projectName { get; set; }
+        public double ramUsage { get; set; }
+        [XmlIgnore] public bool ramUsageSpecified { get; set; }
+        public string userid { get; set; }
+        public string version { get; set; }
     }
 
     public partial class @enum {
@@ -275,6 +308,7 @@ namespace QuasaRio.Shared.wsStandardInfo {
         public string storageBinCode { get; set; }
         public string storageSection { get; set; }
         public string productId { get; set; }
+        public string productWsId { get; set; }
         public string storageLocationId { get; set; }
         public string storageLocationWsId { get; set; }
         public double packageTypeQuantity { get; set; }

@@ -13,19 +13,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS
     {
         public override bool Perform()
         {
-            return SmartUtilWs.WsBaseGet(this, () =>
-            {
-                CsDeviceSystemInfo deviceSystemInfo = SmartUtil.CurrentSmartForm.GenerateDeviceSystemInfo(true).Result;
-                if (SmartUtil.ProjectConfig.Webservice == EWebservice.REST)
-                {
-                    SmartUtilWsREST.WsPost("deviceSystemInfos", deviceSystemInfo);
-                }
-                else
-                {
-                    SmartUtilWsSOAP.GetWsStandardInfo(false).setDeviceSystemInfo(SmartUtilWsSOAP.StandardInfoLoginUser, SmartUtilWsSOAP.ToWs<wsStandardInfo.deviceSystemInfo>(deviceSystemInfo));
-                }
-                return true;
-            });
+            return SmartUtilWs.WsBaseGet(this, () => SmartUtilWs.WsSetDeviceSystemInfo(SmartUtil.CurrentSmartForm.GenerateDeviceSystemInfo(true).Result));
         }
     }
 }

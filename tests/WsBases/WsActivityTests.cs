@@ -1,0 +1,106 @@
+// The AndroidCommon web-service actions that work through their page's activity, run from a page opened on the host.
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using Android.StandIn;
+using AndroidCommon;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.Util;
+using Xunit;
+
+namespace Tests.WsBases
+{
+    [Collection("DataAccess")]
+    public class WsActivityTests : IDisposable
+    {
+        private const string Config = @"<?xml version=""1.0"" encoding=""utf-8""?>
+<SmartProjectConfig>
+  <CheckLicences>false</CheckLicences>
+  <PluginConfigs>
+    <SmartPluginConfig>
+      <Id>1</Id>
+      <ModuleName>de.seldanix.inventory</ModuleName>
+      <Scms>
+        <SControlManager>
+          <PageId>1</PageId>
+          <SControls><SButton><Id>1</Id><Name>Senden</Name><PanelIndex>1</PanelIndex><ButtonClickActionListId>1</ButtonClickActionListId></SButton></SControls>
+          <PageActionLists><SActionList><Id>1</Id><Actions><WsSetDeviceSystemInfo /></Actions></SActionList></PageActionLists>
+        </SControlManager>
+      </Scms>
+    </SmartPluginConfig>
+  </PluginConfigs>
+</SmartProjectConfig>";
+
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "wsactivity-" + Guid.NewGuid().ToString("N"));
+        private readonly Server.SoapServer server;
+        private readonly StringWriter output = new StringWriter();
+
+        public WsActivityTests()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            server = Server.SoapServer.Start(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WsBases", "store.xml"));
+            Device.Folder = Path.Combine(dir, "device");
+            Device.Out = output;
+            Device.Reset();
+            SmartUtil.CreateCoreDirectories(dir, dir, "test");
+            var path = Path.Combine(dir, "ProjectConfig.xml");
+            File.WriteAllText(path, Config);
+            SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
+            SmartUtil.InitDatabaseTables();
+            foreach (Type table in new[] { typeof(CsUserRight), typeof(CsUserRoleItems) })
+                DataAccess.CreateTable(table);
+            SmartUtilLicense.InitLicenseRegistry();
+            SmartUtil.DeviceSerial = "SER-1";
+            SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
+        }
+
+        public void Dispose()
+        {
+            server.Dispose();
+            Device.Reset();
+            Device.Out = null;
+            SmartActivity.ActivitiesStack.Clear();
+            SmartUtil.CurrentSmartForm = null;
+            SmartUtil.CurrentScm = null;
+            SmartUtil.CurrentPluginConfig = null;
+            SmartUtil.ProjectConfig = null;
+            SmartUtil.CurrentUser = null;
+            SmartUtil.DeviceSerial = "";
+            SmartUtilWsSOAP.CurrentLoginUser = null;
+            SmartUtilWsSOAP.ResetAllWebservices();
+            SmartUtilWs.NewLoginRequired = true;
+            foreach (var database in new[] { EDatabase.DataCapture, EDatabase.Masterdata, EDatabase.LanguageCore, EDatabase.LanguageProject })
+                DataAccess.Close(database);
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void SetDeviceSystemInfoSendsTheInformationOfThePagesDevice()
+        {
+            Host.Load(typeof(SmartActivity).Assembly.Location, "AndroidCommon.Activities.SmartMainMenuActivity");
+            var activity = (SmartActivity)Device.Current;
+            var uri = new Uri(server.BaseUrl);
+            activity.SetPrefValue("wsIpAddress", "http://" + uri.Host);
+            activity.SetPrefValue("wsPort", uri.Port.ToString());
+            SmartUtilWs.SetWebserviceSettings();
+            var plugin = SmartUtil.ProjectConfig.PluginConfigs[0];
+            Assert.True(activity.ShowPlugin(plugin, plugin.Scms[0], null).Result);
+            Device.Idle();
+
+            Host.Execute("tap 1;Button");
+            // the list runs in the background: wait until its web-service call has reached the server
+            for (int i = 0; i < 100 && !server.Store.All(typeof(QuasaRio.Shared.wsStandardInfo.deviceSystemInfo)).Any() && !output.ToString().Contains("[dialog]"); i++)
+                Host.Execute("wait 200");
+
+            Assert.DoesNotContain("[dialog]", output.ToString());
+            var sent = Assert.Single(server.Store.All(typeof(QuasaRio.Shared.wsStandardInfo.deviceSystemInfo)).Cast<QuasaRio.Shared.wsStandardInfo.deviceSystemInfo>());
+            Assert.Equal(("SER-1", "Android"), (sent.deviceSerial, sent.osName));
+        }
+    }
+}
