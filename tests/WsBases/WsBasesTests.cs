@@ -42,6 +42,9 @@ namespace Tests.WsBases
               <WsGetInventoryInstanceById><InventoryInstanceId>{{SControl.1}}</InventoryInstanceId></WsGetInventoryInstanceById>
               <WsGetShipmentByShipmentNoAndCustomInt1AndSetToCurrentShipment><ShipmentNo>S-1</ShipmentNo><CustomInt1>{{SControl.2}}</CustomInt1></WsGetShipmentByShipmentNoAndCustomInt1AndSetToCurrentShipment>
             </Actions></SActionList>
+            <SActionList><Id>4</Id><Actions>
+              <WsSendLocalStockTransfers><AskUserBeforeSending>false</AskUserBeforeSending><DeleteCaptureAfterSending>true</DeleteCaptureAfterSending><CaptureWhere>Id = {{SControl.1}}</CaptureWhere></WsSendLocalStockTransfers>
+            </Actions></SActionList>
           </PageActionLists>
         </SControlManager>
       </Scms>
@@ -165,6 +168,24 @@ namespace Tests.WsBases
             var e = Assert.Throws<AggregateException>(() => Run(2));
             Assert.Equal("errorDatabaseEmptyNoExport", Assert.IsType<ZalraRixException>(e.InnerException).Message);
             Assert.Single(server.Store.All(typeof(QuasaRio.Shared.wsGoodsReceipt.goodsReceipt)));
+        }
+
+        [Theory, InlineData("SOAP"), InlineData("REST")]
+        public void ASendDeletesTheCapturesOfItsWhereWithTheirItemsOnceSentWhenItShould(string webservice)
+        {
+            Load(webservice);
+            var sent = new CsStockTransfer { AcquisitionTime = DateTime.Now };
+            var kept = new CsStockTransfer { AcquisitionTime = DateTime.Now };
+            DataAccess.Insert(sent);
+            DataAccess.Insert(kept);
+            DataAccess.Insert(new CsStockTransferItem { CaptureId = sent.Id, Quantity = 1 });
+            DataAccess.Insert(new CsStockTransferItem { CaptureId = kept.Id, Quantity = 2 });
+
+            Assert.True(Run(4, sent.Id.ToString()));
+
+            Assert.Single(server.Store.All(typeof(QuasaRio.Shared.wsStandardInfo.stockTransfer)));
+            Assert.Equal(kept.Id, DataAccess.GetAll<CsStockTransfer>().Single().Id);
+            Assert.Equal(kept.Id, DataAccess.GetAll<CsStockTransferItem>().Single().CaptureId);
         }
 
         [Theory, InlineData("SOAP"), InlineData("REST")]

@@ -45,8 +45,11 @@ namespace QuasaRio.Shared.Util
                 List<SDataClassItem> items = capture.GetItems() ?? new List<SDataClassItem>();
                 if (action.DeleteCaptureAfterSending)
                 {
-                    DeleteAllForCaptureAndResetCurrentCapture(kind.Capture, kind.Item, null, SmartUtil.CurrentPluginConfig?.OrderTableType,
-                        SmartUtil.CurrentPluginConfig?.OrderItemTableType, capture, action.DeleteOrderAfterSending, null, null);
+                    // the order and image tables are those of the module that captures this kind
+                    var plugin = new[] { SmartUtil.CurrentPluginConfig }.Concat(SmartUtil.ProjectConfig?.PluginConfigs ?? new List<SmartClasses.SmartPluginConfig>())
+                        .FirstOrDefault(x => x?.CaptureTableType == kind.Capture);
+                    DeleteAllForCaptureAndResetCurrentCapture(kind.Capture, kind.Item, plugin?.ItemImageTableType, plugin?.OrderTableType,
+                        plugin?.OrderItemTableType, capture, action.DeleteOrderAfterSending, null, null);
                 }
                 else
                 {
