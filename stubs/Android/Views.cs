@@ -13,6 +13,7 @@ using Android.StandIn;
 namespace Android.Views
 {
     public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
+    public enum FocusSearchDirection { Up = 33, Down = 130 }
     [Flags]
     public enum GravityFlags
     {

@@ -285,6 +285,11 @@ namespace Android.Widget
     {
         public ScrollView(Context context) : base(context) { }
         public ScrollView(Context context, Util.IAttributeSet attrs) : base(context) { }
+
+        /// <summary>Whether the view shows the end of its content (no sizes here: only top or end).</summary>
+        bool atEnd;
+        public bool FullScroll(Views.FocusSearchDirection direction) { atEnd = direction == Views.FocusSearchDirection.Down; return true; }
+        internal override void State(System.Text.StringBuilder sb) { if (atEnd) sb.Append(" scrolled=end"); }
     }
 
     public class TableRow : LinearLayout

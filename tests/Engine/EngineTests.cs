@@ -130,8 +130,8 @@ namespace Tests.Engine
 
             var list = scm.PageActionLists[0];
             Assert.Same(scm.PageActionLists, list.ActionLists);
-            // the unknown action is left out, the shared actions stay available beside the platform namespace
-            Assert.Equal(new[] { typeof(InsertOrderBySControls), typeof(CheckConditions) }, list.Actions.Select(x => x.GetType()));
+            // the unknown action is left out, the platform's class wins, the shared actions stay available beside it
+            Assert.Equal(new[] { typeof(AndroidCommon.Actions.InsertOrderBySControls), typeof(CheckConditions) }, list.Actions.Select(x => x.GetType()));
             Assert.True(((InsertOrderBySControls)list.Actions[0]).SetToCurrentOrder);
             Assert.Equal(2, ((CheckConditions)list.Actions[1]).Condition1ActionListId);
             Assert.False(list.PlayGoodBeepOnSuccess);

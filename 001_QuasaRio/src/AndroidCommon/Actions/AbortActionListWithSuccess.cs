@@ -1,4 +1,3 @@
-using QuasaRio.Shared.Action;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
 
 namespace AndroidCommon.Actions

@@ -1,4 +1,3 @@
-using QuasaRio.Shared.OtherDataClasses;
 using QuasaRio.Shared.Util;
 using Android.Telephony;
 using Java.Util;

@@ -1,13 +1,9 @@
 using System;
-using QuasaRio.Shared.OtherDataClasses;
-using QuasaRio.Shared.ProjectSydatoAPI;
 using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
 using QuasaRio.Shared.SmartClasses.MiddleClasses;
-using QuasaRio.Shared.SolutionConfigExchange;
 using QuasaRio.Shared.Util;
 using Newtonsoft.Json;
-using Object = QuasaRio.Shared.OtherDataClasses.Object;
 
 namespace AndroidCommon.Actions
 {

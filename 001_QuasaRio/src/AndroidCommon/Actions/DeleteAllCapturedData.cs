@@ -1,5 +1,4 @@
 using QuasaRio.Shared.Util;
-using QuasaRio.Shared.Action;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
 
 namespace AndroidCommon.Actions

@@ -4,10 +4,6 @@ using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
 using QuasaRio.Shared.SmartClasses.TopClasses;
 using QuasaRio.Shared.Util;
-using MailKit;
-using MailKit.Security;
-using MimeKit;
-using BodyBuilder = MimeKit.BodyBuilder;
 
 namespace AndroidCommon.Actions
 {

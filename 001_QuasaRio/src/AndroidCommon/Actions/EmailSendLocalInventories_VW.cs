@@ -1,9 +1,6 @@
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.Util;
-using MailKit;
-using MimeKit;
-using BodyBuilder = MimeKit.BodyBuilder;
 
 namespace AndroidCommon.Actions
 {

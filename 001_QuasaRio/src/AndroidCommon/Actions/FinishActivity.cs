@@ -1,6 +1,5 @@
 using System;
 using Android.Util;
-using QuasaRio.Shared.ProjectSydatoProRedundantOrderControl;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
 using QuasaRio.Shared.Util;
 

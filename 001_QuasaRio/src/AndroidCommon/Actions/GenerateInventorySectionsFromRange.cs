@@ -1,5 +1,4 @@
 using Android.Util;
-using QuasaRio.Plugin;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;

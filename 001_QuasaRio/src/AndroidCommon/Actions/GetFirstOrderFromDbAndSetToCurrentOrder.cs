@@ -1,4 +1,3 @@
-using QuasaRio.Shared.ProjectSydatoAPI;
 using QuasaRio.Shared.Util;
 using Newtonsoft.Json;
 using QuasaRio.Shared.SmartClasses.ActionClasses;

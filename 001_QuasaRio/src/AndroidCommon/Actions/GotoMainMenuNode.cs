@@ -15,7 +15,7 @@ namespace AndroidCommon.Actions
         {
             // Prefers the activity that owns this action list and falls back to the current form
             // when the list is not an SActionList or has no activity.
-            SmartActivity currentSmartActivity = ((object)ActionList as SActionList)?.Activity ?? QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm;
+            SmartActivity currentSmartActivity = ((object)ActionList as SActionList)?.Activity ?? (SmartActivity)QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm;
             // Any other activity throws instead of returning false, so the action list sees a hard
             // error.
             if (!(currentSmartActivity is SmartMainMenuActivity smav)) throw new ZalraRixException("Action nur im Hauptmenü möglich!");

@@ -1,5 +1,4 @@
 using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.OtherDataClasses;
 using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
 using QuasaRio.Shared.SmartClasses.LeafClasses;

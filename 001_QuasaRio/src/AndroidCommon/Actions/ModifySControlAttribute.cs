@@ -3,7 +3,6 @@ using System.Linq;
 using System.Reflection;
 using Android.Views;
 using Android.Widget;
-using QuasaRio.Shared.OtherDataClasses;
 using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
 using QuasaRio.Shared.SmartClasses.LeafClasses;

@@ -7,12 +7,10 @@ using QuasaRio.Shared.Data;
 using Android.Net;
 using Android.Support.CustomTabs;
 using QuasaRio.Shared.SmartClasses;
-using QuasaRio.Shared.Interfaces;
 using QuasaRio.Shared.Util;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.Preferences;
 using QuasaRio.Shared.SmartClasses.TopClasses;
-using static QuasaRio.Shared.Preferences.SPreferenceEntryExternalService;
 
 namespace AndroidCommon.Actions
 {
@@ -24,7 +22,7 @@ namespace AndroidCommon.Actions
         public override bool Perform()
         {
             //Get the currentSmartForm to have the scope of the sControl
-            SmartActivity currentSmartForm = ((object)ActionList as SActionList)?.Activity ?? SmartUtil.CurrentSmartForm;
+            SmartActivity currentSmartForm = ((object)ActionList as SActionList)?.Activity ?? (SmartActivity)SmartUtil.CurrentSmartForm;
 
             //Parse the string to an url
             Android.Net.Uri url = Android.Net.Uri.Parse(Uri);

@@ -1,5 +1,3 @@
-using QuasaRio.Shared.Action;
-using QuasaRio.Shared.OtherDataClasses;
 using QuasaRio.Shared.Util;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
 

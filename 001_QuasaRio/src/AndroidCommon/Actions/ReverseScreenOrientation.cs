@@ -16,7 +16,7 @@ namespace AndroidCommon.Actions
     {
         public override bool Perform()
         {
-            SmartActivity currentSmartActivity = ((object)ActionList as SActionList)?.Activity ?? SmartUtil.CurrentSmartForm;
+            SmartActivity currentSmartActivity = ((object)ActionList as SActionList)?.Activity ?? (SmartActivity)SmartUtil.CurrentSmartForm;
 
             //Auto rotation of the device has to be enabled (0 = disabled)
             if (Settings.System.GetInt(currentSmartActivity.ContentResolver, Settings.System.AccelerometerRotation) == 0)

@@ -14,7 +14,7 @@ namespace AndroidCommon.Actions
         public override bool Perform()
         {
             //Get the currentSmartActivity to have the scope of the sControl
-            SmartActivity currentSmartActivity = ((object)ActionList as SActionList)?.Activity ?? SmartUtil.CurrentSmartForm;
+            SmartActivity currentSmartActivity = ((object)ActionList as SActionList)?.Activity ?? (SmartActivity)SmartUtil.CurrentSmartForm;
 
             currentSmartActivity.ScrollToBottom();
 

@@ -16,7 +16,7 @@ namespace AndroidCommon.Actions
         public override bool Perform()
         {
             //Get the currentSmartActivity to have the scope of the sControl
-            SmartActivity currentSmartActivity = ((object)ActionList as SActionList)?.Activity ?? SmartUtil.CurrentSmartForm;
+            SmartActivity currentSmartActivity = ((object)ActionList as SActionList)?.Activity ?? (SmartActivity)SmartUtil.CurrentSmartForm;
 
             //Parse the ItemId with replaced placeholders to an int
             int replacedItemId = int.Parse(SmartUtil.ReplacePlaceholdersWithValues(ItemId));

@@ -1,6 +1,4 @@
 using System.IO.Compression;
-using QuasaRio.Shared.OtherDataClasses;
-using QuasaRio.Shared.ProjectSydatoAPI;
 using QuasaRio.Shared.Util;
 using ICSharpCode.SharpZipLib.GZip;
 using Newtonsoft.Json;

@@ -14,7 +14,7 @@ namespace AndroidCommon.Actions
         //Overrides the base action method
         public override bool Perform()
         {
-            SmartActivity currentSmartActivity = ((object)ActionList as SActionList)?.Activity ?? SmartUtil.CurrentSmartForm;
+            SmartActivity currentSmartActivity = ((object)ActionList as SActionList)?.Activity ?? (SmartActivity)SmartUtil.CurrentSmartForm;
 
             //RunOnUiThread to support the perform of action queue by barcode
             currentSmartActivity.RunOnUiThread(() => {

@@ -1,7 +1,6 @@
 using System;
 using QuasaRio.Shared.Util;
 using Android.Util;
-using QuasaRio.Shared.Action;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.SmartClasses.MiddleClasses;
@@ -11,12 +10,8 @@ using Android.Content;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using QuasaRio.Shared.SolutionConfigExchange;
-using QuasaRio.Shared.ProjectSydatoAPI;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
 using Newtonsoft.Json;
-using QuasaRio.Shared.OtherDataClasses;
-using Object = QuasaRio.Shared.OtherDataClasses.Object;
 
 namespace AndroidCommon.Actions
 {

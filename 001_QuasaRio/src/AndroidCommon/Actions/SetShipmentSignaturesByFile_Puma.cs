@@ -15,7 +15,7 @@ namespace AndroidCommon.Actions
         public override bool Perform()
         {
             //Get the currentSmartActivity to have the scope of the sControl
-            SmartActivity currentSmartActivity = ((object) ActionList as SActionList)?.Activity ?? SmartUtil.CurrentSmartForm;
+            SmartActivity currentSmartActivity = ((object) ActionList as SActionList)?.Activity ?? (SmartActivity)SmartUtil.CurrentSmartForm;
             // The resource is looked up by name, so renaming the drawable breaks the action.
             int resId = currentSmartActivity.GetResourceId("mitarbeiterkarte", "drawable");
             byte[] bitmapData;

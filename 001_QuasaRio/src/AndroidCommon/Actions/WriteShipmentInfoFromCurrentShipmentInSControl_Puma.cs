@@ -14,7 +14,7 @@ namespace AndroidCommon.Actions
         {
             #region Bestimmt den aktuell ausgewählten sControl auf der Seite (TargetSControl)
 
-            SmartActivity currentSmartActivity = ((object)ActionList as SActionList)?.Activity ?? SmartUtil.CurrentSmartForm;
+            SmartActivity currentSmartActivity = ((object)ActionList as SActionList)?.Activity ?? (SmartActivity)SmartUtil.CurrentSmartForm;
             // This control lookup result is not used afterwards. The text is written by id through
             // ModifySControlAttribute.
             SControl targetSControl = currentSmartActivity.Scm.SControls.Find(x => x.Id == TargetSControlId);

@@ -53,6 +53,8 @@ namespace QuasaRio.Shared.SmartClasses
         public List<string> AdditionalDeletingColumns;
         public string MirrorColumn;
         public SMargin PanelMargin = new SMargin();
+        /// <summary>The colour of the control's panel; empty: the panel has none of its own.</summary>
+        public Color PanelBackColor = Color.Empty;
         public ControlType ControlType = ControlType.TextBox;
         public DataSource DataSource;
         public string DataSourceColumnName;

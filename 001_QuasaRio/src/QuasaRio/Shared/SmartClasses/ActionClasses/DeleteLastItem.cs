@@ -7,7 +7,7 @@ using QuasaRio.Shared.Util;
 namespace QuasaRio.Shared.SmartClasses.ActionClasses
 {
     /// <summary>
-    /// Deletes the item of the current capture that was inserted last; after QuestionReallyDelete, when set, was
+    /// Deletes the item of the current capture that was inserted last; after QuestionReallyDelete (placeholders replaced), when set, was
     /// answered with yes.
     /// </summary>
     [Serializable]
@@ -23,7 +23,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
             {
                 throw new ZalraRixException("Keine Position vorhanden!");
             }
-            if (!string.IsNullOrEmpty(QuestionReallyDelete) && SmartUtil.CurrentSmartForm.ShowQuestionDialog(QuestionReallyDelete).Result != MessageBoxResult.Yes)
+            if (!string.IsNullOrEmpty(QuestionReallyDelete) && SmartUtil.CurrentSmartForm.ShowQuestionDialog(SmartUtil.ReplacePlaceholdersWithValues(QuestionReallyDelete, item)).Result != MessageBoxResult.Yes)
             {
                 return false;
             }

@@ -8,7 +8,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
 {
     /// <summary>
     /// Deletes the order item of the current order that was inserted last, with its captured items; after
-    /// QuestionReallyDelete, when set, was answered with yes.
+    /// QuestionReallyDelete (placeholders replaced, {Self.Member} reads the row), when set, was answered with yes.
     /// </summary>
     [Serializable]
     public class DeleteLastOrderItem : IBaseSAction
@@ -23,7 +23,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
             {
                 throw new ZalraRixException("lang:errorOrderHasNoOrderItems");
             }
-            if (!string.IsNullOrEmpty(QuestionReallyDelete) && SmartUtil.CurrentSmartForm.ShowQuestionDialog(QuestionReallyDelete).Result != MessageBoxResult.Yes)
+            if (!string.IsNullOrEmpty(QuestionReallyDelete) && SmartUtil.CurrentSmartForm.ShowQuestionDialog(SmartUtil.ReplacePlaceholdersWithValues(QuestionReallyDelete, orderItem)).Result != MessageBoxResult.Yes)
             {
                 return false;
             }

@@ -6,7 +6,7 @@ using QuasaRio.Shared.Util;
 namespace QuasaRio.Shared.SmartClasses.ActionClasses
 {
     /// <summary>
-    /// Deletes the item selected in the data grid; after QuestionReallyDelete, when set, was answered with yes.
+    /// Deletes the item selected in the data grid; after QuestionReallyDelete (placeholders replaced), when set, was answered with yes.
     /// </summary>
     [Serializable]
     public class DeleteSelectedItem : IBaseSAction
@@ -16,7 +16,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
         public override bool Perform()
         {
             var item = SmartUtil.GetSelectedDataGridItem<SDataClassItem>("Position");
-            if (!string.IsNullOrEmpty(QuestionReallyDelete) && SmartUtil.CurrentSmartForm.ShowQuestionDialog(QuestionReallyDelete).Result != MessageBoxResult.Yes)
+            if (!string.IsNullOrEmpty(QuestionReallyDelete) && SmartUtil.CurrentSmartForm.ShowQuestionDialog(SmartUtil.ReplacePlaceholdersWithValues(QuestionReallyDelete, item)).Result != MessageBoxResult.Yes)
             {
                 return false;
             }

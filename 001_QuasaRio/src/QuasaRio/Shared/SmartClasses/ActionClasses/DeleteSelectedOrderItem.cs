@@ -6,7 +6,7 @@ using QuasaRio.Shared.Util;
 namespace QuasaRio.Shared.SmartClasses.ActionClasses
 {
     /// <summary>
-    /// Deletes the order item selected in the data grid, with its captured items; after QuestionReallyDelete, when
+    /// Deletes the order item selected in the data grid, with its captured items; after QuestionReallyDelete (placeholders replaced), when
     /// set, was answered with yes.
     /// </summary>
     [Serializable]
@@ -17,7 +17,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
         public override bool Perform()
         {
             var orderItem = SmartUtil.GetSelectedDataGridItem<SDataClassOrderItem>("Auftragsposition");
-            if (!string.IsNullOrEmpty(QuestionReallyDelete) && SmartUtil.CurrentSmartForm.ShowQuestionDialog(QuestionReallyDelete).Result != MessageBoxResult.Yes)
+            if (!string.IsNullOrEmpty(QuestionReallyDelete) && SmartUtil.CurrentSmartForm.ShowQuestionDialog(SmartUtil.ReplacePlaceholdersWithValues(QuestionReallyDelete, orderItem)).Result != MessageBoxResult.Yes)
             {
                 return false;
             }

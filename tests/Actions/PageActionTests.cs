@@ -1,0 +1,153 @@
+// The shared actions that work on the screen, run by the buttons of a page that the host opens as the main menu's
+// ShowPlugin opens it.
+using System;
+using System.IO;
+using System.Linq;
+using Android.StandIn;
+using AndroidCommon;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.Util;
+using Xunit;
+
+namespace Tests.Actions
+{
+    [Collection("DataAccess")]
+    public class PageActionTests : IDisposable
+    {
+        private const string Config = @"<SmartProjectConfig>
+  <CheckLicences>false</CheckLicences>
+  <PluginConfigs>
+    <SmartPluginConfig>
+      <Id>8150</Id>
+      <ModuleName>de.seldanix.picking</ModuleName>
+      <OrderTable>CsPicklistOrder</OrderTable>
+      <OrderItemTable>CsPicklistOrderItem</OrderItemTable>
+      <CaptureTable>CsPicklist</CaptureTable>
+      <ItemTable>CsPicklistItem</ItemTable>
+      <Scms>
+        <SControlManager>
+          <PageId>1</PageId>
+          <PageTable>CsPicklistOrderItem</PageTable>
+          <SControls>
+            <CustomAlphanumeric><Id>1</Id><PanelIndex>1</PanelIndex><TabIndex>1</TabIndex><IsOptional>true</IsOptional><ColumnName>ArticleNumber</ColumnName><DataGridName>Artikel</DataGridName></CustomAlphanumeric>
+            <CustomAlphanumeric><Id>2</Id><PanelIndex>2</PanelIndex><TabIndex>2</TabIndex><ColumnName>Articletext</ColumnName></CustomAlphanumeric>
+            <SButton><Id>3</Id><PanelIndex>3</PanelIndex><ButtonClickActionListId>1</ButtonClickActionListId></SButton>
+            <SButton><Id>4</Id><PanelIndex>4</PanelIndex><ButtonClickActionListId>2</ButtonClickActionListId></SButton>
+            <SButton><Id>5</Id><PanelIndex>5</PanelIndex><ButtonClickActionListId>3</ButtonClickActionListId></SButton>
+            <SDataGrid><Id>9</Id><PanelIndex>9</PanelIndex><OrderBy>articleNumber</OrderBy></SDataGrid>
+          </SControls>
+          <PageActionLists>
+            <SActionList><Id>1</Id><Actions>
+              <SetPanelVisibility><PanelIndex>2</PanelIndex><IsVisible>false</IsVisible></SetPanelVisibility>
+              <SetSControlEditability><SControlId>1</SControlId><IsEditable>false</IsEditable></SetSControlEditability>
+              <ScrollToBottom />
+            </Actions></SActionList>
+            <SActionList><Id>2</Id><Actions>
+              <SelectItemInDataGrid><ItemId>{SELECT id FROM CsPicklistOrderItem WHERE articleNumber = 'B2'}</ItemId></SelectItemInDataGrid>
+              <SetToCurrentOrderItem />
+              <DeleteSelectedOrderItem><QuestionReallyDelete>Position {CurrentOrderItem.ArticleNumber} löschen?</QuestionReallyDelete></DeleteSelectedOrderItem>
+              <UpdateGUI><FilterDataGrid>true</FilterDataGrid><SetFocusToAfterUpdate>Nothing</SetFocusToAfterUpdate></UpdateGUI>
+            </Actions></SActionList>
+            <SActionList><Id>3</Id><Actions><ValidateAll /><ClosePage /></Actions></SActionList>
+          </PageActionLists>
+        </SControlManager>
+      </Scms>
+    </SmartPluginConfig>
+  </PluginConfigs>
+</SmartProjectConfig>";
+
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "page-actions-" + Guid.NewGuid().ToString("N"));
+        private readonly StringWriter output = new StringWriter();
+
+        public PageActionTests()
+        {
+            Device.Folder = Path.Combine(dir, "device");
+            Device.Out = output;
+            Device.Reset();
+            SmartUtil.CreateCoreDirectories(dir, dir, "test");
+            var path = Path.Combine(dir, "ProjectConfig.xml");
+            File.WriteAllText(path, Config);
+            SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
+            SmartUtil.InitDatabaseTables();
+            SmartUtilLicense.InitLicenseRegistry();
+        }
+
+        public void Dispose()
+        {
+            Device.Reset();
+            Device.Out = null;
+            SmartActivity.ActivitiesStack.Clear();
+            SmartUtil.CurrentSmartForm = null;
+            SmartUtil.CurrentScm = null;
+            SmartUtil.CurrentPluginConfig = null;
+            SmartUtil.CurrentOrderItem = null;
+            SmartUtil.ProjectConfig = null;
+            foreach (var database in new[] { EDatabase.DataCapture, EDatabase.Masterdata, EDatabase.LanguageCore, EDatabase.LanguageProject })
+                DataAccess.Close(database);
+            Directory.Delete(dir, true);
+        }
+
+        /// <summary>The main menu opens the plugin's page with ShowPlugin.</summary>
+        private void OpenPage()
+        {
+            Host.Load(typeof(SmartActivity).Assembly.Location, "AndroidCommon.Activities.SmartMainMenuActivity");
+            var plugin = SmartUtil.ProjectConfig.PluginConfigs[0];
+            Assert.True(((SmartActivity)Device.Current).ShowPlugin(plugin, plugin.Scms[0], null).Result);
+            Device.Idle();
+        }
+
+        private string Run(params string[] commands)
+        {
+            foreach (var command in commands)
+                Host.Execute(command);
+            return output.ToString();
+        }
+
+        [Fact]
+        public void APanelIsHiddenAControlMadeReadOnlyAndThePageScrolledToItsEnd()
+        {
+            OpenPage();
+            Assert.DoesNotContain("scrolled=end", Host.Dump());
+
+            Run("tap 3;Button", "wait 500");
+
+            var dump = Host.Dump();
+            Assert.Contains("tag=\"2;Panel\" gone", dump);
+            Assert.Contains("tag=\"1;Control\" disabled", dump);
+            Assert.Contains("ScrollView scrolled=end", dump);
+        }
+
+        [Fact]
+        public void TheSelectedRowBecomesCurrentAndIsDeletedAfterTheQuestion()
+        {
+            foreach (var articleNumber in new[] { "A1", "B2", "C3" })
+                DataAccess.Insert(new CsPicklistOrderItem { ArticleNumber = articleNumber });
+            OpenPage();
+
+            var text = Run("tap 4;Button", "wait 500");
+            Assert.Contains("Position B2 löschen?", text);
+            Assert.Equal("B2", ((CsPicklistOrderItem)SmartUtil.CurrentOrderItem).ArticleNumber);
+
+            Run("dialog positive", "wait 500");
+            Assert.Equal(new[] { "A1", "C3" }, DataAccess.GetAll<CsPicklistOrderItem>(null, "articleNumber").Select(x => x.ArticleNumber));
+            Assert.Contains("ListView items=2", Host.Dump());
+        }
+
+        [Fact]
+        public void ThePageClosesOnlyWhenAllItsInputsAreValid()
+        {
+            OpenPage();
+            var page = Device.Current;
+
+            // the article text is mandatory: the list stops at the validation, the page stays
+            var text = Run("tap 5;Button", "wait 500");
+            Assert.Contains("[dialog]", text);
+            Assert.Same(page, Device.Current);
+
+            Run("dialog OK", "type 2;Control Schraube", "wait 1000", "tap 5;Button", "wait 500");
+            Assert.NotSame(page, Device.Current);
+            Assert.DoesNotContain((SmartActivity)page, SmartActivity.ActivitiesStack);
+        }
+    }
+}
