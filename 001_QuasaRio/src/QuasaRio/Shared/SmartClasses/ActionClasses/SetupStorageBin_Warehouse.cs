@@ -1,4 +1,3 @@
-using AndroidCommon.SmartForms.LeafClasses;
 using QuasaRio.Shared;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
