@@ -41,14 +41,16 @@ namespace Tests.Start
             Directory.Delete(dir, true);
         }
 
-        private void OpenMainMenu()
+        private void Open(string activity)
         {
             SmartUtil.CreateCoreDirectories(dir, dir, "test");
             SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Start", "ProjectConfig.xml"), "AndroidCommon.Actions");
             SmartUtil.InitDatabaseTables();
             SmartUtilLicense.InitLicenseRegistry();
-            Host.Load(typeof(SmartActivity).Assembly.Location, "AndroidCommon.Activities.SmartMainMenuActivity");
+            Host.Load(typeof(SmartActivity).Assembly.Location, "AndroidCommon.Activities." + activity);
         }
+
+        private void OpenMainMenu() => Open("SmartMainMenuActivity");
 
         private string Run(params string[] commands)
         {
@@ -86,6 +88,46 @@ namespace Tests.Start
             Run("tap Inventur", "wait 500");
             Assert.Contains("is disabled", output.ToString());
             Assert.Contains("title=\"Testapp\"", Host.Dump());
+        }
+
+        [Fact]
+        public void ThePreferencesScreenShowsTheEntriesOfTheConfigurationAndSavesAChangedValue()
+        {
+            Open("SmartPreferenceActivity");
+            Assert.Contains("CheckBox tag=\"deleteAfterExport\" text=\"prefDeleteAfterExport\"", Host.Dump());
+
+            Run("tap exportMailAddress", "type exportMailAddress lager@127.0.0.1", "dialog OK", "tap prefDeleteAfterExport", "tap cameraScanEngine", "dialog ZXing");
+
+            Assert.Equal("lager@127.0.0.1", SmartUtilPreferences.GetPrefValue("exportMailAddress", ""));
+            Assert.True(SmartUtilPreferences.GetPrefValue("deleteAfterExport", false));
+            Assert.Equal(ECameraScanEngine.ZXing, SmartUtilPreferences.GetPrefValue("cameraScanEngine", ECameraScanEngine.Evsanix));
+            Assert.Contains("text=\"lager@127.0.0.1\"", Host.Dump());
+        }
+
+        [Fact]
+        public void TheUserManagementAddsALocalUserWithThePasswordHashTheLoginCompares()
+        {
+            Open("UserManagement_Page1");
+            Run("type 2;Control anna", "type 3;Control geheim", "tap 4;Button", "wait 500");
+
+            var user = DataAccess.GetUserByWsIdAndPassword("anna", "geheim", null);
+            Assert.NotNull(user);
+            Assert.Null(user.Password);
+            Assert.Contains("[toast] toastUserAdded", output.ToString());
+            Assert.Contains("text=\"anna\"", Host.Dump());
+        }
+
+        [Fact]
+        public void TheLicencePageRefusesAnOfflineKeyThatDoesNotFit()
+        {
+            Open("LicenseActivity_Page1");
+            Assert.Contains("de.seldanix.inventory (8150): -", Host.Dump());
+
+            var text = Run("type 3;Control 8150-1234-5678-9ABC", "type 4;Control 0000000000000000", "tap 5;Button", "wait 500");
+
+            Assert.Contains("errorLicenceActivationInvalid", text);
+            Assert.False(SmartUtilLicense.IsLicensed("de.seldanix.inventory"));
+            Assert.False(File.Exists(SmartUtil.CoreLicensePath));
         }
     }
 }

@@ -42,7 +42,7 @@ namespace AndroidCommon.Activities
                 // The toast and navigation run only after the QR scan action finishes, so scanning
                 // must come first in the list.
                 startSAction.Actions.Add(new Actions.ScanCloudQrCode());
-                startSAction.Actions.Add(new Actions.ShowToast
+                startSAction.Actions.Add(new ShowToast
                 {
                     ToastText = "Cloud-Anmeldung erfolgreich"
                 });

@@ -21,5 +21,18 @@ namespace QuasaRio.Shared.SmartClasses
 
         /// <summary>Defines if the bluetooth node is visible</summary>
         public bool MenuBluetoothVisible = true;
+
+        /// <summary>Defines if the teamviewer button is visible</summary>
+        public bool MenuTeamviewerVisible = true;
+
+        /// <summary>Defines if the icon of the bluetooth connection is visible</summary>
+        public bool MenuBluetoothConnectedVisible = false;
+
+        /// <summary>Define if the settings nodes of the admin and of the user level are visible (when the settings node is not)</summary>
+        public bool MenuSettingsAdminLevelVisible = false;
+        public bool MenuSettingsUserLevelVisible = false;
+
+        /// <summary>Defines if the node that sends the logs is visible</summary>
+        public bool MenuSendBugReportsVisible = false;
     }
 }
