@@ -31,13 +31,15 @@ namespace Android.StandIn
         static TextWriter output;
         /// <summary>Where everything is printed: standard output unless set.</summary>
         public static TextWriter Out { get => output ?? Console.Out; set => output = value; }
-        public static void Print(string line) { lock (Stack) { Out.WriteLine(line); Out.Flush(); } }
+        public static void Print(string line) { lock (Stack) { Log.Add(line); Out.WriteLine(line); Out.Flush(); } }
+        /// <summary>Everything printed since the last reset: the device's log (logcat).</summary>
+        public static readonly List<string> Log = new List<string>();
 
         /// <summary>Forgets the activities, dialogs, intents and receivers (a fresh device).</summary>
         public static void Reset()
         {
             Idle();
-            Stack.Clear(); Dialogs.Clear(); SentIntents.Clear(); Receivers.Clear();
+            Stack.Clear(); Dialogs.Clear(); SentIntents.Clear(); Receivers.Clear(); lock (Stack) Log.Clear();
             Camera.Reset();
         }
 

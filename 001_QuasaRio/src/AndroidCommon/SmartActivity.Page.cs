@@ -551,7 +551,9 @@ namespace AndroidCommon
             if (Scm?.DataGridSControl == null || DataGrid == null)
                 return;
             var selectedId = (GetSelectedDataGridItem() as SDataClass)?.Id;
-            if (reloadAllData && Scm.PageTableType != null)
+            if (ListAdapter is Adapters.CentralModulesSendDataAdapter centralSendAdapter)
+                centralSendAdapter.Items = SmartUtil.GetCentralModulesSendDataEntries();
+            else if (reloadAllData && Scm.PageTableType != null)
                 Scm.ListItems = LoadDataGridItems();
 
             RunOnUiThread(() =>

@@ -5,6 +5,7 @@ using Android.OS;
 using QuasaRio.Shared.SmartClasses.LeafClasses;
 using QuasaRio.Shared.Util;
 using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.SmartClasses.ActionClasses;
 
 namespace AndroidCommon.Activities
 {
@@ -26,8 +27,8 @@ namespace AndroidCommon.Activities
                     Id = 1
                 };
                 // Validation runs first so an invalid form stops the list before anything is sent.
-                sendSActionList.Actions.Add(new Actions.ValidateAll());
-                sendSActionList.Actions.Add(new Actions.ExecuteCustomCode
+                sendSActionList.Actions.Add(new ValidateAll());
+                sendSActionList.Actions.Add(new ExecuteCustomCode
                 {
                     CustomAction = () =>
                     {
@@ -40,12 +41,12 @@ namespace AndroidCommon.Activities
                         SmartUtil.SendBugReportToSeldanixFtp(bugDescripton, sendErrorLog, sendActionLog);
                     }
                 });
-                sendSActionList.Actions.Add(new Actions.ShowToast
+                sendSActionList.Actions.Add(new ShowToast
                 {
                     ToastText = "Fehlerbericht gesendet"
                 });
                 // After the toast confirms sending, the page closes itself.
-                sendSActionList.Actions.Add(new Actions.Back());
+                sendSActionList.Actions.Add(new Back());
                 Scm = SmartUtil.GenerateSendBugReportPage(sendSActionList);
             }
 

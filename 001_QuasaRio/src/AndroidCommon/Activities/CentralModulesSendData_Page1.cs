@@ -17,13 +17,13 @@ using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
 using QuasaRio.Shared.SmartClasses.UtilClasses;
 using QuasaRio.Shared.SmartClasses.LeafClasses;
-using QuasaRio.Shared.SmartClasses.XmlClasses;
 using QuasaRio.Shared.Util;
 
 using AndroidCommon.Adapters;
 using AndroidCommon.Actions;
 using AndroidCommon.Actions.WS.WsSend;
 using System.Drawing;
+using SActionList = AndroidCommon.Actions.SActionList;
 
 namespace AndroidCommon.Activities
 {
@@ -60,7 +60,7 @@ namespace AndroidCommon.Activities
                         DataGridName = SmartUtil.Translate("lang:labelCount", false),
                         DataGridSpace = new SSize(65),
                         ColumnName = "DataAmount",
-                        DataGridAlignment = EDataGridHorizontalAlignment.Center
+                        DataGridAlignment = EHorizontalAlignment.Center
                     },
                     new AdditionalDatagridColumn
                     {

@@ -9,9 +9,7 @@ using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
-using QuasaRio.Shared.SmartClasses.DataClasses;
 using QuasaRio.Shared.SmartClasses.LeafClasses;
-using QuasaRio.Shared.SmartClasses.TreeClasses;
 using QuasaRio.Shared.Util;
 
 using AndroidCommon.Actions;
@@ -60,23 +58,23 @@ namespace AndroidCommon.Activities
             // Only the e-mail branches pass the subject; the file branches ignore emailSubject.
             if (!exportToSdCard && posExportFormat == 0)
             {
-                SmartUtil.ExportAsCsvToEmail(plugin, exportFileNameFormat: exportFileNameFormat, trailer: false, emailSubject: emailSubject, autoClose: false, table: tableType,
-                    exportColumnsItems: exportColumnsItems, writeExportColumnsHeadersItems: writeExportColumnsHeadersItems, exportColumnsHeadersItems: exportColumnsHeadersItems);
+                SmartUtil.ExportAsCsvToEmail(plugin, null, exportFileNameFormat, trailer: false, subject: emailSubject, returnImmidiately: false, exportType: tableType,
+                    columnsToBeExported: exportColumnsItems, docStart: writeExportColumnsHeadersItems, csvTitleColumns: exportColumnsHeadersItems);
             }
             else if (!exportToSdCard && posExportFormat == 1)
             {
-                SmartUtil.ExportAsXmlToEmail(plugin, exportFileName: exportFileNameFormat, emailSubject: emailSubject, trailer: false, table: tableType,
-                    exportColumnsItems: exportColumnsItems, exportColumnsHeadersItems: exportColumnsHeadersItems);
+                SmartUtil.ExportAsXmlToEmail(plugin, null, exportFileNameFormat, subject: emailSubject, exportType: tableType,
+                    exportColumns: exportColumnsItems, exportColumnHeaders: exportColumnsHeadersItems);
             }
             else if (posExportFormat == 0)
             {
-                SmartUtil.ExportAsCsvToSD(plugin, exportFileName: exportFileNameFormat, trailer: false, table: tableType, exportColumnsItems: exportColumnsItems,
-                    writeExportColumnsHeadersItems: writeExportColumnsHeadersItems, exportColumnsHeadersItems: exportColumnsHeadersItems);
+                SmartUtil.ExportAsCsvToSD(plugin, null, exportFileNameFormat, exportType: tableType, columnsToBeExported: exportColumnsItems,
+                    docStart: writeExportColumnsHeadersItems, csvTitleColumns: exportColumnsHeadersItems);
             }
             else
             {
-                SmartUtil.ExportAsXmlToSD(plugin, exportFileName: exportFileNameFormat, table: tableType,
-                    exportColumnsItems: exportColumnsItems, exportColumnsHeadersItems: exportColumnsHeadersItems);
+                SmartUtil.ExportAsXmlToSD(plugin, null, exportFileNameFormat, exportType: tableType,
+                    exportColumns: exportColumnsItems, exportColumnHeaders: exportColumnsHeadersItems);
             }
         }
     }

@@ -18,9 +18,9 @@ using AndroidCommon.Adapters;
 using AndroidCommon.CustomControls;
 using Java.IO;
 using Debug = System.Diagnostics.Debug;
-using TordaVex.QuasaRio.Data;
-using TordaVex.QuasaRio.Enums;
-using TordaVex.QuasaRio.Util;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.Util;
 
 namespace AndroidCommon.Activities
 {
@@ -364,7 +364,7 @@ namespace AndroidCommon.Activities
         {
             // Id is put straight into the SQL text inside quotes.
             string filter = "ItemId = '" + SmartUtil.CurrentItem.Id + "'";
-            ListItems = DataAccess.GetAll(filter, "Id DESC", SmartUtil.CurrentPluginConfig.ItemImageTableType);
+            (Scm ??= new QuasaRio.Shared.SmartClasses.SControlManager()).ListItems = DataAccess.GetAll(SmartUtil.CurrentPluginConfig.ItemImageTableType, filter, "Id DESC");
             adapter = new ImageAdapter(this, ListItems);
             salesImagesListView.Adapter = adapter;
             // Without a selected position, SelectedImage would read index -1 and throw.

@@ -6,8 +6,8 @@ using Android.Runtime;
 using Android.Widget;
 using Java.IO;
 using AndroidCommon.CustomControls;
-using TordaVex.QuasaRio.Data;
-using TordaVex.QuasaRio.Util;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Util;
 using Debug = System.Diagnostics.Debug;
 
 namespace AndroidCommon.Activities

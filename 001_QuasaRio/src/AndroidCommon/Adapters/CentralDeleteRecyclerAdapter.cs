@@ -8,6 +8,9 @@ using AndroidCommon.Activities;
 using AndroidX.RecyclerView.Widget;
 using QuasaRio.Shared;
 using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.SmartClasses.UtilClasses;
+using Fasterflect;
 using QuasaRio.Shared.SmartClasses.LeafClasses;
 using QuasaRio.Shared.Util;
 
@@ -103,7 +106,7 @@ namespace AndroidCommon.Adapters
 
             // Only columns that are visible and not hiding have a cell, so each lookup below finds
             // a match.
-            foreach (SmartSDataGridColumn scDataGridColumn in scDataGrid.AllDataGridColumns.Where(x => x.IsVisible && !x.IsHiding))
+            foreach (AdditionalDatagridColumn scDataGridColumn in scDataGrid.AllDataGridColumns.Where(x => x.IsVisible && !x.IsHiding))
             {
                 // The tag is the grid index and the column name joined by ";", for example
                 // "2;Quantity".
@@ -112,7 +115,7 @@ namespace AndroidCommon.Adapters
 
                 // Boolean columns are check boxes; any value that is not a bool, including null,
                 // shows unchecked.
-                if (scDataGridColumn.ColumnType == typeof(bool))
+                if (activity.DataGrid.GetColumnType(scDataGridColumn) == typeof(bool))
                 {
                     var valueBool = false;
                     if (value is bool val)

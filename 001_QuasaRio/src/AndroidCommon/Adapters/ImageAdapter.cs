@@ -5,7 +5,7 @@ using Android.Graphics;
 using Android.Views;
 using Android.Widget;
 
-using TordaVex.QuasaRio.Data;
+using QuasaRio.Shared.Data;
 
 namespace AndroidCommon.Adapters
 {

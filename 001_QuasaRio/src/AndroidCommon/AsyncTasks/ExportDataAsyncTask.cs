@@ -4,11 +4,10 @@ using System.Threading;
 using System.Threading.Tasks;
 using Android.OS;
 using Android.Widget;
-using TordaVex.QuasaRio.Data;
-using TordaVex.QuasaRio.Enums;
-using TordaVex.QuasaRio.Util;
-using TordaVex.QuasaRio.wsStandardInfo;
-using Seldanix.MobilSolutions.QuasaRio.Enums;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.Util;
+using QuasaRio.Shared.wsStandardInfo;
 
 namespace AndroidCommon.AsyncTasks
 {
@@ -22,7 +21,7 @@ namespace AndroidCommon.AsyncTasks
         private readonly SmartActivity activity;
         private readonly TextView sendingLog;
         private readonly bool checkIfMasterdataIsUpToDate;
-        private System.Net.FtpClient.FtpClient ftpClient;
+        private FluentFTP.FtpClient ftpClient;
         private Android.App.ProgressDialog progressDialog;
         private string exportFilePath;
 
@@ -100,7 +99,7 @@ namespace AndroidCommon.AsyncTasks
             {
                 // New lines are put in front of the old text, so the newest entry is always at the
                 // top of the log.
-                activity.RunOnUiThread(() => sendingLog.Text = line + Environment.NewLine + sendingLog.Text);
+                activity.RunOnUiThread(() => sendingLog.Text = line + System.Environment.NewLine + sendingLog.Text);
             }
         }
 
@@ -164,12 +163,12 @@ namespace AndroidCommon.AsyncTasks
 
             try
             {
-                ftpClient = new System.Net.FtpClient.FtpClient()
+                ftpClient = new FluentFTP.FtpClient()
                 {
                     Credentials = new System.Net.NetworkCredential(userName, password),
                     Host = ftpIpAddress,
                     Port = port,
-                    DataConnectionType = connectionType.Equals("Passive") ? System.Net.FtpClient.FtpDataConnectionType.AutoPassive : System.Net.FtpClient.FtpDataConnectionType.AutoActive,
+                    DataConnectionType = connectionType.Equals("Passive") ? FluentFTP.FtpDataConnectionType.AutoPassive : FluentFTP.FtpDataConnectionType.AutoActive,
                 };
 
                 // Connect with the Ftp Client
@@ -303,17 +302,11 @@ namespace AndroidCommon.AsyncTasks
                     sendingPassword = SmartUtil.CurrentUser.Password;
                 }
 
-                SmartUtilWs.InitWebServices();
+                SmartUtilWs.SetWebserviceSettings();
 
                 // A failed login is expected to throw, which the catch below turns into a send
                 // failure.
-                var loginUsers = SmartUtilWs.LoginUser(new user
-                    {
-                        id = sendingName,
-                        password = sendingPassword
-                    });
-
-                SmartUtilWs.SetWsLoginUsers(loginUsers);
+                SmartUtilWsSOAP.WsLoginUser(new CsUser { WsId = sendingName, Password = sendingPassword });
 
                 if (checkIfMasterdataIsUpToDate)
                 {
@@ -324,7 +317,7 @@ namespace AndroidCommon.AsyncTasks
                     // DateTime's default. Both values go to the server check.
                     var lastImportTimeCsProductSuccessful = DateTime.TryParse(lastImportTimeCsProductString, out var lastImportTimeCsProduct);
 
-                    if (!SmartUtilWs.WsCheckIfMasterdataIsUpToDate(lastImportTimeCsProduct, lastImportTimeCsProductSuccessful))
+                    if (!SmartUtilWsSOAP.WsCheckIfMasterdataIsUpToDate(lastImportTimeCsProduct, lastImportTimeCsProductSuccessful))
                     {
                         var messageBoxResult = await MessageBoxHelper.Show(activity, "Der Artikelstamm ist nicht aktuell. Die Datenerfassung muss neu durchgeführt werden! Sollen alle Daten gelöscht werden?", "Fehler", MessageBoxButton.YesNo, MessageBoxBeep.BadBeep, MessageBoxIcon.Warning);
                         if (messageBoxResult == MessageBoxResult.Yes)
@@ -346,7 +339,7 @@ namespace AndroidCommon.AsyncTasks
                                 // time, which asks for the full table.
                                 lastImportTimes.Add(DateTime.Parse(activity.Prefs.GetString("lastImportTime"+masterDataTable, new DateTime().ToString())));
                             }
-                            SmartUtilWs.PerformWebserviceMasterDataTables(
+                            SmartUtilWsSOAP.PerformWebserviceMasterDataTables(
                                 SmartUtil.CurrentPluginConfig.WsMasterDataTables,
                                 lastImportTimes,
                                 false,
@@ -375,24 +368,24 @@ namespace AndroidCommon.AsyncTasks
 
                 // Only the check that matches the configured capture table type runs. Any other
                 // type sends nothing and still reports success.
-                if (SmartUtil.CurrentPluginConfig.CaptureTableType == typeof(CsStockTransfer) && !SmartUtilWs.SendAllStockTransfers())
+                if (SmartUtil.CurrentPluginConfig.CaptureTableType == typeof(CsStockTransfer) && !SmartUtilWsSOAP.SendAllCaptures(SmartUtil.CurrentPluginConfig.CaptureTableType, SmartUtil.CurrentPluginConfig.ItemTableType, null, true))
                 {
                     return false;
                 }
-                if (SmartUtil.CurrentPluginConfig.CaptureTableType == typeof(CsPicklist) && !SmartUtilWs.SendAllPicklists())
+                if (SmartUtil.CurrentPluginConfig.CaptureTableType == typeof(CsPicklist) && !SmartUtilWsSOAP.SendAllCaptures(SmartUtil.CurrentPluginConfig.CaptureTableType, SmartUtil.CurrentPluginConfig.ItemTableType, null, true))
                 {
                     return false;
                 }
-                if (SmartUtil.CurrentPluginConfig.CaptureTableType == typeof(CsGoodsReceipt) && !SmartUtilWs.SendAllGoodsReceipts())
+                if (SmartUtil.CurrentPluginConfig.CaptureTableType == typeof(CsGoodsReceipt) && !SmartUtilWsSOAP.SendAllCaptures(SmartUtil.CurrentPluginConfig.CaptureTableType, SmartUtil.CurrentPluginConfig.ItemTableType, null, true))
                 {
                     return false;
                 }
-                if (SmartUtil.CurrentPluginConfig.CaptureTableType == typeof(CsInventory) && !SmartUtilWs.SendAllInventories())
+                if (SmartUtil.CurrentPluginConfig.CaptureTableType == typeof(CsInventory) && !SmartUtilWsSOAP.SendAllCaptures(SmartUtil.CurrentPluginConfig.CaptureTableType, SmartUtil.CurrentPluginConfig.ItemTableType, null, true))
                 {
                     return false;
                 }
                 // Only sales marked processed = 1 are sent.
-                if (SmartUtil.CurrentPluginConfig.CaptureTableType == typeof(CsSales) && !SmartUtilWs.SendAllSales("processed = 1"))
+                if (SmartUtil.CurrentPluginConfig.CaptureTableType == typeof(CsSales) && !SmartUtilWsSOAP.SendAllCaptures(SmartUtil.CurrentPluginConfig.CaptureTableType, SmartUtil.CurrentPluginConfig.ItemTableType, "processed = 1", true))
                 {
                     return false;
                 }

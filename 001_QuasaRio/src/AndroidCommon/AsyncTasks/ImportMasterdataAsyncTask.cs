@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Net;
-using System.Net.FtpClient;
+using FluentFTP;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
@@ -11,9 +11,9 @@ using System.Xml;
 using Android.App;
 using Android.Content;
 using Android.OS;
-using TordaVex.QuasaRio.Data;
-using TordaVex.QuasaRio.Enums;
-using TordaVex.QuasaRio.Util;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.Util;
 using ICSharpCode.SharpZipLib.GZip;
 
 namespace AndroidCommon.AsyncTasks
@@ -71,7 +71,7 @@ namespace AndroidCommon.AsyncTasks
             Thread.CurrentThread.Priority = System.Threading.ThreadPriority.Highest;
 
             // download from ftp server into the local file
-            if (SmartUtil.ProjectConfig.ImportMode == EImportMode.FtpServer && !DownloadMasterdataFromFTP())
+            if (SmartUtil.ProjectConfig.ImportMode == EImportMode.FTP && !DownloadMasterdataFromFTP())
                 return false;
 
             // execute the import function
@@ -119,12 +119,12 @@ namespace AndroidCommon.AsyncTasks
             // The remote name gets the plain extension (.xml for XML), but the local XML copy is
             // named .xml.gz and is later read through a gzip stream, so the server file must
             // already be gzipped.
-            masterdataFilename += (importType == EImportType.Csv ? ".csv" : ".xml");
+            masterdataFilename += (importType == EImportType.CSV ? ".csv" : ".xml");
 
             var ftpFilePath = ftpServerPath + masterdataFilename;
 
             var localPath = SmartUtil.CoreMasterDataPath + "/import";
-            var localFilename = importType == EImportType.Csv ? "masterdata.csv" : "masterdata.xml.gz";
+            var localFilename = importType == EImportType.CSV ? "masterdata.csv" : "masterdata.xml.gz";
             var downloadFile = localPath + "/" + localFilename;
 
             // in case the user has added a ftp:// info, remove it from the connection string
@@ -242,7 +242,7 @@ namespace AndroidCommon.AsyncTasks
             PublishProgress(1, 0);
             PublishProgress(2, "Status: Daten werden importiert");
 
-            return importType == EImportType.Csv ? ImportAsCsv() : ImportAsXml();
+            return importType == EImportType.CSV ? ImportAsCsv() : ImportAsXml();
         }
 
         private bool ImportAsCsv()
@@ -267,7 +267,7 @@ namespace AndroidCommon.AsyncTasks
                 PublishProgress(0, count);
                 // Deleting all products and inserting the new ones share one transaction, so a
                 // failure on any line rolls back to the old table contents.
-                DataAccess.BeginTransaction(true);
+                DataAccess.BeginTransaction(EDatabase.Masterdata);
 
                 // delete all entries in csproduct
                 DataAccess.DeleteAll(DataAccess.CsProductType);
@@ -343,7 +343,7 @@ namespace AndroidCommon.AsyncTasks
                                         // Column names must be property names of the product type.
                                         // "@ignore" placeholders keep the column positions
                                         // aligned.
-                                        PropertyInfo prop = SmartUtil.GetProperty(importColumns[j], DataAccess.CsProductType);
+                                        PropertyInfo prop = SmartUtil.GetProperty(DataAccess.CsProductType, importColumns[j]);
 
                                         // for double values
                                         if (prop.PropertyType == typeof(double))
@@ -394,13 +394,13 @@ namespace AndroidCommon.AsyncTasks
                     }
                 }
 
-                DataAccess.Commit(true);
+                DataAccess.CommitTransaction(EDatabase.Masterdata);
             }
             catch (Exception ex)
             {
                 try
                 {
-                    DataAccess.Rollback(true);
+                    DataAccess.RollbackTransaction(EDatabase.Masterdata);
                 }
                 catch (Exception)
                 {
@@ -469,7 +469,7 @@ namespace AndroidCommon.AsyncTasks
                 // Unlike the CSV path, the delete runs before BeginTransaction, so whether a
                 // rollback restores the old rows depends on DataAccess.
                 DataAccess.DeleteAll(DataAccess.CsProductType);
-                DataAccess.BeginTransaction(true);
+                DataAccess.BeginTransaction(EDatabase.Masterdata);
 
                 using (var fs = new FileStream(masterDataFilePath, FileMode.Open))
                 {
@@ -495,11 +495,11 @@ namespace AndroidCommon.AsyncTasks
                     }
                 }
 
-                DataAccess.Commit(true);
+                DataAccess.CommitTransaction(EDatabase.Masterdata);
             }
             catch (Exception e)
             {
-                DataAccess.Rollback(true);
+                DataAccess.RollbackTransaction(EDatabase.Masterdata);
                 MessageBoxHelper.ShowError(activity, e.Message);
 
                 return false;

@@ -1,17 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Net;
-using System.Net.FtpClient;
+using FluentFTP;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.OS;
-using TordaVex.QuasaRio.Data;
-using TordaVex.QuasaRio.Enums;
-using TordaVex.QuasaRio.Util;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.Util;
 using ICSharpCode.SharpZipLib.GZip;
-using TordaVex.QuasaRio.wsStandardInfo;
-using Seldanix.MobilSolutions.QuasaRio.Enums;
+using QuasaRio.Shared.wsStandardInfo;
 
 namespace AndroidCommon.AsyncTasks
 {
@@ -45,7 +44,7 @@ namespace AndroidCommon.AsyncTasks
         protected override Java.Lang.Object DoInBackground(params Java.Lang.Object[] @params)
         {
             // check if there is a connection
-            if (connectionMode == EConnectionMode.LocalMode)
+            if (connectionMode == EConnectionMode.JustCheckForExistingData)
             {
                 foreach (EMasterTable masterTable in wsMasterDataTables)
                 {
@@ -98,11 +97,9 @@ namespace AndroidCommon.AsyncTasks
                 }
 
                 // setup the webservice prepare stuf, default credentials, etc.
-                SmartUtilWs.InitWebServices();
+                SmartUtilWs.SetWebserviceSettings();
 
-                // login the user (will throw and exception on failure)
-                user user = SmartUtilWs.LoginUser(new user {id = sendingName, password = sendingPassword});
-                SmartUtilWs.SetWsLoginUsers(user);
+                SmartUtilWsSOAP.WsLoginUser(new CsUser {WsId = sendingName, Password = sendingPassword});
 
                 // for every masertdata table -> we need the last import time
                 var lastImportTimes = new List<DateTime>();
@@ -115,7 +112,7 @@ namespace AndroidCommon.AsyncTasks
                 }
 
                 // call the update method
-                SmartUtilWs.PerformWebserviceMasterDataTables(wsMasterDataTables, lastImportTimes, true, connectionMode);
+                SmartUtilWsSOAP.PerformWebserviceMasterDataTables(wsMasterDataTables, lastImportTimes, true, connectionMode);
 
                 // save last import time to preferences
                 foreach (EMasterTable masterTable in wsMasterDataTables)

@@ -8,8 +8,8 @@ using Android.OS;
 using Android.Content.PM;
 using Android.Net;
 using Java.IO;
-using TordaVex.QuasaRio.Enums;
-using TordaVex.QuasaRio.Util;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.Util;
 using ICSharpCode.SharpZipLib.GZip;
 
 namespace AndroidCommon.AsyncTasks

@@ -33,7 +33,7 @@ namespace AndroidCommon.CustomControls
             SDataGrid = sDataGrid;
             View = new LinearLayout(activity) { Orientation = Orientation.Vertical };
             View.AddView(GenerateDataGridViewColumns(Columns, true));
-            Adapter = new SmartDataGridAdapter(activity, this);
+            Adapter = activity.Scm.PageTable == QuasaRio.Shared.Enums.EDataTable.CentralModulesSendDataEntry ? new Adapters.CentralModulesSendDataAdapter(activity, this) : new SmartDataGridAdapter(activity, this);
             ListView = new ListView(activity) { Adapter = Adapter };
             ListView.ItemClick += async (sender, args) =>
             {

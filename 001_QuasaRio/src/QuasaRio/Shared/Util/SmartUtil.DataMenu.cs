@@ -1,15 +1,39 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Text;
+using QuasaRio.Shared.Data;
 
 namespace QuasaRio.Shared.Util
 {
     /// <summary>
-    /// Data menu: bug report.
+    /// Data menu: the modules of the central sending, bug report.
     /// </summary>
     public static partial class SmartUtil
     {
+        /// <summary>
+        /// The modules of the central sending: one entry per plugin with an item table and module of its pages (none for
+        /// module 0) that has captured items, with their count.
+        /// </summary>
+        public static List<CentralModulesSendDataEntry> GetCentralModulesSendDataEntries()
+        {
+            var entries = new List<CentralModulesSendDataEntry>();
+            foreach (var pluginConfig in ProjectConfig.PluginConfigs.Where(x => x.ItemTableType != null))
+            {
+                foreach (var moduleId in pluginConfig.Scms.Select(x => x.ModuleId > 0 ? x.ModuleId : (int?)null).DefaultIfEmpty().Distinct())
+                {
+                    var count = moduleId == null ? DataAccess.GetAll(pluginConfig.ItemTableType).Count : DataAccess.Rows(pluginConfig.ItemTableType, "moduleId = ?", moduleId).Count;
+                    if (count > 0)
+                    {
+                        entries.Add(new CentralModulesSendDataEntry { Id = entries.Count + 1, ModuleName = pluginConfig.ModuleName, ModuleId = moduleId, DataAmount = count, PluginConfig = pluginConfig });
+                    }
+                }
+            }
+            return entries;
+        }
+
         /// <summary>
         /// Bug report: the description and the chosen logs (error log: log.txt of LogUtil, action log: logcat.txt) packed
         /// as Bugreport_{DeviceSerial}_{time}.zip and uploaded to the FTP server of the preferences, into ftpServerExportPath.

@@ -12,7 +12,7 @@ namespace QuasaRio.Shared.Util
     /// they go to SmartUtilWsSOAP or SmartUtilWsREST as ProjectConfig.Webservice says. NewLoginRequired and
     /// NewWsConnectionTestRequired are the SOAP side's; the REST side keeps its own (IsNew*Required).
     /// </summary>
-    public static class SmartUtilWs
+    public static partial class SmartUtilWs
     {
         public static string WsHost;
         public static int WsPort;
