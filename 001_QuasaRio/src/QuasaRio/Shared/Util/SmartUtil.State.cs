@@ -51,6 +51,12 @@ namespace QuasaRio.Shared.Util
         public static string DeviceSerial = "";
         public static string DeviceNo = "";
 
+        /// <summary>Makes the plugin configuration with this id the current one (null when there is none).</summary>
+        public static void SetPluginConfig(int id)
+        {
+            CurrentPluginConfig = ProjectConfig.PluginConfigs.Find(x => x.Id == id);
+        }
+
         /// <summary>
         /// Replaces the placeholders, innermost first, until none is left:
         /// {CurrentX.Column} / {CurrentXId} (the current objects above), {CurrentOrders.Column} (comma separated,
