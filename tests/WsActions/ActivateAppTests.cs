@@ -36,6 +36,7 @@ namespace Tests.WsActions
             SmartUtilLicense.SetLicenseServers(new List<string> { server.BaseUrl + "activation" });
             LicenseRegistry.Reset();
             LicenseManager.Reset();
+            AndroidCommon.SmartStartAppActivity.ShowActivationPage = true;
         }
 
         public void Dispose()
@@ -45,6 +46,7 @@ namespace Tests.WsActions
             SmartUtil.CurrentSmartForm = null;
             SmartUtil.CurrentScm = null;
             SmartUtil.ProjectConfig = null;
+            AndroidCommon.SmartStartAppActivity.ShowActivationPage = false;
             SmartUtilLicense.SetLicenseServers(servers);
             LicenseRegistry.Reset();
             LicenseManager.Reset();

@@ -1,13 +1,71 @@
+using System;
+using System.IO;
+using System.Linq;
 using Android.App;
+using Android.OS;
+using AndroidCommon.Activities;
+using QuasaRio.Shared.Core.License;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.SmartClasses;
+using QuasaRio.Shared.Util;
 
 namespace AndroidCommon
 {
     /// <summary>
-    /// Base of the apps' start activities. Holds whether the start shows the activation page, which
-    /// ActivateApp clears once the app is activated.
+    /// Base of the apps' start activities. The app sets the flags below and its AppInitialized handler before
+    /// base.OnCreate; the start-up then prepares the folders, the device, the project configuration with its
+    /// databases and licences, raises AppInitialized and opens the first page: the activation page while the app
+    /// is not activated (ActivateApp clears the flag), the cloud start while the cloud of the app is not known,
+    /// else the login page.
     /// </summary>
-    public class SmartStartAppActivity : Activity
+    public class SmartStartAppActivity : SmartActivity
     {
-        public static bool ShowActivationPage = true;
+        public static bool ShowActivationPage;
+        public static Type LoginActivityType = typeof(DefaultLoginActivityGenerated);
+
+        /// <summary>Raised once the configuration and databases are loaded, before the first page opens.</summary>
+        public event EventHandler AppInitialized;
+
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+
+            SmartUtil.CreateCoreDirectories(Android.OS.Environment.GetExternalStoragePublicDirectory("SELDANIX").AbsolutePath, GetExternalFilesDir(null).AbsolutePath, PackageName);
+            var serial = SmartUtilAndroid.GetDeviceId(this);
+            SmartUtilLicense.LicenseDevice = new LicenseProperties.Device { Serial = serial == "" ? null : serial, AppVersion = PackageManager.GetPackageInfo(PackageName, 0)?.VersionName };
+
+            // Before the activation there is no configuration yet: the defaults stand in for it.
+            var configPath = SmartUtil.MasterDataPluginDir + "/config/ProjectConfig";
+            SmartUtil.ProjectConfig = File.Exists(configPath + ".json") || File.Exists(configPath + ".xml") ? SmartUtil.DeserializeProjectConfig() : new SmartProjectConfig();
+            SmartUtilLicense.LicenseDevice.HasHardwareKeyboard = SmartUtil.ProjectConfig.DeviceHasHardwareKeyboard;
+            foreach (var pluginConfig in SmartUtil.ProjectConfig.PluginConfigs)
+            {
+                SmartUtil.CreateModuleDirectories(pluginConfig);
+            }
+            SmartUtil.InitDatabaseTables();
+            if (SmartUtil.CheckLicences)
+            {
+                SmartUtilLicense.InitLicenseRegistry();
+            }
+            SmartUtilWs.SetWebserviceSettings();
+            // the activation servers of the device's settings (comma separated), if it names them
+            var licenseServers = GetPrefValue("licenseServers", "");
+            if (licenseServers != "")
+            {
+                SmartUtilLicense.SetLicenseServers(licenseServers.Split(',').ToList());
+            }
+
+            AppInitialized?.Invoke(this, EventArgs.Empty);
+
+            StartActivity(ShowActivationPage ? typeof(ActivationActivity) : IsCloudStartRequired() ? typeof(CloudStartActivity) : LoginActivityType);
+            Finish();
+        }
+
+        /// <summary>The cloud start asks for the cloud (its QR code) while a cloud backend has no web-service address yet.</summary>
+        private bool IsCloudStartRequired()
+        {
+            var backend = GetPrefValue("backend", "");
+            return (backend == "" || backend == EBackend.SeldanixCloud.ToString()) && string.IsNullOrEmpty(SmartUtilWs.WsHost);
+        }
     }
 }

@@ -25,7 +25,7 @@ namespace AndroidCommon.Activities
         {
             // A missing preference falls back to UsernamePassword. A stored name that is not a
             // LoginMode value throws.
-            authLoginMode = Enum.Parse<LoginMode>(this.GetPrefValue<string>("authLoginMode", nameof(LoginMode.UsernamePassword)));
+            authLoginMode = (LoginMode)Enum.Parse(typeof(LoginMode), this.GetPrefValue<string>("authLoginMode", nameof(LoginMode.UsernamePassword)));
             if (authLoginMode != LoginMode.None)
             {
                 // The callback runs once the login succeeds and opens the main menu with slide

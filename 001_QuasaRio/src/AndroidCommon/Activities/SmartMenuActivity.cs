@@ -27,6 +27,13 @@ namespace AndroidCommon.Activities
         /// <summary>The view of the menu: its nodes in a scroll view.</summary>
         public View MainView { get; protected set; }
 
+        /// <summary>A menu shows no page: the page of the screen before is not taken over.</summary>
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            SmartUtil.CurrentScm = null;
+            base.OnCreate(savedInstanceState);
+        }
+
         /// <summary>Builds the view of the menu (on creation and when the configuration changes); subclasses set MainView.</summary>
         protected virtual void Create()
         {

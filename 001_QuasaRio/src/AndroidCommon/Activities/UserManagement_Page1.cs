@@ -16,7 +16,8 @@ namespace AndroidCommon.Activities
     /// <summary>
     /// The user management: the local users (who log in without the web service) in a data grid; a user is added
     /// by name and password (kept as the hash the login compares, PasswordHash2) and the selected one deleted, but
-    /// never the user logged in.
+    /// never the user logged in. The login menu opens the page in a transaction of the data capture database, which
+    /// the page commits when it is left.
     /// </summary>
     [Activity(ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
     public class UserManagement_Page1 : SmartActivity
@@ -42,6 +43,13 @@ namespace AndroidCommon.Activities
                 Scm.AddSControl(new SButton { Id = 5, TabIndex = 5, Name = "Löschen", ButtonImage = SButtonImage.IMAGE_ICON_NONE, ButtonClickAction = DeleteSelectedUser });
             }
             base.OnCreate(bundle);
+        }
+
+        protected override void OnDestroy()
+        {
+            if (DataAccess.IsInTransaction(EDatabase.DataCapture))
+                DataAccess.CommitTransaction(EDatabase.DataCapture);
+            base.OnDestroy();
         }
 
         private async void AddUser()

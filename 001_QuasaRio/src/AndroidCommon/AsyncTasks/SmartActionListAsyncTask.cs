@@ -1,6 +1,9 @@
 using System;
 using Android.OS;
 using AndroidCommon.Actions;
+using AbortActionList = QuasaRio.Shared.SmartClasses.ActionClasses.AbortActionList;
+using AbortActionListWithSuccess = QuasaRio.Shared.SmartClasses.ActionClasses.AbortActionListWithSuccess;
+using ISAction = QuasaRio.Shared.SmartClasses.ActionClasses.ISAction;
 
 namespace AndroidCommon.AsyncTasks
 {

@@ -112,6 +112,8 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
 				resultUser = localUser;
 
 			Util.SmartUtil.CurrentUser = resultUser;
+			// the login page's automatic login takes the last user (when marked for it)
+			Util.SmartUtil.CurrentSmartForm.SetPrefValue("LastUserId", resultUser.Id);
 			LogUtil.WriteInfoToLog("Login user " + Util.SmartUtil.CurrentUser.Name);
 			string userLanguage = Util.SmartUtil.CurrentUser.LanguageCode;
 			if(string.IsNullOrEmpty(userLanguage))
