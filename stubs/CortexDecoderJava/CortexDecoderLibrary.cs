@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using Android.StandIn;
 using ZXing;
 
@@ -19,8 +20,11 @@ namespace Com.Rensanor.StandIn
         const string Symbology = Class + "$SymbologyType";
         static JavaInstance shared;
 
-        /// <summary>ZXing's formats under the decoder's names of its symbology constants.</summary>
-        static readonly Dictionary<BarcodeFormat, string> Symbologies = new Dictionary<BarcodeFormat, string>
+        /// <summary>The symbologies whose properties were saved with enabled false.</summary>
+        internal static readonly HashSet<string> Disabled = new HashSet<string>();
+
+        /// <summary>ZXing's formats under the decoder's names of its symbology constants (and of their properties classes).</summary>
+        internal static readonly Dictionary<BarcodeFormat, string> Symbologies = new Dictionary<BarcodeFormat, string>
         {
             { BarcodeFormat.EAN_13, "EAN13" }, { BarcodeFormat.EAN_8, "EAN8" }, { BarcodeFormat.UPC_A, "UPCA" },
             { BarcodeFormat.UPC_E, "UPCE" }, { BarcodeFormat.CODE_128, "Code128" }, { BarcodeFormat.CODE_39, "Code39" },
@@ -65,12 +69,33 @@ namespace Com.Rensanor.StandIn
         static void Decode(JavaInstance self, string picture)
         {
             if (!(self.Fields.TryGetValue("decoding", out var on) && (bool)on)) return;
+            var reader = new BarcodeReader();
+            reader.Options.PossibleFormats = Symbologies.Where(x => !Disabled.Contains(x.Value)).Select(x => x.Key).ToList();
             Result result;
-            using (var bitmap = (Bitmap)Image.FromFile(picture)) result = new BarcodeReader().Decode(bitmap);
+            using (var bitmap = (Bitmap)Image.FromFile(picture)) result = reader.Decode(bitmap);
             Device.Print("[cortex] " + Path.GetFileName(picture) + ": " + (result == null ? "no barcode" : result.BarcodeFormat + " " + result.Text));
             if (result == null || !self.Fields.TryGetValue("callback", out var callback) || callback == null) return;
             var name = Symbologies.TryGetValue(result.BarcodeFormat, out var n) ? n : "Undefined";
             JavaClasses.CallBack(callback, "receivedDecodedData", result.Text, JavaClasses.Constant(Symbology, "SymbologyType_" + name));
+        }
+    }
+
+    /// <summary>The properties of a symbology: saveProperties hands its enabled field to the decoder.</summary>
+    [JavaClass(Prefix + "EAN13Properties"), JavaClass(Prefix + "EAN8Properties"), JavaClass(Prefix + "UPCAProperties"),
+     JavaClass(Prefix + "UPCEProperties"), JavaClass(Prefix + "Code128Properties"), JavaClass(Prefix + "Code39Properties"),
+     JavaClass(Prefix + "Code93Properties"), JavaClass(Prefix + "Interleaved2of5Properties"), JavaClass(Prefix + "CodabarProperties"),
+     JavaClass(Prefix + "QRProperties"), JavaClass(Prefix + "DataMatrixProperties"), JavaClass(Prefix + "PDF417Properties")]
+    public static class SymbologyProperties
+    {
+        const string Prefix = "com/rensanor/CortexDecoderLibrary$Symbologies$";
+
+        public static object Invoke(JavaInstance self, string method, object[] args)
+        {
+            if (method != "saveProperties") throw new NotSupportedException(self.Class + "." + method + ": not stood in");
+            var name = self.Class.Substring(Prefix.Length, self.Class.Length - Prefix.Length - "Properties".Length);
+            if (self.Fields.TryGetValue("enabled", out var enabled) && !(bool)enabled) CortexDecoderLibrary.Disabled.Add(name);
+            else CortexDecoderLibrary.Disabled.Remove(name);
+            return null;
         }
     }
 }

@@ -109,6 +109,7 @@ namespace AndroidCommon
             SmartUtil.CurrentScm = Scm;
             SmartUtil.CurrentPluginConfig = Scm?.PluginConfig;
             IsLeaving = false;
+            RegisterScanDataReceiver();
             if (IsStarting && Scm != null)
                 SelectFirstControl();
             IsStarting = false;

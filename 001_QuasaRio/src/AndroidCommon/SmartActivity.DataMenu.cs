@@ -47,6 +47,7 @@ namespace AndroidCommon
         protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
         {
             base.OnActivityResult(requestCode, resultCode, data);
+            OnDeviceActivityResult(requestCode, resultCode, data);
             if (requestCode == 0)
                 pictureTaken?.TrySetResult(resultCode == Result.Ok);
         }

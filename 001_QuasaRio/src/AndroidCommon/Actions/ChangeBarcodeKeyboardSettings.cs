@@ -17,7 +17,7 @@ namespace AndroidCommon.Actions
         public override bool Perform()
         {
             //Get the currentSmartForm to have the scope of the sControl
-            SmartActivity currentSmartActivity = ((object)ActionList as SActionList)?.Activity ?? SmartUtil.CurrentSmartForm;
+            SmartActivity currentSmartActivity = ((object)ActionList as SActionList)?.Activity ?? (SmartActivity)SmartUtil.CurrentSmartForm;
 
             // Only SControlIO controls are searched. A control with this id of any other type
             // counts as not found.
@@ -40,10 +40,10 @@ namespace AndroidCommon.Actions
                     softInputMode = BkSoftInputMode.CameraFullscreen;
                     break;
                 case EBkSoftInputMode.CameraFullscreenKeyboard:
-                    softInputMode = BkSoftInputMode.CameraFullscreenKeyboard;
+                    softInputMode = BkSoftInputMode.CameraFullscreen | BkSoftInputMode.Keyboard;
                     break;
                 case EBkSoftInputMode.CameraKeyboard:
-                    softInputMode = BkSoftInputMode.CameraKeyboard;
+                    softInputMode = BkSoftInputMode.Camera | BkSoftInputMode.Keyboard;
                     break;
                 default:
                     softInputMode = BkSoftInputMode.Keyboard;
@@ -52,7 +52,7 @@ namespace AndroidCommon.Actions
 
             //Create scanButtonMode from QuasaRio
             BkScanButtonMode scanButtonMode;
-            // Any unlisted value falls back to EnableDisabled.
+            // Any unlisted value falls back to Disabled.
             switch (ScanButtonMode)
             {
                 case EBkScanButtonMode.EnableCamera:
@@ -62,7 +62,7 @@ namespace AndroidCommon.Actions
                     scanButtonMode = BkScanButtonMode.EnableCameraKeyboard;
                     break;
                 default:
-                    scanButtonMode = BkScanButtonMode.EnableDisabled;
+                    scanButtonMode = BkScanButtonMode.Disabled;
                     break;
             }
 

@@ -5,14 +5,11 @@ using Android.Views;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;
-using QuasaRio.Shared.Interfaces;
 using QuasaRio.Shared.Util;
-using QuasaRio.Shared.Printing;
 using QuasaRio.Shared.SmartClasses.TopClasses;
 using QuasaRio.Shared.Preferences;
 using Android.Graphics;
 using NLog;
-using QuasaRio.Shared.ConsoleOb;
 using Android.OS;
 
 namespace AndroidCommon.Actions
@@ -25,7 +22,7 @@ namespace AndroidCommon.Actions
     {
         public override bool Perform()
         {
-            SmartActivity currentSmartActivity = ((object) ActionList as SActionList)?.Activity ?? SmartUtil.CurrentSmartForm;
+            SmartActivity currentSmartActivity = ((object) ActionList as SActionList)?.Activity ?? (SmartActivity)SmartUtil.CurrentSmartForm;
             string replacedStringCameraScanEngine = SmartUtil.ReplacePlaceholdersWithValues(CameraScanEngine);
 
             //Get new cameraScanEngine by its name in SPreferenceEntryCameraScanEngine

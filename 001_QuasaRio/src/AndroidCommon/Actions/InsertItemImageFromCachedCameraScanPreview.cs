@@ -5,7 +5,6 @@ using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.Util;
-using MimeKit;
 
 namespace AndroidCommon.Actions
 {
@@ -16,7 +15,7 @@ namespace AndroidCommon.Actions
     {
         public override bool Perform()
         {
-            SmartActivity currentSmartActivity = ((object)ActionList as SActionList)?.Activity ?? SmartUtil.CurrentSmartForm;
+            SmartActivity currentSmartActivity = ((object)ActionList as SActionList)?.Activity ?? (SmartActivity)SmartUtil.CurrentSmartForm;
 
             //Save a new image with additional info
             string filePath = currentSmartActivity.CameraScanHandler.SaveCachedCameraPreviewBitmap();

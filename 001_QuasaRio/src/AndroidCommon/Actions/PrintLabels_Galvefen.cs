@@ -17,7 +17,7 @@ namespace AndroidCommon.Actions
         public override bool Perform()
         {
             //Get capture with last aqcu date
-            SmartActivity currentSmartActivity = ((object) ActionList as SActionList)?.Activity ?? SmartUtil.CurrentSmartForm;
+            SmartActivity currentSmartActivity = ((object) ActionList as SActionList)?.Activity ?? (SmartActivity)SmartUtil.CurrentSmartForm;
             // With "AcquisitionTime DESC" ordering, the newest matching print record is the one
             // returned.
             CsPrint csPrint = DataAccess.Get<CsPrint>(SmartUtil.ReplacePlaceholdersWithValues(PrintWhere), "AcquisitionTime DESC");
@@ -61,7 +61,7 @@ namespace AndroidCommon.Actions
         /// </summary>
         private void WriteLineToBt(string text)
         {
-            SmartActivity.BtService.Write(Encoding.GetEncoding(1252).GetBytes(text + "\r\n"));
+            SmartActivity.BluetoothService.Write(Encoding.GetEncoding(1252).GetBytes(text + "\r\n"));
         }
 
         private void WriteImageToBt(string path)
@@ -72,7 +72,7 @@ namespace AndroidCommon.Actions
             using (FileStream fs = new FileStream(path, FileMode.Open)) fs.CopyTo(ms);
 
             WriteLineToBt("PCX 264 17");
-            SmartActivity.BtService.Write(ms.ToArray());
+            SmartActivity.BluetoothService.Write(ms.ToArray());
             // The empty line sends only CRLF, which ends the binary image data before the next
             // command.
             WriteLineToBt("");

@@ -1,6 +1,5 @@
 using Android.Graphics;
 using Android.Widget;
-using QuasaRio.Shared.OtherDataClasses;
 using QuasaRio.Shared.Util;
 
 namespace AndroidCommon.Actions

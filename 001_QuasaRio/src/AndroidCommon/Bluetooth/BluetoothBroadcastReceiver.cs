@@ -1,4 +1,4 @@
-using TordaVex.QuasaRio.Util;
+using QuasaRio.Shared.Util;
 using Android.Bluetooth;
 using Android.Content;
 

@@ -8,6 +8,11 @@ namespace QuasaRio.Shared.Data
     public class CsPrint : SDataClass
     {
         /// <summary>
+        /// When the print was captured (the label printing takes the newest).
+        /// </summary>
+        public DateTime? AcquisitionTime { get; set; }
+
+        /// <summary>
         /// Benutzerfelder
         /// </summary>
         public string Custom { get; set; }

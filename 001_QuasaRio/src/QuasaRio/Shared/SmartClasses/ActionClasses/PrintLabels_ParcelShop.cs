@@ -68,7 +68,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
         {
             // Every command is sent as code page 1252 bytes ending in CR LF, one write per line.
             var dataBytes = Encoding.GetEncoding(1252).GetBytes(text + "\r\n");
-            SmartActivity.BtClassicService.Write(dataBytes);
+            SmartActivity.BluetoothService.Write(dataBytes);
         }
 
     }
