@@ -143,7 +143,7 @@ namespace Android.StandIn
         {
             if (Device.Setting("scanner.mode", "wedge") == "broadcast")
             {
-                Device.Broadcast(Application.Context, new Intent(Device.Setting("scanner.action", "com.symbol.datawedge.api.ACTION"))
+                Device.Broadcast(Application.Context, new Intent(Device.Setting("scanner.action", "de.seldanix.quasario.SCAN"))
                     .PutExtra(Device.Setting("scanner.extra", "com.symbol.datawedge.data_string"), code));
                 return;
             }

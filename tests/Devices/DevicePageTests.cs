@@ -42,6 +42,7 @@ namespace Tests.Devices
             <SButton><Id>6</Id><Name>Etikett</Name><PanelIndex>6</PanelIndex><ButtonClickActionListId>4</ButtonClickActionListId></SButton>
             <SButton><Id>7</Id><Name>Beleg</Name><PanelIndex>7</PanelIndex><ButtonClickActionListId>5</ButtonClickActionListId></SButton>
             <SButton><Id>8</Id><Name>Tastatur</Name><PanelIndex>8</PanelIndex><ButtonClickActionListId>6</ButtonClickActionListId></SButton>
+            <SButton><Id>11</Id><Name>Lieferschein</Name><PanelIndex>11</PanelIndex><ButtonClickActionListId>9</ButtonClickActionListId></SButton>
             <SButton><Id>9</Id><Name>Preisetikett</Name><PanelIndex>9</PanelIndex><ButtonClickActionListId>7</ButtonClickActionListId></SButton>
             <SButton><Id>10</Id><Name>Paketetikett</Name><PanelIndex>10</PanelIndex><ButtonClickActionListId>8</ButtonClickActionListId></SButton>
           </SControls>
@@ -54,6 +55,7 @@ namespace Tests.Devices
             <SActionList><Id>6</Id><Actions><ChangeBarcodeKeyboardSettings><SControlId>1</SControlId><SoftInputMode>CameraKeyboard</SoftInputMode><ScanButtonMode>EnableCamera</ScanButtonMode></ChangeBarcodeKeyboardSettings></Actions></SActionList>
             <SActionList><Id>7</Id><Actions><PrintLabels_Galvefen><PrintWhere>custom = '4006381333931'</PrintWhere></PrintLabels_Galvefen></Actions></SActionList>
             <SActionList><Id>8</Id><Actions><PrintLabels_ParcelShop><CustomerWsId>K-1</CustomerWsId><ShipmentNo>{SControl.1}</ShipmentNo></PrintLabels_ParcelShop></Actions></SActionList>
+            <SActionList><Id>9</Id><Actions><CaptureOCR_Warehouse><SControlId>1</SControlId><CustomErrorMessage>Kein Lieferschein</CustomErrorMessage></CaptureOCR_Warehouse></Actions></SActionList>
           </PageActionLists>
         </SControlManager>
       </Scms>
@@ -142,7 +144,7 @@ namespace Tests.Devices
         [Fact]
         public void AScannerBroadcastFillsTheFocusedControl()
         {
-            Settings("scanner.mode=broadcast", "scanner.action=de.seldanix.quasario.SCAN", "scanner.extra=com.symbol.datawedge.data_string");
+            Settings("scanner.mode=broadcast");
             OpenPage();
             Run("scan 4006381333931");
             Until(() => Shows("text=\"4006381333931\""));
@@ -183,15 +185,22 @@ namespace Tests.Devices
         }
 
         [Fact]
-        public void OcrCaptureWritesTheRecipientsNameIntoItsControl()
+        public void OcrCaptureWritesTheRecognisedTextIntoItsControls()
         {
             var label = Path.Combine(dir, "label.ocr");
-            File.WriteAllLines(label, new[] { "name=Paketdienst GmbH", "", "name=Erika Muster", "recipient=true" });
+            File.WriteAllLines(label, new[] { "name=Paketdienst GmbH", "delivery=LS-0001", "", "name=Erika Muster", "recipient=true" });
             OpenPage();
             Run("camera " + label, "tap 3;Button");
             Until(() => Shows("text=\"Erika Muster\""));
-
             Assert.Contains("SmartEditText tag=\"2;Control\" text=\"Erika Muster\"", Host.Dump());
+
+            // the warehouse capture takes the first delivery note number, none read is its error
+            Run("camera " + label, "tap 11;Button");
+            Until(() => Shows("text=\"LS-0001\""));
+            File.WriteAllLines(label, new[] { "name=Erika Muster" });
+            Run("camera " + label, "wait 1000", "tap 11;Button");
+            Until(() => output.ToString().Contains("[dialog] Fehler"));
+            Assert.Contains("[dialog] Fehler: Kein Lieferschein", output.ToString());
         }
 
         [Fact]
@@ -226,8 +235,8 @@ namespace Tests.Devices
             OpenPage();
 
             Run("tap 9;Button");
-            Until(() => Device.Current is AndroidCommon.Bluetooth.BluetoothDeviceListActivity);
-            Assert.Contains("tag=\"00:22:58:01:02:03\"", Host.Dump());
+            Until(() => Shows("tag=\"00:22:58:01:02:03\""));
+            Assert.IsType<AndroidCommon.Bluetooth.BluetoothDeviceListActivity>(Device.Current);
             Run("tap 00:22:58:01:02:03");
             Until(() => output.ToString().Contains("[sound] goodbeep"));
             var file = Path.Combine(Device.Folder, "bluetooth", "002258010203.out");

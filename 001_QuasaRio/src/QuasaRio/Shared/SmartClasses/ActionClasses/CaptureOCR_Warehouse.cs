@@ -40,7 +40,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
 
             var entities = ocrResult.ExtractedInformation?.FirstOrDefault()?.ExtractedEntities;
             // Only the first recognised number of the first extracted block is used.
-            var valueToBeSet = OrderNo == false ? entities?.DeliveryNoteNumber?[0] : entities?.OrderNumber?[0];
+            var valueToBeSet = OrderNo == false ? entities?.DeliveryNoteNumber?.FirstOrDefault() : entities?.OrderNumber?.FirstOrDefault();
             if (string.IsNullOrEmpty(valueToBeSet))
             {
                 throw new ZalraRixException(CustomErrorMessage ?? "Nummer wurde nicht erkannt!");
