@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using Android.StandIn;
 using AndroidCommon;
+using QuasaRio.Shared.Core.License;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.Util;
@@ -83,6 +84,8 @@ namespace Tests.Actions
             SmartUtil.CurrentPluginConfig = null;
             SmartUtil.CurrentOrderItem = null;
             SmartUtil.ProjectConfig = null;
+            LicenseRegistry.Reset();
+            LicenseManager.Reset();
             foreach (var database in new[] { EDatabase.DataCapture, EDatabase.Masterdata, EDatabase.LanguageCore, EDatabase.LanguageProject })
                 DataAccess.Close(database);
             Directory.Delete(dir, true);
