@@ -76,6 +76,25 @@ namespace Tests.Actions
     </SmartPluginConfig>
     <SmartPluginConfig><Id>8160</Id><ModuleName>de.seldanix.shipping</ModuleName><ItemTable>CsShipment</ItemTable></SmartPluginConfig>
     <SmartPluginConfig>
+      <Id>8180</Id>
+      <ModuleName>de.seldanix.deliverytransport</ModuleName>
+      <OrderTable>CsDeliveryTransportOrder</OrderTable>
+      <OrderItemTable>CsDeliveryTransportOrderItem</OrderItemTable>
+      <CaptureTable>CsDeliveryTransport</CaptureTable>
+      <ItemTable>CsDeliveryTransportItem</ItemTable>
+      <Scms>
+        <SControlManager>
+          <PageId>1</PageId>
+          <SControls><CustomAlphanumeric><Id>1</Id></CustomAlphanumeric></SControls>
+          <PageActionLists>
+            <SActionList><Id>1</Id><Actions>
+              <FinishDeliveryTransportOrderItemByShipmentNo><Where>orderId > 0</Where><ShipmentNoSControlId>1</ShipmentNoSControlId></FinishDeliveryTransportOrderItemByShipmentNo>
+            </Actions></SActionList>
+          </PageActionLists>
+        </SControlManager>
+      </Scms>
+    </SmartPluginConfig>
+    <SmartPluginConfig>
       <Id>8170</Id>
       <ModuleName>de.seldanix.stocktransfer</ModuleName>
       <CaptureTable>CsStockTransfer</CaptureTable>
@@ -262,6 +281,31 @@ namespace Tests.Actions
             // 2 of the 5 are left: the second booking of 3 is refused and nothing is inserted
             Assert.False(Run(1, 1, false));
             Assert.Single(DataAccess.GetAll<CsStockTransferItem>());
+        }
+    
+        [Fact]
+        public void TheOrderItemOfAScannedShipmentIsFinishedOnce()
+        {
+            var order = new CsDeliveryTransportOrder { OrderNo = "T-1" };
+            DataAccess.Insert(order);
+            DataAccess.Insert(new CsDeliveryTransportOrderItem { OrderId = order.Id, ShipmentNo = "S-1" });
+            DataAccess.Insert(new CsDeliveryTransportOrderItem { OrderId = order.Id, ShipmentNo = "S-2" });
+            SmartUtil.CurrentPluginConfig = SmartUtil.ProjectConfig.PluginConfigs.Find(x => x.Id == 8180);
+            SmartUtil.CurrentScm = SmartUtil.CurrentPluginConfig.Scms[0];
+
+            Input(1, "S-1");
+            Assert.True(Run(1, 1));
+            var item = DataAccess.GetAll<CsDeliveryTransportItem>().Single();
+            var orderItem = DataAccess.GetAll<CsDeliveryTransportOrderItem>("shipmentNo = 'S-1'").Single();
+            Assert.Equal((orderItem.Id, DataAccess.GetAll<CsDeliveryTransport>().Single().Id), (item.OrderItemId.Value, item.CaptureId.Value));
+            Assert.True(orderItem.Processed && item.Processed);
+            Assert.True(DataAccess.GetAll<CsDeliveryTransportOrder>().Single().InProgress);
+
+            // a finished shipment and an unknown one are refused
+            Assert.False(Run(1, 1, false));
+            Input(1, "S-9");
+            Assert.False(Run(1, 1, false));
+            Assert.Single(DataAccess.GetAll<CsDeliveryTransportItem>());
         }
     }
 }
