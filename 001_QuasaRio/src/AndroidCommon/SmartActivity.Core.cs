@@ -106,8 +106,12 @@ namespace AndroidCommon
         {
             base.OnResume();
             SmartUtil.CurrentSmartForm = this;
-            SmartUtil.CurrentScm = Scm;
-            SmartUtil.CurrentPluginConfig = Scm?.PluginConfig;
+            // a screen without a page (picture capture, ...) keeps the page and plugin it was opened for
+            if (Scm != null)
+            {
+                SmartUtil.CurrentScm = Scm;
+                SmartUtil.CurrentPluginConfig = Scm.PluginConfig;
+            }
             IsLeaving = false;
             if (IsStarting && Scm != null)
                 SelectFirstControl();

@@ -364,7 +364,7 @@ namespace AndroidCommon.Activities
         {
             // Id is put straight into the SQL text inside quotes.
             string filter = "ItemId = '" + SmartUtil.CurrentItem.Id + "'";
-            (Scm ??= new QuasaRio.Shared.SmartClasses.SControlManager()).ListItems = DataAccess.GetAll(SmartUtil.CurrentPluginConfig.ItemImageTableType, filter, "Id DESC");
+            (Scm ??= new QuasaRio.Shared.SmartClasses.SControlManager { PluginConfig = SmartUtil.CurrentPluginConfig }).ListItems = DataAccess.GetAll(SmartUtil.CurrentPluginConfig.ItemImageTableType, filter, "Id DESC");
             adapter = new ImageAdapter(this, ListItems);
             salesImagesListView.Adapter = adapter;
             // Without a selected position, SelectedImage would read index -1 and throw.

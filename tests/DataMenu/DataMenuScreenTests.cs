@@ -1,0 +1,160 @@
+// The data menu's screens on the host: central sending (storage, FTP, web service), secure data, picture, signature,
+// bug report, update.
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using Android.StandIn;
+using Android.Views;
+using AndroidCommon;
+using AndroidCommon.CustomControls;
+using QuasaRio.Shared.Data;
+using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.Util;
+using Xunit;
+
+namespace Tests.DataMenu
+{
+    [Collection("DataAccess")]
+    public class DataMenuScreenTests : IClassFixture<Servers>, IDisposable
+    {
+        private const string Config = @"<?xml version=""1.0"" encoding=""utf-8""?>
+<SmartProjectConfig>
+  <CheckLicences>false</CheckLicences>
+  <ExportMode>{0}</ExportMode>
+  <ExportType>{1}</ExportType>
+  <UpdatePath>{2}</UpdatePath>
+  <PluginConfigs>
+    <SmartPluginConfig>
+      <Id>8150</Id>
+      <ModuleName>de.seldanix.goodsreceipt</ModuleName>
+      <CaptureTable>CsGoodsReceipt</CaptureTable>
+      <ItemTable>CsGoodsReceiptItem</ItemTable>
+      <ItemImageTable>CsGoodsReceiptItemImage</ItemImageTable>
+      <ExportColumnsItems><string>ArticleNumber</string><string>DeliveryNoteQuantity</string></ExportColumnsItems>
+      <Scms><SControlManager><PageId>1</PageId><ModuleId>3</ModuleId></SControlManager></Scms>
+    </SmartPluginConfig>
+  </PluginConfigs>
+</SmartProjectConfig>";
+
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "datamenu-screen-" + Guid.NewGuid().ToString("N"));
+        private readonly StringWriter output = new StringWriter();
+        private readonly Servers servers;
+
+        public DataMenuScreenTests(Servers servers)
+        {
+            this.servers = servers;
+            Device.Folder = Path.Combine(dir, "device");
+            Device.Out = output;
+            Device.Reset();
+            SmartUtil.CreateCoreDirectories(Path.Combine(dir, "public"), dir, "test");
+        }
+
+        public void Dispose()
+        {
+            File.WriteAllText("/tmp/dm-" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".log", output.ToString() + "\n" + Host.Dump());
+            Device.Reset();
+            Device.Out = null;
+            SmartActivity.ActivitiesStack.Clear();
+            SmartUtil.CurrentSmartForm = null;
+            SmartUtil.CurrentScm = null;
+            SmartUtil.CurrentPluginConfig = null;
+            SmartUtil.CurrentItem = null;
+            SmartUtil.ProjectConfig = null;
+            foreach (var database in new[] { EDatabase.DataCapture, EDatabase.Masterdata, EDatabase.LanguageCore, EDatabase.LanguageProject })
+                DataAccess.Close(database);
+            foreach (var file in Directory.GetFiles(servers.Ftp.Root, "*", SearchOption.AllDirectories))
+                File.Delete(file);
+            Directory.Delete(dir, true);
+        }
+
+        private void ReadConfig(string exportMode = "Local", string exportType = "CSV", string updatePath = "")
+        {
+            var path = Path.Combine(dir, "ProjectConfig.xml");
+            File.WriteAllText(path, string.Format(Config, exportMode, exportType, updatePath));
+            SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
+            SmartUtil.InitDatabaseTables();
+            SmartUtilLicense.InitLicenseRegistry();
+            foreach (var pluginConfig in SmartUtil.ProjectConfig.PluginConfigs)
+                SmartUtil.CreateModuleDirectories(pluginConfig);
+        }
+
+        private void Open(string activity)
+        {
+            Host.Load(typeof(SmartActivity).Assembly.Location, "AndroidCommon.Activities." + activity);
+            Device.Idle();
+        }
+
+        private string Run(params string[] commands)
+        {
+            foreach (var command in commands)
+                Host.Execute(command);
+            Device.Idle();
+            return output.ToString();
+        }
+
+        private void Settings(string lines)
+        {
+            Directory.CreateDirectory(Device.Folder);
+            File.WriteAllText(Path.Combine(Device.Folder, "settings.properties"), lines);
+        }
+
+        [Fact]
+        public void SecureDataCopiesTheDatabasesIntoADatedBackupFolder()
+        {
+            ReadConfig();
+            Open("SecureDataActivity");
+
+            var text = Run("tap 1;Button", "wait 300");
+
+            var backup = Directory.GetDirectories(Path.Combine(dir, "public", "backup")).Single();
+            Assert.Contains("datacapture.db", Directory.GetFiles(backup).Select(Path.GetFileName));
+            Assert.Contains("[toast] Daten gesichert", text);
+        }
+
+        [Fact]
+        public void ASignatureIsSavedAsPngOnlyWhenItIsLongEnough()
+        {
+            ReadConfig();
+            Open("TestSignatureActivity");
+            var signature = (SignatureView)Device.Current.FindViewById(AndroidCommon.Resource.Id.signature_view);
+
+            var text = Run("tap save_button");
+            Assert.Contains("Keine Unterschrift!", text);
+
+            Device.Run(() =>
+            {
+                signature.OnTouchEvent(new MotionEvent(MotionEventActions.Down, 0, 0));
+                signature.OnTouchEvent(new MotionEvent(MotionEventActions.Move, 300, 200));
+                signature.OnTouchEvent(new MotionEvent(MotionEventActions.Up, 400, 0));
+            });
+            text = Run("dialog OK", "tap save_button");
+
+            var png = Directory.GetFiles(global::Android.OS.Environment.GetExternalStoragePublicDirectory("Seldanix/Images").AbsolutePath, "Sig_*.png").Single();
+            Assert.Equal(new byte[] { 137, 80, 78, 71 }, File.ReadAllBytes(png).Take(4));
+            Assert.Contains("[toast] Unterschrift gespeichert in Datei: " + Path.GetFileName(png), text);
+        }
+
+        [Fact]
+        public void APictureOfTheCameraIsStoredForTheCurrentItem()
+        {
+            ReadConfig();
+            Settings("handles=" + global::Android.Provider.MediaStore.ActionImageCapture + "\n");
+            Directory.CreateDirectory(Path.Combine(Device.Folder, "camera"));
+            using (var photo = File.Create(Path.Combine(Device.Folder, "camera", "photo.png")))
+                global::Android.Graphics.Bitmap.CreateBitmap(4, 3, global::Android.Graphics.Bitmap.Config.Argb8888).Compress(global::Android.Graphics.Bitmap.CompressFormat.Png, 100, photo);
+            SmartUtil.CurrentPluginConfig = SmartUtil.ProjectConfig.PluginConfigs[0];
+            var item = new CsGoodsReceiptItem { ArticleNumber = "4711" };
+            DataAccess.Insert(item);
+            SmartUtil.CurrentItem = item;
+            Open("PictureActivity");
+
+            Run("tap newpicture_button", "wait 300");
+
+            var image = DataAccess.GetAll<CsGoodsReceiptItemImage>().Single();
+            Assert.Equal(item.Id, image.ItemId);
+            Assert.True(File.Exists(Path.Combine(SmartUtil.CurrentPluginConfig.ModulePath, "images", image.ImageFile)));
+            Assert.True(item.HasPictures);
+        }
+    }
+}
