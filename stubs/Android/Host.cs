@@ -111,7 +111,7 @@ namespace Android.StandIn
                 return;
             }
             foreach (var r in Roots().SelectMany(x => x.All()))
-                if (r is AdapterView a && a.ClickItem(target) || r is AutoCompleteTextView ac && ac.ClickItem(target)) return;
+                if (r is AdapterView a && (a.ClickItem(target) || a.ClickInItem(target)) || r is AutoCompleteTextView ac && ac.ClickItem(target)) return;
             Device.Print("[host] no view " + target);
         }
 

@@ -344,6 +344,16 @@ namespace Android.Widget
             selected = position;
             if (changed && this is Spinner) ItemSelected?.Invoke(this, new ItemSelectedEventArgs(this, null, position, adapter?.GetItemId(position) ?? position));
         }
+        /// <summary>The host's tap on a view of an item's row (its check box, ...), as the adapter makes the row now.</summary>
+        internal bool ClickInItem(string tag)
+        {
+            for (int i = 0; i < Count; i++)
+            {
+                var cell = adapter.GetView(i, null, this)?.All().FirstOrDefault(v => v.Tag?.ToString() == tag);
+                if (cell != null) { cell.PerformClick(); return true; }
+            }
+            return false;
+        }
         /// <summary>The host's tap on an item: selects it (spinner) or clicks it (list).</summary>
         internal bool ClickItem(string item)
         {

@@ -99,6 +99,77 @@ namespace Tests.DataMenu
             File.WriteAllText(Path.Combine(Device.Folder, "settings.properties"), lines);
         }
 
+        /// <summary>Opens the central sending, chooses the module of the captured items and sends it.</summary>
+        private string SendCentrally()
+        {
+            Open("CentralModulesSendData_Page1");
+            return Run("tap 1;IsChecked", "tap 1;Button", "wait 300", "dialog positive", "wait 1000");
+        }
+
+        [Fact]
+        public void TheCentralSendingExportsTheModuleAsCsvOrXmlToStorage()
+        {
+            ReadConfig();
+            DataAccess.Insert(new CsGoodsReceiptItem { ArticleNumber = "4711", DeliveryNoteQuantity = 2, ModuleId = 3 });
+
+            SendCentrally();
+            SmartUtil.ProjectConfig.ExportType = EExportType.XML;
+            SendCentrally();
+
+            var export = Path.Combine(SmartUtil.ProjectConfig.PluginConfigs[0].ModulePath, "export");
+            var csv = Directory.GetFiles(export, "*_goodsreceipt.csv").Single();
+            Assert.Equal(new[] { "ArticleNumber;DeliveryNoteQuantity", "4711;2" }, File.ReadAllLines(csv));
+            var xml = System.Xml.Linq.XDocument.Load(Directory.GetFiles(export, "*_goodsreceipt.xml").Single());
+            Assert.Equal("4711", xml.Root.Element("CsGoodsReceiptItem").Element("ArticleNumber").Value);
+        }
+
+        [Fact]
+        public void TheCentralSendingSendsTheProcessedItemsOfTheModuleByFtp()
+        {
+            ReadConfig("FTP");
+            DataAccess.Insert(new CsGoodsReceiptItem { ArticleNumber = "4711", DeliveryNoteQuantity = 2, ModuleId = 3, Processed = true });
+            Open("CentralModulesSendData_Page1");
+            foreach (var pref in new[] { "customerNo=42", "ftpIpAddress=127.0.0.1", "ftpPort=" + servers.Ftp.Port, "ftpServerExportPath=/export/" })
+                SmartUtil.CurrentSmartForm.SetPrefValue(pref.Split('=')[0], pref.Split('=')[1]);
+            Directory.CreateDirectory(Path.Combine(servers.Ftp.Root, "export"));
+
+            var text = Run("tap 1;IsChecked", "tap 1;Button", "wait 300", "dialog positive", "wait 1500");
+
+            var export = Directory.GetFiles(Path.Combine(servers.Ftp.Root, "export")).Single();
+            Assert.EndsWith("_goodsreceipt_42.csv", export);
+            Assert.Equal(new[] { "ArticleNumber;DeliveryNoteQuantity", "4711;2" }, File.ReadAllLines(export));
+            Assert.Empty(DataAccess.GetAll<CsGoodsReceiptItem>());
+            Assert.Contains("[toast] infoDataSendingSuccessful", text);
+        }
+
+        [Fact]
+        public void TheCentralSendingSendsTheCapturesOfTheModuleToTheWebService()
+        {
+            ReadConfig("WS");
+            foreach (var table in new[] { typeof(CsUserRole), typeof(CsUserRight), typeof(CsUserRoleItems) })
+                DataAccess.CreateTable(table);
+            var capture = new CsGoodsReceipt { ModuleId = 3 };
+            DataAccess.Insert(capture);
+            DataAccess.Insert(new CsGoodsReceiptItem { CaptureId = capture.Id, ArticleNumber = "4711", DeliveryNoteQuantity = 2, ModuleId = 3 });
+            using (var server = Tests.Ws.WsTests.StartServer())
+            {
+                Open("CentralModulesSendData_Page1");
+                SmartUtil.CurrentSmartForm.SetPrefValue("wsIpAddress", "http://127.0.0.1");
+                SmartUtil.CurrentSmartForm.SetPrefValue("wsPort", new Uri(server.BaseUrl).Port.ToString());
+                SmartUtilWs.SetWebserviceSettings();
+                SmartUtilWs.WsLoginUser(new CsUser { WsId = "7", Password = "secret" });
+
+                var text = Run("tap 1;IsChecked", "tap 1;Button", "wait 300", "dialog positive", "wait 1500");
+
+                var sent = (QuasaRio.Shared.wsGoodsReceipt.goodsReceipt)server.Store.All(typeof(QuasaRio.Shared.wsGoodsReceipt.goodsReceipt)).Single();
+                Assert.Equal("4711", sent.items.Single().articleNumber);
+                Assert.True(DataAccess.GetAll<CsGoodsReceipt>().Single().IsSended);
+                Assert.Contains("[toast] infoDataSendingSuccessful", text);
+            }
+            SmartUtilWsSOAP.CurrentLoginUser = null;
+            SmartUtilWsSOAP.ResetAllWebservices();
+        }
+
         [Fact]
         public void SecureDataCopiesTheDatabasesIntoADatedBackupFolder()
         {
