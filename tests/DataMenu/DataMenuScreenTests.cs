@@ -171,6 +171,55 @@ namespace Tests.DataMenu
         }
 
         [Fact]
+        public void TheBugReportSendsTheDescriptionWithTheDeviceLogToTheFtpServer()
+        {
+            ReadConfig();
+            LogUtil.SetupLoggers();
+            LogUtil.WriteErrorToLog("Scanner error");
+            try
+            {
+                Open("BugReportActivity");
+                foreach (var pref in new[] { "ftpIpAddress=127.0.0.1", "ftpPort=" + servers.Ftp.Port, "ftpServerExportPath=/export/" })
+                    SmartUtil.CurrentSmartForm.SetPrefValue(pref.Split('=')[0], pref.Split('=')[1]);
+                Directory.CreateDirectory(Path.Combine(servers.Ftp.Root, "export"));
+
+                var text = Run("tap 4;Control", "type 6;Control Scanner hangs", "tap 7;Button", "wait 1500");
+
+                var report = Directory.GetFiles(Path.Combine(servers.Ftp.Root, "export"), "Bugreport_*.zip").Single();
+                using (var zip = ZipFile.OpenRead(report))
+                {
+                    Assert.Equal(new[] { "description.txt", "logcat.txt" }, zip.Entries.Select(x => x.FullName));
+                    Assert.Equal("Scanner hangs", new StreamReader(zip.Entries[0].Open()).ReadToEnd());
+                    Assert.Contains("[activity] start AndroidCommon.Activities.BugReportActivity", new StreamReader(zip.Entries[1].Open()).ReadToEnd());
+                }
+                Assert.Contains("[toast] Fehlerbericht gesendet", text);
+            }
+            finally
+            {
+                NLog.LogManager.Configuration = null;
+            }
+        }
+
+        [Fact]
+        public void TheUpdateDownloadsTheNewerBuildOfTheVersionAndHandsItToTheInstaller()
+        {
+            Settings("version.androidcommon=1.2.3\n");
+            Directory.CreateDirectory(Path.Combine(servers.Download.Root, "update"));
+            File.WriteAllText(Path.Combine(servers.Download.Root, "update/versions.txt"), "1.1.*\t1.1.9.gz\n1.2.*\t1.2.5.gz\n");
+            using (var gz = new GZipStream(File.Create(Path.Combine(servers.Download.Root, "update/1.2.5.gz")), CompressionMode.Compress))
+                gz.Write(new byte[] { 80, 75, 3, 4 }, 0, 4);
+            ReadConfig(updatePath: servers.Download.BaseUrl + "update");
+            Open("SecureDataActivity");
+
+            Device.Run(() => ((SmartActivity)Device.Current).UpdateApp());
+            var text = Run("wait 1000", "dialog positive", "wait 1500");
+
+            var apk = Path.Combine(global::Android.OS.Environment.GetExternalStoragePublicDirectory("SELDANIX").AbsolutePath, "SeldanixMdeUpdate.apk");
+            Assert.Equal(new byte[] { 80, 75, 3, 4 }, File.ReadAllBytes(apk));
+            Assert.Contains("application/vnd.android.package-archive", text);
+        }
+
+        [Fact]
         public void SecureDataCopiesTheDatabasesIntoADatedBackupFolder()
         {
             ReadConfig();

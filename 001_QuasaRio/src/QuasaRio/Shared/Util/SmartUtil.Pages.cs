@@ -38,8 +38,8 @@ namespace QuasaRio.Shared.Util
         public static SControlManager GenerateSendBugReportPage(SActionList sendSActionList)
         {
             var scm = GeneratePage("Fehlerbericht", sendSActionList);
-            scm.AddSControl(new CustomAlphanumeric { Id = 3, TabIndex = 3, Name = "Aktionsprotokoll senden", ControlType = ControlType.CheckBox, IsInitiallyChecked = true, IsOptional = true });
-            scm.AddSControl(new CustomAlphanumeric { Id = 4, TabIndex = 4, Name = "Fehlerprotokoll senden", ControlType = ControlType.CheckBox, IsInitiallyChecked = true, IsOptional = true });
+            scm.AddSControl(new CustomAlphanumeric { Id = 3, TabIndex = 3, Name = "Aktionsprotokoll senden", ControlType = ControlType.CheckBox, DefaultValueCheck = TernaryBool.True, IsOptional = true });
+            scm.AddSControl(new CustomAlphanumeric { Id = 4, TabIndex = 4, Name = "Fehlerprotokoll senden", ControlType = ControlType.CheckBox, DefaultValueCheck = TernaryBool.True, IsOptional = true });
             scm.AddSControl(new CustomAlphanumeric { Id = 6, TabIndex = 6, Name = "Fehlerbeschreibung", SingleLine = false, MinLines = 4 });
             scm.AddSControl(GenerateButton(7, "Senden", sendSActionList, SButtonImage.IMAGE_ICON_DATAEXPORT));
             return scm;
