@@ -102,6 +102,7 @@ namespace AndroidCommon
                 case HtmlWebView htmlWebView:
                     var webView = new SmartWebView(this, htmlWebView);
                     webView.SetWebViewClient(new SmartWebViewClient(this));
+                    webView.AddJavascriptInterface(new ZalraRixJSInterface(this, htmlWebView), "ZalraRix");
                     control = webView;
                     break;
                 case SControlIO scIO:
@@ -329,8 +330,8 @@ namespace AndroidCommon
 
         #region selection
 
-        /// <summary>The control becomes the current one and its view gets the focus (and the keyboard when asked for).</summary>
-        public void SelectSControl(SControl sc, bool showKeyboard)
+        /// <summary>The control becomes the current one and its view gets the focus (its text selected when asked for).</summary>
+        public void SelectSControl(SControl sc, bool selectAll)
         {
             if (sc == null)
                 return;
@@ -345,8 +346,11 @@ namespace AndroidCommon
                 {
                     if (scIO.ClearIfGotFocus)
                         editText.Text = "";
-                    editText.SetSelection(editText.Text.Length);
-                    if (showKeyboard && scIO.ShowSoftKeyboardOnFocus)
+                    if (selectAll)
+                        editText.SelectAll();
+                    else
+                        editText.SetSelection(editText.Text.Length);
+                    if (scIO.ShowSoftKeyboardOnFocus)
                         ShowKeyboard();
                 }
             });

@@ -15,9 +15,4 @@ namespace AndroidCommon
     {
         Help
     }
-
-    /// <summary>The service that runs a master-data import in the background and reports its progress.</summary>
-    public class ProgressImportService
-    {
-    }
 }

@@ -67,7 +67,7 @@ namespace QuasaRio.Shared.Util
         public static bool SendAllCaptures(Type captureType, Type itemType, string captureWhere, bool deleteAfterSending, bool askUser = false, bool sendAsync = false)
         {
             var action = new WsSendLocalCaptures { AskUserBeforeSending = askUser, CheckForDataBeforeSending = false, DeleteCaptureAfterSending = deleteAfterSending, CaptureWhere = captureWhere, SendCapturesAsync = sendAsync };
-            return WsSendLocalCaptures(action, captureType, itemType, SendCapture);
+            return SmartUtilWs.WsSendLocalCaptures(action, captureType, itemType, SendCapture);
         }
 
         private static string SendCapture(SDataClassCapture capture)

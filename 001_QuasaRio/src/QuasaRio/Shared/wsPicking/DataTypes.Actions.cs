@@ -53,6 +53,10 @@ namespace QuasaRio.Shared.wsPicking {
         [XmlIgnore] public bool targetTimeSecondsSpecified { get; set; }
     }
 
+    public partial class requestParams {
+        public customFilter customFilter { get; set; }
+    }
+
     public partial class storage {
         public string id { get; set; }
         public string articleNo { get; set; }
@@ -78,6 +82,7 @@ namespace QuasaRio.Shared.wsPicking {
         public string storageBinCode { get; set; }
         public string storageSection { get; set; }
         public string productId { get; set; }
+        public string productWsId { get; set; }
         public string storageLocationId { get; set; }
         public string storageLocationWsId { get; set; }
         public double packageTypeQuantity { get; set; }
