@@ -114,7 +114,7 @@ namespace Android.StandIn
                 return;
             }
             foreach (var r in Roots().SelectMany(x => x.All()))
-                if (r is AdapterView a && a.ClickItem(target) || r is AutoCompleteTextView ac && ac.ClickItem(target)) return;
+                if (r is AdapterView a && (a.ClickItem(target) || a.ClickInItem(target)) || r is AutoCompleteTextView ac && ac.ClickItem(target)) return;
             Device.Print("[host] no view " + target);
         }
 
@@ -143,7 +143,7 @@ namespace Android.StandIn
         {
             if (Device.Setting("scanner.mode", "wedge") == "broadcast")
             {
-                Device.Broadcast(Application.Context, new Intent(Device.Setting("scanner.action", "com.symbol.datawedge.api.ACTION"))
+                Device.Broadcast(Application.Context, new Intent(Device.Setting("scanner.action", "de.seldanix.quasario.SCAN"))
                     .PutExtra(Device.Setting("scanner.extra", "com.symbol.datawedge.data_string"), code));
                 return;
             }

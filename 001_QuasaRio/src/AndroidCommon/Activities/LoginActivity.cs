@@ -83,7 +83,7 @@ namespace AndroidCommon.Activities {
 			ActionBarBluetooth = menu.FindItem(Resource.Id.menu_bluetooth);
 			// The icon starts as active only when a scanner service exists and reports state 3;
 			// any other state, or no service, shows inactive.
-			ActionBarBluetooth.SetIcon(BtService != null && BtService.GetState() == 3 ? Resource.Drawable.bluetooth_active : Resource.Drawable.bluetooth_inactive);
+			ActionBarBluetooth.SetIcon(BluetoothService != null && BluetoothService.GetState() == 3 ? Resource.Drawable.bluetooth_active : Resource.Drawable.bluetooth_inactive);
 			ActionBarBluetooth.SetVisible(smartMainMenuOptions.MenuBluetoothConnectedVisible);
 			// Disabled so the icon only reports status; pairing goes through the Bluetooth menu
 			// entry instead.
