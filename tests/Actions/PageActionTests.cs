@@ -36,6 +36,7 @@ namespace Tests.Actions
             <SButton><Id>3</Id><PanelIndex>3</PanelIndex><ButtonClickActionListId>1</ButtonClickActionListId></SButton>
             <SButton><Id>4</Id><PanelIndex>4</PanelIndex><ButtonClickActionListId>2</ButtonClickActionListId></SButton>
             <SButton><Id>5</Id><PanelIndex>5</PanelIndex><ButtonClickActionListId>3</ButtonClickActionListId></SButton>
+            <SButton><Id>6</Id><PanelIndex>6</PanelIndex><ButtonClickActionListId>4</ButtonClickActionListId></SButton>
             <SDataGrid><Id>9</Id><PanelIndex>9</PanelIndex><OrderBy>articleNumber</OrderBy></SDataGrid>
           </SControls>
           <PageActionLists>
@@ -51,7 +52,16 @@ namespace Tests.Actions
               <UpdateGUI><FilterDataGrid>true</FilterDataGrid><SetFocusToAfterUpdate>Nothing</SetFocusToAfterUpdate></UpdateGUI>
             </Actions></SActionList>
             <SActionList><Id>3</Id><Actions><ValidateAll /><ClosePage /></Actions></SActionList>
+            <SActionList><Id>4</Id><Actions>
+              <CheckCondition><ConditionString>'{SControl.1}' == 'go'</ConditionString><PerformActionListOnSuccess>5</PerformActionListOnSuccess><PerformActionListOnFail>-1</PerformActionListOnFail></CheckCondition>
+            </Actions></SActionList>
+            <SActionList><Id>5</Id><Actions><GotoPage><PageId>2</PageId></GotoPage></Actions></SActionList>
           </PageActionLists>
+        </SControlManager>
+        <SControlManager>
+          <PageId>2</PageId>
+          <PageTitle>Zweite Seite</PageTitle>
+          <SControls><CustomAlphanumeric><Id>1</Id></CustomAlphanumeric></SControls>
         </SControlManager>
       </Scms>
     </SmartPluginConfig>
@@ -151,6 +161,20 @@ namespace Tests.Actions
             Run("dialog OK", "type 2;Control Schraube", "wait 1000", "tap 5;Button", "wait 500");
             Assert.NotSame(page, Device.Current);
             Assert.DoesNotContain((SmartActivity)page, SmartActivity.ActivitiesStack);
+        }
+    
+        [Fact]
+        public void TheOtherPageOpensOnlyWhenTheConditionHolds()
+        {
+            OpenPage();
+            var page = Device.Current;
+
+            Run("type 1;Control stay", "tap 6;Button", "wait 500");
+            Assert.Same(page, Device.Current);
+
+            Run("type 1;Control go", "wait 1000", "tap 6;Button", "wait 500");
+            Assert.NotSame(page, Device.Current);
+            Assert.Contains("title=\"Zweite Seite\"", Host.Dump());
         }
     }
 }

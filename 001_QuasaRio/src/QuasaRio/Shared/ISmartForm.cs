@@ -283,5 +283,10 @@ namespace QuasaRio.Shared {
         /// Focuses the first control of the page that the user fills.
         /// </summary>
         SControl SelectFirstControl();
+        /// <summary>
+        /// Opens a page of a plugin as the main menu does: it becomes the current page, its starting-module list runs,
+        /// then the activity of the type (the page activity when null) shows it; false when the list kept it closed.
+        /// </summary>
+        Task<Boolean> ShowPlugin(SmartPluginConfig pluginConfig, SControlManager scm, Type activityType = null);
     }
 }

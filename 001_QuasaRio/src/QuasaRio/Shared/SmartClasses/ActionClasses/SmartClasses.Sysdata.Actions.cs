@@ -97,12 +97,26 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses {
     public class GotoActivity : IBaseSAction {
         public int PageId;
         public Type ActivityType;
+        public override bool Perform() {
+            return new GotoPage { PageId = PageId, ActionList = ActionList }.Show(ActivityType);
+        }
     }
 
     [Serializable]
     public class GotoPage : IBaseSAction {
         public int PageId;
         public int PluginId = -1;
+        public override bool Perform() {
+            return Show(null);
+        }
+        internal bool Show(Type activityType) {
+            SmartPluginConfig pluginConfig = PluginId > 0 ? QuasaRio.Shared.Util.SmartUtil.GetPluginById(PluginId) : QuasaRio.Shared.Util.SmartUtil.CurrentPluginConfig;
+            SControlManager scm = pluginConfig?.Scms.Find((SControlManager x) => x.PageId == PageId);
+            if (scm == null)
+                throw new QuasaRio.Shared.Util.ZalraRixException(string.Format("Page mit der Id {0} konnte nicht gefunden werden. Bitte überprüfen Sie die Config.", PageId));
+
+            return QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.ShowPlugin(pluginConfig, scm, activityType).Result;
+        }
     }
 
     [Serializable]
