@@ -37,6 +37,7 @@ namespace Tests.Actions
             <SButton><Id>4</Id><PanelIndex>4</PanelIndex><ButtonClickActionListId>2</ButtonClickActionListId></SButton>
             <SButton><Id>5</Id><PanelIndex>5</PanelIndex><ButtonClickActionListId>3</ButtonClickActionListId></SButton>
             <SButton><Id>6</Id><PanelIndex>6</PanelIndex><ButtonClickActionListId>4</ButtonClickActionListId></SButton>
+            <SButton><Id>7</Id><PanelIndex>7</PanelIndex><ButtonClickActionListId>6</ButtonClickActionListId></SButton>
             <SDataGrid><Id>9</Id><PanelIndex>9</PanelIndex><OrderBy>articleNumber</OrderBy></SDataGrid>
           </SControls>
           <PageActionLists>
@@ -56,6 +57,9 @@ namespace Tests.Actions
               <CheckCondition><ConditionString>'{SControl.1}' == 'go'</ConditionString><PerformActionListOnSuccess>5</PerformActionListOnSuccess><PerformActionListOnFail>-1</PerformActionListOnFail></CheckCondition>
             </Actions></SActionList>
             <SActionList><Id>5</Id><Actions><GotoPage><PageId>2</PageId></GotoPage></Actions></SActionList>
+            <SActionList><Id>6</Id><Actions>
+              <EmailSendLocalInventories><Recipient>lager@test.local</Recipient><Subject>Inventur</Subject><AskUserBeforeSending>false</AskUserBeforeSending></EmailSendLocalInventories>
+            </Actions></SActionList>
           </PageActionLists>
         </SControlManager>
         <SControlManager>
@@ -175,6 +179,25 @@ namespace Tests.Actions
             Run("type 1;Control go", "wait 1000", "tap 6;Button", "wait 500");
             Assert.NotSame(page, Device.Current);
             Assert.Contains("title=\"Zweite Seite\"", Host.Dump());
+        }
+    
+        [Fact]
+        public void TheUnsentItemsGoToTheEmailAppAsCsvAndCountAsSent()
+        {
+            var capture = new CsPicklist { ModuleId = 8150 };
+            DataAccess.Insert(capture);
+            DataAccess.Insert(new CsPicklistItem { CaptureId = capture.Id, ArticleNumber = "A1", Quantity = 2 });
+            OpenPage();
+
+            var text = Run("tap 7;Button", "wait 500");
+
+            var intent = text.Substring(text.IndexOf("[intent]", StringComparison.Ordinal));
+            Assert.Contains("lager@test.local", intent);
+            Assert.Contains("Inventur", intent);
+            var file = Directory.GetFiles(Path.Combine(SmartUtil.RootDataDir, "de.seldanix.picking", "export")).Single();
+            Assert.Contains("A1", File.ReadAllText(file));
+            Assert.True(DataAccess.GetAll<CsPicklistItem>().Single().IsSended);
+            Assert.True(DataAccess.GetAll<CsPicklist>().Single().IsSended);
         }
     }
 }
