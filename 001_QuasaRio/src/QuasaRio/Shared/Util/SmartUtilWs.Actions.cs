@@ -1,5 +1,5 @@
-// The uploads of the shared WsSendLocal* actions, for SOAP and REST alike: which unsent local rows go, asked and
-// checked as the action says, and what becomes of them once the web service has them.
+// The uploads of the shared WsSendLocal* actions (and of the device system information), for SOAP and REST alike:
+// which unsent local rows go, asked and checked as the action says, and what becomes of them once the web service has them.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -45,8 +45,11 @@ namespace QuasaRio.Shared.Util
                 List<SDataClassItem> items = capture.GetItems() ?? new List<SDataClassItem>();
                 if (action.DeleteCaptureAfterSending)
                 {
-                    DeleteAllForCaptureAndResetCurrentCapture(kind.Capture, kind.Item, null, SmartUtil.CurrentPluginConfig?.OrderTableType,
-                        SmartUtil.CurrentPluginConfig?.OrderItemTableType, capture, action.DeleteOrderAfterSending, null, null);
+                    // the order and image tables are those of the module that captures this kind
+                    var plugin = new[] { SmartUtil.CurrentPluginConfig }.Concat(SmartUtil.ProjectConfig?.PluginConfigs ?? new List<SmartClasses.SmartPluginConfig>())
+                        .FirstOrDefault(x => x?.CaptureTableType == kind.Capture);
+                    DeleteAllForCaptureAndResetCurrentCapture(kind.Capture, kind.Item, plugin?.ItemImageTableType, plugin?.OrderTableType,
+                        plugin?.OrderItemTableType, capture, action.DeleteOrderAfterSending, null, null);
                 }
                 else
                 {
@@ -89,6 +92,20 @@ namespace QuasaRio.Shared.Util
                 row.IsSended = true;
                 row.SendedTime = DateTime.Now;
                 DataAccess.Update(row);
+            }
+            return true;
+        }
+
+        /// <summary>Sends the system information of a device (setDeviceSystemInfo, over REST POST deviceSystemInfos).</summary>
+        public static bool WsSetDeviceSystemInfo(CsDeviceSystemInfo deviceSystemInfo)
+        {
+            if (CurrentWebservice == EWebservice.REST)
+            {
+                SmartUtilWsREST.WsPost("deviceSystemInfos", deviceSystemInfo);
+            }
+            else
+            {
+                SmartUtilWsSOAP.GetWsStandardInfo(false).setDeviceSystemInfo(SmartUtilWsSOAP.StandardInfoLoginUser, SmartUtilWsSOAP.ToWs<wsStandardInfo.deviceSystemInfo>(deviceSystemInfo));
             }
             return true;
         }
