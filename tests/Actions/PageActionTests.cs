@@ -36,6 +36,8 @@ namespace Tests.Actions
             <SButton><Id>3</Id><PanelIndex>3</PanelIndex><ButtonClickActionListId>1</ButtonClickActionListId></SButton>
             <SButton><Id>4</Id><PanelIndex>4</PanelIndex><ButtonClickActionListId>2</ButtonClickActionListId></SButton>
             <SButton><Id>5</Id><PanelIndex>5</PanelIndex><ButtonClickActionListId>3</ButtonClickActionListId></SButton>
+            <SButton><Id>6</Id><PanelIndex>6</PanelIndex><ButtonClickActionListId>4</ButtonClickActionListId></SButton>
+            <SButton><Id>7</Id><PanelIndex>7</PanelIndex><ButtonClickActionListId>6</ButtonClickActionListId></SButton>
             <SDataGrid><Id>9</Id><PanelIndex>9</PanelIndex><OrderBy>articleNumber</OrderBy></SDataGrid>
           </SControls>
           <PageActionLists>
@@ -51,7 +53,19 @@ namespace Tests.Actions
               <UpdateGUI><FilterDataGrid>true</FilterDataGrid><SetFocusToAfterUpdate>Nothing</SetFocusToAfterUpdate></UpdateGUI>
             </Actions></SActionList>
             <SActionList><Id>3</Id><Actions><ValidateAll /><ClosePage /></Actions></SActionList>
+            <SActionList><Id>4</Id><Actions>
+              <CheckCondition><ConditionString>'{SControl.1}' == 'go'</ConditionString><PerformActionListOnSuccess>5</PerformActionListOnSuccess><PerformActionListOnFail>-1</PerformActionListOnFail></CheckCondition>
+            </Actions></SActionList>
+            <SActionList><Id>5</Id><Actions><GotoPage><PageId>2</PageId></GotoPage></Actions></SActionList>
+            <SActionList><Id>6</Id><Actions>
+              <EmailSendLocalInventories><Recipient>lager@test.local</Recipient><Subject>Inventur</Subject><AskUserBeforeSending>false</AskUserBeforeSending></EmailSendLocalInventories>
+            </Actions></SActionList>
           </PageActionLists>
+        </SControlManager>
+        <SControlManager>
+          <PageId>2</PageId>
+          <PageTitle>Zweite Seite</PageTitle>
+          <SControls><CustomAlphanumeric><Id>1</Id></CustomAlphanumeric></SControls>
         </SControlManager>
       </Scms>
     </SmartPluginConfig>
@@ -151,6 +165,39 @@ namespace Tests.Actions
             Run("dialog OK", "type 2;Control Schraube", "wait 1000", "tap 5;Button", "wait 500");
             Assert.NotSame(page, Device.Current);
             Assert.DoesNotContain((SmartActivity)page, SmartActivity.ActivitiesStack);
+        }
+    
+        [Fact]
+        public void TheOtherPageOpensOnlyWhenTheConditionHolds()
+        {
+            OpenPage();
+            var page = Device.Current;
+
+            Run("type 1;Control stay", "tap 6;Button", "wait 500");
+            Assert.Same(page, Device.Current);
+
+            Run("type 1;Control go", "wait 1000", "tap 6;Button", "wait 500");
+            Assert.NotSame(page, Device.Current);
+            Assert.Contains("title=\"Zweite Seite\"", Host.Dump());
+        }
+    
+        [Fact]
+        public void TheUnsentItemsGoToTheEmailAppAsCsvAndCountAsSent()
+        {
+            var capture = new CsPicklist { ModuleId = 8150 };
+            DataAccess.Insert(capture);
+            DataAccess.Insert(new CsPicklistItem { CaptureId = capture.Id, ArticleNumber = "A1", Quantity = 2 });
+            OpenPage();
+
+            var text = Run("tap 7;Button", "wait 500");
+
+            var intent = text.Substring(text.IndexOf("[intent]", StringComparison.Ordinal));
+            Assert.Contains("lager@test.local", intent);
+            Assert.Contains("Inventur", intent);
+            var file = Directory.GetFiles(Path.Combine(SmartUtil.RootDataDir, "de.seldanix.picking", "export")).Single();
+            Assert.Contains("A1", File.ReadAllText(file));
+            Assert.True(DataAccess.GetAll<CsPicklistItem>().Single().IsSended);
+            Assert.True(DataAccess.GetAll<CsPicklist>().Single().IsSended);
         }
     }
 }
