@@ -368,24 +368,24 @@ namespace AndroidCommon.AsyncTasks
 
                 // Only the check that matches the configured capture table type runs. Any other
                 // type sends nothing and still reports success.
-                if (SmartUtil.CurrentPluginConfig.CaptureTableType == typeof(CsStockTransfer) && !SmartUtilWsSOAP.SendAllCaptures(SmartUtil.CurrentPluginConfig.CaptureTableType, SmartUtil.CurrentPluginConfig.ItemTableType, null, true))
+                if (SmartUtil.CurrentPluginConfig.CaptureTableType == typeof(CsStockTransfer) && !SmartUtilWs.SendAllCaptures(SmartUtil.CurrentPluginConfig.CaptureTableType, null, true))
                 {
                     return false;
                 }
-                if (SmartUtil.CurrentPluginConfig.CaptureTableType == typeof(CsPicklist) && !SmartUtilWsSOAP.SendAllCaptures(SmartUtil.CurrentPluginConfig.CaptureTableType, SmartUtil.CurrentPluginConfig.ItemTableType, null, true))
+                if (SmartUtil.CurrentPluginConfig.CaptureTableType == typeof(CsPicklist) && !SmartUtilWs.SendAllCaptures(SmartUtil.CurrentPluginConfig.CaptureTableType, null, true))
                 {
                     return false;
                 }
-                if (SmartUtil.CurrentPluginConfig.CaptureTableType == typeof(CsGoodsReceipt) && !SmartUtilWsSOAP.SendAllCaptures(SmartUtil.CurrentPluginConfig.CaptureTableType, SmartUtil.CurrentPluginConfig.ItemTableType, null, true))
+                if (SmartUtil.CurrentPluginConfig.CaptureTableType == typeof(CsGoodsReceipt) && !SmartUtilWs.SendAllCaptures(SmartUtil.CurrentPluginConfig.CaptureTableType, null, true))
                 {
                     return false;
                 }
-                if (SmartUtil.CurrentPluginConfig.CaptureTableType == typeof(CsInventory) && !SmartUtilWsSOAP.SendAllCaptures(SmartUtil.CurrentPluginConfig.CaptureTableType, SmartUtil.CurrentPluginConfig.ItemTableType, null, true))
+                if (SmartUtil.CurrentPluginConfig.CaptureTableType == typeof(CsInventory) && !SmartUtilWs.SendAllCaptures(SmartUtil.CurrentPluginConfig.CaptureTableType, null, true))
                 {
                     return false;
                 }
                 // Only sales marked processed = 1 are sent.
-                if (SmartUtil.CurrentPluginConfig.CaptureTableType == typeof(CsSales) && !SmartUtilWsSOAP.SendAllCaptures(SmartUtil.CurrentPluginConfig.CaptureTableType, SmartUtil.CurrentPluginConfig.ItemTableType, "processed = 1", true))
+                if (SmartUtil.CurrentPluginConfig.CaptureTableType == typeof(CsSales) && !SmartUtilWs.SendAllCaptures(SmartUtil.CurrentPluginConfig.CaptureTableType, "processed = 1", true))
                 {
                     return false;
                 }

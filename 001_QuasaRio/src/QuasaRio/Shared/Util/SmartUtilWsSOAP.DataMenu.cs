@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsSend;
 
 namespace QuasaRio.Shared.Util
 {
     /// <summary>
-    /// Data menu: the master data and the captures that the import and export tasks and the central sending exchange
-    /// with the web services.
+    /// Data menu: the master data that the import and export tasks exchange with the web services.
     /// </summary>
     public static partial class SmartUtilWsSOAP
     {
@@ -56,40 +54,6 @@ namespace QuasaRio.Shared.Util
             catch (Exception e)
             {
                 throw new ZalraRixException("Die Übertragung des Artikelstamms war nicht erfolgreich!", e);
-            }
-        }
-
-        /// <summary>
-        /// Sends the unsent captures of the type (those of captureWhere) with their items through the operation of their
-        /// kind: inventory, stock transfer, goods receipt, picklist or sales. Sent captures are deleted (deleteAfterSending)
-        /// or marked sent; askUser asks first.
-        /// </summary>
-        public static bool SendAllCaptures(Type captureType, Type itemType, string captureWhere, bool deleteAfterSending, bool askUser = false, bool sendAsync = false)
-        {
-            var action = new WsSendLocalCaptures { AskUserBeforeSending = askUser, CheckForDataBeforeSending = false, DeleteCaptureAfterSending = deleteAfterSending, CaptureWhere = captureWhere, SendCapturesAsync = sendAsync };
-            return SmartUtilWs.WsSendLocalCaptures(action, captureType, itemType, SendCapture);
-        }
-
-        private static string SendCapture(SDataClassCapture capture)
-        {
-            switch (capture)
-            {
-                case CsInventory _:
-                    var inventory = ToWs<wsInventory.inventory>(capture, typeof(wsInventory.inventoryItem), InventoryLoginUser);
-                    GetWsInventory(false).setInventory(InventoryLoginUser, ref inventory);
-                    return WsId(inventory);
-                case CsStockTransfer _:
-                    return WsId(GetWsStandardInfo(false).setStockTransfer(StockTransferLoginUser, ToWs<wsStandardInfo.stockTransfer>(capture, typeof(wsStandardInfo.stockTransferItem), StockTransferLoginUser), null));
-                case CsGoodsReceipt _:
-                    return WsId(GetWsGoodsReceipt(false).setGoodsReceipt(GoodsReceiptLoginUser, ToWs<wsGoodsReceipt.goodsReceipt>(capture, typeof(wsGoodsReceipt.goodsReceiptItem), GoodsReceiptLoginUser), null));
-                case CsPicklist _:
-                    return WsId(GetWsPicking(false).setPicklist(PickingLoginUser, ToWs<wsPicking.picklist>(capture, typeof(wsPicking.picklistItem), PickingLoginUser), null));
-                case CsSales _:
-                    var sales = ToWs<wsFieldForce.sales>(capture, typeof(wsFieldForce.salesItem), FieldForceUser);
-                    GetWsFieldForce(false).setSales(FieldForceUser, sales);
-                    return WsId(sales);
-                default:
-                    throw new ZalraRixException("Senden von " + capture.GetType().Name + " ist nicht möglich!");
             }
         }
     }
