@@ -20,11 +20,15 @@ using ZXing.Net.Mobile.Android;
 
 using AndroidCommon;
 using AndroidCommon.Activities;
-using AndroidCommon.Actions;
 
 using MasterData = QuasaRio.Shared;
 
 namespace AndroidPickingDemo {
+    // Inside the namespace, so the Android layer's action classes win over the shared ones of the same name, as
+    // in a configuration read from its file; the page action lists are the shared SActionList.
+    using AndroidCommon.Actions;
+    using SActionList = QuasaRio.Shared.SmartClasses.ActionClasses.SActionList;
+
     [Activity(Theme = "@android:style/Theme.NoTitleBar.Fullscreen", MainLauncher = true)]
     public class StartAppActivity : SmartActivity {
 

@@ -1,0 +1,21 @@
+using Android.Content;
+using QuasaRio.Shared.SmartClasses.ActionClasses;
+using QuasaRio.Shared.Util;
+
+namespace AndroidCommon.Actions
+{
+    /// <summary>
+    /// Releases the trigger of the device's scanner from the page (DataWedge's soft scan trigger); a device
+    /// without that scanner service ignores the broadcast.
+    /// </summary>
+    public class StopSoftScanner : IBaseSAction
+    {
+        public override bool Perform()
+        {
+            SmartActivity currentSmartActivity = (ActionList as SActionList)?.Activity ?? (SmartActivity)SmartUtil.CurrentSmartForm;
+            currentSmartActivity.SendBroadcast(new Intent(MotorolaBroadcastReceiver.MotorolaSoftScanTrigger)
+                .PutExtra(MotorolaBroadcastReceiver.MotorolaExtraData, "STOP_SCANNING"));
+            return true;
+        }
+    }
+}
