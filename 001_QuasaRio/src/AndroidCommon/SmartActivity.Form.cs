@@ -286,16 +286,6 @@ namespace AndroidCommon
 
         #region app
 
-        /// <summary>Reads the project configuration again and opens its databases.</summary>
-        public Task InitApp()
-        {
-            return Task.Run(() =>
-            {
-                SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig();
-                SmartUtil.InitDatabaseTables();
-            });
-        }
-
         /// <summary>Closes every page and starts the app's launcher activity again.</summary>
         public void RestartApp()
         {

@@ -536,7 +536,8 @@ namespace AndroidCommon
                     var current = typeof(SmartUtil).GetField(sc.DataSource.ToString())?.GetValue(null);
                     if (!(current is SDataClass || current == null))
                         return;
-                    value = SmartUtil.GetReplacingString(sc, (SDataClass)current, sc.DataSourceColumnName);
+                    // without a data source column the control's own column is read from it
+                    value = SmartUtil.GetReplacingString(sc, (SDataClass)current, sc.DataSourceColumnName ?? sc.ColumnName);
                     break;
             }
 

@@ -30,30 +30,9 @@ namespace AndroidCommon
         {
             base.OnCreate(bundle);
 
-            SmartUtil.CreateCoreDirectories(Android.OS.Environment.GetExternalStoragePublicDirectory("SELDANIX").AbsolutePath, GetExternalFilesDir(null).AbsolutePath, PackageName);
-            var serial = SmartUtilAndroid.GetDeviceId(this);
-            SmartUtilLicense.LicenseDevice = new LicenseProperties.Device { Serial = serial == "" ? null : serial, AppVersion = PackageManager.GetPackageInfo(PackageName, 0)?.VersionName };
-
-            // Before the activation there is no configuration yet: the defaults stand in for it.
-            var configPath = SmartUtil.MasterDataPluginDir + "/config/ProjectConfig";
-            SmartUtil.ProjectConfig = File.Exists(configPath + ".json") || File.Exists(configPath + ".xml") ? SmartUtil.DeserializeProjectConfig() : new SmartProjectConfig();
-            SmartUtilLicense.LicenseDevice.HasHardwareKeyboard = SmartUtil.ProjectConfig.DeviceHasHardwareKeyboard;
-            foreach (var pluginConfig in SmartUtil.ProjectConfig.PluginConfigs)
-            {
-                SmartUtil.CreateModuleDirectories(pluginConfig);
-            }
-            SmartUtil.InitDatabaseTables();
-            if (SmartUtil.CheckLicences)
-            {
-                SmartUtilLicense.InitLicenseRegistry();
-            }
-            SmartUtilWs.SetWebserviceSettings();
-            // the activation servers of the device's settings (comma separated), if it names them
-            var licenseServers = GetPrefValue("licenseServers", "");
-            if (licenseServers != "")
-            {
-                SmartUtilLicense.SetLicenseServers(licenseServers.Split(',').ToList());
-            }
+            // the configuration is read again at every start
+            SmartUtil.ProjectConfig = null;
+            PrepareApp();
 
             AppInitialized?.Invoke(this, EventArgs.Empty);
 

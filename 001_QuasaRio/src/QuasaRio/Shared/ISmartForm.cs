@@ -138,9 +138,10 @@ namespace QuasaRio.Shared {
         Task<bool> PerformMainActionList(int actionListId, string actionListType = "", bool useProjectActionLists = false);
 
         /// <summary>
-        /// Reads the project configuration again and builds the app from it (databases, licences, start page).
+        /// Prepares the app: its folders, the project configuration (read again unless the app has set one), the
+        /// databases and licences; true when it is ready.
         /// </summary>
-        Task InitApp();
+        Task<bool> InitApp();
         void RestartApp();
         void ResetApp();
 

@@ -50,6 +50,9 @@ namespace QuasaRio.Shared.Data
 
         public DateTime? ImportTime { get; set; }
 
+        [LocalOnly]
+        public bool Deleted { get; set; }
+
         public bool? IsDeleted { get; set; }
 
         /// <summary>

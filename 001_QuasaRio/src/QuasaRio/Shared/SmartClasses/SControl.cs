@@ -118,7 +118,7 @@ namespace QuasaRio.Shared.SmartClasses
             {
                 if (value == _currentInput) return;
 
-                if (value.EndsWith("\r\n"))
+                if (value?.EndsWith("\r\n") == true)
                     value = value.Remove(value.Length - 2);
 
                 _currentInput = value;

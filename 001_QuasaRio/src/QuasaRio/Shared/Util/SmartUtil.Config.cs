@@ -33,7 +33,9 @@ namespace QuasaRio.Shared.Util
         public static bool CheckLicences => ProjectConfig?.CheckLicences ?? true;
 
         public static bool EnableMultiAppSupport;
-        public static bool UseSDCard => ProjectConfig?.UseSDCard ?? false;
+        /// <summary>An app's start may set it (the apps set false); else the project configuration's.</summary>
+        public static bool UseSDCard { get => useSDCard ?? ProjectConfig?.UseSDCard ?? false; set => useSDCard = value; }
+        private static bool? useSDCard;
         public static string AppIdentifier;
         public static string AppRootDir;
         public static string RootDir => AppRootDir;

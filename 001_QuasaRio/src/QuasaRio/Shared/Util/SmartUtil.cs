@@ -401,36 +401,47 @@ namespace QuasaRio.Shared.Util
 
             if (setReferences)
             {
-                foreach (SmartPluginConfig item in projectConfig.PluginConfigs)
-                {
-                    foreach (SControlManager scm in item.Scms)
-                    {
-                        scm.PluginConfig = item;
-                        foreach (SControl sControl in scm.SControls)
-                        {
-                            sControl.Scm = scm;
-                        }
-                        SetParentReferenceForPopupMenus(null, scm.PopupMenuEntries);
-
-                        foreach (var actionList in scm.PageActionLists)
-                        {
-                            actionList.ActionLists = scm.PageActionLists;
-                        }
-                    }
-                    item.ProjectConfig = projectConfig;
-                }
-                SetParentReferenceForMainMenuNodes(null, projectConfig.MainMenuNodes, projectConfig.PluginConfigs);
-                SetParentReferenceForPreferences(projectConfig.PreferenceCategories);
-                foreach (var actionList in projectConfig.ProjectActionLists)
-                {
-                    actionList.ActionLists = projectConfig.ProjectActionLists;
-                    actionList.IsProjectActionList = true;
-                }
+                SetReferences(projectConfig);
             }
             stopwatch.Stop();
 
             return projectConfig;
         }
+
+        /// <summary>
+        /// Links the parts of a configuration to each other (page to plugin, control to page, plugin to project, menu
+        /// nodes, popup menus, preferences, action lists to their lists), as reading it does; a configuration built in
+        /// code gets them here.
+        /// </summary>
+        public static void SetReferences(SmartProjectConfig projectConfig)
+        {
+            foreach (SmartPluginConfig item in projectConfig.PluginConfigs)
+            {
+                foreach (SControlManager scm in item.Scms)
+                {
+                    scm.PluginConfig = item;
+                    foreach (SControl sControl in scm.SControls)
+                    {
+                        sControl.Scm = scm;
+                    }
+                    SetParentReferenceForPopupMenus(null, scm.PopupMenuEntries);
+
+                    foreach (var actionList in scm.PageActionLists)
+                    {
+                        actionList.ActionLists = scm.PageActionLists;
+                    }
+                }
+                item.ProjectConfig = projectConfig;
+            }
+            SetParentReferenceForMainMenuNodes(null, projectConfig.MainMenuNodes, projectConfig.PluginConfigs);
+            SetParentReferenceForPreferences(projectConfig.PreferenceCategories);
+            foreach (var actionList in projectConfig.ProjectActionLists)
+            {
+                actionList.ActionLists = projectConfig.ProjectActionLists;
+                actionList.IsProjectActionList = true;
+            }
+        }
+
         public static void SetParentReferenceForPopupMenus(SPopupMenuEntry parent, List<SPopupMenuEntry> subEntries)
         {
             foreach (SPopupMenuEntry subEntry in subEntries)
