@@ -1,9 +1,12 @@
 using Android.App;
 using AndroidCommon.Activities;
+using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;
+using QuasaRio.Shared.SmartClasses.LeafClasses;
 using QuasaRio.Shared.Util;
 using Plugin.Permissions.Abstractions;
 using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using Solution = QuasaRio.Shared.Util.ZalraRixException;
 using Android.Content.PM;
@@ -13,6 +16,27 @@ namespace AndroidInventoryDemo
     [Activity(ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
 	public class ExportActivity : DefaultExportActivity
 	{
+		/// <summary>
+		/// The export page: the data (article master or inventory), the format (CSV or XML), the destination (e-mail
+		/// or the device's storage) and the button that exports; Scm is set before base.OnCreate needs it.
+		/// </summary>
+		protected override void OnCreate(Android.OS.Bundle bundle)
+		{
+			Scm = new SControlManager();
+			dataSelectionSControl = NewSelection(1, "lang:labelDataSelection", "lang:labelArticleMaster", "lang:labelInventory");
+			exportFormatSControl = NewSelection(2, "lang:labelStorageFormat", "CSV", "XML");
+			exportDestinationSControl = NewSelection(3, "lang:labelStorageLocation", "lang:labelEmail", "lang:labelDeviceStorage");
+			Scm.SControls.AddRange(new List<SControl> { dataSelectionSControl, exportFormatSControl, exportDestinationSControl });
+			Scm.SControls.Add(new SButton { Id = 5, TabIndex = 5, PanelIndex = 5, Name = "Export", ButtonClickAction = ExecuteExport, ButtonImage = SButtonImage.IMAGE_ICON_EXPORT });
+			base.OnCreate(bundle);
+		}
+
+		private CustomAlphanumeric NewSelection(int id, string name, params string[] values)
+		{
+			return new CustomAlphanumeric { Id = id, TabIndex = id, PanelIndex = id, Name = name, IsScanningAllowed = false, IsEditable = true,
+				ControlType = ControlType.ComboBox, SelectionValues = new List<string>(values), Scm = Scm };
+		}
+
 		protected async void ExecuteExport()
 		{
 			// Spinner positions map directly to cases: 0 is article master or internal file, 1 is
