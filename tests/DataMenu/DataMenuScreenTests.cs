@@ -1,5 +1,5 @@
-// The data menu's screens on the host: central sending (storage, FTP, web service), secure data, picture, signature,
-// bug report, update.
+// The data menu's screens on the host: data menu import and delete, central sending (storage, FTP, web service),
+// secure data, picture, signature, bug report, update.
 using System;
 using System.IO;
 using System.IO.Compression;
@@ -24,6 +24,7 @@ namespace Tests.DataMenu
   <ExportMode>{0}</ExportMode>
   <ExportType>{1}</ExportType>
   <UpdatePath>{2}</UpdatePath>
+  {3}
   <PluginConfigs>
     <SmartPluginConfig>
       <Id>8150</Id>
@@ -52,7 +53,6 @@ namespace Tests.DataMenu
 
         public void Dispose()
         {
-            File.WriteAllText("/tmp/dm-" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".log", output.ToString() + "\n" + Host.Dump());
             Device.Reset();
             Device.Out = null;
             SmartActivity.ActivitiesStack.Clear();
@@ -68,10 +68,10 @@ namespace Tests.DataMenu
             Directory.Delete(dir, true);
         }
 
-        private void ReadConfig(string exportMode = "Local", string exportType = "CSV", string updatePath = "")
+        private void ReadConfig(string exportMode = "Local", string exportType = "CSV", string updatePath = "", string settings = "")
         {
             var path = Path.Combine(dir, "ProjectConfig.xml");
-            File.WriteAllText(path, string.Format(Config, exportMode, exportType, updatePath));
+            File.WriteAllText(path, string.Format(Config, exportMode, exportType, updatePath, settings));
             SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
             SmartUtil.InitDatabaseTables();
             SmartUtilLicense.InitLicenseRegistry();
@@ -217,6 +217,35 @@ namespace Tests.DataMenu
             var apk = Path.Combine(global::Android.OS.Environment.GetExternalStoragePublicDirectory("SELDANIX").AbsolutePath, "SeldanixMdeUpdate.apk");
             Assert.Equal(new byte[] { 80, 75, 3, 4 }, File.ReadAllBytes(apk));
             Assert.Contains("application/vnd.android.package-archive", text);
+        }
+
+        [Fact]
+        public void TheDataMenuDeletesTheCapturedDataOfThePluginsModules()
+        {
+            ReadConfig();
+            DataAccess.Insert(new CsGoodsReceiptItem { ArticleNumber = "4711", ModuleId = 3 });
+            DataAccess.Insert(new CsGoodsReceiptItem { ArticleNumber = "4712", ModuleId = 99 });
+            Open("SmartDataMenuActivity");
+
+            Run("tap menuDataDelete", "wait 500");
+
+            Assert.Equal("4712", DataAccess.GetAll<CsGoodsReceiptItem>().Single().ArticleNumber);
+        }
+
+        [Fact]
+        public void TheDataMenuImportsTheArticleMasterFromTheFtpServer()
+        {
+            ReadConfig(settings: "<ImportMode>FTP</ImportMode><ImportType>CSV</ImportType><ImportColumns><string>ArticleNo</string><string>Ean</string></ImportColumns>");
+            Directory.CreateDirectory(Path.Combine(servers.Ftp.Root, "import"));
+            File.WriteAllText(Path.Combine(servers.Ftp.Root, "import/masterdata.csv"), "4711;4006381333931\n");
+            Open("SmartDataMenuActivity");
+            foreach (var pref in new[] { "ftpIpAddress=127.0.0.1", "ftpPort=" + servers.Ftp.Port, "ftpServerImportPath=/import/" })
+                SmartUtil.CurrentSmartForm.SetPrefValue(pref.Split('=')[0], pref.Split('=')[1]);
+
+            var text = Run("tap menuDataImport", "wait 1000", "dialog positive", "wait 1500");
+
+            Assert.Equal("4006381333931", DataAccess.GetAll<CsProduct>().Single().Ean);
+            Assert.Contains("[dialog] infoImportSuccessCaption: infoImportSuccess", text);
         }
 
         [Fact]
