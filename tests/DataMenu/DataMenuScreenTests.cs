@@ -124,6 +124,21 @@ namespace Tests.DataMenu
         }
 
         [Fact]
+        public void TheCentralSendingHandsTheExportToTheEmailApp()
+        {
+            ReadConfig("Email");
+            DataAccess.Insert(new CsGoodsReceiptItem { ArticleNumber = "4711", DeliveryNoteQuantity = 2, ModuleId = 3 });
+            Open("CentralModulesSendData_Page1");
+            SmartUtil.CurrentSmartForm.SetPrefValue("emailRecipient", "office@example.org");
+
+            var text = Run("tap 1;IsChecked", "tap 1;Button", "wait 300", "dialog positive", "wait 1000");
+
+            var mail = Device.SentIntents.Single(x => x.Action == global::Android.Content.Intent.ActionSendto);
+            Assert.Equal(new[] { "office@example.org" }, mail.GetStringArrayExtra(global::Android.Content.Intent.ExtraEmail));
+            Assert.EndsWith("_goodsreceipt.csv", mail.GetParcelableExtra(global::Android.Content.Intent.ExtraStream).ToString());
+        }
+
+        [Fact]
         public void TheCentralSendingSendsTheProcessedItemsOfTheModuleByFtp()
         {
             ReadConfig("FTP");
