@@ -113,6 +113,7 @@ namespace AndroidCommon
                 SmartUtil.CurrentPluginConfig = Scm.PluginConfig;
             }
             IsLeaving = false;
+            RegisterScanDataReceiver();
             if (IsStarting && Scm != null)
                 SelectFirstControl();
             IsStarting = false;

@@ -3,24 +3,19 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
-using Android.Bluetooth;
 using Android.Content;
-using AndroidCommon.Bluetooth;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.Util;
 
 namespace AndroidCommon
 {
     /// <summary>
-    /// The members of the start, login and menu screens: their header, the app info, TeamViewer, the Bluetooth
-    /// connection of the login menu.
+    /// The members of the start, login and menu screens: their header, the app info, TeamViewer (the Bluetooth
+    /// connection of the login menu is SmartActivity.Devices' ShowBluetoothActivity).
     /// </summary>
     public partial class SmartActivity
     {
         private const string TeamViewerPackage = "com.teamviewer.quicksupport.market";
-
-        /// <summary>The Bluetooth connection chosen in the login menu (state 3 when connected).</summary>
-        public static BluetoothService BtService;
 
         /// <summary>The header of the menus and the login: the page's title, else the app's title.</summary>
         public void SetActionBarWithSeldanixHeader()
@@ -53,32 +48,6 @@ namespace AndroidCommon
         {
             StartActivity(PackageManager.GetLaunchIntentForPackage(TeamViewerPackage)
                 ?? new Intent(Intent.ActionView, Android.Net.Uri.Parse("market://details?id=" + TeamViewerPackage)));
-        }
-
-        /// <summary>
-        /// The user picks one of the paired devices, which BtService connects; true once it is connected.
-        /// </summary>
-        public Task<bool> ShowBluetoothActivity(string title)
-        {
-            var connected = new TaskCompletionSource<bool>();
-            var devices = BluetoothAdapter.DefaultAdapter?.BondedDevices.ToList() ?? new List<BluetoothDevice>();
-            RunOnUiThread(() => new AlertDialog.Builder(this).SetTitle(title)
-                .SetItems(devices.Select(x => x.Name ?? x.Address).ToArray(), (s, e) => Task.Run(async () =>
-                {
-                    BtService ??= new BluetoothService();
-                    BtService.Connect(devices[e.Which]);
-                    while (BtService.GetState() == BluetoothService.StateConnecting)
-                        await Task.Delay(100);
-                    connected.TrySetResult(BtService.GetState() == BluetoothService.StateConnected);
-                }))
-                .SetNegativeButton("Abbrechen", (s, e) => connected.TrySetResult(false))
-                .Show());
-            return connected.Task;
-        }
-
-        /// <summary>No camera preview stays open on these screens: nothing to close.</summary>
-        public void CloseCameraScanEngine()
-        {
         }
     }
 }
