@@ -99,11 +99,27 @@ namespace Tests.DataMenu
             File.WriteAllText(Path.Combine(Device.Folder, "settings.properties"), lines);
         }
 
-        /// <summary>Opens the central sending, chooses the module of the captured items and sends it.</summary>
-        private string SendCentrally()
+        /// <summary>Waits (at most 15 s) until done.</summary>
+        private static void WaitFor(Func<bool> done)
         {
-            Open("CentralModulesSendData_Page1");
-            return Run("tap 1;IsChecked", "tap 1;Button", "wait 300", "dialog positive", "wait 1000");
+            for (var i = 0; i < 150 && !done(); i++)
+                Host.Execute("wait 100");
+        }
+
+        /// <summary>Waits for the question, answers it with its positive button and waits until done.</summary>
+        private string AnswerYes(Func<bool> done)
+        {
+            WaitFor(() => Host.Dump().Contains("[Ja | Nein]"));
+            Run("dialog positive");
+            WaitFor(done);
+            return output.ToString();
+        }
+
+        /// <summary>Chooses the module of the captured items on the central sending and sends it.</summary>
+        private string SendCentrally(Func<bool> done)
+        {
+            Run("tap 1;IsChecked", "tap 1;Button");
+            return AnswerYes(done);
         }
 
         [Fact]
@@ -112,11 +128,13 @@ namespace Tests.DataMenu
             ReadConfig();
             DataAccess.Insert(new CsGoodsReceiptItem { ArticleNumber = "4711", DeliveryNoteQuantity = 2, ModuleId = 3 });
 
-            SendCentrally();
-            SmartUtil.ProjectConfig.ExportType = EExportType.XML;
-            SendCentrally();
-
             var export = Path.Combine(SmartUtil.ProjectConfig.PluginConfigs[0].ModulePath, "export");
+            Open("CentralModulesSendData_Page1");
+            SendCentrally(() => Directory.GetFiles(export, "*.csv").Any());
+            SmartUtil.ProjectConfig.ExportType = EExportType.XML;
+            Open("CentralModulesSendData_Page1");
+            SendCentrally(() => Directory.GetFiles(export, "*.xml").Any());
+
             var csv = Directory.GetFiles(export, "*_goodsreceipt.csv").Single();
             Assert.Equal(new[] { "ArticleNumber;DeliveryNoteQuantity", "4711;2" }, File.ReadAllLines(csv));
             var xml = System.Xml.Linq.XDocument.Load(Directory.GetFiles(export, "*_goodsreceipt.xml").Single());
@@ -131,7 +149,7 @@ namespace Tests.DataMenu
             Open("CentralModulesSendData_Page1");
             SmartUtil.CurrentSmartForm.SetPrefValue("emailRecipient", "office@example.org");
 
-            var text = Run("tap 1;IsChecked", "tap 1;Button", "wait 300", "dialog positive", "wait 1000");
+            SendCentrally(() => Device.SentIntents.Any());
 
             var mail = Device.SentIntents.Single(x => x.Action == global::Android.Content.Intent.ActionSendto);
             Assert.Equal(new[] { "office@example.org" }, mail.GetStringArrayExtra(global::Android.Content.Intent.ExtraEmail));
@@ -148,7 +166,7 @@ namespace Tests.DataMenu
                 SmartUtil.CurrentSmartForm.SetPrefValue(pref.Split('=')[0], pref.Split('=')[1]);
             Directory.CreateDirectory(Path.Combine(servers.Ftp.Root, "export"));
 
-            var text = Run("tap 1;IsChecked", "tap 1;Button", "wait 300", "dialog positive", "wait 1500");
+            var text = SendCentrally(() => output.ToString().Contains("[toast]"));
 
             var export = Directory.GetFiles(Path.Combine(servers.Ftp.Root, "export")).Single();
             Assert.EndsWith("_goodsreceipt_42.csv", export);
@@ -174,7 +192,7 @@ namespace Tests.DataMenu
                 SmartUtilWs.SetWebserviceSettings();
                 SmartUtilWs.WsLoginUser(new CsUser { WsId = "7", Password = "secret" });
 
-                var text = Run("tap 1;IsChecked", "tap 1;Button", "wait 300", "dialog positive", "wait 1500");
+                var text = SendCentrally(() => output.ToString().Contains("[toast]"));
 
                 var sent = (QuasaRio.Shared.wsGoodsReceipt.goodsReceipt)server.Store.All(typeof(QuasaRio.Shared.wsGoodsReceipt.goodsReceipt)).Single();
                 Assert.Equal("4711", sent.items.Single().articleNumber);
@@ -198,7 +216,9 @@ namespace Tests.DataMenu
                     SmartUtil.CurrentSmartForm.SetPrefValue(pref.Split('=')[0], pref.Split('=')[1]);
                 Directory.CreateDirectory(Path.Combine(servers.Ftp.Root, "export"));
 
-                var text = Run("tap 4;Control", "type 6;Control Scanner hangs", "tap 7;Button", "wait 1500");
+                Run("tap 4;Control", "type 6;Control Scanner hangs", "tap 7;Button");
+                WaitFor(() => output.ToString().Contains("[toast]"));
+                var text = output.ToString();
 
                 var report = Directory.GetFiles(Path.Combine(servers.Ftp.Root, "export"), "Bugreport_*.zip").Single();
                 using (var zip = ZipFile.OpenRead(report))
@@ -227,7 +247,7 @@ namespace Tests.DataMenu
             Open("SecureDataActivity");
 
             Device.Run(() => ((SmartActivity)Device.Current).UpdateApp());
-            var text = Run("wait 1000", "dialog positive", "wait 1500");
+            var text = AnswerYes(() => output.ToString().Contains("[intent]"));
 
             var apk = Path.Combine(global::Android.OS.Environment.GetExternalStoragePublicDirectory("SELDANIX").AbsolutePath, "SeldanixMdeUpdate.apk");
             Assert.Equal(new byte[] { 80, 75, 3, 4 }, File.ReadAllBytes(apk));
@@ -242,7 +262,8 @@ namespace Tests.DataMenu
             DataAccess.Insert(new CsGoodsReceiptItem { ArticleNumber = "4712", ModuleId = 99 });
             Open("SmartDataMenuActivity");
 
-            Run("tap menuDataDelete", "wait 500");
+            Run("tap menuDataDelete");
+            WaitFor(() => DataAccess.GetAll<CsGoodsReceiptItem>().Count == 1);
 
             Assert.Equal("4712", DataAccess.GetAll<CsGoodsReceiptItem>().Single().ArticleNumber);
         }
@@ -257,10 +278,33 @@ namespace Tests.DataMenu
             foreach (var pref in new[] { "ftpIpAddress=127.0.0.1", "ftpPort=" + servers.Ftp.Port, "ftpServerImportPath=/import/" })
                 SmartUtil.CurrentSmartForm.SetPrefValue(pref.Split('=')[0], pref.Split('=')[1]);
 
-            var text = Run("tap menuDataImport", "wait 1000", "dialog positive", "wait 1500");
+            Run("tap menuDataImport");
+            var text = AnswerYes(() => output.ToString().Contains("infoImportSuccess"));
 
             Assert.Equal("4006381333931", DataAccess.GetAll<CsProduct>().Single().Ean);
             Assert.Contains("[dialog] infoImportSuccessCaption: infoImportSuccess", text);
+        }
+
+        [Fact]
+        public void TheDataMenuImportsTheMasterDataTablesFromTheWebService()
+        {
+            ReadConfig(settings: "<ImportMode>WS</ImportMode>");
+            SmartUtil.ProjectConfig.PluginConfigs[0].WsMasterDataTables.Add(EMasterTable.CsProduct);
+            foreach (var table in new[] { typeof(CsUserRole), typeof(CsUserRight), typeof(CsUserRoleItems) })
+                DataAccess.CreateTable(table);
+            using (var server = Tests.Ws.WsTests.StartServer())
+            {
+                Open("SmartDataMenuActivity");
+                foreach (var pref in new[] { "wsIpAddress=http://127.0.0.1", "wsPort=" + new Uri(server.BaseUrl).Port, "sendingName=7", "sendingPassword=secret" })
+                    SmartUtil.CurrentSmartForm.SetPrefValue(pref.Split('=')[0], pref.Split('=')[1]);
+
+                Run("tap menuDataImport");
+                WaitFor(() => DataAccess.GetAll<CsProduct>().Count == 2);
+
+                Assert.Equal(new[] { "4006381333931", "4006381333948" }, DataAccess.GetAll<CsProduct>(orderBy: "Ean").Select(x => x.Ean));
+            }
+            SmartUtilWsSOAP.CurrentLoginUser = null;
+            SmartUtilWsSOAP.ResetAllWebservices();
         }
 
         [Fact]
@@ -269,7 +313,9 @@ namespace Tests.DataMenu
             ReadConfig();
             Open("SecureDataActivity");
 
-            var text = Run("tap 1;Button", "wait 300");
+            Run("tap 1;Button");
+            WaitFor(() => output.ToString().Contains("[toast]"));
+            var text = output.ToString();
 
             var backup = Directory.GetDirectories(Path.Combine(dir, "public", "backup")).Single();
             Assert.Contains("datacapture.db", Directory.GetFiles(backup).Select(Path.GetFileName));
@@ -313,7 +359,8 @@ namespace Tests.DataMenu
             SmartUtil.CurrentItem = item;
             Open("PictureActivity");
 
-            Run("tap newpicture_button", "wait 300");
+            Run("tap newpicture_button");
+            WaitFor(() => DataAccess.GetAll<CsGoodsReceiptItemImage>().Any());
 
             var image = DataAccess.GetAll<CsGoodsReceiptItemImage>().Single();
             Assert.Equal(item.Id, image.ItemId);

@@ -306,7 +306,7 @@ namespace AndroidCommon.AsyncTasks
 
                 // A failed login is expected to throw, which the catch below turns into a send
                 // failure.
-                SmartUtilWsSOAP.WsLoginUser(new CsUser { WsId = sendingName, Password = sendingPassword });
+                SmartUtilWs.WsLoginUser(new CsUser { WsId = sendingName, Password = sendingPassword });
 
                 if (checkIfMasterdataIsUpToDate)
                 {

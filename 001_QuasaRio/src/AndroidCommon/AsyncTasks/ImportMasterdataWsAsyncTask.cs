@@ -99,7 +99,8 @@ namespace AndroidCommon.AsyncTasks
                 // setup the webservice prepare stuf, default credentials, etc.
                 SmartUtilWs.SetWebserviceSettings();
 
-                SmartUtilWsSOAP.WsLoginUser(new CsUser {WsId = sendingName, Password = sendingPassword});
+                // login the user (will throw and exception on failure)
+                SmartUtilWs.WsLoginUser(new CsUser {WsId = sendingName, Password = sendingPassword});
 
                 // for every masertdata table -> we need the last import time
                 var lastImportTimes = new List<DateTime>();
