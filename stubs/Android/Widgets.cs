@@ -334,7 +334,18 @@ namespace Android.Widget
         IAdapter adapter;
         int selected = -1;
         protected AdapterView(Context context) : base(context) { }
-        internal IAdapter RawAdapter { get => adapter; set { adapter = value; if (selected < 0 && this is Spinner && value?.Count > 0) Select(0); } }
+        internal IAdapter RawAdapter
+        {
+            get => adapter;
+            set
+            {
+                adapter = value;
+                SelectFirstOfSpinner();
+                // as on Android, a spinner selects its first item also when its items arrive later
+                if (this is Spinner && value is BaseAdapter changing) changing.Changed += SelectFirstOfSpinner;
+            }
+        }
+        void SelectFirstOfSpinner() { if (selected < 0 && this is Spinner && adapter?.Count > 0) Select(0); }
         public int SelectedItemPosition => selected;
         public Java.Lang.Object SelectedItem => selected >= 0 && adapter != null && selected < adapter.Count ? adapter.GetItem(selected) : null;
         public int Count => adapter?.Count ?? 0;

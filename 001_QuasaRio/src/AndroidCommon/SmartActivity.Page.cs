@@ -48,7 +48,11 @@ namespace AndroidCommon
         {
             pageView = new LinearLayout(this) { Orientation = Orientation.Vertical };
             foreach (var sc in Scm.SControls.OrderBy(x => x.PanelIndex))
+            {
+                // a control added to a page built in code belongs to it too
+                sc.Scm = sc.Scm ?? Scm;
                 pageView.AddView(GeneratePanel(sc));
+            }
 
             scrollView = new ScrollView(this);
             if (!Scm.UseScrollView)
