@@ -1,4 +1,4 @@
-// The host and the Android stand-in driving the tiny test app, and 008 against the stand-in.
+// 008 against the Android stand-in (the host's commands are tested through the apps, tests/Apps).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -26,49 +26,6 @@ namespace Tests.Android
             Device.Reset();
             Device.Out = null;
             if (Directory.Exists(Device.Folder)) Directory.Delete(Device.Folder, true);
-        }
-
-        void Start() => Host.Load(typeof(TestApp.MainActivity).Assembly.Location);
-
-        string Run(params string[] commands)
-        {
-            foreach (var c in commands) Host.Execute(c);
-            return output.ToString();
-        }
-
-        [Fact]
-        public void Host_starts_the_launcher_activity_with_its_inflated_layout()
-        {
-            Start();
-            Assert.Contains("[activity] start TestApp.MainActivity", output.ToString());
-            Assert.Equal("screen TestApp.MainActivity\n  LinearLayout\n    EditText id=name_field focused text=\"\" hint=\"Name\"\n"
-                + "    Button id=ok_button text=\"OK\"\n    TextView id=status text=\"\"", Host.Dump());
-        }
-
-        [Fact]
-        public void Tap_raises_the_click_handler_on_the_typed_text()
-        {
-            Start();
-            Run("type name_field Ann", "tap OK");
-            Assert.Contains("TextView id=status text=\"Hello Ann\"", Host.Dump());
-        }
-
-        [Fact]
-        public void Wedge_scan_types_into_the_focused_field_and_presses_enter()
-        {
-            Start();
-            Run("scan 4006381333931");
-            Assert.Contains("TextView id=status text=\"Hello 4006381333931\"", Host.Dump());
-        }
-
-        [Fact]
-        public void Menu_item_opens_a_dialog_whose_button_runs_its_handler()
-        {
-            Start();
-            var text = Run("menu About", "dialog OK", "key back");
-            Assert.Contains("[dialog] About: Test app [OK]", text);
-            Assert.Contains("[toast] thanks", text);
-            Assert.Contains("[app] no activity left", text);
         }
 
         [Fact]
