@@ -1,16 +1,14 @@
-// Device jobs that run without a screen: Zebra labels over Bluetooth LE, the cloud QR code scan.
+// Device jobs that run from the main menu, without a page: Zebra labels over Bluetooth LE, the cloud QR code scan.
 using System;
 using System.Collections.Generic;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
-using System.Threading.Tasks;
 using Android.StandIn;
+using AndroidCommon;
 using Plugin.BLE;
 using Plugin.BLE.Abstractions.Contracts;
-using QuasaRio.Shared;
+using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.Util;
@@ -25,23 +23,23 @@ namespace Tests.Devices
     [Collection("Devices")]
     public class DeviceTests : IDisposable
     {
-        readonly FormProxy form = new FormProxy();
+        readonly StringWriter output = new StringWriter();
+        readonly SmartActivity screen;
 
         public DeviceTests()
         {
-            Device.Folder = Path.Combine(Path.GetTempPath(), "android-device-" + Guid.NewGuid().ToString("N"));
-            Device.Out = TextWriter.Null;
-            Device.Reset();
-            SmartUtil.CurrentSmartForm = (ISmartForm)form.GetTransparentProxy();
+            SmartUtil.ProjectConfig = new SmartProjectConfig();
+            screen = Screen.Start(Path.Combine(Path.GetTempPath(), "android-device-" + Guid.NewGuid().ToString("N")), output, ("backendSystemProfile", "2"));
         }
 
         public void Dispose()
         {
-            Device.Reset();
-            Device.Out = null;
+            Screen.Stop();
+            SmartUtil.ProjectConfig = null;
             foreach (var d in CrossBluetoothLE.Current.Adapter.ConnectedDevices) CrossBluetoothLE.Current.Adapter.DisconnectDeviceAsync(d).Wait();
             SmartUtilBluetoothLe.CurrentBluetoothLeDevice = null;
             SmartUtilBluetoothLe.CurrentZebraToPrinterDataCharacteristic = null;
+            SmartUtilWs.WsHost = null; // the cloud's address of the QR code
             if (Directory.Exists(Device.Folder)) Directory.Delete(Device.Folder, true);
         }
 
@@ -53,6 +51,15 @@ namespace Tests.Devices
             CrossBluetoothLE.Current.Adapter.StartScanningForDevicesAsync().Wait();
             CrossBluetoothLE.Current.Adapter.DeviceDiscovered -= add;
             return found;
+        }
+
+        /// <summary>Shows the camera a QR code of the text, made with ZXing.Net's writer.</summary>
+        static void ShowQrCode(string text)
+        {
+            var file = Path.Combine(Device.Folder, "qr.png");
+            using (var bitmap = new ZXing.BarcodeWriter { Format = ZXing.BarcodeFormat.QR_CODE, Options = new ZXing.Common.EncodingOptions { Width = 300, Height = 300 } }.Write(text))
+                bitmap.Save(file, ImageFormat.Png);
+            Host.Execute("camera " + file);
         }
 
         [Fact]
@@ -69,7 +76,8 @@ namespace Tests.Devices
             Assert.Equal("^XA^FDfirst^FS^XZ", File.ReadAllText(Path.Combine(Device.Folder, "ble", "AC3FA4000001.out")));
             Assert.Equal("^XA^FDsecond^FS^XZ", File.ReadAllText(Path.Combine(Device.Folder, "ble", "AC3FA4000002.out")));
             Assert.Equal(new[] { printers[1].Id }, CrossBluetoothLE.Current.Adapter.ConnectedDevices.Select(d => d.Id));
-            Assert.Contains("ShowToast Verbindung hergestellt Short", form.Calls);
+            Device.Idle();
+            Assert.Contains("[toast] Verbindung hergestellt", output.ToString());
         }
 
         [Fact]
@@ -79,66 +87,35 @@ namespace Tests.Devices
             var printer = ScanBle().Single();
             File.WriteAllText(Path.Combine(Device.Folder, "settings.properties"), "ble.devices=\n");
 
-            Assert.False(SmartUtilBluetoothLe.ConnectToBluetoothDevice(printer).Result);
+            Assert.False(Screen.Answer(() => SmartUtilBluetoothLe.ConnectToBluetoothDevice(printer).Result, "OK"));
             Assert.Null(SmartUtilBluetoothLe.CurrentBluetoothLeDevice);
-            Assert.Contains(form.Calls, c => c.StartsWith("ShowError Fehler:"));
-            Assert.Contains("HideWaitingCursor ", form.Calls);
+            Assert.Contains("[dialog] Fehler: Fehler: ", output.ToString());
+            Assert.False(screen.IsWaitingCursorShowing());
         }
 
         [Fact]
         public void TheCloudQrCodeBecomesTheConnectionOfTheBackendProfileAndACancelledScanStopsTheList()
         {
-            form.Prefs["backendSystemProfile"] = "2";
-            form.QrCode = "https://cloud.example:8443/playstore-inventory";
+            ShowQrCode("https://cloud.example:8443/playstore-inventory");
             var log = new List<string>();
             var list = new SActionList { Actions = new List<IBaseSAction> { new ScanCloudQrCode(), new ExecuteCustomCode { CustomAction = () => log.Add("next") } } };
 
             Assert.True(list.Perform().Result);
-            Assert.Equal("https://cloud.example", form.Prefs["wsIpAddress2"]);
-            Assert.Equal("https://cloud.example", form.Prefs["httpIpAddress2"]);
-            Assert.Equal("8443", form.Prefs["wsPort2"]);
-            Assert.Equal("playstore-inventory", form.Prefs["httpCloudName2"]);
+            Assert.Equal("https://cloud.example", screen.GetPrefValue("wsIpAddress2", ""));
+            Assert.Equal("https://cloud.example", screen.GetPrefValue("httpIpAddress2", ""));
+            Assert.Equal("8443", screen.GetPrefValue("wsPort2", ""));
+            Assert.Equal("playstore-inventory", screen.GetPrefValue("httpCloudName2", ""));
             Assert.Equal("https://cloud.example", SmartUtilWs.WsHost);
             Assert.Equal(8443, SmartUtilWs.WsPort);
 
-            form.QrCode = null;
+            // no picture in front of the camera: the scan is cancelled
             Assert.False(list.Perform().Result);
             Assert.Equal(new[] { "next" }, log);
 
-            form.QrCode = "no address";
+            ShowQrCode("no address");
             Assert.False(list.Perform().Result);
-            Assert.Contains(form.Calls, c => c.StartsWith("ShowError Kein gültiger Cloud-QR-Code"));
-        }
-
-        /// <summary>A form with preferences in a dictionary, a camera QR scan answering QrCode, everything else recorded.</summary>
-        internal class FormProxy : RealProxy
-        {
-            public readonly Dictionary<string, object> Prefs = new Dictionary<string, object>();
-            public readonly List<string> Calls = new List<string>();
-            public string QrCode;
-
-            public FormProxy() : base(typeof(ISmartForm)) { }
-
-            public override IMessage Invoke(IMessage msg)
-            {
-                var call = (IMethodCallMessage)msg;
-                lock (Calls) Calls.Add(call.MethodName + " " + string.Join(" ", call.Args.Where(x => !(x is Exception))));
-                var returnType = ((MethodInfo)call.MethodBase).ReturnType;
-                object value;
-                switch (call.MethodName)
-                {
-                    case "GetPrefValue": value = Prefs.TryGetValue((string)call.Args[0], out var v) ? v : call.Args[1]; break;
-                    case "SetPrefValue": Prefs[(string)call.Args[0]] = call.Args[1]; value = null; break;
-                    case "ShowZXingCameraScannerForCloudQrCode": value = Task.FromResult(QrCode); break;
-                    case "RunOnMainThread": ((Action)call.Args[0])(); value = null; break;
-                    default:
-                        value = returnType == typeof(Task<MessageBoxResult>) ? Task.FromResult(MessageBoxResult.OK)
-                            : returnType == typeof(Task) ? Task.CompletedTask
-                            : returnType.IsValueType && returnType != typeof(void) ? Activator.CreateInstance(returnType) : null;
-                        break;
-                }
-                return new ReturnMessage(value, null, 0, call.LogicalCallContext, call);
-            }
+            Device.Idle();
+            Assert.Contains("[dialog] Fehler: Kein gültiger Cloud-QR-Code: no address [OK]", output.ToString());
         }
     }
 }

@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
+using System.Threading;
 using System.Threading.Tasks;
-using QuasaRio.Shared;
+using Android.StandIn;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;
@@ -81,6 +79,7 @@ namespace Tests.Engine
 </SmartProjectConfig>";
 
         private readonly string dir = Path.Combine(Path.GetTempPath(), "engine-" + Guid.NewGuid().ToString("N"));
+        private readonly StringWriter output = new StringWriter();
         private bool databasesOpen;
 
         public EngineTests()
@@ -90,7 +89,7 @@ namespace Tests.Engine
 
         public void Dispose()
         {
-            SmartUtil.CurrentSmartForm = null;
+            Screen.Stop();
             SmartUtil.CurrentScm = null;
             SmartUtil.CurrentPluginConfig = null;
             SmartUtil.CurrentOrder = null;
@@ -108,6 +107,13 @@ namespace Tests.Engine
             var path = Path.Combine(dir, "ProjectConfig.xml");
             File.WriteAllText(path, Config);
             return SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions", deserializationErrors: errors);
+        }
+
+        /// <summary>The app's main menu on the host is the current form.</summary>
+        private void StartScreen()
+        {
+            SmartUtil.ProjectConfig = SmartUtil.ProjectConfig ?? ReadConfig();
+            Screen.Start(Path.Combine(dir, "device"), output);
         }
 
         [Fact]
@@ -235,8 +241,7 @@ namespace Tests.Engine
         {
             SmartUtil.CreateCoreDirectories(Path.Combine(dir, "public"), dir, "test");
             File.WriteAllText(SmartUtil.CoreDatabasesDir + "/datacapture.db", "rows");
-            var form = new FormProxy();
-            SmartUtil.CurrentSmartForm = (ISmartForm)form.GetTransparentProxy();
+            StartScreen();
             var page = SmartUtil.GenerateSecureDataPage();
 
             var button = (SButton)page.SControls.Single();
@@ -244,14 +249,14 @@ namespace Tests.Engine
 
             var backup = Directory.GetDirectories(Path.Combine(dir, "public", "backup")).Single();
             Assert.Equal("rows", File.ReadAllText(Path.Combine(backup, "datacapture.db")));
-            Assert.Contains("RunOnMainThread", string.Join("|", form.Calls));
+            Device.Idle();
+            Assert.Contains("[toast] Daten gesichert", output.ToString());
         }
 
         [Fact]
         public void ActionsRunInOrderUntilOneFailsAndTheBadBeepIsPlayed()
         {
-            var form = new FormProxy();
-            SmartUtil.CurrentSmartForm = (ISmartForm)form.GetTransparentProxy();
+            StartScreen();
             var log = new List<string>();
             var list = new SActionList
             {
@@ -262,19 +267,18 @@ namespace Tests.Engine
 
             Assert.False(list.Perform().Result);
             Assert.Equal(new[] { "a", "b" }, log);
-            Assert.Contains("PlayBeep BadBeep", form.Calls);
+            Assert.Contains("[sound] badbeep", output.ToString());
             Assert.Null(SActionList.CurrentActionList);
         }
 
         [Fact]
         public void ASuccessfulListPlaysTheGoodBeepAndAbortWithSuccessEndsItWithTrue()
         {
-            var form = new FormProxy();
-            SmartUtil.CurrentSmartForm = (ISmartForm)form.GetTransparentProxy();
+            StartScreen();
             var log = new List<string>();
 
             Assert.True(new SActionList { Actions = new List<IBaseSAction> { new Step(log, "a") } }.Perform().Result);
-            Assert.Contains("PlayBeep GoodBeep", form.Calls);
+            Assert.Contains("[sound] goodbeep", output.ToString());
 
             var list = new SActionList { Actions = new List<IBaseSAction> { new Step(log, "b"), new AbortActionListWithSuccess(), new Step(log, "c") } };
             Assert.True(list.Perform().Result);
@@ -282,15 +286,33 @@ namespace Tests.Engine
         }
 
         [Fact]
+        public void ListsRunningAtTheSameTimeEachStayCurrentForTheirOwnActions()
+        {
+            var log = new List<string>();
+            var firstStarted = new ManualResetEventSlim();
+            var secondStarted = new ManualResetEventSlim();
+            var first = new SActionList { Actions = new List<IBaseSAction> { new ExecuteCustomCode { CustomAction = () => { firstStarted.Set(); secondStarted.Wait(5000); } }, new Step(log, "first") } };
+            Task<bool> firstRun = null;
+            var second = new SActionList { Actions = new List<IBaseSAction> { new ExecuteCustomCode { CustomAction = () => { secondStarted.Set(); firstRun.Wait(5000); } }, new Step(log, "second") } };
+
+            firstRun = first.Perform();
+            firstStarted.Wait(5000);
+            // the second list starts while the first runs, and ends after it
+            Assert.True(second.Perform().Result);
+            Assert.True(firstRun.Result);
+            Assert.Equal(new[] { "first", "second" }, log);
+        }
+
+        [Fact]
         public void AnExceptionStopsTheListAndIsShownOrRethrown()
         {
-            var form = new FormProxy();
-            SmartUtil.CurrentSmartForm = (ISmartForm)form.GetTransparentProxy();
+            StartScreen();
             var log = new List<string>();
             var list = new SActionList { Actions = new List<IBaseSAction> { new ThrowException { Message = "broken" }, new Step(log, "a") } };
 
             Assert.False(list.Perform().Result);
-            Assert.Contains("ShowError broken", form.Calls);
+            Device.Idle();
+            Assert.Contains("[dialog] Fehler: broken [OK]", output.ToString());
             Assert.Empty(log);
 
             var error = Assert.Throws<AggregateException>(() => list.Perform(throwException: true).Result);
@@ -381,31 +403,9 @@ namespace Tests.Engine
             public override bool Perform()
             {
                 Assert.NotNull(ActionList);
+                Assert.Same(ActionList, SActionList.CurrentActionList);
                 log.Add(name);
                 return result;
-            }
-        }
-
-        /// <summary>A form that records the calls of the engine and answers with defaults.</summary>
-        private class FormProxy : RealProxy
-        {
-            public readonly List<string> Calls = new List<string>();
-
-            public FormProxy() : base(typeof(ISmartForm))
-            {
-            }
-
-            public override IMessage Invoke(IMessage msg)
-            {
-                var call = (IMethodCallMessage)msg;
-                lock (Calls)
-                {
-                    Calls.Add(call.MethodName + " " + string.Join(" ", call.Args.Where(x => !(x is Exception))));
-                }
-                var returnType = ((MethodInfo)call.MethodBase).ReturnType;
-                object value = returnType == typeof(Task<MessageBoxResult>) ? Task.FromResult(MessageBoxResult.OK)
-                    : returnType.IsValueType && returnType != typeof(void) ? Activator.CreateInstance(returnType) : null;
-                return new ReturnMessage(value, null, 0, call.LogicalCallContext, call);
             }
         }
     }

@@ -5,13 +5,11 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
-using QuasaRio.Shared;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.Util;
 using QuasaRio.Shared.Webservice;
-using Tests.Ws;
 using Xunit;
 
 namespace Tests.Rest
@@ -84,15 +82,15 @@ namespace Tests.Rest
             SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(Path.Combine(dir, "ProjectConfig.xml"), "AndroidCommon.Actions");
             SmartUtil.CurrentPluginConfig = SmartUtil.ProjectConfig.PluginConfigs[0];
             SmartUtil.CurrentScm = page = SmartUtil.CurrentPluginConfig.Scms[0];
-            var prefs = new SoapJobTests.Prefs(new Dictionary<string, object> { { "wsIpAddress", "http://127.0.0.1" }, { "wsPort", port.ToString() }, { "wsCloudName", "cloud" } });
-            SmartUtil.CurrentSmartForm = (ISmartForm)prefs.GetTransparentProxy();
+            Screen.Start(Path.Combine(dir, "device"), TextWriter.Null, ("wsIpAddress", "http://127.0.0.1"), ("wsPort", port.ToString()), ("wsCloudName", "cloud"));
+            Screen.Open(SmartUtil.CurrentPluginConfig, page);
             SmartUtilWs.SetWebserviceSettings();
         }
 
         public void Dispose()
         {
             server?.Dispose();
-            SmartUtil.CurrentSmartForm = null;
+            Screen.Stop();
             SmartUtil.ProjectConfig = null;
             SmartUtil.CurrentPluginConfig = null;
             SmartUtil.CurrentScm = null;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using QuasaRio.Shared;
 using QuasaRio.Shared.Core.License;
 using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.Util;
@@ -32,7 +31,7 @@ namespace Tests.Ws
         public void Dispose()
         {
             server.Dispose();
-            SmartUtil.CurrentSmartForm = null;
+            Screen.Stop();
             SmartUtil.ProjectConfig = null;
             SmartUtilWsSOAP.ResetAllWebservices();
             SmartUtilLicense.SetLicenseServers(servers);
@@ -64,18 +63,17 @@ namespace Tests.Ws
         {
             const string key = "lastLicenceDateTimePluginde.seldanix.inventory";
             var uri = new Uri(server.BaseUrl);
-            SmartUtilWs.WsHost = "http://" + uri.Host;
-            SmartUtilWs.WsPort = uri.Port;
-            SmartUtilWsSOAP.WsStandardInfoContext = "/StandardInfo";
             SmartUtilLicense.SetLicenseServers(new List<string> { server.BaseUrl + "activation" });
             SmartUtil.ProjectConfig = new SmartProjectConfig();
             SmartUtil.ProjectConfig.PluginConfigs.Add(new SmartPluginConfig { ModuleName = "de.seldanix.inventory" });
-            var prefs = new SoapJobTests.Prefs(new Dictionary<string, object> { { key, DateTime.Now.AddDays(lastSuccessDays).AddHours(-1) } });
-            SmartUtil.CurrentSmartForm = (ISmartForm)prefs.GetTransparentProxy();
+            var lastSuccess = DateTime.Now.AddDays(lastSuccessDays).AddHours(-1);
+            var screen = Screen.Start(Path.Combine(dir, "device"), TextWriter.Null, (key, lastSuccess),
+                ("wsIpAddress", "http://" + uri.Host), ("wsPort", uri.Port.ToString()), ("wsStandardInfoContext", "/StandardInfo"));
+            SmartUtilWs.SetWebserviceSettings();
 
             Assert.Equal(expected, SmartUtilLicense.CheckLicenseForPluginInIntervalAndGetExpirationDays("de.seldanix.inventory"));
 
-            Assert.Equal(expected == int.MaxValue ? new[] { key + "=" } : new string[0], prefs.Written);
+            Assert.Equal(expected == int.MaxValue ? (object)"" : lastSuccess.ToBinary(), screen.GetUnknownPrefValue(key, null));
             Assert.Equal(expected == int.MaxValue, File.Exists(SmartUtil.CoreLicensePath));
             Assert.False(SmartUtilLicense.IsLicensed("de.seldanix.inventory"));
         }

@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
-using System.Threading.Tasks;
 using System.Web.Services.Protocols;
-using QuasaRio.Shared;
+using Android.StandIn;
+using AndroidCommon;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;
@@ -24,7 +21,8 @@ namespace Tests.Ws
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "soap-" + Guid.NewGuid().ToString("N"));
         private readonly Server.SoapServer server = WsTests.StartServer();
-        private readonly Prefs prefs;
+        private readonly StringWriter output = new StringWriter();
+        private readonly SmartActivity screen;
 
         public SoapJobTests()
         {
@@ -36,18 +34,14 @@ namespace Tests.Ws
                 DataAccess.CreateTable(table);
             SmartUtil.ProjectConfig = new SmartProjectConfig();
             var uri = new Uri(server.BaseUrl);
-            prefs = new Prefs(new Dictionary<string, object>
-            {
-                { "wsIpAddress", "http://" + uri.Host }, { "wsPort", uri.Port.ToString() }, { "wsCloudName", "cloud" }
-            });
-            SmartUtil.CurrentSmartForm = (ISmartForm)prefs.GetTransparentProxy();
+            screen = Screen.Start(Path.Combine(dir, "device"), output, ("wsIpAddress", "http://" + uri.Host), ("wsPort", uri.Port.ToString()), ("wsCloudName", "cloud"));
             SmartUtilWs.SetWebserviceSettings();
         }
 
         public void Dispose()
         {
             server.Dispose();
-            SmartUtil.CurrentSmartForm = null;
+            Screen.Stop();
             SmartUtil.ProjectConfig = null;
             SmartUtil.CurrentUser = null;
             SmartUtil.CurrentOrder = null;
@@ -153,31 +147,31 @@ namespace Tests.Ws
             CsPriceChange stored = DataAccess.Get<CsPriceChange>("Id = " + capture.Id);
             Assert.Equal((sent.id.ToString(), true), (stored.WsId, stored.IsSended));
             Assert.All(DataAccess.GetAll<CsPriceChangeItem>(), x => Assert.True(x.IsSended));
-            Assert.Equal(new[] { "sentItemsCount=2" }, prefs.Written);
+            Assert.Equal(2, screen.GetPrefValue("sentItemsCount", 0));
         }
 
         [Theory]
-        [InlineData(false, false, MessageBoxResult.No, true)]
-        [InlineData(true, false, MessageBoxResult.Yes, true)]
-        [InlineData(true, false, MessageBoxResult.No, false)]
-        [InlineData(true, true, MessageBoxResult.Yes, false)]
-        public void AnOrderWithUnprocessedPositionsIsSentOnlyAsTheActionAllows(bool ask, bool deny, MessageBoxResult answer, bool expected)
+        [InlineData(false, false, "Nein", true)]
+        [InlineData(true, false, "Ja", true)]
+        [InlineData(true, false, "Nein", false)]
+        [InlineData(true, true, "OK", false)]
+        public void AnOrderWithUnprocessedPositionsIsSentOnlyAsTheActionAllows(bool ask, bool deny, string answer, bool expected)
         {
             SmartUtil.CurrentPluginConfig = new SmartPluginConfig { OrderItemTable = EDataTable.CsPicklistOrderItem };
             SmartUtil.CurrentOrder = new CsPicklistOrder { Id = 1 };
             DataAccess.Insert(new CsPicklistOrderItem { OrderId = 1 });
-            bool shown = false;
+            (bool, bool) Check(bool askFor, bool denyIf, string button) =>
+                Screen.Answer(() => { bool shown = false; return (SmartUtilWs.CheckIfItemsCapturedForCurrentOrder(askFor, denyIf, ref shown), shown); }, button);
+            string[] Dialogs() => Device.Log.Where(x => x.StartsWith("[dialog] ") && !x.StartsWith("[dialog] closed")).ToArray();
 
-            Assert.False(SmartUtilWs.CheckIfItemsCapturedForCurrentOrder(false, false, ref shown));
-            Assert.Equal(new[] { "ShowError" }, prefs.Shown);
+            Assert.Equal((false, true), Check(false, false, "OK"));
+            Assert.Equal(new[] { "[dialog] Fehler: Es wurden keine Positionen erfasst! [OK]" }, Dialogs());
 
             DataAccess.Insert(new CsPicklistOrderItem { OrderId = 1, Processed = true });
-            prefs.Shown.Clear();
-            prefs.Answer = answer;
-            shown = false;
-            Assert.Equal(expected, SmartUtilWs.CheckIfItemsCapturedForCurrentOrder(ask, deny, ref shown));
+            var (result, shown) = Check(ask, deny, answer);
+            Assert.Equal(expected, result);
             Assert.Equal(ask || deny, shown);
-            Assert.Equal(prefs.Shown.Count == 1, shown);
+            Assert.Equal(shown ? 2 : 1, Dialogs().Length);
         }
 
         [Fact]
@@ -194,34 +188,6 @@ namespace Tests.Ws
             Assert.True(action.Perform());
             action.WsParams.ConnectionMode = EConnectionMode.ConnectionRequired;
             Assert.ThrowsAny<System.Net.WebException>(() => action.Perform());
-        }
-
-        /// <summary>A form that answers preference reads from a dictionary and records writes, everything else with defaults.</summary>
-        internal class Prefs : RealProxy
-        {
-            private readonly Dictionary<string, object> values;
-            public readonly List<string> Written = new List<string>();
-            public readonly List<string> Shown = new List<string>();
-            public MessageBoxResult Answer = MessageBoxResult.OK;
-
-            public Prefs(Dictionary<string, object> values) : base(typeof(ISmartForm))
-            {
-                this.values = values;
-            }
-
-            public override IMessage Invoke(IMessage msg)
-            {
-                var call = (IMethodCallMessage)msg;
-                var returnType = ((MethodInfo)call.MethodBase).ReturnType;
-                if (call.MethodName == "SetPrefValue")
-                    Written.Add(call.Args[0] + "=" + call.Args[1]);
-                if (returnType == typeof(Task<MessageBoxResult>))
-                    Shown.Add(call.MethodName);
-                object value = call.MethodName == "GetPrefValue" ? (values.TryGetValue((string)call.Args[0], out object v) ? v : call.Args[1])
-                    : returnType == typeof(Task<MessageBoxResult>) ? Task.FromResult(Answer)
-                    : returnType.IsValueType && returnType != typeof(void) ? Activator.CreateInstance(returnType) : null;
-                return new ReturnMessage(value, null, 0, call.LogicalCallContext, call);
-            }
         }
     }
 }

@@ -4,7 +4,6 @@ using System.IO;
 using System.IO.Compression;
 using System.Net;
 using System.Threading.Tasks;
-using QuasaRio.Shared;
 using QuasaRio.Shared.Core.License;
 using QuasaRio.Shared.SmartClasses.ActionClasses;
 using QuasaRio.Shared.Util;
@@ -32,7 +31,7 @@ namespace Tests.WsActions
             SmartUtil.CreateCoreDirectories(dir, dir, "test");
             SmartUtil.CoreLicensePath = Path.Combine(dir, "license.xml");
             SmartUtil.ProjectConfig = new QuasaRio.Shared.SmartClasses.SmartProjectConfig();
-            SmartUtil.CurrentSmartForm = (ISmartForm)new SoapJobTests.Prefs(new Dictionary<string, object> { { "downloadServerUrl", download.BaseUrl.TrimEnd('/') } }).GetTransparentProxy();
+            Screen.Start(Path.Combine(dir, "device"), TextWriter.Null, ("downloadServerUrl", download.BaseUrl.TrimEnd('/')));
             SmartUtilLicense.SetLicenseServers(new List<string> { server.BaseUrl + "activation" });
             LicenseRegistry.Reset();
             LicenseManager.Reset();
@@ -42,7 +41,7 @@ namespace Tests.WsActions
         {
             server.Dispose();
             download.Dispose();
-            SmartUtil.CurrentSmartForm = null;
+            Screen.Stop();
             SmartUtil.CurrentScm = null;
             SmartUtil.ProjectConfig = null;
             SmartUtilLicense.SetLicenseServers(servers);

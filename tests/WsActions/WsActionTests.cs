@@ -6,7 +6,6 @@ using System.Net;
 using System.Text;
 using System.Threading.Tasks;
 using System.Xml.Linq;
-using QuasaRio.Shared;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;
@@ -79,15 +78,15 @@ namespace Tests.WsActions
             SmartUtil.CurrentPluginConfig = SmartUtil.ProjectConfig.PluginConfigs[0];
             SmartUtil.CurrentScm = page = SmartUtil.CurrentPluginConfig.Scms[0];
             var uri = new Uri(server.BaseUrl);
-            var prefs = new SoapJobTests.Prefs(new Dictionary<string, object> { { "wsIpAddress", "http://" + uri.Host }, { "wsPort", uri.Port.ToString() } });
-            SmartUtil.CurrentSmartForm = (ISmartForm)prefs.GetTransparentProxy();
+            Screen.Start(Path.Combine(dir, "device"), TextWriter.Null, ("wsIpAddress", "http://" + uri.Host), ("wsPort", uri.Port.ToString()));
+            Screen.Open(SmartUtil.CurrentPluginConfig, page);
             SmartUtilWs.SetWebserviceSettings();
         }
 
         public void Dispose()
         {
             server.Dispose();
-            SmartUtil.CurrentSmartForm = null;
+            Screen.Stop();
             SmartUtil.ProjectConfig = null;
             SmartUtil.CurrentPluginConfig = null;
             SmartUtil.CurrentScm = null;

@@ -1,15 +1,12 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using QuasaRio.Shared;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.Util;
-using Tests.Ws;
 using Xunit;
 
 namespace Tests.WsBases
@@ -70,9 +67,6 @@ namespace Tests.WsBases
                 typeof(CsStockTransferOrder), typeof(CsStockTransferOrderItem), typeof(CsStockTransfer), typeof(CsStockTransferItem), typeof(CsGoodsReceipt), typeof(CsGoodsReceiptItem),
                 typeof(CsInventoryInstance), typeof(CsShipment) })
                 DataAccess.CreateTable(table);
-            var uri = new Uri(server.BaseUrl);
-            var prefs = new SoapJobTests.Prefs(new Dictionary<string, object> { { "wsIpAddress", "http://" + uri.Host }, { "wsPort", uri.Port.ToString() } });
-            SmartUtil.CurrentSmartForm = (ISmartForm)prefs.GetTransparentProxy();
             SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
         }
 
@@ -84,13 +78,16 @@ namespace Tests.WsBases
             SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
             SmartUtil.CurrentPluginConfig = SmartUtil.ProjectConfig.PluginConfigs[0];
             SmartUtil.CurrentScm = page = SmartUtil.CurrentPluginConfig.Scms[0];
+            var uri = new Uri(server.BaseUrl);
+            Screen.Start(Path.Combine(dir, "device"), TextWriter.Null, ("wsIpAddress", "http://" + uri.Host), ("wsPort", uri.Port.ToString()));
+            Screen.Open(SmartUtil.CurrentPluginConfig, page);
             SmartUtilWs.SetWebserviceSettings();
         }
 
         public void Dispose()
         {
             server.Dispose();
-            SmartUtil.CurrentSmartForm = null;
+            Screen.Stop();
             SmartUtil.ProjectConfig = null;
             SmartUtil.CurrentPluginConfig = null;
             SmartUtil.CurrentScm = null;

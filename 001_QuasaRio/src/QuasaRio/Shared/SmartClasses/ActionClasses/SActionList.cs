@@ -26,7 +26,8 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
         [XmlIgnore]
         public bool ThrowException;
 
-        /// <summary>The list running now (the innermost one).</summary>
+        /// <summary>The list running now on this thread (the innermost one); lists that run at the same time each have their own.</summary>
+        [ThreadStatic]
         public static SActionList CurrentActionList;
 
         /// <summary>Set by an action that has told the user itself, so the failing list plays no bad beep.</summary>

@@ -1,0 +1,58 @@
+// The program's own screen for tests of jobs that need a form (SmartUtil.CurrentSmartForm): AndroidCommon started on
+// the host's device at its main menu, and a page opened from there as ShowPlugin opens it. Dialogs are answered
+// through the host; what the screen shows is printed to the test's output.
+using System;
+using System.IO;
+using System.Threading.Tasks;
+using Android.StandIn;
+using AndroidCommon;
+using QuasaRio.Shared.SmartClasses;
+using QuasaRio.Shared.Util;
+using Xunit;
+
+namespace Tests
+{
+    internal static class Screen
+    {
+        /// <summary>Starts the main menu on a fresh device in folder, with the preferences set through the screen.</summary>
+        public static SmartActivity Start(string folder, TextWriter output, params (string Key, object Value)[] preferences)
+        {
+            Device.Folder = folder;
+            Device.Out = output;
+            Device.Reset();
+            Host.Load(typeof(SmartActivity).Assembly.Location, "AndroidCommon.Activities.SmartMainMenuActivity");
+            var screen = (SmartActivity)Device.Current;
+            foreach (var preference in preferences)
+                screen.SetPrefValue(preference.Key, preference.Value);
+            return screen;
+        }
+
+        /// <summary>Opens the page of the plugin from the current screen, as the main menu does.</summary>
+        public static void Open(SmartPluginConfig plugin, SControlManager page)
+        {
+            Assert.True(((SmartActivity)Device.Current).ShowPlugin(plugin, page, null).Result);
+            Device.Idle();
+        }
+
+        /// <summary>Runs the job in the background, answers the dialog it shows with the button and gives the job's result.</summary>
+        public static T Answer<T>(Func<T> job, string button)
+        {
+            var dialogs = Device.Dialogs.Count;
+            var running = Task.Run(job);
+            for (int i = 0; i < 100 && !running.IsCompleted && Device.Dialogs.Count <= dialogs; i++)
+                Host.Execute("wait 100");
+            if (!running.IsCompleted)
+                Host.Execute("dialog " + button);
+            Assert.True(running.Wait(10000), "the job still waits for its dialog");
+            return running.Result;
+        }
+
+        public static void Stop()
+        {
+            Device.Reset();
+            Device.Out = null;
+            SmartActivity.ActivitiesStack.Clear();
+            SmartUtil.CurrentSmartForm = null;
+        }
+    }
+}
