@@ -11,6 +11,9 @@ namespace QuasaRio.Shared.Data
     /// </summary>
     public class CsGoodsReceiptItem : SDataClassItem
     {
+        /// <summary>Processed as the web service gets it (WarehouseUtil.SendCapture copies Processed here before sending).</summary>
+        public bool? WsProcessed { get; set; }
+
         public string ArticleNumber { get; set; }
         public string ArticleText1 { get; set; }
         public string ArticleText2 { get; set; }

@@ -8,6 +8,9 @@ namespace QuasaRio.Shared.Data
     /// </summary>
     public class CsPicklistItem : SDataClassItem
     {
+        /// <summary>Processed as the web service gets it (WarehouseUtil.SendCapture copies Processed here before sending).</summary>
+        public bool? WsProcessed { get; set; }
+
         public string AcquisitionUserId { get; set; }
 
         public string AcquisitionUserName { get; set; }

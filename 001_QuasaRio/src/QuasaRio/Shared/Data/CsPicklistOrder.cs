@@ -8,7 +8,7 @@ namespace QuasaRio.Shared.Data
     /// <summary>
     /// Picklist order received for picking.
     /// </summary>
-    public class CsPicklistOrder : SDataClassOrder
+    public class CsPicklistOrder : SDataClassOrderWithOrderSpec
     {
 
         [Indexed]
@@ -73,8 +73,6 @@ namespace QuasaRio.Shared.Data
         public string RequestedPicklistOrderUser { get; set; }
 
         public string ShippingType { get; set; }
-
-        public string Status { get; set; }
 
         public string Storage { get; set; }
 

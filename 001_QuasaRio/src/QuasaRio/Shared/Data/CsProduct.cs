@@ -38,6 +38,8 @@ namespace QuasaRio.Shared.Data
 
         public string Comment { get; set; }
 
+        public string Comment2 { get; set; }
+
         public string Custom2 { get; set; }
 
         public string CustomerArticleNo { get; set; }

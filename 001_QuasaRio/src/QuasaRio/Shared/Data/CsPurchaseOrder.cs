@@ -10,7 +10,7 @@ namespace QuasaRio.Shared.Data
     /// Purchase order header. Its lines are not stored in this table but are attached through
     /// Items, which sqlite-net ignores.
     /// </summary>
-    public class CsPurchaseOrder : SDataClassOrder
+    public class CsPurchaseOrder : SDataClassOrderWithOrderSpec
     {
         public Nullable<DateTime> CreationDate { get; set; }
 

@@ -9,6 +9,9 @@ namespace QuasaRio.Shared.Data
 	/// </summary>
 	public class CsStockTransferItem : SDataClassItem
 	{
+		/// <summary>Processed as the web service gets it (WarehouseUtil.SendCapture copies Processed here before sending).</summary>
+		public bool? WsProcessed { get; set; }
+
 		public string ArticleNo { get; set; }
 
 		public string ArticleText1 { get; set; }

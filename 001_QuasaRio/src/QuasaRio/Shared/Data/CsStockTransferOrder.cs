@@ -9,7 +9,7 @@ namespace QuasaRio.Shared.Data
 	/// Transfer order sent from the back end; its lines are kept in a separate table and attached
 	/// through Items.
 	/// </summary>
-	public class CsStockTransferOrder : SDataClassOrder
+	public class CsStockTransferOrder : SDataClassOrderWithOrderSpec
 	{
 		[Indexed]
 		public int? ClientId { get; set; }

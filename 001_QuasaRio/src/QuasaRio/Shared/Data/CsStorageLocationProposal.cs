@@ -8,5 +8,7 @@ namespace QuasaRio.Shared.Data
         public string ProductWsId { get; set; }
         public string StorageLocationWsId { get; set; }
         public bool Exhausted { get; set; }
+        /// <summary>Order of the proposals of a product (preference storageLocationProposalsOrderBy, by default priority)</summary>
+        public int? Priority { get; set; }
     }
 }

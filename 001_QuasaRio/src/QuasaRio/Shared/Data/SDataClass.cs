@@ -195,6 +195,13 @@ namespace QuasaRio.Shared.Data
 
 		#endregion
 
+		#region CustomLocalString3
+
+		[JsonIgnore, LocalOnly]
+		public string CustomLocalString3 { get; set; }
+
+		#endregion
+
 		#endregion
 
 		#region SmartMethods

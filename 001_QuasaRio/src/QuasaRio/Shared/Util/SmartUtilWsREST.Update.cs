@@ -52,10 +52,10 @@ namespace QuasaRio.Shared.Util
             return WsUpdateLocalByFilters(typeof(CsInventoryInstance), "inventoryInstances", action, where, customFilter);
         }
 
-        /// <summary>The order specs of orders of the order table (its name is the specs' referenceTable).</summary>
+        /// <summary>The order specs of orders of the order table (its name in lower case is the specs' referenceTable).</summary>
         public static bool WsUpdateLocalOrderSpecsByFilters(WsUpdateLocalOrdersByFilters action, EDataTable orderTable, string where, CustomFilter customFilter)
         {
-            var filters = new List<CustomFilter> { new CustomFilter { Property = "referenceTable", Operator = "=", Value1 = orderTable.ToString() } };
+            var filters = new List<CustomFilter> { new CustomFilter { Property = "referenceTable", Operator = "=", Value1 = orderTable.ToString().ToLower() } };
             if (customFilter != null)
             {
                 filters.Add(customFilter);
@@ -111,7 +111,7 @@ namespace QuasaRio.Shared.Util
         public static bool WsUpdateLocalStorageLocationProposalsByOrderWsId(WsUpdateLocalStorageLocationProposalsByOrderWsId action)
         {
             List<string> productWsIds = GetProductWsIdsOfOrders(action.OrderWsId);
-            var filters = new List<CustomFilter> { ProductFilter(productWsIds) };
+            var filters = new List<CustomFilter> { ProductFilter(productWsIds, "productWsId") };
             string storageLocationTypeWsId = SmartUtil.ReplacePlaceholdersWithValues(action.StorageLocationTypeWsId);
             if (!string.IsNullOrEmpty(storageLocationTypeWsId))
             {
@@ -153,12 +153,12 @@ namespace QuasaRio.Shared.Util
                 .Select(x => Convert.ToString(SmartUtil.GetPropertyValue(x, "ProductWsId"))).Where(x => !string.IsNullOrEmpty(x)).Distinct().ToList();
         }
 
-        private static CustomFilter ProductFilter(List<string> productWsIds)
+        private static CustomFilter ProductFilter(List<string> productWsIds, string property = "productId")
         {
             return new CustomFilter
             {
                 FilterListCondition = "OR",
-                Filters = productWsIds.Select(x => new CustomFilter { Property = "productId", Operator = "=", Value1 = x }).ToList()
+                Filters = productWsIds.Select(x => new CustomFilter { Property = property, Operator = "=", Value1 = x }).ToList()
             };
         }
 

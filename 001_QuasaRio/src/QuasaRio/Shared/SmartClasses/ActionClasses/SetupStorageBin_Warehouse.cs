@@ -129,7 +129,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
                     {
                         // The proposal field's data source is loaded first so CurrentInput holds
                         // the proposed bin before it is looked up.
-                        new Classes.LeafClasses.LoadDataSource { SControlId = storageBin.Id }.Perform();
+                        new LoadDataSource { SControlId = storageBin.Id }.Perform();
 
                         // Single quotes in the input are doubled by EscapeSql before being placed
                         // inside the quoted literal of the where clause.
@@ -295,7 +295,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
                     // locations and the entry is validated against StorageBinCode.
                     if (DataAccess.Count(typeof(CsStorage), $"productWsId = '{EscapeSql(SmartUtil.CurrentProduct.WsId)}'") == 0)
                     {
-                        new Classes.ActionClasses.ShowWarningMessageBox { MessageBoxMessage = "Der Artikel ist noch nicht im Bestand. Bitte einen neuen Lagerplatz auswählen!", ActionList = ActionList, MessageBoxButtons = EMessageBoxButton.OK }.Perform();
+                        new ShowWarningMessageBox { MessageBoxMessage = "Der Artikel ist noch nicht im Bestand. Bitte einen neuen Lagerplatz auswählen!", ActionList = ActionList, MessageBoxButtons = EMessageBoxButton.OK }.Perform();
 
                         storagebin_s.AutoCompleteDataTable = EDataTable.CsStorageLocation;
                         storagebin_s.AutoCompleteWhere = "";

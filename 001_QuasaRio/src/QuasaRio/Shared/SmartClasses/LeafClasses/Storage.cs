@@ -30,6 +30,10 @@ namespace QuasaRio.Shared.SmartClasses.LeafClasses
 	{
 		None,
 		NoEqualStorages,
-		EqualStorages
+		EqualStorages,
+		// how a StorageBin's input is checked (StorageBinValidationMode)
+		DontCheck,
+		ExistsOrHasInterleaving,
+		MustExistAndProductMustBeAssignedToStorage
 	}
 }

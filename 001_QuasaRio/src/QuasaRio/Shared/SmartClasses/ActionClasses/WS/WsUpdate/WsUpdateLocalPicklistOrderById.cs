@@ -44,7 +44,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate
                 result = SmartUtilWs.WsUpdateLocal(
                     this,
                     () => {
-                        if (SmartUtil.ProjectConfig.Webservice == EWebservice.SOAP && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable) {
+                        if (SmartUtil.ProjectConfig.Webservice == EWebservice.REST && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable) {
                             throw new WebserviceNotImplementedException();
                         } else {
                             // Requests one order per call so each one is checked locally against

@@ -53,7 +53,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate
                         // Any retry starts again with the first order, so orders already loaded
                         // are requested again.
                         replacedOrderWsId = orderIdObject.Replace("'", "");
-                        if (SmartUtil.ProjectConfig.Webservice == EWebservice.SOAP && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable) {
+                        if (SmartUtil.ProjectConfig.Webservice == EWebservice.REST && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable) {
                             throw new WebserviceNotImplementedException();
                         } else {
                             result = SmartUtilWsSOAP.WsUpdateLocalStockTransferByStockTransferOrderId(SmartUtil.ReplacePlaceholdersWithValues(replacedOrderWsId), IgnoreEmptyResult);

@@ -25,7 +25,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate
             return SmartUtilWs.WsUpdateLocal(
                 this,
                 () => {
-                    if (SmartUtil.ProjectConfig.Webservice == EWebservice.SOAP && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable) {
+                    if (SmartUtil.ProjectConfig.Webservice == EWebservice.REST && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable) {
                         throw new WebserviceNotImplementedException();
                     } else {
                         return SmartUtilWsSOAP.WsUpdateLocalStockTransferOrderById(this, replacedOrderId);
