@@ -44,6 +44,15 @@ namespace Tests.Warehouse
               <RefreshStorageLocationProposalForOrderItems />
               <GotoPage><PageId>2</PageId></GotoPage>
             </Actions></SActionList>
+            <SActionList><Id>2</Id><Actions><ReleaseWarehouseOrder2><OrderWsId>{SControl.1}</OrderWsId></ReleaseWarehouseOrder2></Actions></SActionList>
+            <SActionList><Id>4</Id><Actions>
+              <WsUpdateLocalProductsByFilters><ArticleNo>{SControl.1}</ArticleNo></WsUpdateLocalProductsByFilters>
+              <WsUpdateLocalStoragesByFilters><Articleno>{SControl.1}</Articleno></WsUpdateLocalStoragesByFilters>
+              <WsUpdateLocalStorageLocationsByFilters />
+              <WsUpdateLocalStorageLocationProposalsByProductIdAndFilters><ProductId>1</ProductId></WsUpdateLocalStorageLocationProposalsByProductIdAndFilters>
+              <GotoPage><PageId>3</PageId></GotoPage>
+            </Actions></SActionList>
+            <SActionList><Id>3</Id><Actions><CheckForbiddenUser><OrderWsId>{SControl.1}</OrderWsId><ForbiddenUserWsId>{CurrentOrder.Custom1}</ForbiddenUserWsId></CheckForbiddenUser></Actions></SActionList>
           </PageActionLists>
         </SControlManager>
         <SControlManager>
@@ -66,6 +75,27 @@ namespace Tests.Warehouse
             </Actions></SActionList>
             <SActionList><Id>3</Id><Actions><PartialFinishWarehouseOrder><OrderSelectionPageId>1</OrderSelectionPageId></PartialFinishWarehouseOrder></Actions></SActionList>
             <SActionList><Id>4</Id><Actions><FinishWarehouseOrder><OrderSelectionPageId>1</OrderSelectionPageId></FinishWarehouseOrder></Actions></SActionList>
+            <SActionList><Id>6</Id><Actions><Custom_Privoza /></Actions></SActionList>
+          </PageActionLists>
+        </SControlManager>
+        <SControlManager>
+          <PageId>3</PageId>
+          <PageTable>CsProduct</PageTable>
+          <SControls>
+            <CustomAlphanumeric><Id>1</Id><PanelIndex>1</PanelIndex><IsOptional>true</IsOptional></CustomAlphanumeric>
+            <StorageBin><Id>2</Id><PanelIndex>2</PanelIndex><IsOptional>true</IsOptional><ColumnName>StorageBin</ColumnName><UseColumnNameToSaveInItem>true</UseColumnNameToSaveInItem>
+              <AutoCompleteMirrors><SelectedItemMirror><TargetSControlId>3</TargetSControlId></SelectedItemMirror></AutoCompleteMirrors></StorageBin>
+            <CustomAlphanumeric><Id>3</Id><PanelIndex>3</PanelIndex><IsOptional>true</IsOptional></CustomAlphanumeric>
+            <StorageBin><Id>4</Id><PanelIndex>4</PanelIndex><IsOptional>true</IsOptional></StorageBin>
+            <SDataGrid><Id>9</Id><PanelIndex>9</PanelIndex></SDataGrid>
+          </SControls>
+          <PageActionLists>
+            <SActionList><Id>1</Id><Actions>
+              <SelectItemInDataGrid><ItemId>{SELECT id FROM CsProduct WHERE articleNo = '{SControl.1}'}</ItemId></SelectItemInDataGrid>
+              <SetToCurrentProduct />
+              <SetupStorageBin_Warehouse />
+            </Actions></SActionList>
+            <SActionList><Id>2</Id><Actions><NextStorageLocationProposal /></Actions></SActionList>
           </PageActionLists>
         </SControlManager>
       </Scms>
@@ -78,16 +108,19 @@ namespace Tests.Warehouse
   <picklistOrder><id>31</id><orderNo>P-1</orderNo><status>100_0</status>
     <items><id>311</id><articleNumber>A-100</articleNumber><productWsId>1</productWsId><targetQuantity>2</targetQuantity></items>
     <items><id>312</id><articleNumber>A-200</articleNumber><productWsId>2</productWsId><targetQuantity>1</targetQuantity></items></picklistOrder>
-  <picklistOrder><id>32</id><orderNo>P-2</orderNo><status>100_0</status><items><id>321</id><articleNumber>A-100</articleNumber><productWsId>1</productWsId></items></picklistOrder>
+  <picklistOrder><id>32</id><orderNo>P-2</orderNo><status>100_0</status><custom1>7</custom1><items><id>321</id><articleNumber>A-100</articleNumber><productWsId>1</productWsId></items></picklistOrder>
   <orderSpec><id>82</id><referenceTable>cspicklistorder</referenceTable><referenceTableFk>32</referenceTableFk><orderStatus>100_20</orderStatus><isLocked>true</isLocked><lockingUserId>8</lockingUserId></orderSpec>
+  <product><id>1</id><articleNo>A-100</articleNo></product>
+  <product><id>2</id><articleNo>A-200</articleNo></product>
   <storageLocation><id>L1</id><storageBinCode>A-01</storageBinCode></storageLocation>
   <storageLocation><id>L2</id><storageBinCode>A-02</storageBinCode></storageLocation>
   <storageLocation><id>L3</id><storageBinCode>A-03</storageBinCode></storageLocation>
   <storageLocationProposal><id>71</id><productWsId>1</productWsId><storageLocationWsId>L3</storageLocationWsId><priority>1</priority></storageLocationProposal>
   <storageLocationProposal><id>72</id><productWsId>1</productWsId><storageLocationWsId>L1</storageLocationWsId><priority>2</priority></storageLocationProposal>
   <storageLocationProposal><id>73</id><productWsId>1</productWsId><storageLocationWsId>L2</storageLocationWsId><priority>3</priority></storageLocationProposal>
-  <storage><id>51</id><productId>1</productId><productWsId>1</productWsId><storageLocationWsId>L1</storageLocationWsId><inStock>5</inStock></storage>
-  <storage><id>52</id><productId>1</productId><productWsId>1</productWsId><storageLocationWsId>L2</storageLocationWsId><inStock>3</inStock></storage>
+  <stockTransferOrder><id>T1</id><orderNo>ST-1</orderNo><items><id>T11</id><productWsId>2</productWsId></items></stockTransferOrder>
+  <storage><id>51</id><articleNo>A-100</articleNo><productId>1</productId><productWsId>1</productWsId><storageLocationWsId>L1</storageLocationWsId><inStock>5</inStock></storage>
+  <storage><id>52</id><articleNo>A-100</articleNo><productId>1</productId><productWsId>1</productWsId><storageLocationWsId>L2</storageLocationWsId><inStock>3</inStock></storage>
 </store>";
 
         private readonly string dir = Path.Combine(Path.GetTempPath(), "warehouse-" + Guid.NewGuid().ToString("N"));
@@ -111,7 +144,7 @@ namespace Tests.Warehouse
             File.WriteAllText(path, Config);
             SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
             SmartUtil.InitDatabaseTables();
-            foreach (Type table in new[] { typeof(CsOrderSpec), typeof(CsStorage), typeof(CsStorageLocation), typeof(CsStorageLocationProposal) })
+            foreach (Type table in new[] { typeof(CsOrderSpec), typeof(CsStorage), typeof(CsStorageLocation), typeof(CsStorageLocationProposal), typeof(CsStockTransferOrder), typeof(CsStockTransferOrderItem) })
                 DataAccess.CreateTable(table);
             SmartUtilLicense.InitLicenseRegistry();
             SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
@@ -182,11 +215,42 @@ namespace Tests.Warehouse
             // L3 comes first but has no stock of the product; A-200 has no proposal at all
             Assert.Equal(("A-01", "labelStorageLocationProposalNotAvailable"), (BinOf("A-100"), BinOf("A-200")));
 
+            // a position without proposal is marked when a stock transfer order brings its product
+            Assert.True(Run(6), output.ToString());
+            Assert.Equal((3, (int?)null), (DataAccess.Get<CsPicklistOrderItem>("articleNumber = 'A-200'").CustomInt1, DataAccess.Get<CsPicklistOrderItem>("articleNumber = 'A-100' AND orderWsId = '31'").CustomInt1));
+            Assert.Empty(DataAccess.GetAll<CsStockTransferOrder>());
+
             Assert.True(Run(1, "A-100"));
             Assert.Equal("A-02", BinOf("A-100"));
             Assert.Equal("A-02", SmartUtil.CurrentOrderItem.Get<string>("StorageBinCode"));
             Assert.True(Run(1, "A-100"));
             Assert.Equal("labelStorageLocationProposalNotAvailable", BinOf("A-100"));
+
+            Host.Execute("key back");
+            Assert.True(Run(2, "31"), output.ToString());
+            Assert.False((bool)ServerSpec("31")["isLocked"]);
+            Assert.False(Run(2, "31"));
+            Assert.Contains("Der Auftrag P-1 ist nicht gesperrt.", output.ToString());
+        }
+
+        [Fact]
+        public void WithoutAnOrderTheStorageBinsOfAPageAreSetUpFromTheProductsProposalAndGoOnToTheNext()
+        {
+            OpenOrderSelection();
+            Assert.True(Run(4, "A-100"), output.ToString());
+            Assert.Equal(3, PageId);
+            ((SmartActivity)Device.Current).SetPrefValueForCurrentPage("storageLocationProposalsEnabled", true, false);
+
+            Assert.True(Run(1, "A-100"), output.ToString());
+
+            // the capture field is hidden and takes the proposed bin and its location, the proposal field shows it
+            var scm = ((SmartActivity)Device.Current).Scm;
+            Assert.Equal(("A-01", false, "L1"), (scm.SControls[1].DefaultValue, scm.SControls[1].IsVisible, scm.SControls[2].DefaultValue));
+            Assert.Equal(("A-01", true), (scm.SControls[3].CurrentInput, scm.SControls[3].IsVisible));
+
+            Assert.True(Run(2));
+            Assert.Equal("A-02", scm.SControls[3].DefaultValue);
+            Assert.True(DataAccess.Get<CsStorageLocationProposal>("storageLocationWsId = 'L1'").Exhausted);
         }
 
         [Fact]
@@ -198,6 +262,10 @@ namespace Tests.Warehouse
             Assert.Contains("errorOrderAssignedToOtherUserPicking", output.ToString());
             Assert.Equal(1, PageId);
             Assert.Equal(("100_20", "8"), ((string)ServerSpec("32")["orderStatus"], (string)ServerSpec("32")["lockingUserId"]));
+
+            Assert.True(Run(3, "31"));
+            Assert.False(Run(3, "32"));
+            Assert.Contains("Der Auftrag P-2 kann vom angemeldeten Nutzer nicht bearbeitet werden!", output.ToString());
 
             server.Store.SetValue("picklistOrder", "31", "status", "100_100");
             Assert.False(Run(1, "31"));

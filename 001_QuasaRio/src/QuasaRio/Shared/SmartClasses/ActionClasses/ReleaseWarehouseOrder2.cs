@@ -96,6 +96,8 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
                         return false;
                 }
 
+                if (!enclosingTransactionExisted)
+                    DataAccess.CommitTransaction(EDatabase.DataCapture);
                 return true;
             }
             catch

@@ -25,7 +25,8 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate
         {
             var whereConditions = new List<string>();
             var customFilters = new List<CustomFilter>();
-            SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsProduct), nameof(CsProduct.ArticleNo)), SmartUtil.ReplacePlaceholdersWithValues(ArticleNo), whereConditions, customFilters, "=");
+            string articleNo = SmartUtil.ReplacePlaceholdersWithValues(ArticleNo);
+            SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsProduct), nameof(CsProduct.ArticleNo)), articleNo, whereConditions, customFilters, "=");
             string where = string.Join(" AND ", whereConditions);
             CustomFilter customFilter = customFilters.Count == 0 ? null : new CustomFilter { FilterListCondition = customFilters.Count > 1 ? "AND" : null, Filters = customFilters };
             return SmartUtilWs.WsUpdateLocal(this, () =>
@@ -34,7 +35,9 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate
                 {
                     return SmartUtilWsREST.WsUpdateLocalProductsByFilters(this, where, customFilter);
                 }
-                return SmartUtilWsSOAP.WsUpdateLocalByFilters<wsStandardInfo.queryFilter, wsStandardInfo.customFilter>(this, customFilter, where, (queryFilter, filter) => SmartUtilWsSOAP.GetWsStandardInfo(true).getProductsByFilters(SmartUtilWsSOAP.StandardInfoLoginUser, queryFilter, filter, null), new[] { typeof(CsProduct) });
+                // the web-service product has its article number as "no"
+                CustomFilter soapFilter = customFilter == null ? null : new CustomFilter { Property = "no", Operator = "=", Value1 = articleNo };
+                return SmartUtilWsSOAP.WsUpdateLocalByFilters<wsStandardInfo.queryFilter, wsStandardInfo.customFilter>(this, soapFilter, where, (queryFilter, filter) => SmartUtilWsSOAP.GetWsStandardInfo(true).getProductsByFilters(SmartUtilWsSOAP.StandardInfoLoginUser, queryFilter, filter, null), new[] { typeof(CsProduct) });
             }, () => DataAccess.Exists(typeof(CsProduct), where), ErrorEmptyResult, "lang:errorArticleNotFound");
         }
     }
