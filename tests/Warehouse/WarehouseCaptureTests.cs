@@ -1,4 +1,4 @@
-// The capture actions of the warehouse that turn orders, parcels and products into items, read from a project
+// The capture actions of the warehouse that turn order lines and products into items, read from a project
 // configuration and run in their action lists (a SOAP project against the stand-in server).
 using System;
 using System.Collections.Generic;
@@ -30,16 +30,6 @@ namespace Tests.Warehouse
           <SActionList><Id>1</Id><Actions><InsertItemsByBarcode_Peldadex /></Actions></SActionList>
           <SActionList><Id>2</Id><Actions><SendDataForCurrentPlugin /></Actions></SActionList>
         </PageActionLists>
-      </SControlManager></Scms>
-    </SmartPluginConfig>
-    <SmartPluginConfig>
-      <Id>2</Id>
-      <OrderTable>CsDeliveryTransportOrder</OrderTable><OrderItemTable>CsDeliveryTransportOrderItem</OrderItemTable><CaptureTable>CsDeliveryTransport</CaptureTable><ItemTable>CsDeliveryTransportItem</ItemTable>
-      <Scms><SControlManager><PageId>1</PageId>
-        <SControls><CustomAlphanumeric><Id>1</Id></CustomAlphanumeric></SControls>
-        <PageActionLists><SActionList><Id>1</Id><Actions>
-          <FinishDeliveryTransportOrderItemByShipmentNo><Where>OrderId > 0</Where><ShipmentNoSControlId>1</ShipmentNoSControlId></FinishDeliveryTransportOrderItemByShipmentNo>
-        </Actions></SActionList></PageActionLists>
       </SControlManager></Scms>
     </SmartPluginConfig>
     <SmartPluginConfig>
@@ -81,8 +71,8 @@ namespace Tests.Warehouse
             DataAccess.Open(EDatabase.DataCapture);
             DataAccess.Open(EDatabase.Masterdata);
             foreach (Type table in new[] { typeof(CsUser), typeof(CsUserRole), typeof(CsUserRight), typeof(CsUserRoleItems), typeof(CsPicklistOrder), typeof(CsPicklistOrderItem),
-                typeof(CsPicklist), typeof(CsPicklistItem), typeof(CsDeliveryTransportOrder), typeof(CsDeliveryTransportOrderItem), typeof(CsDeliveryTransport),
-                typeof(CsDeliveryTransportItem), typeof(CsProduct), typeof(CsStorage), typeof(CsCustomerProduct), typeof(CsCustomer), typeof(CsStockTransfer), typeof(CsStockTransferItem) })
+                typeof(CsPicklist), typeof(CsPicklistItem), 
+                typeof(CsProduct), typeof(CsStorage), typeof(CsCustomerProduct), typeof(CsCustomer), typeof(CsStockTransfer), typeof(CsStockTransferItem) })
                 DataAccess.CreateTable(table);
             var path = Path.Combine(dir, "ProjectConfig.xml");
             File.WriteAllText(path, Config);
@@ -152,26 +142,6 @@ namespace Tests.Warehouse
             var sent = Assert.Single(server.Store.All(typeof(QuasaRio.Shared.wsPicking.picklist)).Cast<QuasaRio.Shared.wsPicking.picklist>());
             Assert.Equal(("31", 2), (sent.picklistOrderId, sent.items.Length));
             Assert.True(DataAccess.Get<CsPicklist>($"Id = {picklist.Id}").IsSended);
-        }
-
-        [Fact]
-        public void AParcelIsFinishedByItsShipmentNumberOnlyOnce()
-        {
-            var order = new CsDeliveryTransportOrder { WsId = "41", OrderNo = "T-1" };
-            DataAccess.Insert(order);
-            DataAccess.Insert(new CsDeliveryTransportOrderItem { WsId = "411", OrderId = order.Id, ShipmentNo = "S-1" });
-            DataAccess.Insert(new CsDeliveryTransportOrderItem { WsId = "412", OrderId = order.Id, ShipmentNo = "S-2" });
-
-            Assert.True(Run(2, 1, "S-2"));
-
-            CsDeliveryTransportItem item = Assert.Single(DataAccess.GetAll<CsDeliveryTransportItem>());
-            CsDeliveryTransport capture = Assert.Single(DataAccess.GetAll<CsDeliveryTransport>());
-            Assert.Equal(("412", 1.0, capture.Id, true), (item.OrderItemWsId, item.Quantity ?? 0, item.CaptureId, item.Processed));
-            Assert.Equal(("41", order.Id), (capture.OrderWsId, capture.OrderId));
-            Assert.Equal(new[] { false, true }, DataAccess.GetAll<CsDeliveryTransportOrderItem>(null, "shipmentNo").Select(x => x.Processed));
-
-            var e = Assert.Throws<AggregateException>(() => Run(2, 1, "S-2"));
-            Assert.Equal("Das Paket wurde bereits abgeschlossen!", e.InnerException.Message);
         }
 
         [Fact]

@@ -1,16 +1,14 @@
+// Orders and order items of the local database made into the captures and items that record their capture.
 using System;
 using QuasaRio.Shared.Data;
 
 namespace QuasaRio.Shared.Util
 {
-    /// <summary>
-    /// Warehouse: captures and items made from orders and order items (ported from the older SmartUtilWs).
-    /// </summary>
     public static partial class SmartUtilWs
     {
         /// <summary>
-        /// Creates a capture from a local order and links it by both the server and local order id.
-        /// Picklist captures also carry the picklist order id and number.
+        /// A new capture (not stored) of captureType with the order's same-named values, linked to the order by its id and
+        /// WsId; a picklist also carries the picklist order's id and number.
         /// </summary>
         public static SDataClassCapture ConvertFromOrderToCapture(Type captureType, SDataClassOrder order)
         {
@@ -33,33 +31,32 @@ namespace QuasaRio.Shared.Util
         }
 
         /// <summary>
-        /// Creates a capture item from an order item, with the given captured quantity and linked to the product (its
-        /// ProductWsId, where the order item gave none). A goods receipt item takes its target quantity from the order
-        /// item's open quantity.
+        /// A new item (not stored) of itemType with the order item's same-named values, linked to the order item and its
+        /// order, of the product when one is given, with the quantity given (0 when null). A goods receipt item takes its
+        /// target quantity from the order item's open quantity, a picklist item the picklist order item's id.
         /// </summary>
         public static SDataClassItem ConvertFromOrderItemToItem(Type itemType, SDataClassOrderItem orderItem, BaseCsProduct product, double? quantity)
         {
             var item = (SDataClassItem)AssumeFromOrderItemWs(orderItem, itemType);
             try
             {
-                item.Set("OrderItemId", orderItem.Id);
-                if (orderItem.WsId != null)
-                {
-                    item.Set("OrderItemWsId", orderItem.WsId);
-                }
-                item.Quantity = quantity;
-                if (product != null && string.IsNullOrEmpty(item.Get("ProductWsId") as string))
+                item.OrderItemId = orderItem.Id;
+                item.OrderItemWsId = orderItem.WsId;
+                item.OrderId = orderItem.OrderId;
+                item.OrderWsId = orderItem.OrderWsId;
+                item.Quantity = quantity ?? 0;
+                if (product != null && item.HasProperty("ProductWsId") && string.IsNullOrEmpty(item.Get("ProductWsId") as string))
                 {
                     item.Set("ProductWsId", product.WsId);
                 }
-                if (orderItem is CsPurchaseOrderItem && itemType == typeof(CsGoodsReceiptItem))
+                if (orderItem is CsPurchaseOrderItem purchaseOrderItem && item is CsGoodsReceiptItem goodsReceiptItem)
                 {
-                    ((CsGoodsReceiptItem)(object)item).TargetQuantity = ((CsPurchaseOrderItem)(object)orderItem).OpenQuantity;
-                    ((CsGoodsReceiptItem)(object)item).OrderNumber = ((CsPurchaseOrderItem)(object)orderItem).OrderNo;
+                    goodsReceiptItem.TargetQuantity = purchaseOrderItem.OpenQuantity;
+                    goodsReceiptItem.OrderNumber = purchaseOrderItem.OrderNo;
                 }
-                else if (orderItem is CsPicklistOrderItem && itemType == typeof(CsPicklistItem))
+                else if (orderItem is CsPicklistOrderItem && item is CsPicklistItem picklistItem)
                 {
-                    ((CsPicklistItem)(object)item).PicklistOrderItemId = orderItem.WsId;
+                    picklistItem.PicklistOrderItemId = orderItem.WsId;
                 }
             }
             catch (Exception e)
