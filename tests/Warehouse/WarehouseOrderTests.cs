@@ -21,6 +21,9 @@ namespace Tests.Warehouse
         private const string Config = @"<SmartProjectConfig>
   <CheckLicences>false</CheckLicences>
   <Webservice>REST</Webservice>
+  <PreferenceCategories>
+    <SPreferenceCategory><Title>Kommissionierung</Title><PluginId>8150</PluginId><Entries><SPreferenceEntryFinishOrder_Warehouse /></Entries></SPreferenceCategory>
+  </PreferenceCategories>
   <PluginConfigs>
     <SmartPluginConfig>
       <Id>8150</Id>
@@ -231,6 +234,25 @@ namespace Tests.Warehouse
             Assert.False((bool)ServerSpec("31")["isLocked"]);
             Assert.False(Run(2, "31"));
             Assert.Contains("Der Auftrag P-1 ist nicht gesperrt.", output.ToString());
+        }
+
+        [Fact]
+        public void TheSettingsAllowAnOrderToBeFinishedWithoutProcessedPositions()
+        {
+            OpenOrderSelection();
+            Assert.True(Run(1, "31"));
+            Assert.False(Run(4));
+            Host.Execute("dialog OK");
+
+            Device.Run(() => Device.Current.StartActivity(typeof(AndroidCommon.Activities.SmartPreferenceActivity)));
+            Device.Idle();
+            Assert.Contains("Abschluss ohne erfasste Positionen", Host.Dump());
+            Host.Execute("tap allowFinishOrderWithoutProcessedPositions;8150");
+            Host.Execute("key back");
+
+            Assert.True(Run(4), output.ToString());
+            Assert.Equal(1, PageId);
+            Assert.Equal("100_100", (string)ServerSpec("31")["orderStatus"]);
         }
 
         [Fact]
