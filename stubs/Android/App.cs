@@ -99,6 +99,7 @@ namespace Android.App
         internal string title, message;
         internal View view;
         internal readonly List<Tuple<string, int, Action>> buttons = new List<Tuple<string, int, Action>>();
+        internal int choiceItems, checkedItem = -1;
         public Dialog(Context context) { this.context = context; }
         public Window Window => new Window(view);
         public bool IsShowing => Device.Dialogs.Contains(this);
@@ -113,7 +114,7 @@ namespace Android.App
             Device.Print("[dialog] " + Describe());
         }
         internal virtual string Describe() =>
-            (title != null ? title + ": " : "") + message + (buttons.Count > 0 ? " [" + string.Join(" | ", buttons.Select(b => b.Item1)) + "]" : "");
+            (title != null ? title + ": " : "") + message + (buttons.Count > 0 ? " [" + string.Join(" | ", buttons.Select(b => (b.Item2 >= 0 && b.Item2 == checkedItem ? "(x) " : "") + b.Item1)) + "]" : "");
         public void Dismiss() { if (Device.Dialogs.Remove(this)) Device.Print("[dialog] closed " + title); }
         public void Cancel() => Dismiss();
         /// <summary>The host's `dialog` command: the button named (text, or positive/negative/neutral).</summary>
@@ -122,7 +123,8 @@ namespace Android.App
             int which = Array.IndexOf(new[] { "", "positive", "negative", "neutral" }, name.ToLowerInvariant());
             var b = buttons.FirstOrDefault(x => string.Equals(x.Item1, name, StringComparison.OrdinalIgnoreCase) || which > 0 && -x.Item2 == which);
             if (b == null) return false;
-            Dismiss();
+            if (b.Item2 >= 0 && b.Item2 < choiceItems) checkedItem = b.Item2;
+            else Dismiss();
             b.Item3?.Invoke();
             return true;
         }
@@ -154,6 +156,14 @@ namespace Android.App
             public Builder SetItems(string[] items, EventHandler<DialogClickEventArgs> handler)
             {
                 for (int i = 0; i < items.Length; i++) { int w = i; d.AddButton(items[i], handler, w); }
+                return this;
+            }
+            /// <summary>Items that are checked, one at a time, without closing the dialog (the host's `dialog ITEM`).</summary>
+            public Builder SetSingleChoiceItems(string[] items, int checkedItem, EventHandler<DialogClickEventArgs> handler)
+            {
+                SetItems(items, handler);
+                d.choiceItems = items.Length;
+                d.checkedItem = checkedItem;
                 return this;
             }
             public AlertDialog Create() => d;

@@ -1,16 +1,21 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Views;
 using Android.Widget;
 using AndroidCommon.CustomControls;
+using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.SmartClasses;
+using QuasaRio.Shared.SmartClasses.LeafClasses;
 using QuasaRio.Shared.Util;
 
 namespace AndroidCommon
 {
     /// <summary>
-    /// The app's message boxes: errors, questions and text input. Each returns a task that completes with the
+    /// The app's message boxes: errors, questions, text input and the choice of a product variant. Each returns a task that completes with the
     /// button the user chose; the box of an input view keeps its text in InputResult. While an input view is
     /// open, its text field takes the scans (GetCurrentMessageBoxFocus, ParseBarcode).
     /// </summary>
@@ -73,6 +78,36 @@ namespace AndroidCommon
             {
                 InputType = isPassword ? Android.Text.InputTypes.ClassText | Android.Text.InputTypes.TextVariationPassword : Android.Text.InputTypes.ClassText
             });
+        }
+
+        /// <summary>
+        /// The user picks one of the product variants, each shown by the columns of the data grid, the one at
+        /// selectedPosition checked first; OK takes the checked one. With an add-article list, its button puts the
+        /// GTIN of the checked variant into the scan control and starts the list (the caller waits for it to end).
+        /// </summary>
+        public static Task<CsProductVariant> ShowSelectTobaccocVariantDialog_Evrilin(SmartActivity activity, string title, SDataGrid dataGrid, SControl scanForm,
+            List<CsProductVariant> productVariants, int selectedPosition, QuasaRio.Shared.SmartClasses.ActionClasses.SActionList addArticleActionList)
+        {
+            var result = new TaskCompletionSource<CsProductVariant>();
+            var columns = dataGrid.AdditionalDatagridColumns.OrderBy(x => x.DataGridIndex).ToList();
+            var rows = productVariants.Select(variant => string.Join("  ", columns.Select(x => variant.Get(x.ColumnName) is object value ? SmartUtil.FormatReplacingString(value, x.DataGridFormat) : ""))).ToArray();
+            activity.RunOnUiThread(() =>
+            {
+                var builder = new AlertDialog.Builder(activity).SetTitle(SmartUtil.Translate(title ?? "lang:selectArticle")).SetCancelable(false)
+                    .SetSingleChoiceItems(rows, selectedPosition, (s, e) => selectedPosition = e.Which)
+                    .SetPositiveButton("OK", (s, e) => result.TrySetResult(productVariants[selectedPosition]));
+                if (addArticleActionList != null)
+                {
+                    builder.SetNeutralButton(SmartUtil.Translate("lang:buttonAdd"), (s, e) =>
+                    {
+                        scanForm.CurrentInput = productVariants[selectedPosition].Gtin;
+                        _ = addArticleActionList.Perform();
+                        result.TrySetResult(productVariants[selectedPosition]);
+                    });
+                }
+                currentDialog = builder.Show();
+            });
+            return result.Task;
         }
 
         private static Task<MessageBoxResult> Open(Activity activity, string message, string caption, MessageBoxButton? buttons, MessageBoxBeep beep, MessageBoxEditText input)

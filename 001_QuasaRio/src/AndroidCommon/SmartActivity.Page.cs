@@ -43,12 +43,14 @@ namespace AndroidCommon
 
         #region building the page
 
-        /// <summary>The panels of the controls in the order of their panel index, scrolling when the page says so.</summary>
+        /// <summary>The panels of the controls in the order of their panel index (those above the data grid in the CaptureBox), scrolling when the page says so.</summary>
         protected virtual View GeneratePageView()
         {
             pageView = new LinearLayout(this) { Orientation = Orientation.Vertical };
+            CaptureBox = new LinearLayout(this) { Id = Resource.Id.capture_box, Orientation = Orientation.Vertical };
+            pageView.AddView(CaptureBox);
             foreach (var sc in Scm.SControls.OrderBy(x => x.PanelIndex))
-                pageView.AddView(GeneratePanel(sc));
+                (sc is SDataGrid || pageView.ChildCount > 1 ? pageView : CaptureBox).AddView(GeneratePanel(sc));
 
             scrollView = new ScrollView(this);
             if (!Scm.UseScrollView)

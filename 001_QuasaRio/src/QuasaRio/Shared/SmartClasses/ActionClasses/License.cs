@@ -1,4 +1,5 @@
 using System;
+using QuasaRio.Shared.Util;
 
 namespace QuasaRio.Shared.SmartClasses.ActionClasses
 {
@@ -15,5 +16,17 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
 		public int UnlockKeySControlId;
 
 		#endregion Fields 
+
+		/// <summary>
+		/// Licenses the module of the serial number entered with the unlock key entered (offline); a key that does
+		/// not fit is refused with the reason.
+		/// </summary>
+		public override bool Perform()
+		{
+			var sControls = SmartUtil.CurrentScm.SControls;
+			SmartUtilLicense.UnlockSerial(sControls.Find(x => x.Id == ProductSerialSControlId).CurrentInput?.Trim(),
+				sControls.Find(x => x.Id == UnlockKeySControlId).CurrentInput?.Trim());
+			return true;
+		}
 	}
 }

@@ -51,6 +51,9 @@ namespace QuasaRio.Shared.SmartClasses.UtilClasses
             Bottom = bottom;
         }
 
+        /// <summary>SMARGIN with the same value left and right, and the same top and bottom</summary>
+        public SMargin(int leftRight, int topBottom) : this(leftRight, leftRight, topBottom, topBottom) { }
+
         /// <summary>Constructor that accepts a string with this format: left;right;top;bottom</summary>
         /// <param name="input">left;right;top;bottom</param>
         public SMargin(string input)
