@@ -1,5 +1,5 @@
-// The data menu's screens on the host: central sending (storage, FTP, web service), secure data, picture, signature,
-// bug report, update.
+// The data menu's screens on the host: data menu import and delete, central sending (storage, FTP, web service),
+// secure data, picture, signature, bug report, update.
 using System;
 using System.IO;
 using System.IO.Compression;
@@ -24,6 +24,7 @@ namespace Tests.DataMenu
   <ExportMode>{0}</ExportMode>
   <ExportType>{1}</ExportType>
   <UpdatePath>{2}</UpdatePath>
+  {3}
   <PluginConfigs>
     <SmartPluginConfig>
       <Id>8150</Id>
@@ -52,7 +53,6 @@ namespace Tests.DataMenu
 
         public void Dispose()
         {
-            File.WriteAllText("/tmp/dm-" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".log", output.ToString() + "\n" + Host.Dump());
             Device.Reset();
             Device.Out = null;
             SmartActivity.ActivitiesStack.Clear();
@@ -68,10 +68,10 @@ namespace Tests.DataMenu
             Directory.Delete(dir, true);
         }
 
-        private void ReadConfig(string exportMode = "Local", string exportType = "CSV", string updatePath = "")
+        private void ReadConfig(string exportMode = "Local", string exportType = "CSV", string updatePath = "", string settings = "")
         {
             var path = Path.Combine(dir, "ProjectConfig.xml");
-            File.WriteAllText(path, string.Format(Config, exportMode, exportType, updatePath));
+            File.WriteAllText(path, string.Format(Config, exportMode, exportType, updatePath, settings));
             SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
             SmartUtil.InitDatabaseTables();
             SmartUtilLicense.InitLicenseRegistry();
@@ -99,11 +99,27 @@ namespace Tests.DataMenu
             File.WriteAllText(Path.Combine(Device.Folder, "settings.properties"), lines);
         }
 
-        /// <summary>Opens the central sending, chooses the module of the captured items and sends it.</summary>
-        private string SendCentrally()
+        /// <summary>Waits (at most 15 s) until done.</summary>
+        private static void WaitFor(Func<bool> done)
         {
-            Open("CentralModulesSendData_Page1");
-            return Run("tap 1;IsChecked", "tap 1;Button", "wait 300", "dialog positive", "wait 1000");
+            for (var i = 0; i < 150 && !done(); i++)
+                Host.Execute("wait 100");
+        }
+
+        /// <summary>Waits for the question, answers it with its positive button and waits until done.</summary>
+        private string AnswerYes(Func<bool> done)
+        {
+            WaitFor(() => Host.Dump().Contains("[Ja | Nein]"));
+            Run("dialog positive");
+            WaitFor(done);
+            return output.ToString();
+        }
+
+        /// <summary>Chooses the module of the captured items on the central sending and sends it.</summary>
+        private string SendCentrally(Func<bool> done)
+        {
+            Run("tap 1;IsChecked", "tap 1;Button");
+            return AnswerYes(done);
         }
 
         [Fact]
@@ -112,15 +128,32 @@ namespace Tests.DataMenu
             ReadConfig();
             DataAccess.Insert(new CsGoodsReceiptItem { ArticleNumber = "4711", DeliveryNoteQuantity = 2, ModuleId = 3 });
 
-            SendCentrally();
-            SmartUtil.ProjectConfig.ExportType = EExportType.XML;
-            SendCentrally();
-
             var export = Path.Combine(SmartUtil.ProjectConfig.PluginConfigs[0].ModulePath, "export");
+            Open("CentralModulesSendData_Page1");
+            SendCentrally(() => Directory.GetFiles(export, "*.csv").Any());
+            SmartUtil.ProjectConfig.ExportType = EExportType.XML;
+            Open("CentralModulesSendData_Page1");
+            SendCentrally(() => Directory.GetFiles(export, "*.xml").Any());
+
             var csv = Directory.GetFiles(export, "*_goodsreceipt.csv").Single();
             Assert.Equal(new[] { "ArticleNumber;DeliveryNoteQuantity", "4711;2" }, File.ReadAllLines(csv));
             var xml = System.Xml.Linq.XDocument.Load(Directory.GetFiles(export, "*_goodsreceipt.xml").Single());
             Assert.Equal("4711", xml.Root.Element("CsGoodsReceiptItem").Element("ArticleNumber").Value);
+        }
+
+        [Fact]
+        public void TheCentralSendingHandsTheExportToTheEmailApp()
+        {
+            ReadConfig("Email");
+            DataAccess.Insert(new CsGoodsReceiptItem { ArticleNumber = "4711", DeliveryNoteQuantity = 2, ModuleId = 3 });
+            Open("CentralModulesSendData_Page1");
+            SmartUtil.CurrentSmartForm.SetPrefValue("emailRecipient", "office@example.org");
+
+            SendCentrally(() => Device.SentIntents.Any());
+
+            var mail = Device.SentIntents.Single(x => x.Action == global::Android.Content.Intent.ActionSendto);
+            Assert.Equal(new[] { "office@example.org" }, mail.GetStringArrayExtra(global::Android.Content.Intent.ExtraEmail));
+            Assert.EndsWith("_goodsreceipt.csv", mail.GetParcelableExtra(global::Android.Content.Intent.ExtraStream).ToString());
         }
 
         [Fact]
@@ -133,7 +166,7 @@ namespace Tests.DataMenu
                 SmartUtil.CurrentSmartForm.SetPrefValue(pref.Split('=')[0], pref.Split('=')[1]);
             Directory.CreateDirectory(Path.Combine(servers.Ftp.Root, "export"));
 
-            var text = Run("tap 1;IsChecked", "tap 1;Button", "wait 300", "dialog positive", "wait 1500");
+            var text = SendCentrally(() => output.ToString().Contains("[toast]"));
 
             var export = Directory.GetFiles(Path.Combine(servers.Ftp.Root, "export")).Single();
             Assert.EndsWith("_goodsreceipt_42.csv", export);
@@ -159,7 +192,7 @@ namespace Tests.DataMenu
                 SmartUtilWs.SetWebserviceSettings();
                 SmartUtilWs.WsLoginUser(new CsUser { WsId = "7", Password = "secret" });
 
-                var text = Run("tap 1;IsChecked", "tap 1;Button", "wait 300", "dialog positive", "wait 1500");
+                var text = SendCentrally(() => output.ToString().Contains("[toast]"));
 
                 var sent = (QuasaRio.Shared.wsGoodsReceipt.goodsReceipt)server.Store.All(typeof(QuasaRio.Shared.wsGoodsReceipt.goodsReceipt)).Single();
                 Assert.Equal("4711", sent.items.Single().articleNumber);
@@ -183,7 +216,9 @@ namespace Tests.DataMenu
                     SmartUtil.CurrentSmartForm.SetPrefValue(pref.Split('=')[0], pref.Split('=')[1]);
                 Directory.CreateDirectory(Path.Combine(servers.Ftp.Root, "export"));
 
-                var text = Run("tap 4;Control", "type 6;Control Scanner hangs", "tap 7;Button", "wait 1500");
+                Run("tap 4;Control", "type 6;Control Scanner hangs", "tap 7;Button");
+                WaitFor(() => output.ToString().Contains("[toast]"));
+                var text = output.ToString();
 
                 var report = Directory.GetFiles(Path.Combine(servers.Ftp.Root, "export"), "Bugreport_*.zip").Single();
                 using (var zip = ZipFile.OpenRead(report))
@@ -212,11 +247,64 @@ namespace Tests.DataMenu
             Open("SecureDataActivity");
 
             Device.Run(() => ((SmartActivity)Device.Current).UpdateApp());
-            var text = Run("wait 1000", "dialog positive", "wait 1500");
+            var text = AnswerYes(() => output.ToString().Contains("[intent]"));
 
             var apk = Path.Combine(global::Android.OS.Environment.GetExternalStoragePublicDirectory("SELDANIX").AbsolutePath, "SeldanixMdeUpdate.apk");
             Assert.Equal(new byte[] { 80, 75, 3, 4 }, File.ReadAllBytes(apk));
             Assert.Contains("application/vnd.android.package-archive", text);
+        }
+
+        [Fact]
+        public void TheDataMenuDeletesTheCapturedDataOfThePluginsModules()
+        {
+            ReadConfig();
+            DataAccess.Insert(new CsGoodsReceiptItem { ArticleNumber = "4711", ModuleId = 3 });
+            DataAccess.Insert(new CsGoodsReceiptItem { ArticleNumber = "4712", ModuleId = 99 });
+            Open("SmartDataMenuActivity");
+
+            Run("tap menuDataDelete");
+            WaitFor(() => DataAccess.GetAll<CsGoodsReceiptItem>().Count == 1);
+
+            Assert.Equal("4712", DataAccess.GetAll<CsGoodsReceiptItem>().Single().ArticleNumber);
+        }
+
+        [Fact]
+        public void TheDataMenuImportsTheArticleMasterFromTheFtpServer()
+        {
+            ReadConfig(settings: "<ImportMode>FTP</ImportMode><ImportType>CSV</ImportType><ImportColumns><string>ArticleNo</string><string>Ean</string></ImportColumns>");
+            Directory.CreateDirectory(Path.Combine(servers.Ftp.Root, "import"));
+            File.WriteAllText(Path.Combine(servers.Ftp.Root, "import/masterdata.csv"), "4711;4006381333931\n");
+            Open("SmartDataMenuActivity");
+            foreach (var pref in new[] { "ftpIpAddress=127.0.0.1", "ftpPort=" + servers.Ftp.Port, "ftpServerImportPath=/import/" })
+                SmartUtil.CurrentSmartForm.SetPrefValue(pref.Split('=')[0], pref.Split('=')[1]);
+
+            Run("tap menuDataImport");
+            var text = AnswerYes(() => output.ToString().Contains("infoImportSuccess"));
+
+            Assert.Equal("4006381333931", DataAccess.GetAll<CsProduct>().Single().Ean);
+            Assert.Contains("[dialog] infoImportSuccessCaption: infoImportSuccess", text);
+        }
+
+        [Fact]
+        public void TheDataMenuImportsTheMasterDataTablesFromTheWebService()
+        {
+            ReadConfig(settings: "<ImportMode>WS</ImportMode>");
+            SmartUtil.ProjectConfig.PluginConfigs[0].WsMasterDataTables.Add(EMasterTable.CsProduct);
+            foreach (var table in new[] { typeof(CsUserRole), typeof(CsUserRight), typeof(CsUserRoleItems) })
+                DataAccess.CreateTable(table);
+            using (var server = Tests.Ws.WsTests.StartServer())
+            {
+                Open("SmartDataMenuActivity");
+                foreach (var pref in new[] { "wsIpAddress=http://127.0.0.1", "wsPort=" + new Uri(server.BaseUrl).Port, "sendingName=7", "sendingPassword=secret" })
+                    SmartUtil.CurrentSmartForm.SetPrefValue(pref.Split('=')[0], pref.Split('=')[1]);
+
+                Run("tap menuDataImport");
+                WaitFor(() => DataAccess.GetAll<CsProduct>().Count == 2);
+
+                Assert.Equal(new[] { "4006381333931", "4006381333948" }, DataAccess.GetAll<CsProduct>(orderBy: "Ean").Select(x => x.Ean));
+            }
+            SmartUtilWsSOAP.CurrentLoginUser = null;
+            SmartUtilWsSOAP.ResetAllWebservices();
         }
 
         [Fact]
@@ -225,7 +313,9 @@ namespace Tests.DataMenu
             ReadConfig();
             Open("SecureDataActivity");
 
-            var text = Run("tap 1;Button", "wait 300");
+            Run("tap 1;Button");
+            WaitFor(() => output.ToString().Contains("[toast]"));
+            var text = output.ToString();
 
             var backup = Directory.GetDirectories(Path.Combine(dir, "public", "backup")).Single();
             Assert.Contains("datacapture.db", Directory.GetFiles(backup).Select(Path.GetFileName));
@@ -269,7 +359,8 @@ namespace Tests.DataMenu
             SmartUtil.CurrentItem = item;
             Open("PictureActivity");
 
-            Run("tap newpicture_button", "wait 300");
+            Run("tap newpicture_button");
+            WaitFor(() => DataAccess.GetAll<CsGoodsReceiptItemImage>().Any());
 
             var image = DataAccess.GetAll<CsGoodsReceiptItemImage>().Single();
             Assert.Equal(item.Id, image.ItemId);
