@@ -113,6 +113,14 @@ namespace Tests.Leftovers
             return output.ToString();
         }
 
+        /// <summary>Waits (at most 15 s) until the output holds the text.</summary>
+        private string WaitFor(string text)
+        {
+            for (var i = 0; i < 150 && !output.ToString().Contains(text); i++)
+                Host.Execute("wait 100");
+            return output.ToString();
+        }
+
         [Fact]
         public void TheLicenceActionsRefuseAKeyThatDoesNotFitAndWhatTheLicenceServerRefuses()
         {
@@ -121,11 +129,11 @@ namespace Tests.Leftovers
                 SmartUtilLicense.SetLicenseServers(new List<string> { server.BaseUrl + "activation" });
                 OpenPage();
 
-                var text = Run("type 2;Control 8150-1234-5678-9ABC", "type 3;Control 0000000000000000", "tap 4;Button", "wait 500");
-                Assert.Contains("errorLicenceActivationInvalid", text);
+                Run("type 2;Control 8150-1234-5678-9ABC", "type 3;Control 0000000000000000", "tap 4;Button");
+                Assert.Contains("errorLicenceActivationInvalid", WaitFor("[dialog] Fehler"));
 
-                text = Run("dialog OK", "type 2;Control 4711", "tap 5;Button", "wait 1500");
-                Assert.Contains("errorLicensingFailed", text);
+                Run("dialog OK", "type 2;Control 4711", "tap 5;Button");
+                Assert.Contains("errorLicensingFailed", WaitFor("errorLicensingFailed"));
                 Assert.False(SmartUtilLicense.IsLicensed("de.seldanix.inventory"));
             }
         }
@@ -135,7 +143,8 @@ namespace Tests.Leftovers
         {
             OpenPage();
 
-            Run("tap 6;Button", "wait 500");
+            Run("tap 6;Button");
+            WaitFor("[title] menuSettings");
 
             var dump = Host.Dump();
             Assert.StartsWith("screen AndroidCommon.Activities.SmartPreferenceActivity", dump);
@@ -148,7 +157,9 @@ namespace Tests.Leftovers
         {
             OpenPage();
 
-            Run("tap 7;Button", "wait 500");
+            Run("tap 7;Button");
+            for (var i = 0; i < 150 && !Host.Dump().Contains("capture_box gone"); i++)
+                Run("wait 100");
 
             // the grid and the panel below it are the box's visible siblings
             var dump = Host.Dump();
@@ -169,10 +180,12 @@ namespace Tests.Leftovers
             DataAccess.Insert(new CsInventoryItem { Gtin = "4000000000028", AcquisitionTime = DateTime.Now });
             OpenPage();
 
-            var text = Run("tap 8;Button", "wait 500");
-            Assert.Contains("(x) Pck", text);
+            Run("tap 8;Button");
+            Assert.Contains("(x) Pck", WaitFor("[dialog] selectArticle"));
 
-            Run("dialog positive", "wait 500");
+            Run("dialog positive");
+            for (var i = 0; i < 150 && SmartUtil.CurrentScm.BarcodeSControl.CurrentInput != "4000000000028"; i++)
+                Run("wait 100");
             Assert.Equal("4000000000028", SmartUtil.CurrentScm.BarcodeSControl.CurrentInput);
             Assert.Equal("V2", SmartUtil.CurrentProductVariant.ProductWsId);
             Assert.Equal("V2", SmartUtil.CurrentProduct.WsId);

@@ -136,7 +136,13 @@ namespace Tests.Start
                 File.WriteAllText(Path.Combine(versions, "versions.txt"), "1.2.0;Release\n");
                 Start(false, ("downloadServerUrl", download.BaseUrl.TrimEnd('/')));
 
-                var text = Run("type 1;Control CODE", "tap 2;Button", "wait 1500", "dialog OK", "wait 500");
+                Run("type 1;Control CODE", "tap 2;Button");
+                for (var i = 0; i < 150 && !output.ToString().Contains("infoAppActivatedSuccessfully"); i++)
+                    Run("wait 100");
+                Run("dialog OK");
+                for (var i = 0; i < 150 && !output.ToString().Contains("finish AndroidCommon.Activities.ActivationActivity"); i++)
+                    Run("wait 100");
+                var text = output.ToString();
 
                 // the login page opens and the activation page closes (the login then goes on by its own rules)
                 Assert.Contains("infoAppActivatedSuccessfully", text);
