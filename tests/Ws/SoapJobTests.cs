@@ -2,9 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using System.Threading.Tasks;
 using System.Web.Services.Protocols;
 using Android.StandIn;
 using AndroidCommon;
+using QuasaRio.Shared;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;
@@ -188,6 +193,37 @@ namespace Tests.Ws
             Assert.True(action.Perform());
             action.WsParams.ConnectionMode = EConnectionMode.ConnectionRequired;
             Assert.ThrowsAny<System.Net.WebException>(() => action.Perform());
+        }
+
+        /// <summary>
+        /// A form that answers preference reads from a dictionary and records writes, everything else with defaults. Kept for
+        /// tests/Warehouse (another area's); the tests here run on the program's own screen.
+        /// </summary>
+        internal class Prefs : RealProxy
+        {
+            private readonly Dictionary<string, object> values;
+            public readonly List<string> Written = new List<string>();
+            public readonly List<string> Shown = new List<string>();
+            public MessageBoxResult Answer = MessageBoxResult.OK;
+
+            public Prefs(Dictionary<string, object> values) : base(typeof(ISmartForm))
+            {
+                this.values = values;
+            }
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage)msg;
+                var returnType = ((MethodInfo)call.MethodBase).ReturnType;
+                if (call.MethodName == "SetPrefValue")
+                    Written.Add(call.Args[0] + "=" + call.Args[1]);
+                if (returnType == typeof(Task<MessageBoxResult>))
+                    Shown.Add(call.MethodName);
+                object value = call.MethodName == "GetPrefValue" ? (values.TryGetValue((string)call.Args[0], out object v) ? v : call.Args[1])
+                    : returnType == typeof(Task<MessageBoxResult>) ? Task.FromResult(Answer)
+                    : returnType.IsValueType && returnType != typeof(void) ? Activator.CreateInstance(returnType) : null;
+                return new ReturnMessage(value, null, 0, call.LogicalCallContext, call);
+            }
         }
     }
 }

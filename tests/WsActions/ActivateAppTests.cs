@@ -35,6 +35,7 @@ namespace Tests.WsActions
             SmartUtilLicense.SetLicenseServers(new List<string> { server.BaseUrl + "activation" });
             LicenseRegistry.Reset();
             LicenseManager.Reset();
+            AndroidCommon.SmartStartAppActivity.ShowActivationPage = true;
         }
 
         public void Dispose()
@@ -44,6 +45,7 @@ namespace Tests.WsActions
             Screen.Stop();
             SmartUtil.CurrentScm = null;
             SmartUtil.ProjectConfig = null;
+            AndroidCommon.SmartStartAppActivity.ShowActivationPage = false;
             SmartUtilLicense.SetLicenseServers(servers);
             LicenseRegistry.Reset();
             LicenseManager.Reset();

@@ -138,9 +138,10 @@ namespace QuasaRio.Shared {
         Task<bool> PerformMainActionList(int actionListId, string actionListType = "", bool useProjectActionLists = false);
 
         /// <summary>
-        /// Reads the project configuration again and builds the app from it (databases, licences, start page).
+        /// Prepares the app: its folders, the project configuration (read again unless the app has set one), the
+        /// databases and licences; true when it is ready.
         /// </summary>
-        Task InitApp();
+        Task<bool> InitApp();
         void RestartApp();
         void ResetApp();
 
@@ -283,5 +284,10 @@ namespace QuasaRio.Shared {
         /// Focuses the first control of the page that the user fills.
         /// </summary>
         SControl SelectFirstControl();
+        /// <summary>
+        /// Opens a page of a plugin as the main menu does: it becomes the current page, its starting-module list runs,
+        /// then the activity of the type (the page activity when null) shows it; false when the list kept it closed.
+        /// </summary>
+        Task<Boolean> ShowPlugin(SmartPluginConfig pluginConfig, SControlManager scm, Type activityType = null);
     }
 }

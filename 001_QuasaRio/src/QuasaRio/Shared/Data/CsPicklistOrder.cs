@@ -8,7 +8,7 @@ namespace QuasaRio.Shared.Data
     /// <summary>
     /// Picklist order received for picking.
     /// </summary>
-    public class CsPicklistOrder : SDataClassOrder
+    public class CsPicklistOrder : SDataClassOrderWithOrderSpec
     {
 
         [Indexed]
@@ -50,6 +50,9 @@ namespace QuasaRio.Shared.Data
 
         public DateTime? ImportTime { get; set; }
 
+        [LocalOnly]
+        public bool Deleted { get; set; }
+
         public bool? IsDeleted { get; set; }
 
         /// <summary>
@@ -73,8 +76,6 @@ namespace QuasaRio.Shared.Data
         public string RequestedPicklistOrderUser { get; set; }
 
         public string ShippingType { get; set; }
-
-        public string Status { get; set; }
 
         public string Storage { get; set; }
 
