@@ -1,5 +1,5 @@
 // Stand-in for the Android Support, AndroidX and Google Play analytics types the code calls:
-// ViewPager, Custom Tabs (printed as an opened URL), RecyclerView adapters, lifecycle and camera
+// ViewPager, Custom Tabs (printed as an opened URL), RecyclerView adapters (rows in a column), lifecycle and camera
 // interfaces, analytics trackers (printed, nothing is sent).
 using System;
 using Android.Content;
@@ -67,7 +67,7 @@ namespace AndroidX.RecyclerView.Widget
             {
                 if (view == null) return;
                 view.RemoveAllViews();
-                for (int i = 0; i < ItemCount; i++) { var h = OnCreateViewHolder(view, 0); OnBindViewHolder(h, i); view.AddView(h.ItemView); }
+                for (int i = 0; i < ItemCount; i++) { var h = OnCreateViewHolder(view, 0); h.AdapterPosition = i; OnBindViewHolder(h, i); view.AddView(h.ItemView); }
             }
         }
 
@@ -75,8 +75,11 @@ namespace AndroidX.RecyclerView.Widget
         {
             protected ViewHolder(View itemView) { ItemView = itemView; }
             public View ItemView { get; }
+            public int AdapterPosition { get; internal set; } = -1;
         }
     }
+
+    public class LinearLayoutManager : Java.Lang.Object { public LinearLayoutManager(Context context) { } }
 }
 
 namespace AndroidX.Lifecycle { public interface ILifecycleObserver : Android.Runtime.IJavaObject { } }

@@ -269,6 +269,40 @@ namespace Tests.DataMenu
         }
 
         [Fact]
+        public void TheMainMenuEndsWithTheDataNodeThatOpensTheDataMenu()
+        {
+            ReadConfig(settings: "<DataMenuLabel2>(Import/Export)</DataMenuLabel2>");
+            Open("SmartMainMenuActivity");
+            Assert.Contains("text=\"(Import/Export)\"", Host.Dump());
+
+            Run("tap menuData");
+            WaitFor(() => Host.Dump().StartsWith("screen AndroidCommon.Activities.SmartDataMenuActivity"));
+
+            Assert.Contains("text=\"menuDataExport\"", Host.Dump());
+        }
+
+        [Fact]
+        public void TheCentralDeleteDeletesTheCapturedDataOfTheCheckedModuleOnly()
+        {
+            ReadConfig(settings: "<UseCentralDataDeleteMenu>true</UseCentralDataDeleteMenu>");
+            SmartUtil.ProjectConfig.PluginConfigs.Add(new QuasaRio.Shared.SmartClasses.SmartPluginConfig { Id = 8160, ModuleName = "de.seldanix.inventory", CaptureTable = EDataTable.CsInventory, ItemTable = EDataTable.CsInventoryItem });
+            DataAccess.CreateTable(typeof(CsInventory));
+            DataAccess.CreateTable(typeof(CsInventoryItem));
+            DataAccess.Insert(new CsGoodsReceiptItem { ArticleNumber = "4711", ModuleId = 3 });
+            DataAccess.Insert(new CsInventoryItem { Articleno = "4712", ModuleId = 8160 });
+            Open("SmartDataMenuActivity");
+
+            Run("tap menuDataDelete");
+            WaitFor(() => Host.Dump().StartsWith("screen AndroidCommon.Activities.CentralModulesDeleteData_Page1"));
+            Run("tap 1;IsChecked", "tap 1;Button");
+            AnswerYes(() => !DataAccess.GetAll<CsGoodsReceiptItem>().Any());
+
+            Assert.Equal("4712", DataAccess.GetAll<CsInventoryItem>().Single().Articleno);
+            Assert.Contains("text=\"de.seldanix.inventory\"", Host.Dump());
+            Assert.DoesNotContain("de.seldanix.goodsreceipt", Host.Dump());
+        }
+
+        [Fact]
         public void TheDataMenuImportsTheArticleMasterFromTheFtpServer()
         {
             ReadConfig(settings: "<ImportMode>FTP</ImportMode><ImportType>CSV</ImportType><ImportColumns><string>ArticleNo</string><string>Ean</string></ImportColumns>");

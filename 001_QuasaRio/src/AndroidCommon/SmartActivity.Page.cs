@@ -557,6 +557,8 @@ namespace AndroidCommon
             var selectedId = (GetSelectedDataGridItem() as SDataClass)?.Id;
             if (ListAdapter is Adapters.CentralModulesSendDataAdapter centralSendAdapter)
                 centralSendAdapter.Items = SmartUtil.GetCentralModulesSendDataEntries();
+            else if (this is Activities.CentralModulesDeleteData_Page1 centralDeletePage)
+                centralDeletePage.FillModules();
             else if (reloadAllData && Scm.PageTableType != null)
                 Scm.ListItems = LoadDataGridItems();
 

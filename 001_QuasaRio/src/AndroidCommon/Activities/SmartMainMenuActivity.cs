@@ -4,6 +4,7 @@ using System.Linq;
 using Android.App;
 using Android.Content.PM;
 using Android.OS;
+using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.Util;
 
@@ -13,6 +14,7 @@ namespace AndroidCommon.Activities
     /// The main menu: the visible nodes of the project configuration's main menu in the order of their position, or,
     /// for a submenu, the nodes under CurrentMainMenuNodeParent (set before the submenu starts). A node of a module
     /// that is not licensed is shown disabled. A click opens the node's submenu or its page (HandleMenuNodeClick).
+    /// The main menu itself ends with the node of the data menu (import, export, delete).
     /// </summary>
     [Activity(ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation, Theme = "@style/CustomMainMenuTheme")]
     public class SmartMainMenuActivity : SmartMenuActivity
@@ -37,6 +39,14 @@ namespace AndroidCommon.Activities
             {
                 AddMenuNode(menuView, mainMenuNode.Label, null, mainMenuNode.Image, SmartUtilLicense.IsLicensed(mainMenuNode.PluginConfig?.ModuleName),
                     menuNode => HandleMenuNodeClick(mainMenuNode, menuNode));
+            }
+            if (mainMenuNodeParent == null)
+            {
+                AddMenuNode(menuView, SmartUtil.ProjectConfig.DataMenuLabel, SmartUtil.ProjectConfig.DataMenuLabel2, SButtonImage.IMAGE_ICON_DATA, true, menuNode =>
+                {
+                    if (!DoubleClicked())
+                        StartActivity(typeof(SmartDataMenuActivity));
+                });
             }
             SetContentView(MainView);
             SetActionBarWithSeldanixHeader();

@@ -161,6 +161,13 @@ namespace AndroidCommon.Adapters
 
             CentralDeleteViewHolder viewHolder = new CentralDeleteViewHolder(view);
 
+            // A tap on a check box chooses the module of its row (or its orders) for the delete.
+            foreach (AdditionalDatagridColumn scDataGridColumn in SmartUtil.GetAllDataGridColumns(activity.Scm).Where(x => x.IsVisible && !x.IsHiding))
+            {
+                if (view.FindViewWithTag(scDataGridColumn.DataGridIndex + ";" + scDataGridColumn.ColumnName) is CheckBox cb)
+                    cb.CheckedChange += (s, e) => Items[viewHolder.AdapterPosition].SetPropertyValue(scDataGridColumn.ColumnName, e.IsChecked);
+            }
+
             return viewHolder;
         }
         #endregion

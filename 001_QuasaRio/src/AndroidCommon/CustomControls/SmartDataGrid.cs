@@ -47,7 +47,8 @@ namespace AndroidCommon.CustomControls
 
         /// <summary>
         /// A row of the grid: one cell per visible column, tagged "{DataGridIndex};{ColumnName}" (a check box for a
-        /// bool column), or the header row with the column names.
+        /// bool column), or the header row with the column names. A row of the central delete lies in its row layout,
+        /// beside the mark of the selected row.
         /// </summary>
         public View GenerateDataGridViewColumns(List<AdditionalDatagridColumn> columns, bool isHeader)
         {
@@ -71,7 +72,11 @@ namespace AndroidCommon.CustomControls
                 cell.LayoutParameters = SmartUtilAndroid.ConvertSSizeToLinearLayoutParams(column.DataGridSpace);
                 row.AddView(cell);
             }
-            return row;
+            if (isHeader || activity.Scm.PageTable != QuasaRio.Shared.Enums.EDataTable.CentralModulesDeleteDataEntry)
+                return row;
+            var centralDeleteRow = activity.LayoutInflater.Inflate(Resource.Layout.CentralDeleteListLayout, null);
+            centralDeleteRow.FindViewById<LinearLayout>(Resource.Id.linear_centraldelete_datagriddata).AddView(row);
+            return centralDeleteRow;
         }
 
         /// <summary>The type of the column in the page's table.</summary>

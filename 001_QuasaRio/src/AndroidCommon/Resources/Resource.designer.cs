@@ -3425,6 +3425,9 @@ namespace AndroidCommon
 			// aapt resource value: 0x7F19001B
 			public static int browser_actions_context_menu_row = 2132344859;
 			
+			// aapt resource value: 0x7F190039
+			public static int CentralDeleteListLayout = 2132344889;
+			
 			// aapt resource value: 0x7F19001C
 			public static int InfoLayout = 2132344860;
 			

@@ -683,6 +683,8 @@ namespace QuasaRio.Shared.Enums
         Undefined,
         [System.Xml.Serialization.XmlEnumAttribute("CsFreightCarrier")]
         CsFreightCarrier,
+        [System.Xml.Serialization.XmlEnumAttribute("CentralModulesDeleteDataEntry")]
+        CentralModulesDeleteDataEntry,
     }
 
     /// <summary>

@@ -9,7 +9,7 @@ using QuasaRio.Shared.Data;
 namespace QuasaRio.Shared.Util
 {
     /// <summary>
-    /// Data menu: the modules of the central sending, bug report.
+    /// Data menu: the modules of the central sending and delete, bug report.
     /// </summary>
     public static partial class SmartUtil
     {
@@ -29,6 +29,24 @@ namespace QuasaRio.Shared.Util
                     {
                         entries.Add(new CentralModulesSendDataEntry { Id = entries.Count + 1, ModuleName = pluginConfig.ModuleName, ModuleId = moduleId, DataAmount = count, PluginConfig = pluginConfig });
                     }
+                }
+            }
+            return entries;
+        }
+
+        /// <summary>
+        /// The modules of the central delete: one entry per plugin whose modules have captured items or order items, with
+        /// their count.
+        /// </summary>
+        public static List<CentralModulesDeleteDataEntry> GetCentralModulesDeleteDataEntries()
+        {
+            var entries = new List<CentralModulesDeleteDataEntry>();
+            foreach (var pluginConfig in ProjectConfig.PluginConfigs.Where(x => x.CaptureTableType != null && x.ItemTableType != null))
+            {
+                var count = new[] { pluginConfig.ItemTableType, pluginConfig.OrderItemTableType }.Where(x => x != null).Sum(x => DataAccess.Count(x, GetPluginModulesWhere(pluginConfig)));
+                if (count > 0)
+                {
+                    entries.Add(new CentralModulesDeleteDataEntry { Id = entries.Count + 1, ModuleName = pluginConfig.ModuleName, DataAmount = count, PluginConfig = pluginConfig });
                 }
             }
             return entries;
