@@ -24,6 +24,10 @@ namespace Tests.Apps
         private Server.SoapServer server;
         private Server.DownloadHost download;
 
+        // AndroidCommon's resource ids: an app's designer writes its own into them; each app has a process of its own on a device
+        private readonly System.Collections.Generic.Dictionary<FieldInfo, object> resourceIds = typeof(AndroidCommon.Resource).GetNestedTypes()
+            .SelectMany(x => x.GetFields(BindingFlags.Public | BindingFlags.Static)).ToDictionary(x => x, x => x.GetValue(null));
+
         public AppTests()
         {
             Device.Folder = Path.Combine(dir, "device");
@@ -33,6 +37,8 @@ namespace Tests.Apps
 
         public void Dispose()
         {
+            foreach (var id in resourceIds)
+                id.Key.SetValue(null, id.Value);
             Device.Reset();
             Device.Out = null;
             server?.Dispose();
@@ -153,7 +159,7 @@ namespace Tests.Apps
             WaitFor(() => Host.Dump().Contains("text=\"menuData\""));
             Run("tap Artikel", "wait 300", "scan 4006381333948");
             WaitFor(() => Host.Dump().Contains("text=\"Nägel\""));
-            Run("key back", "wait 300", "tap menuData", "wait 300", "tap menuDataExport", "wait 300");
+            Run("key back", "wait 1000", "tap menuData", "wait 1000", "tap menuDataExport", "wait 300");
             Assert.Equal("screen AndroidInventoryDemo.ExportActivity title=\"titleExport\"", Screen());
 
             var export = Path.Combine(SmartUtil.MasterDataPluginDir, "export");

@@ -7,6 +7,8 @@ using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 using System.Threading.Tasks;
 using System.Web.Services.Protocols;
+using Android.StandIn;
+using AndroidCommon;
 using QuasaRio.Shared;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
@@ -24,7 +26,8 @@ namespace Tests.Ws
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "soap-" + Guid.NewGuid().ToString("N"));
         private readonly Server.SoapServer server = WsTests.StartServer();
-        private readonly Prefs prefs;
+        private readonly StringWriter output = new StringWriter();
+        private readonly SmartActivity screen;
 
         public SoapJobTests()
         {
@@ -36,18 +39,14 @@ namespace Tests.Ws
                 DataAccess.CreateTable(table);
             SmartUtil.ProjectConfig = new SmartProjectConfig();
             var uri = new Uri(server.BaseUrl);
-            prefs = new Prefs(new Dictionary<string, object>
-            {
-                { "wsIpAddress", "http://" + uri.Host }, { "wsPort", uri.Port.ToString() }, { "wsCloudName", "cloud" }
-            });
-            SmartUtil.CurrentSmartForm = (ISmartForm)prefs.GetTransparentProxy();
+            screen = Screen.Start(Path.Combine(dir, "device"), output, ("wsIpAddress", "http://" + uri.Host), ("wsPort", uri.Port.ToString()), ("wsCloudName", "cloud"));
             SmartUtilWs.SetWebserviceSettings();
         }
 
         public void Dispose()
         {
             server.Dispose();
-            SmartUtil.CurrentSmartForm = null;
+            Screen.Stop();
             SmartUtil.ProjectConfig = null;
             SmartUtil.CurrentUser = null;
             SmartUtil.CurrentOrder = null;
@@ -153,31 +152,31 @@ namespace Tests.Ws
             CsPriceChange stored = DataAccess.Get<CsPriceChange>("Id = " + capture.Id);
             Assert.Equal((sent.id.ToString(), true), (stored.WsId, stored.IsSended));
             Assert.All(DataAccess.GetAll<CsPriceChangeItem>(), x => Assert.True(x.IsSended));
-            Assert.Equal(new[] { "sentItemsCount=2" }, prefs.Written);
+            Assert.Equal(2, screen.GetPrefValue("sentItemsCount", 0));
         }
 
         [Theory]
-        [InlineData(false, false, MessageBoxResult.No, true)]
-        [InlineData(true, false, MessageBoxResult.Yes, true)]
-        [InlineData(true, false, MessageBoxResult.No, false)]
-        [InlineData(true, true, MessageBoxResult.Yes, false)]
-        public void AnOrderWithUnprocessedPositionsIsSentOnlyAsTheActionAllows(bool ask, bool deny, MessageBoxResult answer, bool expected)
+        [InlineData(false, false, "Nein", true)]
+        [InlineData(true, false, "Ja", true)]
+        [InlineData(true, false, "Nein", false)]
+        [InlineData(true, true, "OK", false)]
+        public void AnOrderWithUnprocessedPositionsIsSentOnlyAsTheActionAllows(bool ask, bool deny, string answer, bool expected)
         {
             SmartUtil.CurrentPluginConfig = new SmartPluginConfig { OrderItemTable = EDataTable.CsPicklistOrderItem };
             SmartUtil.CurrentOrder = new CsPicklistOrder { Id = 1 };
             DataAccess.Insert(new CsPicklistOrderItem { OrderId = 1 });
-            bool shown = false;
+            (bool, bool) Check(bool askFor, bool denyIf, string button) =>
+                Screen.Answer(() => { bool shown = false; return (SmartUtilWs.CheckIfItemsCapturedForCurrentOrder(askFor, denyIf, ref shown), shown); }, button);
+            string[] Dialogs() => Device.Log.Where(x => x.StartsWith("[dialog] ") && !x.StartsWith("[dialog] closed")).ToArray();
 
-            Assert.False(SmartUtilWs.CheckIfItemsCapturedForCurrentOrder(false, false, ref shown));
-            Assert.Equal(new[] { "ShowError" }, prefs.Shown);
+            Assert.Equal((false, true), Check(false, false, "OK"));
+            Assert.Equal(new[] { "[dialog] Fehler: Es wurden keine Positionen erfasst! [OK]" }, Dialogs());
 
             DataAccess.Insert(new CsPicklistOrderItem { OrderId = 1, Processed = true });
-            prefs.Shown.Clear();
-            prefs.Answer = answer;
-            shown = false;
-            Assert.Equal(expected, SmartUtilWs.CheckIfItemsCapturedForCurrentOrder(ask, deny, ref shown));
+            var (result, shown) = Check(ask, deny, answer);
+            Assert.Equal(expected, result);
             Assert.Equal(ask || deny, shown);
-            Assert.Equal(prefs.Shown.Count == 1, shown);
+            Assert.Equal(shown ? 2 : 1, Dialogs().Length);
         }
 
         [Fact]
@@ -196,7 +195,10 @@ namespace Tests.Ws
             Assert.ThrowsAny<System.Net.WebException>(() => action.Perform());
         }
 
-        /// <summary>A form that answers preference reads from a dictionary and records writes, everything else with defaults.</summary>
+        /// <summary>
+        /// A form that answers preference reads from a dictionary and records writes, everything else with defaults. Kept for
+        /// tests/Warehouse (another area's); the tests here run on the program's own screen.
+        /// </summary>
         internal class Prefs : RealProxy
         {
             private readonly Dictionary<string, object> values;

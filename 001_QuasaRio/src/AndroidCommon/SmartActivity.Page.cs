@@ -43,15 +43,17 @@ namespace AndroidCommon
 
         #region building the page
 
-        /// <summary>The panels of the controls in the order of their panel index, scrolling when the page says so.</summary>
+        /// <summary>The panels of the controls in the order of their panel index (those above the data grid in the CaptureBox), scrolling when the page says so.</summary>
         protected virtual View GeneratePageView()
         {
             pageView = new LinearLayout(this) { Orientation = Orientation.Vertical };
+            CaptureBox = new LinearLayout(this) { Id = Resource.Id.capture_box, Orientation = Orientation.Vertical };
+            pageView.AddView(CaptureBox);
             foreach (var sc in Scm.SControls.OrderBy(x => x.PanelIndex))
             {
                 // a control added to a page built in code belongs to it too
                 sc.Scm = sc.Scm ?? Scm;
-                pageView.AddView(GeneratePanel(sc));
+                (sc is SDataGrid || pageView.ChildCount > 1 ? pageView : CaptureBox).AddView(GeneratePanel(sc));
             }
 
             scrollView = new ScrollView(this);
@@ -562,6 +564,8 @@ namespace AndroidCommon
             var selectedId = (GetSelectedDataGridItem() as SDataClass)?.Id;
             if (ListAdapter is Adapters.CentralModulesSendDataAdapter centralSendAdapter)
                 centralSendAdapter.Items = SmartUtil.GetCentralModulesSendDataEntries();
+            else if (this is Activities.CentralModulesDeleteData_Page1 centralDeletePage)
+                centralDeletePage.FillModules();
             else if (reloadAllData && Scm.PageTableType != null)
                 Scm.ListItems = LoadDataGridItems();
 

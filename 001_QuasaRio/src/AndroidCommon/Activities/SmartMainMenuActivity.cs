@@ -13,8 +13,8 @@ namespace AndroidCommon.Activities
     /// <summary>
     /// The main menu: the visible nodes of the project configuration's main menu in the order of their position, or,
     /// for a submenu, the nodes under CurrentMainMenuNodeParent (set before the submenu starts). A node of a module
-    /// that is not licensed is shown disabled. A click opens the node's submenu or its page (HandleMenuNodeClick). The
-    /// main menu ends with the node of the data menu.
+    /// that is not licensed is shown disabled. A click opens the node's submenu or its page (HandleMenuNodeClick).
+    /// The main menu itself ends with the node of the data menu (import, export, delete).
     /// </summary>
     [Activity(ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation, Theme = "@style/CustomMainMenuTheme")]
     public class SmartMainMenuActivity : SmartMenuActivity
@@ -42,9 +42,11 @@ namespace AndroidCommon.Activities
             }
             if (mainMenuNodeParent == null)
             {
-                // the data menu: import, export, delete
-                AddMenuNode(menuView, SmartUtil.ProjectConfig.DataMenuLabel, SmartUtil.ProjectConfig.DataMenuLabel2, SButtonImage.IMAGE_ICON_DATA, true,
-                    menuNode => StartActivity(typeof(SmartDataMenuActivity)));
+                AddMenuNode(menuView, SmartUtil.ProjectConfig.DataMenuLabel, SmartUtil.ProjectConfig.DataMenuLabel2, SButtonImage.IMAGE_ICON_DATA, true, menuNode =>
+                {
+                    if (!DoubleClicked())
+                        StartActivity(typeof(SmartDataMenuActivity));
+                });
             }
             SetContentView(MainView);
             SetActionBarWithSeldanixHeader();
