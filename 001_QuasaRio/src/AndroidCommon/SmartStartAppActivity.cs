@@ -1,12 +1,8 @@
 using System;
-using System.IO;
-using System.Linq;
 using Android.App;
 using Android.OS;
 using AndroidCommon.Activities;
-using QuasaRio.Shared.Core.License;
 using QuasaRio.Shared.Enums;
-using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.Util;
 
 namespace AndroidCommon
