@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using Android.StandIn;
 using AndroidCommon;
-using QuasaRio.Shared.Core.License;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.Util;
@@ -17,11 +16,10 @@ namespace Tests.Actions
     public class PageActionTests : IDisposable
     {
         private const string Config = @"<SmartProjectConfig>
-  <CheckLicences>false</CheckLicences>
   <PluginConfigs>
     <SmartPluginConfig>
       <Id>8150</Id>
-      <ModuleName>de.seldanix.picking</ModuleName>
+      <ModuleName>de.seldanix.quasario</ModuleName>
       <OrderTable>CsPicklistOrder</OrderTable>
       <OrderItemTable>CsPicklistOrderItem</OrderItemTable>
       <CaptureTable>CsPicklist</CaptureTable>
@@ -77,9 +75,6 @@ namespace Tests.Actions
 
         public PageActionTests()
         {
-            Device.Folder = Path.Combine(dir, "device");
-            Device.Out = output;
-            Device.Reset();
             SmartUtil.CreateCoreDirectories(dir, dir, "test");
             var path = Path.Combine(dir, "ProjectConfig.xml");
             File.WriteAllText(path, Config);
@@ -90,28 +85,21 @@ namespace Tests.Actions
 
         public void Dispose()
         {
-            Device.Reset();
-            Device.Out = null;
-            SmartActivity.ActivitiesStack.Clear();
-            SmartUtil.CurrentSmartForm = null;
+            Screen.Stop();
             SmartUtil.CurrentScm = null;
             SmartUtil.CurrentPluginConfig = null;
             SmartUtil.CurrentOrderItem = null;
             SmartUtil.ProjectConfig = null;
-            LicenseRegistry.Reset();
-            LicenseManager.Reset();
             foreach (var database in new[] { EDatabase.DataCapture, EDatabase.Masterdata, EDatabase.LanguageCore, EDatabase.LanguageProject })
                 DataAccess.Close(database);
             Directory.Delete(dir, true);
         }
 
-        /// <summary>The main menu opens the plugin's page with ShowPlugin.</summary>
+        /// <summary>The main menu opens the page of the base module's plugin.</summary>
         private void OpenPage()
         {
-            Host.Load(typeof(SmartActivity).Assembly.Location, "AndroidCommon.Activities.SmartMainMenuActivity");
-            var plugin = SmartUtil.ProjectConfig.PluginConfigs[0];
-            Assert.True(((SmartActivity)Device.Current).ShowPlugin(plugin, plugin.Scms[0], null).Result);
-            Device.Idle();
+            Screen.Start(Path.Combine(dir, "device"), output);
+            Screen.Open(SmartUtil.ProjectConfig.PluginConfigs[0], SmartUtil.ProjectConfig.PluginConfigs[0].Scms[0]);
         }
 
         private string Run(params string[] commands)
@@ -194,7 +182,7 @@ namespace Tests.Actions
             var intent = text.Substring(text.IndexOf("[intent]", StringComparison.Ordinal));
             Assert.Contains("lager@test.local", intent);
             Assert.Contains("Inventur", intent);
-            var file = Directory.GetFiles(Path.Combine(SmartUtil.RootDataDir, "de.seldanix.picking", "export")).Single();
+            var file = Directory.GetFiles(Path.Combine(SmartUtil.RootDataDir, "de.seldanix.quasario", "export")).Single();
             Assert.Contains("A1", File.ReadAllText(file));
             Assert.True(DataAccess.GetAll<CsPicklistItem>().Single().IsSended);
             Assert.True(DataAccess.GetAll<CsPicklist>().Single().IsSended);

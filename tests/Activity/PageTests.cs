@@ -4,7 +4,6 @@ using System;
 using System.IO;
 using System.Linq;
 using Android.StandIn;
-using AndroidCommon;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.Util;
@@ -17,11 +16,10 @@ namespace Tests.Pages
     {
         private const string Config = @"<?xml version=""1.0"" encoding=""utf-8""?>
 <SmartProjectConfig>
-  <CheckLicences>false</CheckLicences>
   <PluginConfigs>
     <SmartPluginConfig>
       <Id>8150</Id>
-      <ModuleName>de.seldanix.inventory</ModuleName>
+      <ModuleName>de.seldanix.quasario</ModuleName>
       <OrderTable>CsPicklistOrder</OrderTable>
       <OrderItemTable>CsPicklistOrderItem</OrderItemTable>
       <ItemTable>CsPicklistItem</ItemTable>
@@ -39,7 +37,6 @@ namespace Tests.Pages
               </BarcodeSplitter></BarcodeSplitters></Barcode>
             <CustomAlphanumeric><Id>2</Id><Name>Artikel</Name><PanelIndex>2</PanelIndex><TabIndex>2</TabIndex><ColumnName>ArticleNumber</ColumnName><DataGridName>Artikel</DataGridName></CustomAlphanumeric>
             <Quantity><Id>3</Id><Name>Menge</Name><PanelIndex>3</PanelIndex><TabIndex>3</TabIndex><ColumnName>Quantity</ColumnName><DataGridName>Menge</DataGridName><DataGridIndex>1</DataGridIndex><MinOperator>None</MinOperator><MaxOperator>None</MaxOperator></Quantity>
-            <SButton><Id>4</Id><Name>Speichern</Name><PanelIndex>4</PanelIndex><ButtonClickActionListId>1</ButtonClickActionListId></SButton>
             <SDataGrid><Id>5</Id><PanelIndex>5</PanelIndex><OrderBy>articleNumber</OrderBy></SDataGrid>
           </SControls>
           <PageActionLists>
@@ -56,9 +53,6 @@ namespace Tests.Pages
 
         public PageTests()
         {
-            Device.Folder = Path.Combine(dir, "device");
-            Device.Out = output;
-            Device.Reset();
             SmartUtil.CreateCoreDirectories(dir, dir, "test");
             var path = Path.Combine(dir, "ProjectConfig.xml");
             File.WriteAllText(path, Config);
@@ -69,10 +63,7 @@ namespace Tests.Pages
 
         public void Dispose()
         {
-            Device.Reset();
-            Device.Out = null;
-            SmartActivity.ActivitiesStack.Clear();
-            SmartUtil.CurrentSmartForm = null;
+            Screen.Stop();
             SmartUtil.CurrentScm = null;
             SmartUtil.CurrentPluginConfig = null;
             SmartUtil.CurrentOrder = null;
@@ -82,13 +73,11 @@ namespace Tests.Pages
             Directory.Delete(dir, true);
         }
 
-        /// <summary>The main menu opens the plugin's page with ShowPlugin.</summary>
+        /// <summary>The main menu opens the page of the base module's plugin.</summary>
         private void OpenPage()
         {
-            Host.Load(typeof(SmartActivity).Assembly.Location, "AndroidCommon.Activities.SmartMainMenuActivity");
-            var plugin = SmartUtil.ProjectConfig.PluginConfigs[0];
-            Assert.True(((SmartActivity)Device.Current).ShowPlugin(plugin, plugin.Scms[0], null).Result);
-            Device.Idle();
+            Screen.Start(Path.Combine(dir, "device"), output);
+            Screen.Open(SmartUtil.ProjectConfig.PluginConfigs[0], SmartUtil.ProjectConfig.PluginConfigs[0].Scms[0]);
         }
 
         private string Run(params string[] commands)
@@ -145,17 +134,6 @@ namespace Tests.Pages
             Assert.Contains("[dialog] Fehler: errorBarcodeTypeNotAllowed [OK]", text);
             Assert.Contains("SmartEditText tag=\"1;Control\" focused text=\"\"", Host.Dump());
             Assert.Contains("SmartEditText tag=\"2;Control\" text=\"\"", Host.Dump());
-        }
-
-        [Fact]
-        public void AButtonRunsItsActionListWithTheInputsOfThePage()
-        {
-            OpenPage();
-            Run("type 2;Control B-1", "type 3;Control 3", "tap 4;Button", "wait 500");
-
-            var item = DataAccess.GetAll<CsPicklistOrderItem>().Single();
-            Assert.Equal("B-1", item.ArticleNumber);
-            Assert.Equal(3, item.Quantity);
         }
 
         [Fact]

@@ -3,9 +3,11 @@
 // through the host; what the screen shows is printed to the test's output.
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using Android.StandIn;
 using AndroidCommon;
+using QuasaRio.Shared.Core.License;
 using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.Util;
 using Xunit;
@@ -20,31 +22,45 @@ namespace Tests
             Device.Folder = folder;
             Device.Out = output;
             Device.Reset();
+            // the device as the app's start (PrepareApp) describes it before any screen: the menu items read it
+            SmartUtilLicense.LicenseDevice = SmartUtilLicense.LicenseDevice ?? new LicenseProperties.Device { Serial = string.IsNullOrEmpty(SmartUtil.DeviceSerial) ? null : SmartUtil.DeviceSerial };
             Host.Load(typeof(SmartActivity).Assembly.Location, "AndroidCommon.Activities.SmartMainMenuActivity");
+            Assert.DoesNotContain(Device.Log, x => x.StartsWith("[crash]"));
             var screen = (SmartActivity)Device.Current;
             foreach (var preference in preferences)
                 screen.SetPrefValue(preference.Key, preference.Value);
             return screen;
         }
 
-        /// <summary>Opens the page of the plugin from the current screen, as the main menu does.</summary>
+        /// <summary>Opens the page of the plugin from the current screen, as the main menu does: only a licensed module's.</summary>
         public static void Open(SmartPluginConfig plugin, SControlManager page)
         {
+            Assert.True(SmartUtilLicense.IsLicensed(plugin.ModuleName), "the main menu offers " + plugin.ModuleName + " disabled: not licensed");
             Assert.True(((SmartActivity)Device.Current).ShowPlugin(plugin, page, null).Result);
             Device.Idle();
         }
 
-        /// <summary>Runs the job in the background, answers the dialog it shows with the button and gives the job's result.</summary>
+        /// <summary>
+        /// Runs the job in the background, answers the dialog it shows with the button (a progress dialog in front
+        /// of it is passed over) and gives the job's result.
+        /// </summary>
         public static T Answer<T>(Func<T> job, string button)
         {
             var dialogs = Device.Dialogs.Count;
             var running = Task.Run(job);
-            for (int i = 0; i < 100 && !running.IsCompleted && Device.Dialogs.Count <= dialogs; i++)
+            for (int i = 0; i < 100 && !running.IsCompleted && !(Device.Dialogs.Count > dialogs && Offers(button)); i++)
                 Host.Execute("wait 100");
             if (!running.IsCompleted)
                 Host.Execute("dialog " + button);
             Assert.True(running.Wait(10000), "the job still waits for its dialog");
             return running.Result;
+        }
+
+        /// <summary>The dialog in front has the button.</summary>
+        private static bool Offers(string button)
+        {
+            var top = Host.Dump().Split('\n').LastOrDefault(x => x.StartsWith("dialog "));
+            return top != null && new[] { "[", "| " }.Any(x => top.Contains(x + button + " |") || top.Contains(x + button + "]"));
         }
 
         public static void Stop()

@@ -20,7 +20,6 @@ namespace Tests.DataMenu
     {
         private const string Config = @"<?xml version=""1.0"" encoding=""utf-8""?>
 <SmartProjectConfig>
-  <CheckLicences>false</CheckLicences>
   <ExportMode>{0}</ExportMode>
   <ExportType>{1}</ExportType>
   <UpdatePath>{2}</UpdatePath>

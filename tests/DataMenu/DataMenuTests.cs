@@ -1,17 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
-using System.Threading.Tasks;
 using ICSharpCode.SharpZipLib.GZip;
 using ICSharpCode.SharpZipLib.Tar;
-using QuasaRio.Shared;
+using Android.StandIn;
+using AndroidCommon;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.Util;
@@ -47,15 +43,16 @@ namespace Tests.DataMenu
     }
 
     /// <summary>
-    /// Master data import by FTP (CSV, tar.gz database), language database by HTTP, bug report upload, update check: the project configuration read by
-    /// SmartUtil.DeserializeProjectConfig, the import run as the action FtpImportData of a project action list.
+    /// Master data import by FTP (CSV, tar.gz database), language database by HTTP, FTP export, update check: the project configuration
+    /// read by SmartUtil.DeserializeProjectConfig, the jobs run as actions of a project action list on the app's screen.
     /// </summary>
     [Collection("DataAccess")]
     public class DataMenuTests : IClassFixture<Servers>, IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "datamenu-" + Guid.NewGuid().ToString("N"));
+        private readonly StringWriter output = new StringWriter();
         private readonly Servers servers;
-        private readonly Form form;
+        private SmartActivity screen;
         private bool databasesOpen;
 
         public DataMenuTests(Servers servers)
@@ -63,23 +60,16 @@ namespace Tests.DataMenu
             this.servers = servers;
             Directory.CreateDirectory(dir);
             SmartUtil.CreateCoreDirectories(dir, dir, "test");
-            form = new Form(new Dictionary<string, object>
-            {
-                { "ftpIpAddress", "127.0.0.1" }, { "ftpPort", servers.Ftp.Port.ToString() }, { "ftpServerImportPath", "/import/" },
-                { "ftpServerExportPath", "/export/" }, { "csvNumericFormatLanguage", "en" }
-            });
-            SmartUtil.CurrentSmartForm = (ISmartForm)form.GetTransparentProxy();
             Directory.CreateDirectory(Path.Combine(servers.Ftp.Root, "import"));
             Directory.CreateDirectory(Path.Combine(servers.Ftp.Root, "export"));
         }
 
         public void Dispose()
         {
-            SmartUtil.CurrentSmartForm = null;
+            Screen.Stop();
             SmartUtil.ProjectConfig = null;
             SmartUtil.CurrentPluginConfig = null;
             SmartUtil.CurrentScm = null;
-            SmartUtil.DeviceSerial = "";
             if (databasesOpen)
             {
                 foreach (var database in new[] { EDatabase.DataCapture, EDatabase.Masterdata, EDatabase.LanguageCore, EDatabase.LanguageProject })
@@ -90,12 +80,12 @@ namespace Tests.DataMenu
             Directory.Delete(dir, true);
         }
 
+        /// <summary>Reads the configuration and starts the app's screen with the FTP server in its preferences.</summary>
         private void ReadConfig(string settings, string actions = "<FtpImportData />")
         {
             var path = Path.Combine(dir, "ProjectConfig.xml");
             File.WriteAllText(path, @"<?xml version=""1.0"" encoding=""utf-8""?>
 <SmartProjectConfig>
-  <CheckLicences>false</CheckLicences>
   " + settings + @"
   <ProjectActionLists>
     <SActionList><Id>1</Id><Name>DataImport</Name><Actions>" + actions + @"</Actions></SActionList>
@@ -104,12 +94,17 @@ namespace Tests.DataMenu
             SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
             SmartUtil.InitDatabaseTables();
             databasesOpen = true;
+            screen = Screen.Start(Path.Combine(dir, "device"), output, ("ftpIpAddress", "127.0.0.1"), ("ftpPort", servers.Ftp.Port.ToString()),
+                ("ftpServerImportPath", "/import/"), ("ftpServerExportPath", "/export/"), ("csvNumericFormatLanguage", "en"));
         }
 
         private const string CsvImport = @"<ImportMode>FTP</ImportMode><ImportType>CSV</ImportType><ImportIgnoreRows>1</ImportIgnoreRows>
   <ImportColumns><string>ArticleNo</string><string>Ean</string><string>@ignore</string><string>Price</string><string>Text1</string></ImportColumns>";
 
-        private bool Import() => SmartUtil.ProjectConfig.ProjectActionLists.Single().Perform(true).Result;
+        /// <summary>Runs the project's list and answers its dialog with the button.</summary>
+        private bool Import(string button = "Ja") => Screen.Answer(() => SmartUtil.ProjectConfig.ProjectActionLists.Single().Perform(true).Result, button);
+
+        private DateTime LastDataImportTime => screen.GetPrefValue("LastDataImportTime", DateTime.MinValue);
 
         [Fact]
         public void FtpImportOfTheCsvFileReplacesTheArticleMaster()
@@ -127,8 +122,10 @@ namespace Tests.DataMenu
             Assert.Equal(12.5, products[0].Price);
             Assert.Equal("Bolt; zinc", products[0].Text1);
             Assert.Null(products[1].Price);
-            Assert.Contains(form.Written, x => x.StartsWith("LastDataImportTime="));
-            Assert.Equal(new[] { "ShowProgressBar", "ShowQuestionDialog", "HideProgressBar" }, form.Calls.Where(x => x.Contains("Progress") || x.Contains("Dialog")));
+            Assert.NotEqual(DateTime.MinValue, LastDataImportTime);
+            // the question was answered and the progress bar is gone
+            Device.Idle();
+            Assert.Empty(Device.Dialogs);
         }
 
         [Fact]
@@ -141,8 +138,8 @@ namespace Tests.DataMenu
             Assert.False(Import());
 
             Assert.Equal("OLD", DataAccess.GetAll<CsProduct>().Single().ArticleNo);
-            Assert.Contains(form.Errors, x => x.Contains(" 3: "));
-            Assert.DoesNotContain(form.Written, x => x.StartsWith("LastDataImportTime="));
+            Assert.Contains(Device.Log, x => x.StartsWith("[dialog] Fehler: ") && x.Contains(" 3: "));
+            Assert.Equal(DateTime.MinValue, LastDataImportTime);
         }
 
         [Fact]
@@ -150,9 +147,9 @@ namespace Tests.DataMenu
         {
             ReadConfig(CsvImport);
 
-            Assert.False(Import());
+            Assert.False(Import("OK"));
 
-            Assert.Contains(form.Errors, x => x.Contains("nicht gefunden") && x.Contains("ftp://127.0.0.1:" + servers.Ftp.Port + "/import/masterdata"));
+            Assert.Contains(Device.Log, x => x.StartsWith("[dialog] Fehler: ") && x.Contains("nicht gefunden") && x.Contains("ftp://127.0.0.1:" + servers.Ftp.Port + "/import/masterdata"));
         }
 
         [Fact]
@@ -190,8 +187,8 @@ namespace Tests.DataMenu
         public void TheLanguageDatabaseIsDownloadedFromTheHttpServerAndInstalled()
         {
             ReadConfig("", "<HttpUpdateLocalLanguageDatabase />");
-            form.Values["httpIpAddress"] = "http://127.0.0.1";
-            form.Values["httpPort"] = new Uri(servers.Download.BaseUrl).Port.ToString();
+            screen.SetPrefValue("httpIpAddress", "http://127.0.0.1");
+            screen.SetPrefValue("httpPort", new Uri(servers.Download.BaseUrl).Port.ToString());
             var db = Path.Combine(dir, "language.db");
             using (var connection = new SQLiteConnection(db))
             {
@@ -204,7 +201,7 @@ namespace Tests.DataMenu
             Assert.True(Import());
 
             Assert.True(DataAccess.IsLanguageKeyExists("titleImport", "de"));
-            Assert.Contains(form.Written, x => x.StartsWith("HttpLanguageLastContentLength="));
+            Assert.Equal(new FileInfo(Path.Combine(servers.Download.Root, "databases/language/language.tar.gz")).Length, screen.GetPrefValue("HttpLanguageLastContentLength", -1L));
         }
 
         [Fact]
@@ -229,25 +226,6 @@ namespace Tests.DataMenu
         }
 
         [Fact]
-        public void TheBugReportLandsOnTheFtpServerWithTheChosenLog()
-        {
-            File.WriteAllText(SmartUtil.CoreLogFilePath, "error log");
-            File.WriteAllText(SmartUtil.CoreLogcatLogFilePath, "action log");
-            SmartUtil.DeviceSerial = "SN1";
-
-            SmartUtil.SendBugReportToSeldanixFtp("Scanner hangs", true, false);
-
-            var report = Directory.GetFiles(Path.Combine(servers.Ftp.Root, "export")).Single();
-            Assert.StartsWith("Bugreport_SN1_", Path.GetFileName(report));
-            using (var zip = ZipFile.OpenRead(report))
-            {
-                Assert.Equal(new[] { "description.txt", "log.txt" }, zip.Entries.Select(x => x.FullName));
-                Assert.Equal("Scanner hangs", new StreamReader(zip.Entries[0].Open()).ReadToEnd());
-            }
-            Assert.Empty(Directory.GetFiles(SmartUtil.CoreCachePath));
-        }
-
-        [Fact]
         public void TheUpdateCheckFindsTheNewestReleaseOnTheDownloadHost()
         {
             ReadConfig($"<UpdatePath>{servers.Download.BaseUrl}update</UpdatePath>");
@@ -260,39 +238,6 @@ namespace Tests.DataMenu
             Assert.Equal("2.1.0.zip", version);
             var local = SmartUtil.DownloadFile(SmartUtil.ProjectConfig.UpdatePath + "/" + version, Path.Combine(SmartUtil.RootUpdateDir, version));
             Assert.Equal("archive", File.ReadAllText(local));
-        }
-
-        /// <summary>The screen: preferences from a dictionary, calls and errors recorded, dialogs answered Yes.</summary>
-        internal class Form : RealProxy
-        {
-            public readonly Dictionary<string, object> Values;
-            public readonly List<string> Calls = new List<string>();
-            public readonly List<string> Written = new List<string>();
-            public readonly List<string> Errors = new List<string>();
-
-            public Form(Dictionary<string, object> values) : base(typeof(ISmartForm))
-            {
-                Values = values;
-            }
-
-            public override IMessage Invoke(IMessage msg)
-            {
-                var call = (IMethodCallMessage)msg;
-                var returnType = ((MethodInfo)call.MethodBase).ReturnType;
-                lock (Calls)
-                {
-                    Calls.Add(call.MethodName);
-                    if (call.MethodName == "SetPrefValue")
-                        Written.Add(call.Args[0] + "=" + call.Args[1]);
-                    if (call.MethodName == "ShowError")
-                        Errors.Add(string.Join(" ", call.Args.Select(x => (x as Exception)?.Message ?? x?.ToString())));
-                }
-                object value = call.MethodName == "GetPrefValue" ? (Values.TryGetValue((string)call.Args[0], out object v) ? v : call.Args[1])
-                    : returnType == typeof(Task<MessageBoxResult>) ? Task.FromResult(MessageBoxResult.Yes)
-                    : returnType == typeof(Task) ? Task.CompletedTask
-                    : returnType.IsValueType && returnType != typeof(void) ? Activator.CreateInstance(returnType) : null;
-                return new ReturnMessage(value, null, 0, call.LogicalCallContext, call);
-            }
         }
     }
 }

@@ -20,11 +20,10 @@ namespace Tests.Devices
     {
         private const string Config = @"<?xml version=""1.0"" encoding=""utf-8""?>
 <SmartProjectConfig>
-  <CheckLicences>false</CheckLicences>
   <PluginConfigs>
     <SmartPluginConfig>
       <Id>8150</Id>
-      <ModuleName>de.seldanix.inventory</ModuleName>
+      <ModuleName>de.seldanix.quasario</ModuleName>
       <OrderTable>CsPicklistOrder</OrderTable>
       <OrderItemTable>CsPicklistOrderItem</OrderItemTable>
       <ItemTable>CsPicklistItem</ItemTable>
@@ -69,8 +68,6 @@ namespace Tests.Devices
         public DevicePageTests()
         {
             Device.Folder = Path.Combine(dir, "device");
-            Device.Out = output;
-            Device.Reset();
             SmartUtil.CreateCoreDirectories(dir, dir, "test");
             var path = Path.Combine(dir, "ProjectConfig.xml");
             File.WriteAllText(path, Config);
@@ -81,13 +78,10 @@ namespace Tests.Devices
 
         public void Dispose()
         {
-            Device.Reset();
-            Device.Out = null;
-            SmartActivity.ActivitiesStack.Clear();
+            Screen.Stop();
             SmartActivity.BluetoothService.Stop();
             SmartUtilBluetoothLe.CurrentBluetoothLeDevice = null;
             SmartUtilBluetoothLe.CurrentZebraToPrinterDataCharacteristic = null;
-            SmartUtil.CurrentSmartForm = null;
             SmartUtil.CurrentScm = null;
             SmartUtil.CurrentPluginConfig = null;
             SmartUtil.ProjectConfig = null;
@@ -102,13 +96,11 @@ namespace Tests.Devices
             File.WriteAllLines(Path.Combine(Device.Folder, "settings.properties"), lines);
         }
 
-        /// <summary>The main menu opens the plugin's page with ShowPlugin.</summary>
+        /// <summary>The main menu opens the page of the base module's plugin.</summary>
         private SmartActivity OpenPage()
         {
-            Host.Load(typeof(SmartActivity).Assembly.Location, "AndroidCommon.Activities.SmartMainMenuActivity");
-            var plugin = SmartUtil.ProjectConfig.PluginConfigs[0];
-            Assert.True(((SmartActivity)Device.Current).ShowPlugin(plugin, plugin.Scms[0], null).Result);
-            Device.Idle();
+            Screen.Start(Device.Folder, output);
+            Screen.Open(SmartUtil.ProjectConfig.PluginConfigs[0], SmartUtil.ProjectConfig.PluginConfigs[0].Scms[0]);
             return (SmartActivity)Device.Current;
         }
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Android.StandIn;
-using AndroidCommon;
 using QuasaRio.Shared.Core.License;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
@@ -68,9 +67,6 @@ namespace Tests.Leftovers
 
         public LeftoverActionTests()
         {
-            Device.Folder = Path.Combine(dir, "device");
-            Device.Out = output;
-            Device.Reset();
             SmartUtil.CreateCoreDirectories(dir, dir, "test");
             var path = Path.Combine(dir, "ProjectConfig.xml");
             File.WriteAllText(path, Config);
@@ -81,10 +77,7 @@ namespace Tests.Leftovers
 
         public void Dispose()
         {
-            Device.Reset();
-            Device.Out = null;
-            SmartActivity.ActivitiesStack.Clear();
-            SmartUtil.CurrentSmartForm = null;
+            Screen.Stop();
             SmartUtil.CurrentScm = null;
             SmartUtil.CurrentPluginConfig = null;
             SmartUtil.CurrentProduct = null;
@@ -98,12 +91,11 @@ namespace Tests.Leftovers
             Directory.Delete(dir, true);
         }
 
+        /// <summary>The main menu opens the page of the base module's plugin.</summary>
         private void OpenPage()
         {
-            Host.Load(typeof(SmartActivity).Assembly.Location, "AndroidCommon.Activities.SmartMainMenuActivity");
-            var plugin = SmartUtil.ProjectConfig.PluginConfigs[0];
-            Assert.True(((SmartActivity)Device.Current).ShowPlugin(plugin, plugin.Scms[0], null).Result);
-            Device.Idle();
+            Screen.Start(Path.Combine(dir, "device"), output);
+            Screen.Open(SmartUtil.ProjectConfig.PluginConfigs[0], SmartUtil.ProjectConfig.PluginConfigs[0].Scms[0]);
         }
 
         private string Run(params string[] commands)

@@ -19,7 +19,6 @@ namespace Tests.Warehouse
     public class WarehouseOrderTests : IDisposable
     {
         private const string Config = @"<SmartProjectConfig>
-  <CheckLicences>false</CheckLicences>
   <Webservice>REST</Webservice>
   <PreferenceCategories>
     <SPreferenceCategory><Title>Kommissionierung</Title><PluginId>8150</PluginId><Entries><SPreferenceEntryFinishOrder_Warehouse /></Entries></SPreferenceCategory>
@@ -27,7 +26,7 @@ namespace Tests.Warehouse
   <PluginConfigs>
     <SmartPluginConfig>
       <Id>8150</Id>
-      <ModuleName>de.seldanix.picking</ModuleName>
+      <ModuleName>de.seldanix.quasario</ModuleName>
       <OrderTable>CsPicklistOrder</OrderTable>
       <OrderItemTable>CsPicklistOrderItem</OrderItemTable>
       <CaptureTable>CsPicklist</CaptureTable>
@@ -139,9 +138,6 @@ namespace Tests.Warehouse
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             server = Server.SoapServer.Start(port, Path.Combine(dir, "store.xml"));
-            Device.Folder = Path.Combine(dir, "device");
-            Device.Out = output;
-            Device.Reset();
             SmartUtil.CreateCoreDirectories(dir, dir, "test");
             var path = Path.Combine(dir, "ProjectConfig.xml");
             File.WriteAllText(path, Config);
@@ -156,10 +152,7 @@ namespace Tests.Warehouse
         public void Dispose()
         {
             server.Dispose();
-            Device.Reset();
-            Device.Out = null;
-            SmartActivity.ActivitiesStack.Clear();
-            SmartUtil.CurrentSmartForm = null;
+            Screen.Stop();
             SmartUtil.CurrentScm = null;
             SmartUtil.CurrentPluginConfig = null;
             SmartUtil.CurrentOrder = null;
@@ -178,15 +171,10 @@ namespace Tests.Warehouse
         /// <summary>The main menu opens the order selection page; the web services are those of the stand-in.</summary>
         private void OpenOrderSelection()
         {
-            Host.Load(typeof(SmartActivity).Assembly.Location, "AndroidCommon.Activities.SmartMainMenuActivity");
-            var activity = (SmartActivity)Device.Current;
             var uri = new Uri(server.BaseUrl);
-            activity.SetPrefValue("wsIpAddress", "http://" + uri.Host);
-            activity.SetPrefValue("wsPort", uri.Port.ToString());
+            Screen.Start(Path.Combine(dir, "device"), output, ("wsIpAddress", "http://" + uri.Host), ("wsPort", uri.Port.ToString()));
             SmartUtilWs.SetWebserviceSettings();
-            var plugin = SmartUtil.ProjectConfig.PluginConfigs[0];
-            Assert.True(activity.ShowPlugin(plugin, plugin.Scms[0], null).Result);
-            Device.Idle();
+            Screen.Open(SmartUtil.ProjectConfig.PluginConfigs[0], SmartUtil.ProjectConfig.PluginConfigs[0].Scms[0]);
         }
 
         /// <summary>Types the input into the current page's field and runs the page's list as its button would.</summary>
@@ -281,7 +269,7 @@ namespace Tests.Warehouse
             OpenOrderSelection();
 
             Assert.False(Run(1, "32"));
-            Assert.Contains("errorOrderAssignedToOtherUserPicking", output.ToString());
+            Assert.Contains("Fehler: errorOrderAssignedToOtherUser [OK]", output.ToString());
             Assert.Equal(1, PageId);
             Assert.Equal(("100_20", "8"), ((string)ServerSpec("32")["orderStatus"], (string)ServerSpec("32")["lockingUserId"]));
 

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Android.StandIn;
-using AndroidCommon;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.Util;
@@ -18,11 +17,10 @@ namespace Tests.WsBases
     {
         private const string Config = @"<?xml version=""1.0"" encoding=""utf-8""?>
 <SmartProjectConfig>
-  <CheckLicences>false</CheckLicences>
   <PluginConfigs>
     <SmartPluginConfig>
       <Id>1</Id>
-      <ModuleName>de.seldanix.inventory</ModuleName>
+      <ModuleName>de.seldanix.quasario</ModuleName>
       <Scms>
         <SControlManager>
           <PageId>1</PageId>
@@ -45,9 +43,6 @@ namespace Tests.WsBases
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             server = Server.SoapServer.Start(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WsBases", "store.xml"));
-            Device.Folder = Path.Combine(dir, "device");
-            Device.Out = output;
-            Device.Reset();
             SmartUtil.CreateCoreDirectories(dir, dir, "test");
             var path = Path.Combine(dir, "ProjectConfig.xml");
             File.WriteAllText(path, Config);
@@ -63,10 +58,7 @@ namespace Tests.WsBases
         public void Dispose()
         {
             server.Dispose();
-            Device.Reset();
-            Device.Out = null;
-            SmartActivity.ActivitiesStack.Clear();
-            SmartUtil.CurrentSmartForm = null;
+            Screen.Stop();
             SmartUtil.CurrentScm = null;
             SmartUtil.CurrentPluginConfig = null;
             SmartUtil.ProjectConfig = null;
@@ -83,15 +75,10 @@ namespace Tests.WsBases
         [Fact]
         public void SetDeviceSystemInfoSendsTheInformationOfThePagesDevice()
         {
-            Host.Load(typeof(SmartActivity).Assembly.Location, "AndroidCommon.Activities.SmartMainMenuActivity");
-            var activity = (SmartActivity)Device.Current;
             var uri = new Uri(server.BaseUrl);
-            activity.SetPrefValue("wsIpAddress", "http://" + uri.Host);
-            activity.SetPrefValue("wsPort", uri.Port.ToString());
+            Screen.Start(Path.Combine(dir, "device"), output, ("wsIpAddress", "http://" + uri.Host), ("wsPort", uri.Port.ToString()));
             SmartUtilWs.SetWebserviceSettings();
-            var plugin = SmartUtil.ProjectConfig.PluginConfigs[0];
-            Assert.True(activity.ShowPlugin(plugin, plugin.Scms[0], null).Result);
-            Device.Idle();
+            Screen.Open(SmartUtil.ProjectConfig.PluginConfigs[0], SmartUtil.ProjectConfig.PluginConfigs[0].Scms[0]);
 
             Host.Execute("tap 1;Button");
             // the list runs in the background: wait until its web-service call has reached the server
