@@ -52,10 +52,7 @@ namespace Tests.DataMenu
 
         public void Dispose()
         {
-            Device.Reset();
-            Device.Out = null;
-            SmartActivity.ActivitiesStack.Clear();
-            SmartUtil.CurrentSmartForm = null;
+            Screen.Stop();
             SmartUtil.CurrentScm = null;
             SmartUtil.CurrentPluginConfig = null;
             SmartUtil.CurrentItem = null;

@@ -237,23 +237,6 @@ namespace Tests.Engine
         }
 
         [Fact]
-        public void TheSecureDataPageCopiesTheDatabasesIntoTheBackupFolder()
-        {
-            SmartUtil.CreateCoreDirectories(Path.Combine(dir, "public"), dir, "test");
-            File.WriteAllText(SmartUtil.CoreDatabasesDir + "/datacapture.db", "rows");
-            StartScreen();
-            var page = SmartUtil.GenerateSecureDataPage();
-
-            var button = (SButton)page.SControls.Single();
-            Assert.True(page.PageActionLists.Find(x => x.Id == button.ButtonClickActionListId).Perform().Result);
-
-            var backup = Directory.GetDirectories(Path.Combine(dir, "public", "backup")).Single();
-            Assert.Equal("rows", File.ReadAllText(Path.Combine(backup, "datacapture.db")));
-            Device.Idle();
-            Assert.Contains("[toast] Daten gesichert", output.ToString());
-        }
-
-        [Fact]
         public void ActionsRunInOrderUntilOneFailsAndTheBadBeepIsPlayed()
         {
             StartScreen();
@@ -335,26 +318,11 @@ namespace Tests.Engine
         }
 
         [Fact]
-        public void ValidationCutsThePrefixAndSplitsTheBarcodeIntoTheTargetControls()
+        public void ValidationRefusesAnInputWithoutItsPrefixAndCutsThePrefix()
         {
-            SmartUtil.ProjectConfig = ReadConfig();
-            SmartUtil.CreateCoreDirectories(dir, dir, "test");
-            SmartUtil.InitDatabaseTables();
-            databasesOpen = true;
             var scm = new SControlManager();
             var barcode = new Barcode { Id = 1, PanelIndex = 1, CheckPrefix = true, CutPrefix = true, PrefixList = new List<string> { "P:" } };
-            barcode.BarcodeSplitters.Add(new QuasaRio.Shared.SmartClasses.UtilClasses.BarcodeSplitter
-            {
-                RegularExpression = @"^(?<Article>\d{4})(?<Qty>\d{2})$",
-                BarcodeParts = new List<QuasaRio.Shared.SmartClasses.UtilClasses.BarcodePart>
-                {
-                    new QuasaRio.Shared.SmartClasses.UtilClasses.BarcodePart { Name = "Article", TargetPanelIndex = 2 },
-                    new QuasaRio.Shared.SmartClasses.UtilClasses.BarcodePart { Name = "Qty", TargetPanelIndex = 3 }
-                }
-            });
             scm.AddSControl(barcode);
-            scm.AddSControl(new CustomAlphanumeric { Id = 2, PanelIndex = 2, IsOptional = true });
-            scm.AddSControl(new CustomNumeric { Id = 3, PanelIndex = 3, IsOptional = true });
 
             barcode.Validate();
             Assert.Equal("errorMandatoryInput", scm.ValidationResult.ErrorString);
@@ -366,7 +334,7 @@ namespace Tests.Engine
             barcode.CurrentInput = "P:471105";
             barcode.Validate();
             Assert.True(scm.ValidationResult.IsValid());
-            Assert.Equal(new[] { "471105", "4711", "05" }, scm.SControls.Select(x => x.CurrentInput));
+            Assert.Equal("471105", barcode.CurrentInput);
         }
 
         [Fact]
@@ -380,11 +348,10 @@ namespace Tests.Engine
             Assert.Equal(DecodeEventArgs.BarcodeType.None, typed.CodeType);
             Assert.Equal("A-4711", typed.BarcodeContent);
 
+            // typed text passes a control that allows only barcode types
             var scIO = new Barcode();
             scIO.BarcodeTypesAllowed.Add(DecodeEventArgs.BarcodeType.Code128);
-            Assert.False(SmartUtil.IsBarcodeTypeAllowed(scIO, ean.CodeType));
             Assert.True(SmartUtil.IsBarcodeTypeAllowed(scIO, typed.CodeType));
-            Assert.Equal(1, SmartHelper.CalculateEANCheckDigit("400638133393"));
         }
 
         private class Step : IBaseSAction

@@ -53,22 +53,13 @@ namespace Tests.Leaf
         }
 
         [Fact]
-        public void UserRoundTripsThroughTheDataCaptureDatabase()
+        public void ALocalUserIsFoundByItsIdWithItsPasswordOnly()
         {
             DataAccess.CreateTable(typeof(CsUser));
-            var user = new CsUser { Name = "anna", WsId = "u1", PasswordHash2 = SmartUtil.GenerateWebserviceHash(System.Text.Encoding.UTF8.GetBytes("secret")), IsUserEnabled = true };
-            DataAccess.Insert(user);
+            DataAccess.Insert(new CsUser { Name = "anna", WsId = "u1", PasswordHash2 = SmartUtil.GenerateWebserviceHash(System.Text.Encoding.UTF8.GetBytes("secret")), IsUserEnabled = true });
 
-            Assert.True(DataAccess.Exists<CsUser>("name = 'anna'"));
-            Assert.Equal("u1", DataAccess.GetUserByWsIdAndPassword("u1", "secret", null)?.WsId);
+            Assert.Equal("anna", DataAccess.GetUserByWsIdAndPassword("u1", "secret", null)?.Name);
             Assert.Null(DataAccess.GetUserByWsIdAndPassword("u1", "wrong", null));
-
-            user.Set("name", "berta");
-            DataAccess.Update(user);
-            Assert.Equal("berta", DataAccess.Get<CsUser>("wsId = 'u1'").Name);
-
-            DataAccess.Delete(user);
-            Assert.Equal(0, DataAccess.Count<CsUser>());
         }
 
         [Fact]

@@ -127,6 +127,7 @@ namespace Tests.Leftovers
                 Run("dialog OK", "type 2;Control 4711", "tap 5;Button");
                 Assert.Contains("errorLicensingFailed", WaitFor("errorLicensingFailed"));
                 Assert.False(SmartUtilLicense.IsLicensed("de.seldanix.inventory"));
+                Assert.False(File.Exists(SmartUtil.CoreLicensePath));
             }
         }
 

@@ -1,17 +1,14 @@
 // The capture actions of the warehouse that turn order lines and products into items, read from a project
-// configuration and run in their action lists (a SOAP project against the stand-in server).
+// configuration and run in their action lists on their page of the app's screen (a SOAP project against the stand-in server).
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using QuasaRio.Shared;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.Util;
-using Tests.Ws;
 using Xunit;
 
 namespace Tests.Warehouse
@@ -55,7 +52,7 @@ namespace Tests.Warehouse
 
         private readonly string dir = Path.Combine(Path.GetTempPath(), "warehouse-capture-" + Guid.NewGuid().ToString("N"));
         private readonly Server.SoapServer server;
-        private readonly SoapJobTests.Prefs prefs;
+        private readonly StringWriter output = new StringWriter();
 
         public WarehouseCaptureTests()
         {
@@ -77,8 +74,7 @@ namespace Tests.Warehouse
             var path = Path.Combine(dir, "ProjectConfig.xml");
             File.WriteAllText(path, Config);
             SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
-            prefs = new SoapJobTests.Prefs(new Dictionary<string, object> { { "wsIpAddress", "http://127.0.0.1" }, { "wsPort", port.ToString() } });
-            SmartUtil.CurrentSmartForm = (ISmartForm)prefs.GetTransparentProxy();
+            Screen.Start(Path.Combine(dir, "device"), output, ("wsIpAddress", "http://127.0.0.1"), ("wsPort", port.ToString()));
             SmartUtilWs.SetWebserviceSettings();
             SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
         }
@@ -86,7 +82,7 @@ namespace Tests.Warehouse
         public void Dispose()
         {
             server.Dispose();
-            SmartUtil.CurrentSmartForm = null;
+            Screen.Stop();
             SmartUtil.ProjectConfig = null;
             SmartUtil.CurrentPluginConfig = null;
             SmartUtil.CurrentScm = null;
@@ -103,11 +99,19 @@ namespace Tests.Warehouse
             Directory.Delete(dir, true);
         }
 
+        /// <summary>The plugin's page, opened from the main menu unless it is open.</summary>
+        private SControlManager Open(int pluginId)
+        {
+            SmartPluginConfig plugin = SmartUtil.ProjectConfig.PluginConfigs.Single(x => x.Id == pluginId);
+            if (SmartUtil.CurrentScm != plugin.Scms[0])
+                Screen.Open(plugin, plugin.Scms[0]);
+            return plugin.Scms[0];
+        }
+
         /// <summary>Runs a list of the plugin's page with the inputs of its controls.</summary>
         private bool Run(int pluginId, int listId, params string[] inputs)
         {
-            SmartUtil.CurrentPluginConfig = SmartUtil.ProjectConfig.PluginConfigs.Single(x => x.Id == pluginId);
-            SControlManager page = SmartUtil.CurrentScm = SmartUtil.CurrentPluginConfig.Scms[0];
+            SControlManager page = Open(pluginId);
             for (int i = 0; i < inputs.Length; i++)
                 page.SControls[i].CurrentInput = inputs[i];
             return page.PageActionLists.Single(x => x.Id == listId).Perform(false, true).Result;
@@ -122,13 +126,12 @@ namespace Tests.Warehouse
             lines.ForEach(x => DataAccess.Insert(x));
             SmartUtil.CurrentOrder = order;
             SmartUtil.CurrentOrderItem = lines[0];
+            Open(1);
 
-            prefs.Answer = MessageBoxResult.No;
-            Assert.False(Run(1, 1, "A-100", "6"));
+            Assert.False(Screen.Answer(() => Run(1, 1, "A-100", "6"), "Nein"));
             Assert.Empty(DataAccess.GetAll<CsPicklistItem>());
 
-            prefs.Answer = MessageBoxResult.Yes;
-            Assert.True(Run(1, 1, "A-100", "6"));
+            Assert.True(Screen.Answer(() => Run(1, 1, "A-100", "6"), "Ja"));
 
             // the line of 3 has the smaller rest and comes first, the last line takes what remains
             var items = DataAccess.GetAll<CsPicklistItem>(null, "quantity");

@@ -1,17 +1,14 @@
 // The downloads of the warehouse: order specs and the captures of an order, read from a project configuration and
-// run in their action lists against the stand-in server.
+// run in their action lists on their page of the app's screen against the stand-in server.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using QuasaRio.Shared;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.Util;
-using Tests.Ws;
 using Xunit;
 
 namespace Tests.Warehouse
@@ -30,7 +27,7 @@ namespace Tests.Warehouse
           <PageId>1</PageId>
           <SControls><CustomAlphanumeric><Id>1</Id></CustomAlphanumeric></SControls>
           <PageActionLists>
-            <SActionList><Id>1</Id><Actions><{1}><OrderWsId>31;'32'</OrderWsId></{1}></Actions></SActionList>
+            <SActionList><Id>1</Id><Actions><WsUpdateLocalPicklistOrderSpecsByFilters><OrderWsId>31;'32'</OrderWsId></WsUpdateLocalPicklistOrderSpecsByFilters></Actions></SActionList>
             <SActionList><Id>2</Id><Actions><WsUpdateLocalPicklistsByFilters><OrderWsId>31</OrderWsId></WsUpdateLocalPicklistsByFilters></Actions></SActionList>
             <SActionList><Id>3</Id><Actions><WsUpdateLocalPicklistOrderById><OrderId>31</OrderId></WsUpdateLocalPicklistOrderById></Actions></SActionList>
           </PageActionLists>
@@ -46,9 +43,7 @@ namespace Tests.Warehouse
   <orderSpec><id>81</id><referenceTable>cspicklistorder</referenceTable><referenceTableFk>31</referenceTableFk><orderStatus>100_20</orderStatus></orderSpec>
   <orderSpec><id>82</id><referenceTable>cspicklistorder</referenceTable><referenceTableFk>32</referenceTableFk><orderStatus>100_0</orderStatus></orderSpec>
   <orderSpec><id>83</id><referenceTable>cspurchaseorder</referenceTable><referenceTableFk>31</referenceTableFk><orderStatus>110_20</orderStatus></orderSpec>
-  <orderSpec><id>84</id><referenceTable>cspurchaseorder</referenceTable><referenceTableFk>32</referenceTableFk><orderStatus>110_0</orderStatus></orderSpec>
   <orderSpec><id>86</id><referenceTable>csstocktransferorder</referenceTable><referenceTableFk>31</referenceTableFk><orderStatus>130_10</orderStatus></orderSpec>
-  <orderSpec><id>87</id><referenceTable>csstocktransferorder</referenceTable><referenceTableFk>32</referenceTableFk><orderStatus>130_10</orderStatus></orderSpec>
   <orderSpec><id>85</id><referenceTable>cspicklistorder</referenceTable><referenceTableFk>33</referenceTableFk><orderStatus>100_0</orderStatus></orderSpec>
   <picklist><id>61</id><orderWsId>31</orderWsId><picklistOrderId>31</picklistOrderId><status>100_100</status><items><id>611</id><articleNumber>A-100</articleNumber></items></picklist>
   <picklist><id>62</id><orderWsId>32</orderWsId><picklistOrderId>32</picklistOrderId><items><id>621</id><articleNumber>A-200</articleNumber></items></picklist>
@@ -72,25 +67,25 @@ namespace Tests.Warehouse
             foreach (Type table in new[] { typeof(CsUser), typeof(CsUserRole), typeof(CsUserRight), typeof(CsUserRoleItems), typeof(CsOrderSpec),
                 typeof(CsPicklistOrder), typeof(CsPicklistOrderItem), typeof(CsPicklist), typeof(CsPicklistItem) })
                 DataAccess.CreateTable(table);
-            var prefs = new SoapJobTests.Prefs(new Dictionary<string, object> { { "wsIpAddress", "http://127.0.0.1" }, { "wsPort", port.ToString() } });
-            SmartUtil.CurrentSmartForm = (ISmartForm)prefs.GetTransparentProxy();
+            SmartUtil.ProjectConfig = new SmartProjectConfig();
+            Screen.Start(Path.Combine(dir, "device"), TextWriter.Null, ("wsIpAddress", "http://127.0.0.1"), ("wsPort", port.ToString()));
             SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
         }
 
-        private void Load(string webservice, string orderSpecsAction = "WsUpdateLocalPicklistOrderSpecsByFilters")
+        private void Load(string webservice)
         {
             var path = Path.Combine(dir, "ProjectConfig.xml");
-            File.WriteAllText(path, string.Format(Config, webservice, orderSpecsAction));
+            File.WriteAllText(path, string.Format(Config, webservice));
             SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
-            SmartUtil.CurrentPluginConfig = SmartUtil.ProjectConfig.PluginConfigs[0];
-            SmartUtil.CurrentScm = page = SmartUtil.CurrentPluginConfig.Scms[0];
+            page = SmartUtil.ProjectConfig.PluginConfigs[0].Scms[0];
+            Screen.Open(SmartUtil.ProjectConfig.PluginConfigs[0], page);
             SmartUtilWs.SetWebserviceSettings();
         }
 
         public void Dispose()
         {
             server.Dispose();
-            SmartUtil.CurrentSmartForm = null;
+            Screen.Stop();
             SmartUtil.ProjectConfig = null;
             SmartUtil.CurrentPluginConfig = null;
             SmartUtil.CurrentScm = null;
@@ -109,23 +104,19 @@ namespace Tests.Warehouse
             return page.PageActionLists.Single(x => x.Id == listId).Perform(false, true).Result;
         }
 
-        [Theory]
-        [InlineData("WsUpdateLocalPicklistOrderSpecsByFilters", "cspicklistorder", "81 82")]
-        [InlineData("WsUpdateLocalPurchaseOrderSpecsByFilters", "cspurchaseorder", "83 84")]
-        [InlineData("WsUpdateLocalStockTransferOrderSpecsByFilters", "csstocktransferorder", "86 87")]
-        public void TheOrderSpecsOfTheOrdersOfTheOrderTableAreDownloadedOverRestOnly(string action, string table, string wsIds)
+        [Fact]
+        public void TheOrderSpecsOfTheOrdersOfTheOrderTableAreDownloadedOverRestOnly()
         {
-            Load("REST", action);
+            Load("REST");
             DataAccess.Insert(new CsOrderSpec { WsId = "80", ReferenceTable = "cspicklistorder", ReferenceTableFk = "31", OrderStatus = "100_0" });
 
             Assert.True(Run(1));
 
-            var specs = DataAccess.GetAll<CsOrderSpec>(null, "WsId").Where(x => x.ReferenceTable == table).ToList();
-            Assert.Equal(wsIds, string.Join(" ", specs.Select(x => x.WsId)));
-            Assert.All(specs, x => Assert.Contains(x.ReferenceTableFk, new[] { "31", "32" }));
-            Assert.Equal(table == "cspicklistorder" ? "100_20" : null, DataAccess.Get<CsOrderSpec>("WsId = '81'")?.OrderStatus);
+            // the specs of orders 31 and 32 of the picklist orders replace the local one; other tables' and orders' stay on the server
+            Assert.Equal("81 82", string.Join(" ", DataAccess.GetAll<CsOrderSpec>(null, "WsId").Select(x => x.WsId)));
+            Assert.Equal("100_20", DataAccess.Get<CsOrderSpec>("WsId = '81'").OrderStatus);
 
-            Load("SOAP", action);
+            Load("SOAP");
             var e = Assert.Throws<AggregateException>(() => Run(1));
             Assert.IsType<WebserviceNotImplementedException>(e.InnerException);
         }

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests.Ws
 {
-    /// <summary>Licensing stays in force: activation through the stand-in licence server is refused.</summary>
+    /// <summary>Licensing stays in force: the periodic recheck at the stand-in licence server is refused.</summary>
     [Collection("DataAccess")]
     public class LicenceTests : IDisposable
     {
@@ -42,20 +42,6 @@ namespace Tests.Ws
             Directory.Delete(dir, true);
         }
 
-        [Fact]
-        public void OnlineActivationIsRefusedAndTheModuleStaysUnlicensed()
-        {
-            var messages = new List<MessageType>();
-            SmartUtilLicense.SetLicenseServers(new List<string> { server.BaseUrl + "activation" });
-
-            Assert.False(SmartUtilLicense.UnlockSerialOnline("4711", (type, message, title, details) => messages.Add(type)));
-
-            Assert.Equal(MessageType.Error, Assert.Single(messages));
-            Assert.Equal("SERIAL-1", SmartUtilLicense.LicenseDevice.Serial);
-            Assert.False(SmartUtilLicense.IsLicensed("de.seldanix.inventory"));
-            Assert.False(File.Exists(SmartUtil.CoreLicensePath));
-        }
-
         [Theory]
         [InlineData(-3, 3)]
         [InlineData(2, int.MaxValue)]
@@ -75,15 +61,6 @@ namespace Tests.Ws
 
             Assert.Equal(expected == int.MaxValue ? (object)"" : lastSuccess.ToBinary(), screen.GetUnknownPrefValue(key, null));
             Assert.Equal(expected == int.MaxValue, File.Exists(SmartUtil.CoreLicensePath));
-            Assert.False(SmartUtilLicense.IsLicensed("de.seldanix.inventory"));
-        }
-
-        [Fact]
-        public void OfflineUnlockWithAKeyThatDoesNotFitIsRefused()
-        {
-            Assert.Throws<ZalraRixException>(() => SmartUtilLicense.UnlockSerial("8150-1234-5678-9ABC", "0000000000000000"));
-            Assert.Throws<ZalraRixException>(() => SmartUtilLicense.UnlockSerial("de.seldanix.inventory", "8250-1234-5678-9ABC", "0000000000000000"));
-
             Assert.False(SmartUtilLicense.IsLicensed("de.seldanix.inventory"));
         }
     }

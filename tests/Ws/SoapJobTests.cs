@@ -2,14 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
-using System.Threading.Tasks;
-using System.Web.Services.Protocols;
 using Android.StandIn;
 using AndroidCommon;
-using QuasaRio.Shared;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;
@@ -58,33 +52,6 @@ namespace Tests.Ws
         }
 
         [Fact]
-        public void LoginSyncsTheUserWithItsRoleAndMobileRightsIntoTheLocalDatabase()
-        {
-            CsUser user = SmartUtilWs.WsLoginUser(new CsUser { WsId = "7", Password = "secret" });
-
-            CsUser stored = DataAccess.Get<CsUser>("WsId = '7'");
-            Assert.Equal(user.Id, stored.Id);
-            Assert.Equal(("Anna", "HASH7", "de-DE"), (stored.Name, stored.PasswordHash2, stored.LanguageCode));
-            Assert.Equal(DataAccess.Get<CsUserRole>("WsId = '3'").Id, stored.RoleId);
-            Assert.Equal("11", DataAccess.GetAll<CsUserRoleItems>().Single().UserRightWsId);
-            Assert.Equal("secret", SmartUtilWsSOAP.CurrentLoginUser.password);
-            Assert.False(SmartUtilWs.NewLoginRequired);
-
-            SmartUtilWs.WsLoginUser(new CsUser { WsId = "7", Password = "secret" });
-            Assert.Equal(1, DataAccess.Count<CsUser>());
-            Assert.Equal(1, DataAccess.Count<CsUserRoleItems>());
-        }
-
-        [Fact]
-        public void LoginWithAWrongPasswordIsRefusedAndStoresNothing()
-        {
-            Assert.Throws<SoapException>(() => SmartUtilWs.WsLoginUser(new CsUser { WsId = "7", Password = "wrong" }));
-
-            Assert.Equal(0, DataAccess.Count<CsUser>());
-            Assert.True(SmartUtilWs.NewLoginRequired);
-        }
-
-        [Fact]
         public void WithClientsALoginAnsweredForAnotherClientIsRefused()
         {
             SmartUtil.ProjectConfig.UseClient = true;
@@ -107,31 +74,6 @@ namespace Tests.Ws
             Assert.Equal(new[] { "21", "22" }, senders.Select(x => x.WsId));
             Assert.Equal(new[] { "ACME", "Globex" }, senders.Select(x => x.Name));
             Assert.Equal("Hamburg", senders[1].City);
-        }
-
-        [Fact]
-        public void PicklistOrderByIdIsStoredWithItsItemsAndItemsTheServerDroppedGoUnlessCaptured()
-        {
-            SmartUtilWs.WsLoginUser(new CsUser { WsId = "7", Password = "secret" });
-            var stale = new CsPicklistOrderItem { WsId = "99" };
-            var captured = new CsPicklistOrderItem { WsId = "98" };
-            DataAccess.Insert(new CsPicklistOrder { WsId = "31" });
-            foreach (var item in new[] { stale, captured })
-            {
-                item.OrderId = 1;
-                DataAccess.Insert(item);
-            }
-            DataAccess.Insert(new CsPicklistItem { OrderItemId = captured.Id });
-
-            for (int i = 0; i < 2; i++)
-                Assert.True(SmartUtilWsSOAP.GetOrdersAndSync(OrdersAndSyncRequest.WsUpdateLocalPicklistOrderById, new List<string> { "31" }, new WsUpdateLocal()));
-
-            CsPicklistOrder order = DataAccess.GetAll<CsPicklistOrder>().Single();
-            Assert.Equal(("P-1", "open"), (order.OrderNo, order.Status));
-            List<CsPicklistOrderItem> items = DataAccess.GetAll<CsPicklistOrderItem>(null, "WsId");
-            Assert.Equal(new[] { "311", "312", "98" }, items.Select(x => x.WsId));
-            Assert.All(items, x => Assert.Equal(order.Id, x.OrderId));
-            Assert.Equal("A-200", items[1].ArticleNumber);
         }
 
         [Fact]
@@ -193,37 +135,6 @@ namespace Tests.Ws
             Assert.True(action.Perform());
             action.WsParams.ConnectionMode = EConnectionMode.ConnectionRequired;
             Assert.ThrowsAny<System.Net.WebException>(() => action.Perform());
-        }
-
-        /// <summary>
-        /// A form that answers preference reads from a dictionary and records writes, everything else with defaults. Kept for
-        /// tests/Warehouse (another area's); the tests here run on the program's own screen.
-        /// </summary>
-        internal class Prefs : RealProxy
-        {
-            private readonly Dictionary<string, object> values;
-            public readonly List<string> Written = new List<string>();
-            public readonly List<string> Shown = new List<string>();
-            public MessageBoxResult Answer = MessageBoxResult.OK;
-
-            public Prefs(Dictionary<string, object> values) : base(typeof(ISmartForm))
-            {
-                this.values = values;
-            }
-
-            public override IMessage Invoke(IMessage msg)
-            {
-                var call = (IMethodCallMessage)msg;
-                var returnType = ((MethodInfo)call.MethodBase).ReturnType;
-                if (call.MethodName == "SetPrefValue")
-                    Written.Add(call.Args[0] + "=" + call.Args[1]);
-                if (returnType == typeof(Task<MessageBoxResult>))
-                    Shown.Add(call.MethodName);
-                object value = call.MethodName == "GetPrefValue" ? (values.TryGetValue((string)call.Args[0], out object v) ? v : call.Args[1])
-                    : returnType == typeof(Task<MessageBoxResult>) ? Task.FromResult(Answer)
-                    : returnType.IsValueType && returnType != typeof(void) ? Activator.CreateInstance(returnType) : null;
-                return new ReturnMessage(value, null, 0, call.LogicalCallContext, call);
-            }
         }
     }
 }

@@ -106,32 +106,50 @@ namespace Tests.WsActions
         }
 
         [Fact]
-        public void LoginUserLogsInAtTheServerAndMakesTheStoredUserCurrent()
+        public void LoginUserLogsInAtTheServerAndStoresTheUserWithItsRoleAndMobileRightsOnce()
         {
-            Assert.True(Run(1, "7", "secret"));
+            for (int i = 0; i < 2; i++)
+                Assert.True(Run(1, "7", "secret"));
 
-            Assert.Equal(("Anna", "de-DE"), (SmartUtil.CurrentUser.Name, SmartUtil.CurrentUser.LanguageCode));
-            Assert.Equal(SmartUtil.CurrentUser.Id, DataAccess.Get<CsUser>("WsId = '7'").Id);
+            CsUser stored = DataAccess.GetAll<CsUser>().Single();
+            Assert.Equal((stored.Id, "7", "Anna", "de-DE", "HASH7"), (SmartUtil.CurrentUser.Id, stored.WsId, stored.Name, stored.LanguageCode, stored.PasswordHash2));
+            Assert.Equal(DataAccess.Get<CsUserRole>("WsId = '3'").Id, stored.RoleId);
+            Assert.Equal("11", DataAccess.GetAll<CsUserRoleItems>().Single().UserRightWsId);
+            Assert.False(SmartUtilWs.NewLoginRequired);
         }
 
         [Fact]
-        public void LoginUserWithAWrongPasswordIsRefused()
+        public void LoginUserWithAWrongPasswordIsRefusedAndStoresNothing()
         {
             var e = Assert.Throws<AggregateException>(() => Run(1, "7", "wrong"));
 
             Assert.Equal("errorUserOrPasswordIncorrect", Assert.IsType<ZalraRixException>(e.InnerException).Message);
             Assert.Null(SmartUtil.CurrentUser);
+            Assert.Equal(0, DataAccess.Count<CsUser>());
+            Assert.True(SmartUtilWs.NewLoginRequired);
         }
 
         [Fact]
-        public void UpdatePicklistOrdersByIdFillsTheLocalTablesFromTheServer()
+        public void UpdatePicklistOrdersByIdStoresThemWithTheirItemsAndItemsTheServerDroppedGoUnlessCaptured()
         {
             SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
+            var order = new CsPicklistOrder { WsId = "31" };
+            DataAccess.Insert(order);
+            var stale = new CsPicklistOrderItem { WsId = "99", OrderId = order.Id };
+            var captured = new CsPicklistOrderItem { WsId = "98", OrderId = order.Id };
+            DataAccess.Insert(stale);
+            DataAccess.Insert(captured);
+            DataAccess.Insert(new CsPicklistItem { OrderItemId = captured.Id });
 
-            Assert.True(Run(2, "31;32"));
+            for (int i = 0; i < 2; i++)
+                Assert.True(Run(2, "31;32"));
 
-            Assert.Equal(new[] { "P-1", "P-2" }, DataAccess.GetAll<CsPicklistOrder>(null, "OrderNo").Select(x => x.OrderNo));
-            Assert.Equal(new[] { "A-100", "A-200" }, DataAccess.GetAll<CsPicklistOrderItem>(null, "WsId").Select(x => x.ArticleNumber));
+            List<CsPicklistOrder> orders = DataAccess.GetAll<CsPicklistOrder>(null, "OrderNo");
+            Assert.Equal(new[] { ("31", "P-1", "open"), ("32", "P-2", null) }, orders.Select(x => (x.WsId, x.OrderNo, x.Status)));
+            List<CsPicklistOrderItem> items = DataAccess.GetAll<CsPicklistOrderItem>(null, "WsId");
+            Assert.Equal(new[] { "311", "312", "98" }, items.Select(x => x.WsId));
+            Assert.All(items, x => Assert.Equal(order.Id, x.OrderId));
+            Assert.Equal("A-200", items[1].ArticleNumber);
         }
 
         [Fact]
