@@ -115,7 +115,8 @@ namespace Tests.Actions
             OpenPage();
             Assert.DoesNotContain("scrolled=end", Host.Dump());
 
-            Run("tap 3;Button", "wait 500");
+            Run("tap 3;Button");
+            Screen.Until(() => Host.Dump().Contains("ScrollView scrolled=end"));
 
             var dump = Host.Dump();
             Assert.Contains("tag=\"2;Panel\" gone", dump);
@@ -130,11 +131,13 @@ namespace Tests.Actions
                 DataAccess.Insert(new CsPicklistOrderItem { ArticleNumber = articleNumber });
             OpenPage();
 
-            var text = Run("tap 4;Button", "wait 500");
-            Assert.Contains("Position B2 löschen?", text);
+            Run("tap 4;Button");
+            Screen.Until(() => output.ToString().Contains("[Ja | Nein]"));
+            Assert.Contains("Position B2 löschen?", output.ToString());
             Assert.Equal("B2", ((CsPicklistOrderItem)SmartUtil.CurrentOrderItem).ArticleNumber);
 
-            Run("dialog positive", "wait 500");
+            Run("dialog positive");
+            Screen.Until(() => Host.Dump().Contains("ListView items=2"));
             Assert.Equal(new[] { "A1", "C3" }, DataAccess.GetAll<CsPicklistOrderItem>(null, "articleNumber").Select(x => x.ArticleNumber));
             Assert.Contains("ListView items=2", Host.Dump());
         }
@@ -146,11 +149,14 @@ namespace Tests.Actions
             var page = Device.Current;
 
             // the article text is mandatory: the list stops at the validation, the page stays
-            var text = Run("tap 5;Button", "wait 500");
-            Assert.Contains("[dialog]", text);
+            Run("tap 5;Button");
+            Screen.Until(() => output.ToString().Contains("[dialog]"));
+            Assert.Contains("[dialog] Fehler: errorMandatoryInput", output.ToString());
             Assert.Same(page, Device.Current);
 
-            Run("dialog OK", "type 2;Control Schraube", "wait 1000", "tap 5;Button", "wait 500");
+            // (a second tap within a second is not taken)
+            Run("dialog OK", "type 2;Control Schraube", "wait 1000", "tap 5;Button");
+            Screen.Until(() => Device.Current != page);
             Assert.NotSame(page, Device.Current);
             Assert.DoesNotContain((SmartActivity)page, SmartActivity.ActivitiesStack);
         }
@@ -161,10 +167,12 @@ namespace Tests.Actions
             OpenPage();
             var page = Device.Current;
 
-            Run("type 1;Control stay", "tap 6;Button", "wait 500");
+            Run("type 1;Control stay", "tap 6;Button");
+            Screen.Until(() => Screen.Beeps(output) == 1);
             Assert.Same(page, Device.Current);
 
-            Run("type 1;Control go", "wait 1000", "tap 6;Button", "wait 500");
+            Run("type 1;Control go", "wait 1000", "tap 6;Button");
+            Screen.Until(() => Device.Current != page);
             Assert.NotSame(page, Device.Current);
             Assert.Contains("title=\"Zweite Seite\"", Host.Dump());
         }
@@ -177,8 +185,10 @@ namespace Tests.Actions
             DataAccess.Insert(new CsPicklistItem { CaptureId = capture.Id, ArticleNumber = "A1", Quantity = 2 });
             OpenPage();
 
-            var text = Run("tap 7;Button", "wait 500");
+            Run("tap 7;Button");
+            Screen.Until(() => Screen.Beeps(output) == 1);
 
+            var text = output.ToString();
             var intent = text.Substring(text.IndexOf("[intent]", StringComparison.Ordinal));
             Assert.Contains("lager@test.local", intent);
             Assert.Contains("Inventur", intent);

@@ -103,9 +103,10 @@ namespace Tests.Pages
             Assert.Contains("SmartEditTextNumeric tag=\"3;Control\" focused text=\"0\"", Dump());
             Assert.Empty(DataAccess.GetAll<CsPicklistOrderItem>());
 
-            Run("dialog OK", "type 2;Control A-7", "type 3;Control 5", "key enter", "wait 500");
+            Run("dialog OK", "type 2;Control A-7", "type 3;Control 5", "key enter");
 
             // the quantity is the page's last input: the ES mode list saves the row, the first control is selected again
+            Screen.Until(() => DataAccess.GetAll<CsPicklistOrderItem>().Any() && Dump().Contains("SmartEditText tag=\"1;Control\" focused"));
             var item = DataAccess.GetAll<CsPicklistOrderItem>().Single();
             Assert.Equal("A-7", item.ArticleNumber);
             Assert.Equal(5, item.Quantity);

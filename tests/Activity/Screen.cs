@@ -56,6 +56,19 @@ namespace Tests
             return running.Result;
         }
 
+        /// <summary>Lets the app work until the condition holds (at most 15 s).</summary>
+        public static void Until(Func<bool> condition)
+        {
+            for (int i = 0; i < 150 && !condition(); i++)
+                Host.Execute("wait 100");
+        }
+
+        /// <summary>The good and bad beeps in the output: an action list ends with one.</summary>
+        public static int Beeps(StringWriter output)
+        {
+            return System.Text.RegularExpressions.Regex.Matches(output.ToString(), @"\[sound\] (good|bad)beep").Count;
+        }
+
         /// <summary>The dialog in front has the button.</summary>
         private static bool Offers(string button)
         {
