@@ -129,6 +129,7 @@ namespace Tests.Warehouse
             Open(1);
 
             Assert.False(Screen.Answer(() => Run(1, 1, "A-100", "6"), "Nein"));
+            Assert.Contains("[Ja | Nein]", output.ToString());
             Assert.Empty(DataAccess.GetAll<CsPicklistItem>());
 
             Assert.True(Screen.Answer(() => Run(1, 1, "A-100", "6"), "Ja"));
