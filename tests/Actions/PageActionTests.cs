@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using Android.StandIn;
 using AndroidCommon;
-using QuasaRio.Shared.Core.License;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.Util;
@@ -17,11 +16,10 @@ namespace Tests.Actions
     public class PageActionTests : IDisposable
     {
         private const string Config = @"<SmartProjectConfig>
-  <CheckLicences>false</CheckLicences>
   <PluginConfigs>
     <SmartPluginConfig>
       <Id>8150</Id>
-      <ModuleName>de.seldanix.picking</ModuleName>
+      <ModuleName>de.seldanix.quasario</ModuleName>
       <OrderTable>CsPicklistOrder</OrderTable>
       <OrderItemTable>CsPicklistOrderItem</OrderItemTable>
       <CaptureTable>CsPicklist</CaptureTable>
@@ -77,9 +75,6 @@ namespace Tests.Actions
 
         public PageActionTests()
         {
-            Device.Folder = Path.Combine(dir, "device");
-            Device.Out = output;
-            Device.Reset();
             SmartUtil.CreateCoreDirectories(dir, dir, "test");
             var path = Path.Combine(dir, "ProjectConfig.xml");
             File.WriteAllText(path, Config);
@@ -90,28 +85,21 @@ namespace Tests.Actions
 
         public void Dispose()
         {
-            Device.Reset();
-            Device.Out = null;
-            SmartActivity.ActivitiesStack.Clear();
-            SmartUtil.CurrentSmartForm = null;
+            Screen.Stop();
             SmartUtil.CurrentScm = null;
             SmartUtil.CurrentPluginConfig = null;
             SmartUtil.CurrentOrderItem = null;
             SmartUtil.ProjectConfig = null;
-            LicenseRegistry.Reset();
-            LicenseManager.Reset();
             foreach (var database in new[] { EDatabase.DataCapture, EDatabase.Masterdata, EDatabase.LanguageCore, EDatabase.LanguageProject })
                 DataAccess.Close(database);
             Directory.Delete(dir, true);
         }
 
-        /// <summary>The main menu opens the plugin's page with ShowPlugin.</summary>
+        /// <summary>The main menu opens the page of the base module's plugin.</summary>
         private void OpenPage()
         {
-            Host.Load(typeof(SmartActivity).Assembly.Location, "AndroidCommon.Activities.SmartMainMenuActivity");
-            var plugin = SmartUtil.ProjectConfig.PluginConfigs[0];
-            Assert.True(((SmartActivity)Device.Current).ShowPlugin(plugin, plugin.Scms[0], null).Result);
-            Device.Idle();
+            Screen.Start(Path.Combine(dir, "device"), output);
+            Screen.Open(SmartUtil.ProjectConfig.PluginConfigs[0], SmartUtil.ProjectConfig.PluginConfigs[0].Scms[0]);
         }
 
         private string Run(params string[] commands)
@@ -127,7 +115,8 @@ namespace Tests.Actions
             OpenPage();
             Assert.DoesNotContain("scrolled=end", Host.Dump());
 
-            Run("tap 3;Button", "wait 500");
+            Run("tap 3;Button");
+            Screen.Until(() => Host.Dump().Contains("ScrollView scrolled=end"));
 
             var dump = Host.Dump();
             Assert.Contains("tag=\"2;Panel\" gone", dump);
@@ -142,11 +131,13 @@ namespace Tests.Actions
                 DataAccess.Insert(new CsPicklistOrderItem { ArticleNumber = articleNumber });
             OpenPage();
 
-            var text = Run("tap 4;Button", "wait 500");
-            Assert.Contains("Position B2 löschen?", text);
+            Run("tap 4;Button");
+            Screen.Until(() => output.ToString().Contains("[Ja | Nein]"));
+            Assert.Contains("Position B2 löschen?", output.ToString());
             Assert.Equal("B2", ((CsPicklistOrderItem)SmartUtil.CurrentOrderItem).ArticleNumber);
 
-            Run("dialog positive", "wait 500");
+            Run("dialog positive");
+            Screen.Until(() => Host.Dump().Contains("ListView items=2"));
             Assert.Equal(new[] { "A1", "C3" }, DataAccess.GetAll<CsPicklistOrderItem>(null, "articleNumber").Select(x => x.ArticleNumber));
             Assert.Contains("ListView items=2", Host.Dump());
         }
@@ -158,11 +149,14 @@ namespace Tests.Actions
             var page = Device.Current;
 
             // the article text is mandatory: the list stops at the validation, the page stays
-            var text = Run("tap 5;Button", "wait 500");
-            Assert.Contains("[dialog]", text);
+            Run("tap 5;Button");
+            Screen.Until(() => output.ToString().Contains("[dialog]"));
+            Assert.Contains("[dialog] Fehler: errorMandatoryInput", output.ToString());
             Assert.Same(page, Device.Current);
 
-            Run("dialog OK", "type 2;Control Schraube", "wait 1000", "tap 5;Button", "wait 500");
+            // (a second tap within a second is not taken)
+            Run("dialog OK", "type 2;Control Schraube", "wait 1000", "tap 5;Button");
+            Screen.Until(() => Device.Current != page);
             Assert.NotSame(page, Device.Current);
             Assert.DoesNotContain((SmartActivity)page, SmartActivity.ActivitiesStack);
         }
@@ -173,10 +167,12 @@ namespace Tests.Actions
             OpenPage();
             var page = Device.Current;
 
-            Run("type 1;Control stay", "tap 6;Button", "wait 500");
+            Run("type 1;Control stay", "tap 6;Button");
+            Screen.Until(() => Screen.Beeps(output) == 1);
             Assert.Same(page, Device.Current);
 
-            Run("type 1;Control go", "wait 1000", "tap 6;Button", "wait 500");
+            Run("type 1;Control go", "wait 1000", "tap 6;Button");
+            Screen.Until(() => Device.Current != page);
             Assert.NotSame(page, Device.Current);
             Assert.Contains("title=\"Zweite Seite\"", Host.Dump());
         }
@@ -189,12 +185,14 @@ namespace Tests.Actions
             DataAccess.Insert(new CsPicklistItem { CaptureId = capture.Id, ArticleNumber = "A1", Quantity = 2 });
             OpenPage();
 
-            var text = Run("tap 7;Button", "wait 500");
+            Run("tap 7;Button");
+            Screen.Until(() => Screen.Beeps(output) == 1);
 
+            var text = output.ToString();
             var intent = text.Substring(text.IndexOf("[intent]", StringComparison.Ordinal));
             Assert.Contains("lager@test.local", intent);
             Assert.Contains("Inventur", intent);
-            var file = Directory.GetFiles(Path.Combine(SmartUtil.RootDataDir, "de.seldanix.picking", "export")).Single();
+            var file = Directory.GetFiles(Path.Combine(SmartUtil.RootDataDir, "de.seldanix.quasario", "export")).Single();
             Assert.Contains("A1", File.ReadAllText(file));
             Assert.True(DataAccess.GetAll<CsPicklistItem>().Single().IsSended);
             Assert.True(DataAccess.GetAll<CsPicklist>().Single().IsSended);
