@@ -36,6 +36,7 @@ namespace Tests.Actions
             <SButton><Id>5</Id><PanelIndex>5</PanelIndex><ButtonClickActionListId>3</ButtonClickActionListId></SButton>
             <SButton><Id>6</Id><PanelIndex>6</PanelIndex><ButtonClickActionListId>4</ButtonClickActionListId></SButton>
             <SButton><Id>7</Id><PanelIndex>7</PanelIndex><ButtonClickActionListId>6</ButtonClickActionListId></SButton>
+            <SButton><Id>8</Id><PanelIndex>8</PanelIndex><ButtonClickActionListId>7</ButtonClickActionListId></SButton>
             <SDataGrid><Id>9</Id><PanelIndex>9</PanelIndex><OrderBy>articleNumber</OrderBy></SDataGrid>
           </SControls>
           <PageActionLists>
@@ -57,6 +58,9 @@ namespace Tests.Actions
             <SActionList><Id>5</Id><Actions><GotoPage><PageId>2</PageId></GotoPage></Actions></SActionList>
             <SActionList><Id>6</Id><Actions>
               <EmailSendLocalInventories><Recipient>lager@test.local</Recipient><Subject>Inventur</Subject><AskUserBeforeSending>false</AskUserBeforeSending></EmailSendLocalInventories>
+            </Actions></SActionList>
+            <SActionList><Id>7</Id><Actions>
+              <GotoPageByTypeName><TypeName>AndroidCommon.Activities.DefaultLoginActivityGenerated</TypeName><CloseOtherPages>true</CloseOtherPages></GotoPageByTypeName>
             </Actions></SActionList>
           </PageActionLists>
         </SControlManager>
@@ -196,6 +200,18 @@ namespace Tests.Actions
             Assert.Contains("A1", File.ReadAllText(file));
             Assert.True(DataAccess.GetAll<CsPicklistItem>().Single().IsSended);
             Assert.True(DataAccess.GetAll<CsPicklist>().Single().IsSended);
+        }
+
+        [Fact]
+        public void ThePageOfTheNamedTypeOpensAndThePagesBeforeItClose()
+        {
+            OpenPage();
+
+            Run("tap 8;Button");
+            Screen.Until(() => SmartActivity.ActivitiesStack.Count == 1);
+
+            Assert.Equal("screen AndroidCommon.Activities.DefaultLoginActivityGenerated title=\"titleLogin\"", Host.Dump().Split('\n')[0]);
+            Assert.IsType<AndroidCommon.Activities.DefaultLoginActivityGenerated>(SmartActivity.ActivitiesStack.Single());
         }
     }
 }

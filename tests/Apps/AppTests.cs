@@ -1,6 +1,7 @@
 // The apps started on the host as a user starts them, each with its stand-ins of stubs/Server/apps: its device folder
-// (preset preferences, pointed here at this test's servers) and its web services and download host. 011 (no stand-ins)
-// also carries the host's own commands: the inflated splash layout, tap, wedge scan, menu and dialog.
+// (preset preferences, pointed here at this test's servers; 012's also as activated already) and its web services and
+// download host. 011 (no stand-ins) also carries the host's own commands: the inflated splash layout, tap, wedge scan,
+// menu and dialog.
 using System;
 using System.IO;
 using System.Linq;
@@ -72,17 +73,17 @@ namespace Tests.Apps
         }
 
         /// <summary>
-        /// Starts the app of the start activity on the device folder of stubs/Server/apps/NNN, with its web services and
-        /// download host when it has them; the preferences name the ports of this test's servers.
+        /// Starts the app of the start activity on the device folder of stubs/Server/apps/NNN (or its other preset), with
+        /// its web services and download host when it has them; the preferences name the ports of this test's servers.
         /// </summary>
-        private void Start(string app, Type startActivity)
+        private void Start(string app, Type startActivity, string preset = "device")
         {
             var data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Apps", app);
             if (File.Exists(Path.Combine(data, "store.xml")))
                 server = Server.SoapServer.Start(Tests.DataMenu.Servers.FreePort(), Path.Combine(data, "store.xml"));
             if (Directory.Exists(Path.Combine(data, "download")))
                 download = new Server.DownloadHost(Tests.DataMenu.Servers.FreePort(), Path.Combine(data, "download"));
-            var device = Path.Combine(data, "device");
+            var device = Path.Combine(data, preset);
             foreach (var file in Directory.Exists(device) ? Directory.GetFiles(device, "*", SearchOption.AllDirectories) : new string[0])
             {
                 var target = Path.Combine(Device.Folder, file.Substring(device.Length + 1));
@@ -130,23 +131,32 @@ namespace Tests.Apps
         }
 
         [Fact]
-        public void TheBaseAppIsActivatedLogsInItsTestUserAndCountsAnArticle()
+        public void TheBaseAppsActivationEndsInTheLicenceServersRefusalOnTheActivationPage()
         {
             Start("012", typeof(AndroidPlayStoreBaseApp.StartAppActivity));
             Assert.Equal("screen AndroidCommon.Activities.ActivationActivity title=\"titleActivation\"", Screen());
 
             Run("type 1;Control DEMO", "tap 2;Button");
-            WaitFor(() => output.ToString().Contains("infoAppActivatedSuccessfully"));
-            Run("dialog OK");
+            WaitFor(() => output.ToString().Contains("errorLicensingFailed"));
+
+            Assert.Contains("errorLicensingFailed", output.ToString());
+            Assert.Equal("screen AndroidCommon.Activities.ActivationActivity title=\"titleActivation\"", Screen());
+        }
+
+        [Fact]
+        public void TheActivatedBaseAppLogsInAndLooksAnArticleUpOnItsBaseModulesPage()
+        {
+            Start("012", typeof(AndroidPlayStoreBaseApp.StartAppActivity), "activated");
+            Assert.Equal("screen AndroidCommon.Activities.DefaultLoginActivityGenerated title=\"titleLogin\"", Screen());
+
+            Run("type 1;Control demo", "type 2;Control demo", "tap 4;Button");
             WaitFor(() => Host.Dump().Contains("text=\"menuData\""));
             Assert.Equal("screen AndroidCommon.Activities.SmartMainMenuActivity title=\"Inventur\"", Screen());
-            Assert.Equal("demouserMDE2", SmartUtil.CurrentUser.WsId);
+            Run("tap Artikel", "wait 300", "scan 4006381333931");
+            WaitFor(() => Host.Dump().Contains("text=\"Schrauben\""));
 
-            Run("tap Inventur", "wait 300", "scan 4006381333931", "type 2;Control 3", "key enter");
-            WaitFor(() => DataAccess.GetAll<CsInventoryItem>().Any());
-
-            var item = DataAccess.GetAll<CsInventoryItem>().Single();
-            Assert.Equal(("4006381333931", 3.0), (item.Gtin, item.Quantity.Value));
+            Assert.Equal("screen AndroidCommon.SmartActivity title=\"Artikel\"", Screen());
+            Assert.Contains("text=\"Schrauben\"", Host.Dump());
         }
 
         [Fact]

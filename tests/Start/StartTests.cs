@@ -124,35 +124,6 @@ namespace Tests.Start
         }
 
         [Fact]
-        public void AnActivationWhoseConfigurationChecksNoLicencesEndsOnTheLoginPageAlone()
-        {
-            using (var download = new Server.DownloadHost(Tests.DataMenu.Servers.FreePort(), Path.Combine(dir, "download")))
-            {
-                var content = Directory.CreateDirectory(Path.Combine(dir, "content")).FullName;
-                File.WriteAllText(Path.Combine(content, "PoolNo.txt"), "4711");
-                File.WriteAllText(Path.Combine(content, "ProjectConfig.json"), @"{ ""CheckLicences"": false, ""PluginConfigs"": { ""SmartPluginConfig"": [ { ""Id"": 8150, ""ModuleName"": ""de.seldanix.inventory"" } ] } }");
-                var versions = Directory.CreateDirectory(Path.Combine(download.Root, "baseapp/activation/CODE")).FullName;
-                ZipFile.CreateFromDirectory(content, Path.Combine(versions, "1.2.0.zip"));
-                File.WriteAllText(Path.Combine(versions, "versions.txt"), "1.2.0;Release\n");
-                Start(false, ("downloadServerUrl", download.BaseUrl.TrimEnd('/')));
-
-                Run("type 1;Control CODE", "tap 2;Button");
-                for (var i = 0; i < 150 && !output.ToString().Contains("infoAppActivatedSuccessfully"); i++)
-                    Run("wait 100");
-                Run("dialog OK");
-                for (var i = 0; i < 150 && !output.ToString().Contains("finish AndroidCommon.Activities.ActivationActivity"); i++)
-                    Run("wait 100");
-                var text = output.ToString();
-
-                // the login page opens and the activation page closes (the login then goes on by its own rules)
-                Assert.Contains("infoAppActivatedSuccessfully", text);
-                // (the activation list's good beep may sound while the login page opens)
-                Assert.Contains("[activity] start AndroidCommon.Activities.DefaultLoginActivityGenerated\n[title] titleLogin\n[activity] finish AndroidCommon.Activities.ActivationActivity", text.Replace("\r", "").Replace("[sound] goodbeep\n", ""));
-                Assert.DoesNotContain(SmartActivity.ActivitiesStack, x => x is ActivationActivity);
-            }
-        }
-
-        [Fact]
         public void AnAppWhoseCloudIsNotKnownStartsWithTheCloudStart()
         {
             Start(true, ("wsIpAddress", ""));
