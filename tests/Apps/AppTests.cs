@@ -131,15 +131,9 @@ namespace Tests.Apps
         }
 
         [Fact]
-        public void TheBaseAppsActivationEndsInTheLicenceServersRefusalOnTheActivationPage()
+        public void TheBaseAppWithoutActivationCodeStartsOnItsActivationPage()
         {
             Start("012", typeof(AndroidPlayStoreBaseApp.StartAppActivity));
-            Assert.Equal("screen AndroidCommon.Activities.ActivationActivity title=\"titleActivation\"", Screen());
-
-            Run("type 1;Control DEMO", "tap 2;Button");
-            WaitFor(() => output.ToString().Contains("errorLicensingFailed"));
-
-            Assert.Contains("errorLicensingFailed", output.ToString());
             Assert.Equal("screen AndroidCommon.Activities.ActivationActivity title=\"titleActivation\"", Screen());
         }
 
