@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.Util;
@@ -21,10 +20,9 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate
 
         public override bool Perform()
         {
-            var whereConditions = new List<string>();
-            var customFilters = new List<CustomFilter>();
-            string where = string.Join(" AND ", whereConditions);
-            CustomFilter customFilter = customFilters.Count == 0 ? null : new CustomFilter { FilterListCondition = customFilters.Count > 1 ? "AND" : null, Filters = customFilters };
+            // no filter fields: the whole list is asked for
+            string where = "";
+            CustomFilter customFilter = null;
             return SmartUtilWs.WsUpdateLocal(this, () =>
             {
                 if (SmartUtil.ProjectConfig.Webservice == EWebservice.SOAP && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
