@@ -135,17 +135,12 @@ namespace Tests.Actions
 
         public void Dispose()
         {
-            SmartUtil.CurrentScm = null;
-            SmartUtil.CurrentPluginConfig = null;
             SmartUtil.CurrentOrder = null;
             SmartUtil.CurrentOrderItem = null;
             SmartUtil.CurrentCapture = null;
             SmartUtil.CurrentItem = null;
             SmartUtil.CurrentShipment = null;
-            SmartUtil.ProjectConfig = null;
-            foreach (var database in new[] { EDatabase.DataCapture, EDatabase.Masterdata, EDatabase.LanguageCore, EDatabase.LanguageProject })
-                DataAccess.Close(database);
-            Directory.Delete(dir, true);
+            Screen.CloseProject(dir);
         }
 
         /// <summary>Runs a list of the page (the page becomes current); exceptions are rethrown.</summary>

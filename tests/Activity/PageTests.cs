@@ -53,24 +53,14 @@ namespace Tests.Pages
 
         public PageTests()
         {
-            SmartUtil.CreateCoreDirectories(dir, dir, "test");
-            var path = Path.Combine(dir, "ProjectConfig.xml");
-            File.WriteAllText(path, Config);
-            SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
-            SmartUtil.InitDatabaseTables();
-            SmartUtilLicense.InitLicenseRegistry();
+            Screen.ReadProject(dir, Config);
         }
 
         public void Dispose()
         {
             Screen.Stop();
-            SmartUtil.CurrentScm = null;
-            SmartUtil.CurrentPluginConfig = null;
             SmartUtil.CurrentOrder = null;
-            SmartUtil.ProjectConfig = null;
-            foreach (var database in new[] { EDatabase.DataCapture, EDatabase.Masterdata, EDatabase.LanguageCore, EDatabase.LanguageProject })
-                DataAccess.Close(database);
-            Directory.Delete(dir, true);
+            Screen.CloseProject(dir);
         }
 
         /// <summary>The main menu opens the page of the base module's plugin.</summary>

@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using Android.StandIn;
 using AndroidCommon;
 using QuasaRio.Shared.Core.License;
+using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.Util;
 using Xunit;
@@ -74,6 +75,28 @@ namespace Tests
         {
             var top = Host.Dump().Split('\n').LastOrDefault(x => x.StartsWith("dialog "));
             return top != null && new[] { "[", "| " }.Any(x => top.Contains(x + button + " |") || top.Contains(x + button + "]"));
+        }
+
+        /// <summary>The test's project configuration in folder dir, read as the app reads it, with its databases and licences.</summary>
+        public static void ReadProject(string dir, string config)
+        {
+            SmartUtil.CreateCoreDirectories(dir, dir, "test");
+            var path = Path.Combine(dir, "ProjectConfig.xml");
+            File.WriteAllText(path, config);
+            SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
+            SmartUtil.InitDatabaseTables();
+            SmartUtilLicense.InitLicenseRegistry();
+        }
+
+        /// <summary>Ends the test's project: no current page, plugin or configuration, its databases closed, its folder gone.</summary>
+        public static void CloseProject(string dir)
+        {
+            SmartUtil.CurrentScm = null;
+            SmartUtil.CurrentPluginConfig = null;
+            SmartUtil.ProjectConfig = null;
+            foreach (var database in new[] { EDatabase.DataCapture, EDatabase.Masterdata, EDatabase.LanguageCore, EDatabase.LanguageProject })
+                DataAccess.Close(database);
+            Directory.Delete(dir, true);
         }
 
         public static void Stop()

@@ -53,15 +53,10 @@ namespace Tests.DataMenu
         public void Dispose()
         {
             Screen.Stop();
-            SmartUtil.CurrentScm = null;
-            SmartUtil.CurrentPluginConfig = null;
             SmartUtil.CurrentItem = null;
-            SmartUtil.ProjectConfig = null;
-            foreach (var database in new[] { EDatabase.DataCapture, EDatabase.Masterdata, EDatabase.LanguageCore, EDatabase.LanguageProject })
-                DataAccess.Close(database);
             foreach (var file in Directory.GetFiles(servers.Ftp.Root, "*", SearchOption.AllDirectories))
                 File.Delete(file);
-            Directory.Delete(dir, true);
+            Screen.CloseProject(dir);
         }
 
         private void ReadConfig(string exportMode = "Local", string exportType = "CSV", string updatePath = "", string settings = "")

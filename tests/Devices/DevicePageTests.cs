@@ -68,12 +68,7 @@ namespace Tests.Devices
         public DevicePageTests()
         {
             Device.Folder = Path.Combine(dir, "device");
-            SmartUtil.CreateCoreDirectories(dir, dir, "test");
-            var path = Path.Combine(dir, "ProjectConfig.xml");
-            File.WriteAllText(path, Config);
-            SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
-            SmartUtil.InitDatabaseTables();
-            SmartUtilLicense.InitLicenseRegistry();
+            Screen.ReadProject(dir, Config);
         }
 
         public void Dispose()
@@ -82,12 +77,7 @@ namespace Tests.Devices
             SmartActivity.BluetoothService.Stop();
             SmartUtilBluetoothLe.CurrentBluetoothLeDevice = null;
             SmartUtilBluetoothLe.CurrentZebraToPrinterDataCharacteristic = null;
-            SmartUtil.CurrentScm = null;
-            SmartUtil.CurrentPluginConfig = null;
-            SmartUtil.ProjectConfig = null;
-            foreach (var database in new[] { EDatabase.DataCapture, EDatabase.Masterdata, EDatabase.LanguageCore, EDatabase.LanguageProject })
-                DataAccess.Close(database);
-            Directory.Delete(dir, true);
+            Screen.CloseProject(dir);
         }
 
         private void Settings(params string[] lines)

@@ -138,14 +138,9 @@ namespace Tests.Warehouse
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             server = Server.SoapServer.Start(port, Path.Combine(dir, "store.xml"));
-            SmartUtil.CreateCoreDirectories(dir, dir, "test");
-            var path = Path.Combine(dir, "ProjectConfig.xml");
-            File.WriteAllText(path, Config);
-            SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
-            SmartUtil.InitDatabaseTables();
+            Screen.ReadProject(dir, Config);
             foreach (Type table in new[] { typeof(CsOrderSpec), typeof(CsStorage), typeof(CsStorageLocation), typeof(CsStorageLocationProposal), typeof(CsStockTransferOrder), typeof(CsStockTransferOrderItem) })
                 DataAccess.CreateTable(table);
-            SmartUtilLicense.InitLicenseRegistry();
             SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
         }
 
@@ -153,19 +148,14 @@ namespace Tests.Warehouse
         {
             server.Dispose();
             Screen.Stop();
-            SmartUtil.CurrentScm = null;
-            SmartUtil.CurrentPluginConfig = null;
             SmartUtil.CurrentOrder = null;
             SmartUtil.CurrentOrders.Clear();
             SmartUtil.CurrentOrderItem = null;
             SmartUtil.CurrentCapture = null;
-            SmartUtil.ProjectConfig = null;
             SmartUtil.CurrentUser = null;
             SmartUtilWsREST.ResetWebservice();
             SmartUtilWs.NewLoginRequired = SmartUtilWs.NewWsConnectionTestRequired = true;
-            foreach (var database in new[] { EDatabase.DataCapture, EDatabase.Masterdata, EDatabase.LanguageCore, EDatabase.LanguageProject })
-                DataAccess.Close(database);
-            Directory.Delete(dir, true);
+            Screen.CloseProject(dir);
         }
 
         /// <summary>The main menu opens the order selection page; the web services are those of the stand-in.</summary>

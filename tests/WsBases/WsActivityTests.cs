@@ -43,14 +43,9 @@ namespace Tests.WsBases
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             server = Server.SoapServer.Start(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WsBases", "store.xml"));
-            SmartUtil.CreateCoreDirectories(dir, dir, "test");
-            var path = Path.Combine(dir, "ProjectConfig.xml");
-            File.WriteAllText(path, Config);
-            SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
-            SmartUtil.InitDatabaseTables();
+            Screen.ReadProject(dir, Config);
             foreach (Type table in new[] { typeof(CsUserRight), typeof(CsUserRoleItems) })
                 DataAccess.CreateTable(table);
-            SmartUtilLicense.InitLicenseRegistry();
             SmartUtil.DeviceSerial = "SER-1";
             SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
         }
@@ -59,17 +54,12 @@ namespace Tests.WsBases
         {
             server.Dispose();
             Screen.Stop();
-            SmartUtil.CurrentScm = null;
-            SmartUtil.CurrentPluginConfig = null;
-            SmartUtil.ProjectConfig = null;
             SmartUtil.CurrentUser = null;
             SmartUtil.DeviceSerial = "";
             SmartUtilWsSOAP.CurrentLoginUser = null;
             SmartUtilWsSOAP.ResetAllWebservices();
             SmartUtilWs.NewLoginRequired = true;
-            foreach (var database in new[] { EDatabase.DataCapture, EDatabase.Masterdata, EDatabase.LanguageCore, EDatabase.LanguageProject })
-                DataAccess.Close(database);
-            Directory.Delete(dir, true);
+            Screen.CloseProject(dir);
         }
 
         [Fact]
