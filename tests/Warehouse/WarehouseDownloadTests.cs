@@ -65,7 +65,7 @@ namespace Tests.Warehouse
             DataAccess.DataCaptureDbFilePath = Path.Combine(dir, "datacapture.db");
             DataAccess.Open(EDatabase.DataCapture);
             foreach (Type table in new[] { typeof(CsUser), typeof(CsUserRole), typeof(CsUserRight), typeof(CsUserRoleItems), typeof(CsOrderSpec),
-                typeof(CsPicklistOrder), typeof(CsPicklistOrderItem), typeof(CsPicklist), typeof(CsPicklistItem) })
+                typeof(CsPicklistOrder) })
                 DataAccess.CreateTable(table);
             SmartUtil.ProjectConfig = new SmartProjectConfig();
             Screen.Start(Path.Combine(dir, "device"), TextWriter.Null, ("wsIpAddress", "http://127.0.0.1"), ("wsPort", port.ToString()));

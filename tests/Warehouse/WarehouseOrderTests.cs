@@ -139,7 +139,7 @@ namespace Tests.Warehouse
             probe.Stop();
             server = Server.SoapServer.Start(port, Path.Combine(dir, "store.xml"));
             Screen.ReadProject(dir, Config);
-            foreach (Type table in new[] { typeof(CsOrderSpec), typeof(CsStorage), typeof(CsStorageLocation), typeof(CsStorageLocationProposal), typeof(CsStockTransferOrder), typeof(CsStockTransferOrderItem) })
+            foreach (Type table in new[] { typeof(CsStockTransferOrder), typeof(CsStockTransferOrderItem) })
                 DataAccess.CreateTable(table);
             SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
         }

@@ -24,8 +24,14 @@ namespace Tests.WsBases
       <Scms>
         <SControlManager>
           <PageId>1</PageId>
-          <SControls><SButton><Id>1</Id><Name>Senden</Name><PanelIndex>1</PanelIndex><ButtonClickActionListId>1</ButtonClickActionListId></SButton></SControls>
-          <PageActionLists><SActionList><Id>1</Id><Actions><WsSetDeviceSystemInfo /></Actions></SActionList></PageActionLists>
+          <SControls>
+            <SButton><Id>1</Id><Name>Senden</Name><PanelIndex>1</PanelIndex><ButtonClickActionListId>1</ButtonClickActionListId></SButton>
+            <SButton><Id>2</Id><Name>Kunden</Name><PanelIndex>2</PanelIndex><ButtonClickActionListId>2</ButtonClickActionListId></SButton>
+          </SControls>
+          <PageActionLists>
+            <SActionList><Id>1</Id><Actions><WsSetDeviceSystemInfo /></Actions></SActionList>
+            <SActionList><Id>2</Id><Actions><WsUpdateLocalCustomers /><CheckStorage><ProductWsId>1</ProductWsId><StorageLocationWsId>L1</StorageLocationWsId><Quantity>1</Quantity></CheckStorage></Actions></SActionList>
+          </PageActionLists>
         </SControlManager>
       </Scms>
     </SmartPluginConfig>
@@ -78,6 +84,22 @@ namespace Tests.WsBases
             Assert.DoesNotContain("[dialog]", output.ToString());
             var sent = Assert.Single(server.Store.All(typeof(QuasaRio.Shared.wsStandardInfo.deviceSystemInfo)).Cast<QuasaRio.Shared.wsStandardInfo.deviceSystemInfo>());
             Assert.Equal(("SER-1", "Android"), (sent.deviceSerial, sent.osName));
+        }
+
+        [Fact]
+        public void ADownloadOnAFreshDeviceFillsATableNoPluginNamesAndTheStockCheckAfterItAnswers()
+        {
+            var uri = new Uri(server.BaseUrl);
+            Screen.Start(Path.Combine(dir, "device"), output, ("wsIpAddress", "http://" + uri.Host), ("wsPort", uri.Port.ToString()));
+            SmartUtilWs.SetWebserviceSettings();
+            Screen.Open(SmartUtil.ProjectConfig.PluginConfigs[0], SmartUtil.ProjectConfig.PluginConfigs[0].Scms[0]);
+
+            Host.Execute("tap 2;Button");
+            Screen.Until(() => output.ToString().Contains("[dialog]"));
+
+            Assert.Equal(new[] { "Baker", "Miller" }, DataAccess.GetAll<CsCustomer>(null, "Name1").Select(x => x.Name1));
+            // no stock was downloaded: the check refuses the quantity
+            Assert.Contains("[dialog] Fehler: Nicht genügend Bestand auf dem Lagerplatz L1: 0 statt 1!", output.ToString());
         }
     }
 }

@@ -18,6 +18,7 @@ namespace AndroidCommon.Actions
         {
             //Get capture with last aqcu date
             SmartActivity currentSmartActivity = ((object) ActionList as SActionList)?.Activity ?? (SmartActivity)SmartUtil.CurrentSmartForm;
+            DataAccess.CreateTable(typeof(CsPrint));
             // With "AcquisitionTime DESC" ordering, the newest matching print record is the one
             // returned.
             CsPrint csPrint = DataAccess.Get<CsPrint>(SmartUtil.ReplacePlaceholdersWithValues(PrintWhere), "AcquisitionTime DESC");

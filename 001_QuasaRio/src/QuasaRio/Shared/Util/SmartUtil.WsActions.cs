@@ -21,6 +21,7 @@ namespace QuasaRio.Shared.Util
                 where = string.Join(" AND ", new[] { where }.Where(x => !string.IsNullOrEmpty(x)).Select(x => "(" + x + ")")
                     .Concat((action.CheckedConditionColumns.Count > 0 ? action.CheckedConditionColumns : new List<string> { "IsChecked" }).Select(x => x + " = 1")));
             }
+            DataAccess.CreateTable(typeof(CsPrinter));
             CsPrinter printer = DataAccess.Get<CsPrinter>(SmartUtil.ReplacePlaceholdersWithValues(action.PrinterWhere));
             int printType = int.Parse(SmartUtil.ReplacePlaceholdersWithValues(action.PrintType));
             int printCount = int.Parse(SmartUtil.ReplacePlaceholdersWithValues(action.PrintCount));

@@ -75,6 +75,7 @@ namespace QuasaRio.Shared.Util
         /// </summary>
         public static bool WsSendLocalRows(WsSendLocal action, Type localType, bool askUser, bool deleteAfterSending, Func<SDataClass, string> send, string where = null, params object[] values)
         {
+            DataAccess.CreateTable(localType);
             List<SDataClass> rows = DataAccess.Rows(localType, string.IsNullOrEmpty(where) ? "IsSended = 0" : "IsSended = 0 AND (" + where + ")", values ?? new object[0]);
             if (!MaySend(action, rows.Count, false, askUser))
             {

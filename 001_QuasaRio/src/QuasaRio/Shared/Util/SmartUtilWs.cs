@@ -272,6 +272,7 @@ namespace QuasaRio.Shared.Util
 
         public static bool WsUpdateLocal(WsAction action, Func<bool> update, Type table, string where, string errorNoData, string errorNotSuccessful)
         {
+            DataAccess.CreateTable(table);
             return WsUpdateLocal(action, update, () => DataAccess.Exists(table, where), errorNoData, errorNotSuccessful);
         }
 

@@ -18,6 +18,7 @@ namespace QuasaRio.Shared.Util
         /// </summary>
         public static bool WsUpdateLocalCapturesOfOrder(WsUpdateLocalCapturesByFilters action, string resource, Type captureType, Type itemType, Type orderType, string orderWsId)
         {
+            DataAccess.CreateTable(itemType);
             var whereConditions = new List<string>();
             var customFilters = new List<CustomFilter>();
             AddCustomFilterAndWhere(SmartUtil.GetProperty(captureType, nameof(SDataClassCapture.OrderWsId)), orderWsId, whereConditions, customFilters, "=");

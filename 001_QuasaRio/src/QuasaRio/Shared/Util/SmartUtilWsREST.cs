@@ -178,6 +178,7 @@ namespace QuasaRio.Shared.Util
         public static bool WsUpdateLocalByFilters(Type table, string resource, WsUpdateLocal action, string where, CustomFilter customFilter,
             Action<SDataClass, JObject> prepare = null, bool deleteMissing = true)
         {
+            DataAccess.CreateTable(table);
             ProgressBarBindingAdapter adapter = null;
             if (SmartUtil.CurrentSmartForm?.IsWaitingCursorShowing() == true)
             {
@@ -246,6 +247,7 @@ namespace QuasaRio.Shared.Util
             Type itemType = table.GetProperty("Items")?.PropertyType.GetGenericArguments().FirstOrDefault();
             if (row is SDataClassOrder && wsObject["items"] is JArray items && itemType != null && typeof(SDataClassOrderItem).IsAssignableFrom(itemType))
             {
+                DataAccess.CreateTable(itemType);
                 foreach (JObject item in items.OfType<JObject>())
                 {
                     ConvertFromWsToDbSQLite(itemType, item, (orderItem, _) =>

@@ -29,6 +29,7 @@ namespace QuasaRio.Shared.Util
 
         private static bool StoreList(WsUpdateLocal action, Type localType, List<object> list, string where, object[] values)
         {
+            DataAccess.CreateTable(localType);
             if (!action.PreserveLocalItems)
             {
                 HashSet<string> wsIds = WsIds(list);
@@ -91,6 +92,10 @@ namespace QuasaRio.Shared.Util
         /// </summary>
         public static bool WsUpdateLocalCaptures(WsUpdateLocal action, IEnumerable wsCaptures, Type captureType, Type itemType, Type orderType = null)
         {
+            foreach (Type table in new[] { captureType, itemType, orderType })
+            {
+                DataAccess.CreateTable(table);
+            }
             foreach (object wsCapture in Found(action, wsCaptures))
             {
                 SDataClassCapture capture = (SDataClassCapture)ConvertFromWsToDbSQLite(captureType, wsCapture, null, 0, true);
@@ -120,6 +125,10 @@ namespace QuasaRio.Shared.Util
         public static bool WsUpdateLocalByFilters<TQuery, TFilter>(WsUpdateLocalByFilters action, CustomFilter filter, string where,
             Func<TQuery, TFilter, IEnumerable> fetch, Type[] tables, int limit = 0, bool withoutItems = false) where TQuery : new()
         {
+            foreach (Type table in tables)
+            {
+                DataAccess.CreateTable(table);
+            }
             TQuery query = QueryFilter<TQuery>(action);
             int pageLength = limit > 0 ? limit : action.PartLength;
             SetSpecified(query, "limit", pageLength);

@@ -76,6 +76,7 @@ namespace QuasaRio.Shared.Util
         /// </summary>
         public static void SyncWsListWithLocalDB(Type targetType, object parent, List<object> wsObjects, bool replaceAll, bool insertOnly, ProgressBarBindingAdapter adapter)
         {
+            DataAccess.CreateTable(targetType);
             if (replaceAll)
             {
                 DataAccess.DeleteAll(targetType, "WsId IS NOT NULL");
@@ -91,6 +92,10 @@ namespace QuasaRio.Shared.Util
         public static bool SyncOrders(List<object> wsOrders, Type wsOrderType, Type orderType, Type orderItemType, Type captureType, Type itemType,
             string whereFilters, bool deleteMissing, bool withoutItems, bool preserveLocalItems, int preserveForDays, ProgressBarBindingAdapter adapter)
         {
+            foreach (Type table in new[] { orderType, orderItemType, captureType, itemType })
+            {
+                DataAccess.CreateTable(table);
+            }
             adapter?.InvokeMaxValueChangedEvent(wsOrders.Count);
             HashSet<string> orderWsIds = new HashSet<string>();
             for (int i = 0; i < wsOrders.Count; i++)

@@ -866,6 +866,7 @@ namespace QuasaRio.Shared.Util
             // and so on. The final item may therefore never be reported. An empty list reports a
             // maximum of 0 and nothing else.
             adapter?.InvokeMaxValueChangedEvent(wsObjectList.Count);
+            DataAccess.CreateTable(targetType);
 
             for (int i = 0; i < wsObjectList.Count; i++)
             {

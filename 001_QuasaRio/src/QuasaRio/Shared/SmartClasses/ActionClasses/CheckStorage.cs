@@ -30,6 +30,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
                 throw new ZalraRixException($"Ungültige Menge: {quantityText}");
             }
 
+            DataAccess.CreateTable(typeof(CsStorage));
             var inStock = DataAccess.Rows(typeof(CsStorage), "productWsId = ? AND storageLocationWsId = ?", productWsId, storageLocationWsId).Cast<CsStorage>().Sum(x => x.InStock);
             var itemType = SmartUtil.CurrentPluginConfig?.ItemTableType;
             double inUse = 0;

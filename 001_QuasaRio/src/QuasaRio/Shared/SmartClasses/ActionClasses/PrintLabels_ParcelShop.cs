@@ -32,6 +32,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
             {
                 return false;
             }
+            DataAccess.CreateTable(typeof(CsCustomer));
             var customer = DataAccess.Get<CsCustomer>("wsId = '" + SmartUtil.ReplacePlaceholdersWithValues(CustomerWsId)?.Replace("'", "''") + "'");
             if(customer == null)
             {

@@ -33,6 +33,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
             }
 
             // Retrieve data from customer base data table
+            DataAccess.CreateTable(typeof(CsCustomer));
             CsCustomer customer = DataAccess.Get<CsCustomer>($"wsId = '{SmartUtil.ReplacePlaceholdersWithValues(CustomerWsId)?.Replace("'", "''")}'");
 
             if (customer == null)

@@ -42,6 +42,8 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
 
         public override bool Perform()
         {
+            foreach (Type table in new[] { typeof(CsOrderSpec), typeof(CsStorageLocation), typeof(CsStorageLocationProposal), typeof(CsStorage) })
+                DataAccess.CreateTable(table);
             string apostrophedOrderWsIds = WarehouseUtil.JoinValuesApostrophed(WarehouseUtil.SplitValues(OrderWsId));
             if (WarehouseUtil.GetOrdersFromDbByOrderWsIds(apostrophedOrderWsIds).Count == 0)
                 throw new ZalraRixException("Kein Auftrag vorhanden!");
