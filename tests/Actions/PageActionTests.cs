@@ -69,6 +69,18 @@ namespace Tests.Actions
           <PageTitle>Zweite Seite</PageTitle>
           <SControls><CustomAlphanumeric><Id>1</Id></CustomAlphanumeric></SControls>
         </SControlManager>
+        <SControlManager>
+          <PageId>3</PageId>
+          <SControls>
+            <CustomAlphanumeric><Id>1</Id><PanelIndex>1</PanelIndex><TabIndex>1</TabIndex></CustomAlphanumeric>
+            <SButton><Id>2</Id><PanelIndex>2</PanelIndex><ButtonClickActionListId>1</ButtonClickActionListId></SButton>
+          </SControls>
+          <PageActionLists>
+            <SActionList><Id>1</Id><Actions>
+              <CheckStorage2><ProductWsId>P1</ProductWsId><StorageLocationWsId>L1</StorageLocationWsId><Quantity>{SControl.1}</Quantity><CheckBatchNo>true</CheckBatchNo><BatchNo>B1</BatchNo></CheckStorage2>
+            </Actions></SActionList>
+          </PageActionLists>
+        </SControlManager>
       </Scms>
     </SmartPluginConfig>
   </PluginConfigs>
@@ -89,11 +101,11 @@ namespace Tests.Actions
             Screen.CloseProject(dir);
         }
 
-        /// <summary>The main menu opens the page of the base module's plugin.</summary>
-        private void OpenPage()
+        /// <summary>The main menu opens the (first) page of the base module's plugin.</summary>
+        private void OpenPage(int index = 0)
         {
             Screen.Start(Path.Combine(dir, "device"), output);
-            Screen.Open(SmartUtil.ProjectConfig.PluginConfigs[0], SmartUtil.ProjectConfig.PluginConfigs[0].Scms[0]);
+            Screen.Open(SmartUtil.ProjectConfig.PluginConfigs[0], SmartUtil.ProjectConfig.PluginConfigs[0].Scms[index]);
         }
 
         private string Run(params string[] commands)
@@ -202,6 +214,31 @@ namespace Tests.Actions
 
             Assert.Equal("screen AndroidCommon.Activities.DefaultLoginActivityGenerated title=\"titleLogin\"", Host.Dump().Split('\n')[0]);
             Assert.IsType<AndroidCommon.Activities.DefaultLoginActivityGenerated>(SmartActivity.ActivitiesStack.Single());
+        }
+
+        [Fact]
+        public void TheStockCheckOfABatchPassesAQuantityWithinItsStockAndRefusesOneAboveIt()
+        {
+            OpenPage(2);
+
+            // nothing in stock yet
+            Run("type 1;Control 1", "tap 2;Button");
+            Screen.Until(() => output.ToString().Contains("[dialog]"));
+            Assert.Contains("Kein Bestand mit batchNo B1 für den Artikel P1!", output.ToString());
+
+            // of the 10 at the storage location 3 are of batch B1
+            var storage = new CsStorage { ProductWsId = "P1", StorageLocationWsId = "L1", InStock = 10 };
+            DataAccess.Insert(storage);
+            DataAccess.Insert(new CsStorageItem { CaptureId = storage.Id, BatchNo = "B1", Quantity = 3 });
+            DataAccess.Insert(new CsStorageItem { CaptureId = storage.Id, BatchNo = "B2", Quantity = 7 });
+            Run("dialog OK", "type 1;Control 4", "wait 1000", "tap 2;Button");
+            Screen.Until(() => output.ToString().Contains("Nicht genügend"));
+            Assert.Contains("Nicht genügend Bestand auf dem Lagerplatz L1: 3 statt 4!", output.ToString());
+
+            var beeps = Screen.Beeps(output);
+            Run("dialog OK", "type 1;Control 3", "wait 1000", "tap 2;Button");
+            Screen.Until(() => Screen.Beeps(output) > beeps);
+            Assert.EndsWith("[sound] goodbeep", output.ToString().TrimEnd());
         }
     }
 }

@@ -43,6 +43,18 @@ namespace Tests.Pages
             <SActionList><Id>1</Id><Actions><InsertOrderItemBySControls /></Actions></SActionList>
           </PageActionLists>
         </SControlManager>
+        <SControlManager>
+          <PageId>2</PageId>
+          <PageTable>CsPicklistOrderItem</PageTable>
+          <EsModeActionListId>1</EsModeActionListId>
+          <SControls>
+            <CustomAlphanumeric><Id>1</Id><Name>Artikel</Name><PanelIndex>1</PanelIndex><TabIndex>1</TabIndex><ColumnName>ArticleNumber</ColumnName></CustomAlphanumeric>
+            <CustomDate><Id>2</Id><Name>Liefertermin</Name><PanelIndex>2</PanelIndex><TabIndex>2</TabIndex><ColumnName>DeliveryDate</ColumnName></CustomDate>
+          </SControls>
+          <PageActionLists>
+            <SActionList><Id>1</Id><Actions><InsertOrderItemBySControls /></Actions></SActionList>
+          </PageActionLists>
+        </SControlManager>
       </Scms>
     </SmartPluginConfig>
   </PluginConfigs>
@@ -63,11 +75,11 @@ namespace Tests.Pages
             Screen.CloseProject(dir);
         }
 
-        /// <summary>The main menu opens the page of the base module's plugin.</summary>
-        private void OpenPage()
+        /// <summary>The main menu opens the (first) page of the base module's plugin.</summary>
+        private void OpenPage(int index = 0)
         {
             Screen.Start(Path.Combine(dir, "device"), output);
-            Screen.Open(SmartUtil.ProjectConfig.PluginConfigs[0], SmartUtil.ProjectConfig.PluginConfigs[0].Scms[0]);
+            Screen.Open(SmartUtil.ProjectConfig.PluginConfigs[0], SmartUtil.ProjectConfig.PluginConfigs[0].Scms[index]);
         }
 
         private string Run(params string[] commands)
@@ -101,6 +113,18 @@ namespace Tests.Pages
             Assert.Equal("A-7", item.ArticleNumber);
             Assert.Equal(5, item.Quantity);
             Assert.Contains("SmartEditText tag=\"1;Control\" focused", Dump());
+        }
+
+        [Fact]
+        public void ATypedDateIsSavedInTheRowAsTheDateOfTheControlsFormat()
+        {
+            OpenPage(1);
+            Run("type 1;Control A-7", "type 2;Control 31.12.2026", "key enter");
+
+            Screen.Until(() => DataAccess.GetAll<CsPicklistOrderItem>().Any());
+            var item = DataAccess.GetAll<CsPicklistOrderItem>().Single();
+            Assert.Equal("A-7", item.ArticleNumber);
+            Assert.Equal(new DateTime(2026, 12, 31), item.DeliveryDate);
         }
 
         [Fact]

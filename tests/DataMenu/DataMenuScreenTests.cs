@@ -260,6 +260,28 @@ namespace Tests.DataMenu
         }
 
         [Fact]
+        public void TheDeleteMenuPassesOverTheMasterDataAndDeletesTheCapturesAfterItsQuestion()
+        {
+            ReadConfig();
+            SmartUtil.ProjectConfig.PluginConfigs.Insert(0, new QuasaRio.Shared.SmartClasses.SmartPluginConfig { Id = 1, ModuleName = "de.seldanix.quasario", DataDeleteMenuLabel = "Stammdaten" });
+            DataAccess.Insert(new CsGoodsReceiptItem { ArticleNumber = "4711", ModuleId = 3 });
+            Open("SmartDataMenuDeleteActivity");
+
+            // the master data's plugin has no captures: its node asks and deletes nothing
+            Run("tap Stammdaten");
+            AnswerYes(() => Host.Dump().Contains("infoAllArticlesDeleted"));
+            Assert.DoesNotContain("[crash]", output.ToString());
+
+            Run("dialog OK", "wait 1000", "tap menuDataDeleteArticles");
+            WaitFor(() => Host.Dump().Contains("questionDeleteArticles"));
+            Assert.Single(DataAccess.GetAll<CsGoodsReceiptItem>());
+            AnswerYes(() => Host.Dump().Contains("infoAllArticlesDeleted"));
+
+            Assert.Empty(DataAccess.GetAll<CsGoodsReceiptItem>());
+            Assert.DoesNotContain("[crash]", output.ToString());
+        }
+
+        [Fact]
         public void TheMainMenuEndsWithTheDataNodeThatOpensTheDataMenu()
         {
             ReadConfig(settings: "<DataMenuLabel2>(Import/Export)</DataMenuLabel2>");

@@ -147,7 +147,7 @@ namespace Tests.Start
         }
 
         [Fact]
-        public void TheMainMenuOpensASubmenuAndAPluginPageThatCloseWithBack()
+        public void TheMainMenuOpensASubmenuAndAPluginPageThatCloseWithBackAndOpenAgain()
         {
             LogIn();
             var menu = Host.Dump();
@@ -162,7 +162,10 @@ namespace Tests.Start
 
             Run("key back", "wait 300");
             Assert.Contains("title=\"Stammdaten\"", Screen());
-            Run("key back", "wait 300");
+            // back in the menu, the node opens its page again
+            Run("wait 1000", "tap Artikel", "wait 500");
+            Assert.Equal("screen AndroidCommon.SmartActivity title=\"Artikelseite\"", Screen());
+            Run("key back", "wait 300", "key back", "wait 300");
             Assert.Contains("title=\"Testapp\"", Screen());
             Assert.Null(SmartMainMenuActivity.CurrentMainMenuNodeParent);
         }

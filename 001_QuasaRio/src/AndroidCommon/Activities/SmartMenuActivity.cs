@@ -40,9 +40,12 @@ namespace AndroidCommon.Activities
             menuNodes.Clear();
         }
 
+        /// <summary>The menu is in front again: no page is open, so each node opens its page again.</summary>
         protected override void OnResume()
         {
             base.OnResume();
+            SmartUtil.CurrentScm = null;
+            SmartUtil.CurrentPluginConfig = null;
             StartBackgroundThreads(false);
         }
 
@@ -113,7 +116,7 @@ namespace AndroidCommon.Activities
             return MainView;
         }
 
-        /// <summary>The delete menu: for each plugin the delete of its captured data and of its orders, each after a question.</summary>
+        /// <summary>The delete menu: for each plugin the delete of its captured data and of its orders, each after its question and with its message after.</summary>
         public View GenerateDataDeleteMenuViewFromProjectConfig()
         {
             var menuView = GenerateMenuView();
@@ -123,16 +126,22 @@ namespace AndroidCommon.Activities
                 {
                     AddMenuNode(menuView, pluginConfig.DataDeleteMenuLabel, null, SButtonImage.IMAGE_ICON_DATADELETE, true, async menuNode =>
                     {
-                        if (!DoubleClicked())
+                        if (!DoubleClicked() && await ShowQuestionDialog(pluginConfig.DataDeleteMenuQuestionDelete) == MessageBoxResult.Yes)
+                        {
                             await SmartUtil.DeleteCapturedDataForPlugin(pluginConfig);
+                            await ShowInfoDialog(pluginConfig.DataDeleteMenuInfoAllDeleted, "lang:info");
+                        }
                     });
                 }
                 if (pluginConfig.HasOrderDataDeleteMenu)
                 {
                     AddMenuNode(menuView, pluginConfig.DataDeleteOrdersMenuLabel, null, SButtonImage.IMAGE_ICON_DATADELETE, true, async menuNode =>
                     {
-                        if (!DoubleClicked())
+                        if (!DoubleClicked() && await ShowQuestionDialog(pluginConfig.DataDeleteOrdersMenuQuestionDelete) == MessageBoxResult.Yes)
+                        {
                             await SmartUtil.DeleteOrderDataForPlugin(pluginConfig);
+                            await ShowInfoDialog(pluginConfig.DataDeleteOrdersMenuInfoAllDeleted, "lang:info");
+                        }
                     });
                 }
             }

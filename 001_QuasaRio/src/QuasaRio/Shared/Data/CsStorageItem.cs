@@ -14,6 +14,10 @@ namespace QuasaRio.Shared.Data
         public string SerialNo { get; set; }
         public string StorageId { get; set; }
         public string ReferenceNo { get; set; }
+        /// <summary>The characteristics CheckStorage2 checks besides serial, batch and best-before date.</summary>
+        public string ContainerProductSerialNo1 { get; set; }
+        public string ContainerProductSerialNo2 { get; set; }
+        public string CustomQuantCharacteristic1 { get; set; }
 
     }
 }

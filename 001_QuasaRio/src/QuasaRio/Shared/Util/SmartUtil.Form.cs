@@ -216,9 +216,11 @@ namespace QuasaRio.Shared.Util
             return "moduleId IN (" + string.Join(",", pluginConfig.Scms.Select(x => x.ModuleId).Concat(new[] { pluginConfig.Id }).Distinct()) + ")";
         }
 
-        /// <summary>Deletes the captures and items of the plugin.</summary>
+        /// <summary>Deletes the captures and items of the plugin (one without capture or item table, as the master data's, has none).</summary>
         public static Task DeleteCapturedDataForPlugin(SmartPluginConfig pluginConfig)
         {
+            if (pluginConfig.CaptureTableType == null || pluginConfig.ItemTableType == null)
+                return Task.FromResult(0);
             DataAccess.DeleteAll(pluginConfig.ItemTableType, GetPluginModulesWhere(pluginConfig));
             DataAccess.DeleteAll(pluginConfig.CaptureTableType, GetPluginModulesWhere(pluginConfig));
             CurrentCapture = null;
@@ -513,6 +515,11 @@ namespace QuasaRio.Shared.Util
                     // Numeric controls are parsed as int or as a culture-aware double depending on
                     // the target property's type.
                     dataObject.Set(sc.ColumnName, propertyType == typeof(int) ? (object)int.Parse(sc.CurrentInput) : double.Parse(sc.CurrentInput, CurrentCulture));
+                }
+                else if (sc is SControlDate scDate && propertyType == typeof(DateTime))
+                {
+                    // The date is shown in the control's DateFormat, so it is read back in it.
+                    dataObject.Set(sc.ColumnName, DateTime.ParseExact(sc.CurrentInput, scDate.DateFormat, CurrentCulture));
                 }
                 else
                 {

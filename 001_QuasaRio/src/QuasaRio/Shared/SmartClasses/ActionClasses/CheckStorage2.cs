@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
 using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.Enums;
 using QuasaRio.Shared.Util;
@@ -60,11 +62,68 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
         public string StorageInUseColumn = "quantity";
 
         /// <summary>
-        /// Always succeeds without checking stock, so the described prefs and safeguard are not
-        /// consulted by this method.
+        /// Checks that the stock of the product at the storage location covers Quantity: the InStock of its csstorage
+        /// rows or, when characteristics are checked (their Check* on, or their condition true), the quantity of
+        /// their csstorageitem rows with those characteristics, each of which must be in stock for the product; less
+        /// what the unsent items of the current plugin booked from there (StorageInUseColumn). Values take placeholders.
         /// </summary>
         public override bool Perform()
         {
+            if (!SmartUtil.CurrentSmartForm.GetPrefValueForCurrentPage("checkStorageEnabled", true, true))
+                return true;
+            // the tables of the stock (an older storage item table gets the characteristics' columns)
+            DataAccess.CreateTable(typeof(CsStorage));
+            DataAccess.CreateTable(typeof(CsStorageItem));
+
+            var productWsId = SmartUtil.ReplacePlaceholdersWithValues(ProductWsId);
+            var storageLocationWsId = SmartUtil.ReplacePlaceholdersWithValues(StorageLocationWsId);
+            var quantityText = SmartUtil.ReplacePlaceholdersWithValues(Quantity);
+            if (!double.TryParse(quantityText, NumberStyles.Float, CultureInfo.InvariantCulture, out var quantity) && !double.TryParse(quantityText, NumberStyles.Float, SmartUtil.CurrentCulture, out quantity))
+            {
+                throw new ZalraRixException($"Ungültige Menge: {quantityText}");
+            }
+
+            var characteristics = new[]
+            {
+                ("serialNo", SerialNo, CheckSerialNo, CheckSerialNoCondition),
+                ("batchNo", BatchNo, CheckBatchNo, CheckBatchNoCondition),
+                ("containerProductSerialNo1", ContainerProductSerialNo1, CheckContainerProductSerialNo1, CheckContainerProductSerialNo1Condition),
+                ("containerProductSerialNo2", ContainerProductSerialNo2, CheckContainerProductSerialNo2, CheckContainerProductSerialNo2Condition),
+                ("bestBeforeDate", BestBeforeDate, CheckBestBeforeDate, CheckBestBeforeDateCondition),
+                ("customQuantCharacteristic1", CustomQuantCharacteristic1, CheckCustomQuantCharacteristic1, CheckCustomQuantCharacteristic1Condition),
+            };
+            var whereList = new List<string>();
+            foreach (var (columnName, value, check, condition) in characteristics)
+            {
+                var columnValue = SmartUtil.ReplacePlaceholdersWithValues(value);
+                var checkConditionString = SmartUtil.ReplacePlaceholdersWithValues(condition);
+                var exists = string.IsNullOrEmpty(productWsId)
+                    ? StorageItemCharacteristicExists(columnName, columnValue, check, checkConditionString)
+                    : StorageItemCharacteristicExistsForProduct(columnName, columnValue, check, checkConditionString, productWsId);
+                if (!exists)
+                    return ThrowExceptionOrPerformSafeguard($"Kein Bestand mit {columnName} {columnValue} für den Artikel {productWsId}!");
+                AddWhere(whereList, columnName, columnValue, check, checkConditionString);
+            }
+
+            double inStock;
+            if (whereList.Count == 0)
+            {
+                inStock = DataAccess.Rows(typeof(CsStorage), "productWsId = ? AND storageLocationWsId = ?", productWsId, storageLocationWsId).Cast<CsStorage>().Sum(x => x.InStock);
+            }
+            else
+            {
+                inStock = DataAccess.Rows(typeof(CsStorageItem), "captureId IN (SELECT id FROM csstorage WHERE productWsId = ? AND storageLocationWsId = ?) AND " + string.Join(" AND ", whereList), productWsId, storageLocationWsId)
+                    .Sum(x => ((CsStorageItem)x).Quantity ?? 0);
+            }
+            var itemType = SmartUtil.CurrentPluginConfig?.ItemTableType;
+            double inUse = 0;
+            if (itemType != null && SmartUtil.HasProperty(itemType, "ProductWsId") && SmartUtil.HasProperty(itemType, "StorageLocationWsId") && SmartUtil.HasProperty(itemType, StorageInUseColumn))
+            {
+                inUse = DataAccess.Rows(itemType, "productWsId = ? AND storageLocationWsId = ? AND isSended = 0", productWsId, storageLocationWsId)
+                    .Sum(x => Convert.ToDouble(x.Get(StorageInUseColumn) ?? 0.0));
+            }
+            if (inStock - inUse < quantity)
+                return ThrowExceptionOrPerformSafeguard($"Nicht genügend Bestand auf dem Lagerplatz {storageLocationWsId}: {inStock - inUse} statt {quantity}!");
             return true;
         }
 
@@ -73,7 +132,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
             // A condition is applied when checking is on and no condition string is given, or when
             // the condition string evaluates true; the latter adds the filter even if the check
             // flag is off.
-            if ((checkCondition && string.IsNullOrEmpty(checkConditionString)) || SmartUtil.EvaluateConditionString(checkConditionString))
+            if ((checkCondition && string.IsNullOrEmpty(checkConditionString)) || (!string.IsNullOrEmpty(checkConditionString) && SmartUtil.EvaluateConditionString(checkConditionString)))
             {
                 // An empty value matches both NULL and empty-string columns, since either can mean
                 // "not set".
@@ -107,7 +166,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
             if (!checkCondition || (!string.IsNullOrEmpty(checkConditionString) && !SmartUtil.EvaluateConditionString(checkConditionString)))
                 return true;
 
-            return DataAccess.Exists<CsStorageItem>(columnName + " = '" + columnValue?.Replace("'", "''") + "' AND quantity > 0 AND storageId IN (SELECT id FROM csstorage WHERE productWsId = '" + productWsId?.Replace("'", "''") + "')");
+            return DataAccess.Exists<CsStorageItem>(columnName + " = '" + columnValue?.Replace("'", "''") + "' AND quantity > 0 AND captureId IN (SELECT id FROM csstorage WHERE productWsId = '" + productWsId?.Replace("'", "''") + "')");
         }
 
         /// <summary>
