@@ -83,7 +83,7 @@ namespace Tests.Rest
             SmartUtil.CurrentPluginConfig = SmartUtil.ProjectConfig.PluginConfigs[0];
             SmartUtil.CurrentScm = page = SmartUtil.CurrentPluginConfig.Scms[0];
             Screen.Start(Path.Combine(dir, "device"), TextWriter.Null, ("wsIpAddress", "http://127.0.0.1"), ("wsPort", port.ToString()), ("wsCloudName", "cloud"));
-            Screen.Open(SmartUtil.CurrentPluginConfig, page);
+            Screen.Open(SmartUtil.ProjectConfig.PluginConfigs[0], page);
             SmartUtilWs.SetWebserviceSettings();
         }
 

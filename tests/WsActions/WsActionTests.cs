@@ -79,7 +79,7 @@ namespace Tests.WsActions
             SmartUtil.CurrentScm = page = SmartUtil.CurrentPluginConfig.Scms[0];
             var uri = new Uri(server.BaseUrl);
             Screen.Start(Path.Combine(dir, "device"), TextWriter.Null, ("wsIpAddress", "http://" + uri.Host), ("wsPort", uri.Port.ToString()));
-            Screen.Open(SmartUtil.CurrentPluginConfig, page);
+            Screen.Open(SmartUtil.ProjectConfig.PluginConfigs[0], page);
             SmartUtilWs.SetWebserviceSettings();
         }
 
