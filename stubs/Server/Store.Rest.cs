@@ -17,12 +17,17 @@ namespace Server
         /// <summary>
         /// The entities named typeName, and for a name ending in "Item" also the items of the entities it belongs to
         /// (a picklistOrderItem is an item of a picklistOrder), each with the id of its parent (picklistOrderId).
+        /// A user kept with its password only has its hash as passwordHash2, as the service keeps it.
         /// </summary>
         public List<JObject> Json(string typeName)
         {
             lock (entities)
             {
                 List<JObject> result = entities.Where(e => Is(e, typeName)).Select(ToJson).ToList();
+                foreach (JObject user in result.Where(x => typeName == "user" && x["passwordHash2"] == null && x["password"] != null))
+                {
+                    user["passwordHash2"] = QuasaRio.Shared.Util.SmartUtil.GeneratePasswordHash((string)user["password"]);
+                }
                 if (typeName.EndsWith("Item", StringComparison.OrdinalIgnoreCase))
                 {
                     string parent = typeName.Substring(0, typeName.Length - 4);

@@ -43,6 +43,7 @@ namespace Tests.Rest
             <SActionList><Id>5</Id><Actions><WsValidateStorageBooking><ProductWsId>1</ProductWsId><StorageLocationWsId>L1</StorageLocationWsId><Quantity>{SControl.1}</Quantity></WsValidateStorageBooking></Actions></SActionList>
             <SActionList><Id>6</Id><Actions><WsUpdateLocalPicklistOrderById><OrderId>{SControl.1}</OrderId></WsUpdateLocalPicklistOrderById></Actions></SActionList>
             <SActionList><Id>7</Id><Actions><WsUpdateLocalPicklistOrderItemsStatusByFilters><OrderWsId>31</OrderWsId></WsUpdateLocalPicklistOrderItemsStatusByFilters></Actions></SActionList>
+            <SActionList><Id>8</Id><Actions><WsSetDeviceSystemInfo /></Actions></SActionList>
           </PageActionLists>
         </SControlManager>
       </Scms>
@@ -54,7 +55,7 @@ namespace Tests.Rest
   <user><id>7</id><password>secret</password><passwordHash2>HASH7</passwordHash2><languageCode>de_DE</languageCode><clientId>1</clientId><name>Anna</name>
     <stores><storeNo>S1</storeNo></stores>
     <userRole><id>3</id><roleText>Picker</roleText><rights><id>11</id><isMdeRight>true</isMdeRight></rights><rights><id>12</id><isMdeRight>false</isMdeRight></rights></userRole></user>
-  <user><id>8</id><name>Ben</name><clientId>1</clientId><stores><storeNo>S1</storeNo></stores><stores><storeNo>S2</storeNo></stores></user>
+  <user><id>8</id><password>pw8</password><name>Ben</name><clientId>1</clientId><stores><storeNo>S1</storeNo></stores><stores><storeNo>S2</storeNo></stores></user>
   <user><id>9</id><name>Cleo</name><clientId>1</clientId><stores><storeNo>S2</storeNo></stores></user>
   <user><id>10</id><name>Dan</name><clientId>2</clientId><stores><storeNo>S1</storeNo></stores></user>
   <picklistOrder><id>31</id><no>P-1</no><items><id>311</id><articleNumber>A-100</articleNumber><status>0</status></items><items><id>312</id><articleNumber>A-200</articleNumber><status>0</status></items></picklistOrder>
@@ -145,6 +146,21 @@ namespace Tests.Rest
 
             Assert.Equal(new[] { "7", "8" }, DataAccess.GetAll<CsUser>(null, "WsId").Select(x => x.WsId));
             Assert.Equal("Ben", DataAccess.Get<CsUser>("WsId = '8'").Name);
+        }
+
+        [Fact]
+        public void AUserKeptWithItsPasswordOnlyLogsInAgainWhenTheSessionIsLostAfterTheUsersImport()
+        {
+            Assert.True(Run(1, "8", "pw8"));
+            Assert.True(Run(2, "S1"));
+            server.Dispose();
+            server = Server.SoapServer.Start(port, Path.Combine(dir, "store.xml"));
+            var e = Assert.Throws<AggregateException>(() => Run(8, ""));
+            Assert.Contains("Not logged in", e.InnerException.Message);
+
+            Assert.True(Run(8, ""));
+
+            Assert.Single(server.Store.Json("deviceSystemInfo"));
         }
 
         [Fact]
