@@ -311,6 +311,37 @@ namespace Tests.DataMenu
         }
 
         [Fact]
+        public void TheDataMenuImportsTheLocalCsvWithItsDecimalCommaPrices()
+        {
+            ReadConfig(settings: "<ImportType>CSV</ImportType><ImportColumns><string>ArticleNo</string><string>Price</string></ImportColumns>");
+            Directory.CreateDirectory(Path.Combine(SmartUtil.MasterDataPluginDir, "import"));
+            File.WriteAllText(Path.Combine(SmartUtil.MasterDataPluginDir, "import", "masterdata.csv"), "4711;1,50\n");
+            Open("SmartDataMenuActivity");
+
+            Run("tap menuDataImport");
+            AnswerYes(() => output.ToString().Contains("infoImportSuccess") || output.ToString().Contains("errorImportReadingLine"));
+
+            Assert.Equal(("4711", 1.5), (DataAccess.GetAll<CsProduct>().Single().ArticleNo, DataAccess.GetAll<CsProduct>().Single().Price));
+        }
+
+        [Fact]
+        public void TheImportTaskDownloadsItsFileFromTheFtpImportPath()
+        {
+            ReadConfig(settings: "<ImportMode>FTP</ImportMode><ImportType>CSV</ImportType><ImportColumns><string>ArticleNo</string><string>Ean</string></ImportColumns>");
+            Directory.CreateDirectory(Path.Combine(servers.Ftp.Root, "import"));
+            File.WriteAllText(Path.Combine(servers.Ftp.Root, "import/masterdata.csv"), "4711;4006381333931\n");
+            Open("SmartDataMenuActivity");
+            foreach (var pref in new[] { "ftpIpAddress=127.0.0.1", "ftpPort=" + servers.Ftp.Port, "ftpServerImportPath=/import/" })
+                SmartUtil.CurrentSmartForm.SetPrefValue(pref.Split('=')[0], pref.Split('=')[1]);
+
+            new AndroidCommon.AsyncTasks.ImportMasterdataAsyncTask((SmartActivity)SmartUtil.CurrentSmartForm, Path.Combine(SmartUtil.CoreMasterDataPath, "import", "masterdata.csv"), false,
+                EImportType.CSV, SmartUtil.ProjectConfig.ImportColumns).Execute();
+            WaitFor(() => output.ToString().Contains("infoImportSuccess") || output.ToString().Contains("Fehler"));
+
+            Assert.Equal("4006381333931", DataAccess.GetAll<CsProduct>().Single().Ean);
+        }
+
+        [Fact]
         public void TheDataMenuImportsTheMasterDataTablesFromTheWebService()
         {
             ReadConfig(settings: "<ImportMode>WS</ImportMode>");

@@ -113,7 +113,7 @@ namespace AndroidCommon.AsyncTasks
             var userName = prefs.GetString("ftpUserName", "anonymous");
             var password = prefs.GetString("ftpPassword", "anonymous");
             var connectionType = prefs.GetString("ftpConnectionType", "Passive");
-            var ftpServerPath = prefs.GetString("ftpImportServerPath", "/");
+            var ftpServerPath = prefs.GetString("ftpServerImportPath", "/");
 
             var masterdataFilename = SmartUtil.ProjectConfig.MasterDataImportFilename;
             // The remote name gets the plain extension (.xml for XML), but the local XML copy is
@@ -346,7 +346,7 @@ namespace AndroidCommon.AsyncTasks
                                         PropertyInfo prop = SmartUtil.GetProperty(DataAccess.CsProductType, importColumns[j]);
 
                                         // for double values
-                                        if (prop.PropertyType == typeof(double))
+                                        if (prop.PropertyType == typeof(double) || Nullable.GetUnderlyingType(prop.PropertyType) == typeof(double))
                                         {
                                             // parse the double value and set it using the culture info
                                             objVal = double.Parse(value, ci);
@@ -356,7 +356,7 @@ namespace AndroidCommon.AsyncTasks
                                                 prop.SetValue(product, objVal, null);
                                         }
                                         // for int values
-                                        else if (prop.PropertyType == typeof (int))
+                                        else if (prop.PropertyType == typeof (int) || Nullable.GetUnderlyingType(prop.PropertyType) == typeof(int))
                                         {
                                             // parse the int value an set it
                                             objVal = int.Parse(value);
