@@ -341,10 +341,10 @@ namespace Tests.DataMenu
             Assert.Equal("4006381333931", DataAccess.GetAll<CsProduct>().Single().Ean);
         }
 
-        [Fact]
-        public void TheDataMenuImportsTheMasterDataTablesFromTheWebService()
+        [Theory, InlineData("SOAP"), InlineData("REST")]
+        public void TheDataMenuImportsTheMasterDataTablesFromTheWebService(string webservice)
         {
-            ReadConfig(settings: "<ImportMode>WS</ImportMode>");
+            ReadConfig(settings: "<ImportMode>WS</ImportMode><Webservice>" + webservice + "</Webservice>");
             SmartUtil.ProjectConfig.PluginConfigs[0].WsMasterDataTables.Add(EMasterTable.CsProduct);
             foreach (var table in new[] { typeof(CsUserRole), typeof(CsUserRight), typeof(CsUserRoleItems) })
                 DataAccess.CreateTable(table);
@@ -361,6 +361,7 @@ namespace Tests.DataMenu
             }
             SmartUtilWsSOAP.CurrentLoginUser = null;
             SmartUtilWsSOAP.ResetAllWebservices();
+            SmartUtilWsREST.ResetWebservice();
         }
 
         [Fact]

@@ -42,6 +42,8 @@ namespace Tests.WsBases
             <SActionList><Id>4</Id><Actions>
               <WsSendLocalStockTransfers><AskUserBeforeSending>false</AskUserBeforeSending><DeleteCaptureAfterSending>true</DeleteCaptureAfterSending><CaptureWhere>Id = {{SControl.1}}</CaptureWhere></WsSendLocalStockTransfers>
             </Actions></SActionList>
+            <SActionList><Id>5</Id><Actions><WsUpdateLocalPurchaseOrdersByOrderType><OrderType>2</OrderType></WsUpdateLocalPurchaseOrdersByOrderType></Actions></SActionList>
+            <SActionList><Id>6</Id><Actions><WsUpdateLocalUsersByFilters /></Actions></SActionList>
           </PageActionLists>
         </SControlManager>
       </Scms>
@@ -65,7 +67,7 @@ namespace Tests.WsBases
             DataAccess.Open(EDatabase.DataCapture);
             foreach (Type table in new[] { typeof(CsUser), typeof(CsUserRole), typeof(CsUserRight), typeof(CsUserRoleItems), typeof(CsCustomer), typeof(CsStorageLocation),
                 typeof(CsStockTransferOrder), typeof(CsStockTransferOrderItem), typeof(CsStockTransfer), typeof(CsStockTransferItem), typeof(CsGoodsReceipt), typeof(CsGoodsReceiptItem),
-                typeof(CsInventoryInstance), typeof(CsShipment) })
+                typeof(CsInventoryInstance), typeof(CsShipment), typeof(CsPurchaseOrder), typeof(CsPurchaseOrderItem) })
                 DataAccess.CreateTable(table);
             SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
         }
@@ -183,6 +185,32 @@ namespace Tests.WsBases
             Assert.Single(server.Store.All(typeof(QuasaRio.Shared.wsStandardInfo.stockTransfer)));
             Assert.Equal(kept.Id, DataAccess.GetAll<CsStockTransfer>().Single().Id);
             Assert.Equal(kept.Id, DataAccess.GetAll<CsStockTransferItem>().Single().CaptureId);
+        }
+
+        [Fact]
+        public void PurchaseOrdersOverSoapAreStoredWithTheirNumberTypeAndItems()
+        {
+            Load("SOAP");
+
+            Assert.True(Run(5));
+
+            CsPurchaseOrder order = Assert.Single(DataAccess.GetAll<CsPurchaseOrder>());
+            Assert.Equal(("P1", "PO-1", 2, "Acme"), (order.WsId, order.OrderNo, order.OrderType, order.VendorName));
+            Assert.Equal(new[] { ("A-100", 5.0, 1), ("A-200", 3.0, 2) }, DataAccess.GetAll<CsPurchaseOrderItem>(null, "WsId")
+                .Select(x => (x.ArticleNumber, x.OpenQuantity, x.PurchaseOrderPosition.Value)));
+            Assert.All(DataAccess.GetAll<CsPurchaseOrderItem>(), x => Assert.Equal((order.Id, "P1"), (x.OrderId, x.OrderWsId)));
+        }
+
+        [Theory, InlineData("SOAP"), InlineData("REST")]
+        public void SoapOnlyAndRestOnlyActionsLogInOnTheServiceTheyUseInEitherProject(string webservice)
+        {
+            Load(webservice);
+
+            Assert.True(Run(5));
+            Assert.True(Run(6));
+
+            Assert.Equal("PO-1", DataAccess.GetAll<CsPurchaseOrder>().Single().OrderNo);
+            Assert.Equal("Anna", DataAccess.Get<CsUser>("WsId = '7'").Name);
         }
 
         [Theory, InlineData("SOAP"), InlineData("REST")]

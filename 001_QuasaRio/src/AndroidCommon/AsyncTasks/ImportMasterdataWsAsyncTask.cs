@@ -102,6 +102,12 @@ namespace AndroidCommon.AsyncTasks
                 // login the user (will throw and exception on failure)
                 SmartUtilWs.WsLoginUser(new CsUser {WsId = sendingName, Password = sendingPassword});
 
+                // the master data tables come from the SOAP services: a REST project's user logs in there too
+                if (SmartUtilWs.IsNewConnectionTestRequired(EWebservice.SOAP))
+                    SmartUtilWs.TestWsConnection(EWebservice.SOAP);
+                if (SmartUtilWs.IsNewLoginRequired(EWebservice.SOAP))
+                    SmartUtilWs.WsLoginUser(EWebservice.SOAP, new CsUser {WsId = sendingName, Password = sendingPassword});
+
                 // for every masertdata table -> we need the last import time
                 var lastImportTimes = new List<DateTime>();
                 foreach (EMasterTable masterTable in wsMasterDataTables)

@@ -218,13 +218,16 @@ namespace QuasaRio.Shared.Util
             offline = false;
             try
             {
-                if (IsNewConnectionTestRequired(CurrentWebservice))
+                // the service the call really uses: a SOAP-only or REST-only action's, else the project's
+                EWebservice webservice = Attribute.IsDefined(action.GetType(), typeof(SoapOnlyWsAction)) ? EWebservice.SOAP
+                    : Attribute.IsDefined(action.GetType(), typeof(RestOnlyWsAction)) ? EWebservice.REST : CurrentWebservice;
+                if (IsNewConnectionTestRequired(webservice))
                 {
-                    TestWsConnection();
+                    TestWsConnection(webservice);
                 }
-                if (IsNewLoginRequired(CurrentWebservice))
+                if (IsNewLoginRequired(webservice))
                 {
-                    PrepareWsLoginUser();
+                    PrepareWsLoginUser(webservice);
                 }
                 return job();
             }

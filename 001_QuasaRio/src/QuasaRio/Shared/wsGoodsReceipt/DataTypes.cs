@@ -300,10 +300,108 @@ namespace QuasaRio.Shared.wsGoodsReceipt {
     [XmlType(Namespace="http://solutions.seldanix.de/")]
     public partial class purchaseOrder : baseEntity {
         public string id { get; set; }
+        public string no { get; set; }
+        public string status { get; set; }
+        public int orderType { get; set; }
+        [XmlIgnore] public bool orderTypeSpecified { get; set; }
+        public int client { get; set; }
+        [XmlIgnore] public bool clientSpecified { get; set; }
+        public System.DateTime creationDate { get; set; }
+        [XmlIgnore] public bool creationDateSpecified { get; set; }
+        public string creationUsername { get; set; }
+        public string collectivePurchaseOrderId { get; set; }
+        public string custom1 { get; set; }
+        public string custom2 { get; set; }
+        public string custom3 { get; set; }
+        public string custom4 { get; set; }
+        public string customerNo { get; set; }
+        public int customInt1 { get; set; }
+        [XmlIgnore] public bool customInt1Specified { get; set; }
+        public int customInt2 { get; set; }
+        [XmlIgnore] public bool customInt2Specified { get; set; }
+        public System.DateTime importTime { get; set; }
+        [XmlIgnore] public bool importTimeSpecified { get; set; }
+        public bool isDeleted { get; set; }
+        [XmlIgnore] public bool isDeletedSpecified { get; set; }
+        public string orderComment { get; set; }
+        public string requestedUserId { get; set; }
+        public string storage { get; set; }
+        public string vendorCity { get; set; }
+        public string vendorContact { get; set; }
+        public string vendorContactTelephone { get; set; }
+        public string vendorCountry { get; set; }
+        public string vendorId { get; set; }
+        public string vendorMatchcode { get; set; }
+        public string vendorName { get; set; }
+        public string vendorName2 { get; set; }
+        public string vendorNumber { get; set; }
+        public string vendorPostcode { get; set; }
+        public string vendorStreet { get; set; }
+        public purchaseOrderItem[] items { get; set; }
     }
 
     [XmlType(Namespace="http://solutions.seldanix.de/")]
-    public partial class purchaseOrderItem : baseEntity { }
+    public partial class purchaseOrderItem : baseEntity {
+        public string id { get; set; }
+        public System.DateTime acquisitionTime { get; set; }
+        [XmlIgnore] public bool acquisitionTimeSpecified { get; set; }
+        public string articleNumber { get; set; }
+        public string articleText { get; set; }
+        public string articleText2 { get; set; }
+        public bool batchDefined { get; set; }
+        [XmlIgnore] public bool batchDefinedSpecified { get; set; }
+        public string custom1 { get; set; }
+        public string custom2 { get; set; }
+        public string custom3 { get; set; }
+        public string custom4 { get; set; }
+        public int customInt1 { get; set; }
+        [XmlIgnore] public bool customInt1Specified { get; set; }
+        public int customInt2 { get; set; }
+        [XmlIgnore] public bool customInt2Specified { get; set; }
+        public System.DateTime deliveryDate { get; set; }
+        [XmlIgnore] public bool deliveryDateSpecified { get; set; }
+        public string deviceId { get; set; }
+        public string ean { get; set; }
+        public System.DateTime exportTime { get; set; }
+        [XmlIgnore] public bool exportTimeSpecified { get; set; }
+        public double openQuantity { get; set; }
+        [XmlIgnore] public bool openQuantitySpecified { get; set; }
+        public string openQuantityUnit { get; set; }
+        public double orderQuantity { get; set; }
+        [XmlIgnore] public bool orderQuantitySpecified { get; set; }
+        public string orderQuantityUnit { get; set; }
+        public string orderNo { get; set; }
+        public string packagingEan { get; set; }
+        public int packagingQuantity { get; set; }
+        [XmlIgnore] public bool packagingQuantitySpecified { get; set; }
+        public int productId { get; set; }
+        [XmlIgnore] public bool productIdSpecified { get; set; }
+        public string productVariantId { get; set; }
+        public string productVariantNo { get; set; }
+        public string productWsId { get; set; }
+        public string purchaseOrderId { get; set; }
+        public string purchaseOrderNumber { get; set; }
+        public int purchaseOrderPosition { get; set; }
+        [XmlIgnore] public bool purchaseOrderPositionSpecified { get; set; }
+        public double purchasePrice { get; set; }
+        [XmlIgnore] public bool purchasePriceSpecified { get; set; }
+        public int purchaseType { get; set; }
+        [XmlIgnore] public bool purchaseTypeSpecified { get; set; }
+        public double quantity { get; set; }
+        [XmlIgnore] public bool quantitySpecified { get; set; }
+        public string quantityUnit { get; set; }
+        public bool serialnumberDefined { get; set; }
+        [XmlIgnore] public bool serialnumberDefinedSpecified { get; set; }
+        public int status { get; set; }
+        [XmlIgnore] public bool statusSpecified { get; set; }
+        public string storage { get; set; }
+        public string storageBin { get; set; }
+        public string storageBinCode { get; set; }
+        public string storageSection { get; set; }
+        public string trackingNo { get; set; }
+        public string userName { get; set; }
+        public string vendorArticleNumber { get; set; }
+    }
 
     [XmlType(Namespace="http://solutions.seldanix.de/")]
     public partial class purchaseOrderProposal : baseEntity { }
