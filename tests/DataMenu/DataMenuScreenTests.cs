@@ -333,9 +333,40 @@ namespace Tests.DataMenu
         }
 
         [Fact]
-        public void TheDataMenuImportsTheMasterDataTablesFromTheWebService()
+        public void TheDataMenuImportsTheLocalCsvWithItsDecimalCommaPrices()
         {
-            ReadConfig(settings: "<ImportMode>WS</ImportMode>");
+            ReadConfig(settings: "<ImportType>CSV</ImportType><ImportColumns><string>ArticleNo</string><string>Price</string></ImportColumns>");
+            Directory.CreateDirectory(Path.Combine(SmartUtil.MasterDataPluginDir, "import"));
+            File.WriteAllText(Path.Combine(SmartUtil.MasterDataPluginDir, "import", "masterdata.csv"), "4711;1,50\n");
+            Open("SmartDataMenuActivity");
+
+            Run("tap menuDataImport");
+            AnswerYes(() => output.ToString().Contains("infoImportSuccess") || output.ToString().Contains("errorImportReadingLine"));
+
+            Assert.Equal(("4711", 1.5), (DataAccess.GetAll<CsProduct>().Single().ArticleNo, DataAccess.GetAll<CsProduct>().Single().Price));
+        }
+
+        [Fact]
+        public void TheImportTaskDownloadsItsFileFromTheFtpImportPath()
+        {
+            ReadConfig(settings: "<ImportMode>FTP</ImportMode><ImportType>CSV</ImportType><ImportColumns><string>ArticleNo</string><string>Ean</string></ImportColumns>");
+            Directory.CreateDirectory(Path.Combine(servers.Ftp.Root, "import"));
+            File.WriteAllText(Path.Combine(servers.Ftp.Root, "import/masterdata.csv"), "4711;4006381333931\n");
+            Open("SmartDataMenuActivity");
+            foreach (var pref in new[] { "ftpIpAddress=127.0.0.1", "ftpPort=" + servers.Ftp.Port, "ftpServerImportPath=/import/" })
+                SmartUtil.CurrentSmartForm.SetPrefValue(pref.Split('=')[0], pref.Split('=')[1]);
+
+            new AndroidCommon.AsyncTasks.ImportMasterdataAsyncTask((SmartActivity)SmartUtil.CurrentSmartForm, Path.Combine(SmartUtil.CoreMasterDataPath, "import", "masterdata.csv"), false,
+                EImportType.CSV, SmartUtil.ProjectConfig.ImportColumns).Execute();
+            WaitFor(() => output.ToString().Contains("infoImportSuccess") || output.ToString().Contains("Fehler"));
+
+            Assert.Equal("4006381333931", DataAccess.GetAll<CsProduct>().Single().Ean);
+        }
+
+        [Theory, InlineData("SOAP"), InlineData("REST")]
+        public void TheDataMenuImportsTheMasterDataTablesFromTheWebService(string webservice)
+        {
+            ReadConfig(settings: "<ImportMode>WS</ImportMode><Webservice>" + webservice + "</Webservice>");
             SmartUtil.ProjectConfig.PluginConfigs[0].WsMasterDataTables.Add(EMasterTable.CsProduct);
             foreach (var table in new[] { typeof(CsUserRole), typeof(CsUserRight), typeof(CsUserRoleItems) })
                 DataAccess.CreateTable(table);
@@ -352,6 +383,7 @@ namespace Tests.DataMenu
             }
             SmartUtilWsSOAP.CurrentLoginUser = null;
             SmartUtilWsSOAP.ResetAllWebservices();
+            SmartUtilWsREST.ResetWebservice();
         }
 
         [Fact]
