@@ -1,5 +1,5 @@
 // Stand-in for Android.OS: Handler and AsyncTask on the device's UI thread, Build, Environment
-// (external storage in the device folder), parcels, the vibrator.
+// (external storage in the device folder), parcels, the vibrator, the hidden SystemProperties.
 using System;
 using System.Threading.Tasks;
 using Android.StandIn;
@@ -17,6 +17,12 @@ namespace Android.OS
         {
             public static BuildVersionCodes SdkInt => (BuildVersionCodes)int.Parse(Device.Setting("sdk", "29"));
         }
+    }
+
+    /// <summary>The hidden android.os.SystemProperties, reached by reflection: no property is set, get answers def.</summary>
+    public static class SystemProperties
+    {
+        public static string get(Java.Lang.String key, Java.Lang.String def) => (string)def;
     }
 
     public static class Environment

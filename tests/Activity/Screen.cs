@@ -88,7 +88,7 @@ namespace Tests
             SmartUtilLicense.InitLicenseRegistry();
         }
 
-        /// <summary>Ends the test's project: no current page, plugin or configuration, its databases closed, its folder gone.</summary>
+        /// <summary>Ends the test's project: no current page, plugin or configuration, its databases and logs closed, its folder gone.</summary>
         public static void CloseProject(string dir)
         {
             SmartUtil.CurrentScm = null;
@@ -96,6 +96,7 @@ namespace Tests
             SmartUtil.ProjectConfig = null;
             foreach (var database in new[] { EDatabase.DataCapture, EDatabase.Masterdata, EDatabase.LanguageCore, EDatabase.LanguageProject })
                 DataAccess.Close(database);
+            NLog.LogManager.Configuration = null;
             Directory.Delete(dir, true);
         }
 

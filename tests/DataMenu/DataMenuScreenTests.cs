@@ -61,7 +61,8 @@ namespace Tests.DataMenu
 
         private void ReadConfig(string exportMode = "Local", string exportType = "CSV", string updatePath = "", string settings = "")
         {
-            var path = Path.Combine(dir, "ProjectConfig.xml");
+            // where the app reads its configuration from
+            var path = Path.Combine(SmartUtil.MasterDataPluginDir, "config", "ProjectConfig.xml");
             File.WriteAllText(path, string.Format(Config, exportMode, exportType, updatePath, settings));
             SmartUtil.ProjectConfig = SmartUtil.DeserializeProjectConfig(path, "AndroidCommon.Actions");
             SmartUtil.InitDatabaseTables();
@@ -195,34 +196,38 @@ namespace Tests.DataMenu
         }
 
         [Fact]
-        public void TheBugReportSendsTheDescriptionWithTheDeviceLogToTheFtpServer()
+        public void TheBugReportSendsTheDescriptionWithTheLogsAndTheDeviceLogToTheFtpServer()
         {
             ReadConfig();
-            LogUtil.SetupLoggers();
-            LogUtil.WriteErrorToLog("Scanner error");
+            Settings("serial=R58M12345AB\n");
+            Assert.True(new QuasaRio.Shared.SmartClasses.ActionClasses.WriteTextToLog { Text = "Scanner error", LogLevel = ELogLevel.Error }.Perform());
             try
             {
                 Open("BugReportActivity");
+                // the device's serial, as the app's start (PrepareApp) reads it
+                Device.Run(() => SmartUtilAndroid.GetDeviceId(Device.Current));
                 foreach (var pref in new[] { "ftpIpAddress=127.0.0.1", "ftpPort=" + servers.Ftp.Port, "ftpServerExportPath=/export/" })
                     SmartUtil.CurrentSmartForm.SetPrefValue(pref.Split('=')[0], pref.Split('=')[1]);
                 Directory.CreateDirectory(Path.Combine(servers.Ftp.Root, "export"));
 
-                Run("tap 4;Control", "type 6;Control Scanner hangs", "tap 7;Button");
+                Run("type 6;Control Scanner hangs", "tap 7;Button");
                 WaitFor(() => output.ToString().Contains("[toast]"));
                 var text = output.ToString();
 
                 var report = Directory.GetFiles(Path.Combine(servers.Ftp.Root, "export"), "Bugreport_*.zip").Single();
+                Assert.StartsWith("Bugreport_R58M12345AB_", Path.GetFileName(report));
                 using (var zip = ZipFile.OpenRead(report))
                 {
-                    Assert.Equal(new[] { "description.txt", "logcat.txt" }, zip.Entries.Select(x => x.FullName));
+                    Assert.Equal(new[] { "description.txt", "log.txt", "logcat.txt" }, zip.Entries.Select(x => x.FullName));
                     Assert.Equal("Scanner hangs", new StreamReader(zip.Entries[0].Open()).ReadToEnd());
-                    Assert.Contains("[activity] start AndroidCommon.Activities.BugReportActivity", new StreamReader(zip.Entries[1].Open()).ReadToEnd());
+                    Assert.Contains("Error - Scanner error", new StreamReader(zip.Entries[1].Open()).ReadToEnd());
+                    Assert.Contains("[activity] start AndroidCommon.Activities.BugReportActivity", new StreamReader(zip.Entries[2].Open()).ReadToEnd());
                 }
                 Assert.Contains("[toast] Fehlerbericht gesendet", text);
             }
             finally
             {
-                NLog.LogManager.Configuration = null;
+                SmartUtil.DeviceSerial = "";
             }
         }
 
@@ -333,7 +338,7 @@ namespace Tests.DataMenu
         }
 
         [Fact]
-        public void SecureDataCopiesTheDatabasesIntoADatedBackupFolder()
+        public void SecureDataCopiesTheDatabasesAndTheProjectConfigurationIntoADatedBackupFolder()
         {
             ReadConfig();
             Open("SecureDataActivity");
@@ -344,6 +349,7 @@ namespace Tests.DataMenu
 
             var backup = Directory.GetDirectories(Path.Combine(dir, "public", "backup")).Single();
             Assert.Contains("datacapture.db", Directory.GetFiles(backup).Select(Path.GetFileName));
+            Assert.Contains("ProjectConfig.xml", Directory.GetFiles(backup).Select(Path.GetFileName));
             Assert.Contains("[toast] Daten gesichert", text);
         }
 

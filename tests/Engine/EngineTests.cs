@@ -99,6 +99,7 @@ namespace Tests.Engine
                 foreach (var database in new[] { EDatabase.DataCapture, EDatabase.Masterdata, EDatabase.LanguageCore, EDatabase.LanguageProject })
                     DataAccess.Close(database);
             }
+            NLog.LogManager.Configuration = null;
             Directory.Delete(dir, true);
         }
 

@@ -49,6 +49,7 @@ namespace Tests.WsActions
             SmartUtilLicense.SetLicenseServers(servers);
             LicenseRegistry.Reset();
             LicenseManager.Reset();
+            NLog.LogManager.Configuration = null;
             Directory.Delete(dir, true);
         }
 

@@ -13,8 +13,8 @@ namespace QuasaRio.Shared.Util
         private static ILogger logcatLog;
 
         /// <summary>
-        /// Every write method is a no-op until SetupLoggers has run, because the loggers stay null
-        /// until then.
+        /// Every write method is a no-op until SetupLoggers has run (SmartUtil.CreateCoreDirectories runs it once the
+        /// log paths are known), because the loggers stay null until then.
         /// </summary>
         public static void WriteErrorToLog(Exception ex)
         {

@@ -72,7 +72,7 @@ namespace QuasaRio.Shared.Util
         public static string SecureData()
         {
             var backupDir = CreateDirectory($"{ExternalStoragePublicRoot}/backup/{DateTime.Now:yyyyMMdd_HHmmss}");
-            foreach (var dir in new[] { CoreDatabasesDir, CoreConfigPath, CoreLogFilesDir })
+            foreach (var dir in new[] { CoreDatabasesDir, CoreConfigPath, MasterDataPluginDir + "/config", CoreLogFilesDir })
             {
                 foreach (var file in Directory.GetFiles(dir))
                 {

@@ -335,6 +335,7 @@ namespace QuasaRio.Shared.Util
             CoreLogFilesDir = CreateDirectory(CorePluginDir + "/log");
             CoreLogFilePath = CoreLogFilesDir + "/log.txt";
             CoreLogcatLogFilePath = CoreLogFilesDir + "/logcat.txt";
+            LogUtil.SetupLoggers();
             CreateDirectory(CorePluginDir + "/resources");
             CreateDirectory(CorePluginDir + "/resources/images");
             CreateDirectory(MasterDataPluginDir + "/resources");
