@@ -185,7 +185,7 @@ namespace Android.StandIn
                 var picture = Pictures().FirstOrDefault();
                 var target = intent.GetParcelableExtra(Android.Provider.MediaStore.ExtraOutput)?.ToString();
                 var ok = picture != null && target != null;
-                if (ok) { target = target.StartsWith("file://") ? new Uri(target).LocalPath : target; File.Copy(picture, target, true); }
+                if (ok) { target = target.StartsWith("file://") ? new Uri(target).LocalPath : target; File.Copy(picture, target, true); File.Delete(picture); }
                 Print(ok ? "[camera] picture " + Path.GetFileName(picture) : "[camera] no picture in " + Path.Combine(Folder, "camera"));
                 if (act != null && requestCode >= 0) Post(() => act.OnActivityResult(requestCode, ok ? Result.Ok : Result.Canceled, ok ? intent : null));
             }

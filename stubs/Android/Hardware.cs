@@ -175,9 +175,9 @@ namespace Android.Webkit
         public WebView(Context context, Util.IAttributeSet attrs) : base(context) { }
         public string Url { get; private set; }
         public void SetWebViewClient(WebViewClient c) => client = c;
+        // as Android's loadUrl, without asking the client's ShouldOverrideUrlLoading (that is for links the page follows)
         public void LoadUrl(string url)
         {
-            if (client != null && client.ShouldOverrideUrlLoading(this, url)) return;
             Url = url;
             Device.Print("[web] " + url);
         }

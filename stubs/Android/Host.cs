@@ -1,11 +1,13 @@
 // Stand-in for the device's user: loads an app assembly, starts its launcher activity and plays
-// the commands of the host program (tap, type, key, scan, camera, menu, dialog, dump, wait, quit) on the
+// the commands of the host program (tap, type, key, scan, camera, draw, menu, dialog, dump, wait, quit) on the
 // UI thread.
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using Android.App;
 using Android.Content;
 using Android.Views;
@@ -15,11 +17,16 @@ namespace Android.StandIn
 {
     public static class Host
     {
-        /// <summary>Loads the app, runs its designer's UpdateIdValues, starts the MainLauncher activity or the one named.</summary>
+        /// <summary>Loads the app, sets the device's locale, runs its designer's UpdateIdValues, starts the MainLauncher activity or the one named.</summary>
         public static Assembly Load(string assemblyPath, string activity = null)
         {
             var app = Assembly.LoadFrom(Path.GetFullPath(assemblyPath));
             Device.PackageName = app.GetName().Name.ToLowerInvariant();
+            // the device's locale (setting locale, default de-DE) is the culture of the app's threads
+            var culture = new CultureInfo(Device.Setting("locale", "de-DE"));
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = culture;
+            Device.Run(() => { Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = culture; });
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = culture;
             var types = app.GetTypes();
             foreach (var r in types.Where(t => t.Name == "Resource"))
                 r.GetMethod("UpdateIdValues", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)?.Invoke(null, null);
@@ -71,6 +78,7 @@ namespace Android.StandIn
                 case "key": Key(arg); break;
                 case "scan": Scan(arg); break;
                 case "camera": Camera.Show(arg); break;
+                case "draw": Draw(arg); break;
                 case "menu":
                     if (act == null) return;
                     var m = (Menu)act.OptionsMenu();
@@ -83,7 +91,7 @@ namespace Android.StandIn
                     if (d == null || !d.Choose(arg)) Device.Print("[host] no dialog button " + arg);
                     break;
                 case "dump": Device.Print(Dump()); break;
-                default: Device.Print("[host] commands: tap, type, key, scan, camera, menu, dialog, dump, wait, quit"); break;
+                default: Device.Print("[host] commands: tap, type, key, scan, camera, draw, menu, dialog, dump, wait, quit"); break;
             }
         }
 
@@ -116,6 +124,16 @@ namespace Android.StandIn
             foreach (var r in Roots().SelectMany(x => x.All()))
                 if (r is AdapterView a && (a.ClickItem(target) || a.ClickInItem(target)) || r is AutoCompleteTextView ac && ac.ClickItem(target)) return;
             Device.Print("[host] no view " + target);
+        }
+
+        /// <summary>A finger's stroke across the view (a signature view): from its top left to its bottom right corner.</summary>
+        static void Draw(string target)
+        {
+            var v = Find(target);
+            if (v == null) { Device.Print("[host] no view " + target); return; }
+            v.DispatchTouchEvent(new MotionEvent(MotionEventActions.Down, 0, 0));
+            v.DispatchTouchEvent(new MotionEvent(MotionEventActions.Move, v.Width / 2f, v.Height / 2f));
+            v.DispatchTouchEvent(new MotionEvent(MotionEventActions.Up, v.Width, v.Height));
         }
 
         static void Key(string arg)

@@ -1,10 +1,12 @@
 // What the stand-in server does for an operation, read from its name and signature alone:
 // count* counts, set*/create*/save*/update*/add* store their entity arguments, delete* removes
-// them, every other operation reads: entities of its result type that match its scalar arguments.
+// them, print* keeps the job (an entity named after the operation, its arguments its children), every
+// other operation reads: entities of its result type that match its scalar arguments.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Xml.Linq;
 
 namespace Server
 {
@@ -36,6 +38,17 @@ namespace Server
                     written[inputs[i].Name] = args[i];
                 }
                 result = written.Values.FirstOrDefault(v => method.ReturnType.IsInstanceOfType(v));
+            }
+            else if (op.StartsWith("print"))
+            {
+                XElement job = new XElement(op);
+                for (int i = 0; i < inputs.Length; i++)
+                {
+                    if (args[i] == null || inputs[i].Name.EndsWith("Specified")) continue;
+                    foreach (object value in args[i] is Array a ? a.Cast<object>() : new[] { args[i] })
+                        job.Add(Store.IsScalar(value.GetType()) ? new XElement(inputs[i].Name, Store.Text(value)) : Store.ToElement(value, inputs[i].Name));
+                }
+                store.Add(job);
             }
             else if (method.ReturnType != typeof(void) && !Store.IsScalar(method.ReturnType))
             {
@@ -99,11 +112,16 @@ namespace Server
             return flag == null || (bool)flag.GetValue(o) ? o.GetType().GetProperty(name)?.GetValue(o) : null;
         }
 
-        /// <summary>Filter by example: every string the example sets must be the entity's too.</summary>
+        /// <summary>
+        /// Filter by example: every string the example sets must be the entity's too; a passwordHash2 may also be the
+        /// hash of the entity's password, hashed as the app hashes it.
+        /// </summary>
         private static bool Matches(object entity, object example)
         {
             return example.GetType().GetProperties().Where(p => p.PropertyType == typeof(string) && p.GetValue(example) != null)
-                .All(p => entity.GetType().GetProperty(p.Name) is PropertyInfo q && Equals(q.GetValue(entity), p.GetValue(example)));
+                .All(p => entity.GetType().GetProperty(p.Name) is PropertyInfo q && (Equals(q.GetValue(entity), p.GetValue(example))
+                    || p.Name == "passwordHash2" && entity.GetType().GetProperty("password")?.GetValue(entity) is string password
+                        && QuasaRio.Shared.Util.SmartUtil.GeneratePasswordHash(password) == (string)p.GetValue(example)));
         }
 
         private static object Fit(object result, Type type)

@@ -9,6 +9,8 @@
 //   POST R/filter, POST R/count         {queryFilter {offset, limit, ignoreClient}, customFilter}: the entities of R (users: the user elements, ...)
 //   POST P/ID/R/filter, .../count       the same for the entities of R whose P id (e.g. inventoryInstanceId) is ID
 //   POST R, GET R/ID, DELETE R/ID       store, read, remove one entity
+//   POST P/ID/R                         stores the entity of R with its P id ID (inventoryInstances/ID/inventoryDevices: a device registers)
+//   DELETE inventoryInstances/ID/inventoryDevices/SERIAL   the device of that deviceSerialNo leaves the inventory instance
 // Without a session every request but timestamp and login answers 401.
 using System;
 using System.Collections.Generic;
@@ -123,6 +125,18 @@ namespace Server
             if (segments.Length == 1 && method == "POST")
             {
                 return store.PutJson(Singular(segments[0]), (JObject)body);
+            }
+            if (segments.Length == 3 && method == "POST")
+            {
+                body[Singular(segments[0]) + "Id"] = segments[1];
+                return store.PutJson(Singular(segments[2]), (JObject)body);
+            }
+            if (segments.Length == 4 && method == "DELETE" && segments[0] == "inventoryInstances" && segments[2] == "inventoryDevices")
+            {
+                JObject device = store.Json("inventoryDevice").FirstOrDefault(x => Text(x["inventoryInstanceId"]) == segments[1] && Text(x["deviceSerialNo"]) == segments[3])
+                    ?? throw new RestError(404, "No inventory device " + segments[3] + " at inventory instance " + segments[1]);
+                store.RemoveJson("inventoryDevice", Text(device["id"]));
+                return null;
             }
             if (segments.Length == 2 && (method == "GET" || method == "DELETE"))
             {

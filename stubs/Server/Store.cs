@@ -60,6 +60,16 @@ namespace Server
             return entity;
         }
 
+        /// <summary>Adds an element of its own (a print job), given the next id.</summary>
+        public void Add(XElement element)
+        {
+            lock (entities)
+            {
+                element.AddFirst(new XElement("id", nextId++));
+                entities.Add(element);
+            }
+        }
+
         public void Remove(object entity)
         {
             string key = Text(entity.GetType().GetProperty("id")?.GetValue(entity));

@@ -138,6 +138,43 @@ namespace Tests.Apps
         }
 
         [Fact]
+        public void TheActivationPagesMenuShowsTheImprintAndTheDataProtectionPagesWhichBackCloses()
+        {
+            Start("012", typeof(AndroidPlayStoreBaseApp.StartAppActivity));
+            foreach (var (item, url) in new[] { ("menuImprint", ImprintActivity.Url), ("menuDataProtection", DataProtectionActivity.Url) })
+            {
+                Run("menu " + item);
+                WaitFor(() => Host.Dump().Contains("url="));
+                Assert.Contains($"SmartWebView tag=\"1;Control\" url=\"{url}\"", Host.Dump());
+
+                Run("key back");
+                Assert.Equal("screen AndroidCommon.Activities.ActivationActivity title=\"titleActivation\"", Screen());
+            }
+        }
+
+        [Fact]
+        public void AUserOfTheServerMarkedForAutomaticLoginWithOnlyAPasswordIsLoggedInAtTheNextStart()
+        {
+            Start("012", typeof(AndroidPlayStoreBaseApp.StartAppActivity), "activated");
+            server.Store.SetValue("user", "demo", "useForAutologin", "true");
+            Run("type 1;Control demo", "type 2;Control demo", "tap 4;Button");
+            WaitFor(() => Host.Dump().Contains("text=\"menuData\""));
+
+            // the app ends; at its next start the login page logs the user in by the password hash it stored
+            Device.Reset();
+            SmartActivity.ActivitiesStack.Clear();
+            SmartUtil.CurrentUser = null;
+            SmartUtilWsSOAP.CurrentLoginUser = null;
+            SmartUtilWsSOAP.ResetAllWebservices();
+            SmartUtilWs.NewLoginRequired = true;
+            Host.Load(typeof(AndroidPlayStoreBaseApp.StartAppActivity).Assembly.Location);
+            WaitFor(() => Host.Dump().Contains("text=\"menuData\""));
+
+            Assert.Equal("screen AndroidCommon.Activities.SmartMainMenuActivity title=\"Inventur\"", Screen());
+            Assert.Equal("demo", SmartUtil.CurrentUser.WsId);
+        }
+
+        [Fact]
         public void TheActivatedBaseAppLogsInAndLooksAnArticleUpOnItsBaseModulesPage()
         {
             Start("012", typeof(AndroidPlayStoreBaseApp.StartAppActivity), "activated");

@@ -348,22 +348,15 @@ namespace Tests.DataMenu
         }
 
         [Fact]
-        public void ASignatureIsSavedAsPngOnlyWhenItIsLongEnough()
+        public void ADrawnSignatureIsSavedAsPngButNoneIsRefused()
         {
             ReadConfig();
             Open("TestSignatureActivity");
-            var signature = (SignatureView)Device.Current.FindViewById(AndroidCommon.Resource.Id.signature_view);
 
             var text = Run("tap save_button");
             Assert.Contains("Keine Unterschrift!", text);
 
-            Device.Run(() =>
-            {
-                signature.OnTouchEvent(new MotionEvent(MotionEventActions.Down, 0, 0));
-                signature.OnTouchEvent(new MotionEvent(MotionEventActions.Move, 300, 200));
-                signature.OnTouchEvent(new MotionEvent(MotionEventActions.Up, 400, 0));
-            });
-            text = Run("dialog OK", "tap save_button");
+            text = Run("dialog OK", "draw signature_view", "tap save_button");
 
             var png = Directory.GetFiles(global::Android.OS.Environment.GetExternalStoragePublicDirectory("Seldanix/Images").AbsolutePath, "Sig_*.png").Single();
             Assert.Equal(new byte[] { 137, 80, 78, 71 }, File.ReadAllBytes(png).Take(4));
@@ -371,13 +364,14 @@ namespace Tests.DataMenu
         }
 
         [Fact]
-        public void APictureOfTheCameraIsStoredForTheCurrentItem()
+        public void TwoPicturesOfTheCameraAreStoredAsTwoPhotosOfTheCurrentItem()
         {
             ReadConfig();
             Settings("handles=" + global::Android.Provider.MediaStore.ActionImageCapture + "\n");
             Directory.CreateDirectory(Path.Combine(Device.Folder, "camera"));
-            using (var photo = File.Create(Path.Combine(Device.Folder, "camera", "photo.png")))
-                global::Android.Graphics.Bitmap.CreateBitmap(4, 3, global::Android.Graphics.Bitmap.Config.Argb8888).Compress(global::Android.Graphics.Bitmap.CompressFormat.Png, 100, photo);
+            foreach (var (name, width) in new[] { ("photo1.png", 4), ("photo2.png", 5) })
+                using (var photo = File.Create(Path.Combine(Device.Folder, "camera", name)))
+                    global::Android.Graphics.Bitmap.CreateBitmap(width, 3, global::Android.Graphics.Bitmap.Config.Argb8888).Compress(global::Android.Graphics.Bitmap.CompressFormat.Png, 100, photo);
             SmartUtil.CurrentPluginConfig = SmartUtil.ProjectConfig.PluginConfigs[0];
             var item = new CsGoodsReceiptItem { ArticleNumber = "4711" };
             DataAccess.Insert(item);
@@ -386,10 +380,13 @@ namespace Tests.DataMenu
 
             Run("tap newpicture_button");
             WaitFor(() => DataAccess.GetAll<CsGoodsReceiptItemImage>().Any());
+            Run("tap newpicture_button");
+            WaitFor(() => DataAccess.GetAll<CsGoodsReceiptItemImage>().Count() == 2);
 
-            var image = DataAccess.GetAll<CsGoodsReceiptItemImage>().Single();
-            Assert.Equal(item.Id, image.ItemId);
-            Assert.True(File.Exists(Path.Combine(SmartUtil.CurrentPluginConfig.ModulePath, "images", image.ImageFile)));
+            var images = DataAccess.GetAll<CsGoodsReceiptItemImage>();
+            Assert.All(images, x => Assert.Equal(item.Id, x.ItemId));
+            var files = images.Select(x => File.ReadAllBytes(Path.Combine(SmartUtil.CurrentPluginConfig.ModulePath, "images", x.ImageFile))).ToList();
+            Assert.NotEqual(files[0], files[1]);
             Assert.True(item.HasPictures);
         }
     }

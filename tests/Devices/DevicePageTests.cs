@@ -210,7 +210,7 @@ namespace Tests.Devices
             Settings("bluetooth.devices=00:22:58:01:02:03 ZQ320", "zebra.printers=00:22:58:01:02:03");
             DataAccess.CreateTable(typeof(CsPrint));
             DataAccess.CreateTable(typeof(CsCustomer));
-            DataAccess.Insert(new CsPrint { Custom = "4006381333931", CustomInt = 2 });
+            DataAccess.Insert(new CsPrint { Custom = "4006381333931", CustomInt = 2, CustomDouble = 4.5 });
             DataAccess.Insert(new CsCustomer { WsId = "K-1", CustomerNo = "4711", Name1 = "Erika Muster" });
             Directory.CreateDirectory(SmartUtil.MasterDataPluginDir + "/resources/images");
             File.WriteAllText(SmartUtil.MasterDataPluginDir + "/resources/images/logo_blume.pcx", "PCX");
@@ -224,7 +224,8 @@ namespace Tests.Devices
             var file = Path.Combine(Device.Folder, "bluetooth", "002258010203.out");
             var cpcl = File.ReadAllText(file, System.Text.Encoding.GetEncoding(1252));
             Assert.StartsWith("! 0 200 200 200 2\r\nLABEL\r\n", cpcl);
-            Assert.Contains("PCX 264 17\r\nPCX\r\n", cpcl);
+            // the charge in the currency of the device's locale (de-DE)
+            Assert.Contains("T 5 2 75 20 4,50 €\r\nPCX 264 17\r\nPCX\r\n", cpcl);
             Assert.EndsWith("B EAN13 1 1 72 108 89 4006381333931\r\nBT OFF\r\nPRINT\r\n", cpcl);
 
             // the connected printer takes the next label without asking again

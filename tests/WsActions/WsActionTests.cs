@@ -153,40 +153,20 @@ namespace Tests.WsActions
         }
 
         [Fact]
-        public void PrintPicklistItemsSendsTheCheckedItemsOfTheOrderItemWithThePrinterToThePickingService()
+        public void PrintPicklistItemsLeavesAJobOfTheCheckedItemsOfTheOrderItemWithThePrinterAtThePickingService()
         {
             DataAccess.Insert(new CsPrinter { WsId = "P1", Name = "Office" });
             DataAccess.Insert(new CsPicklistItem { OrderItemId = 5, ArticleNumber = "A-100", IsChecked = true });
             DataAccess.Insert(new CsPicklistItem { OrderItemId = 5, ArticleNumber = "A-200" });
             DataAccess.Insert(new CsPicklistItem { OrderItemId = 6, ArticleNumber = "A-300", IsChecked = true });
-            var requests = new List<XDocument>();
-            using (var recorder = new HttpListener())
-            {
-                var uri = new Uri(server.BaseUrl);
-                server.Dispose();
-                recorder.Prefixes.Add(server.BaseUrl);
-                recorder.Start();
-                Task.Run(() =>
-                {
-                    HttpListenerContext context = recorder.GetContext();
-                    XDocument request = XDocument.Load(context.Request.InputStream);
-                    requests.Add(request);
-                    byte[] answer = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s='http://schemas.xmlsoap.org/soap/envelope/'><s:Body><printPicklistItemsResponse xmlns='http://solutions.seldanix.de/'/></s:Body></s:Envelope>");
-                    context.Response.ContentType = "text/xml; charset=utf-8";
-                    context.Response.OutputStream.Write(answer, 0, answer.Length);
-                    context.Response.Close();
-                });
-                SmartUtilWsSOAP.CurrentLoginUser = new QuasaRio.Shared.wsStandardInfo.user { id = "7", password = "secret" };
-                SmartUtilWs.NewWsConnectionTestRequired = SmartUtilWs.NewLoginRequired = false;
+            SmartUtilWsSOAP.CurrentLoginUser = new QuasaRio.Shared.wsStandardInfo.user { id = "7", password = "secret" };
+            SmartUtilWs.NewWsConnectionTestRequired = SmartUtilWs.NewLoginRequired = false;
 
-                Assert.True(Run(3, "5", "Office"));
-            }
+            Assert.True(Run(3, "5", "Office"));
 
-            XNamespace ns = "http://solutions.seldanix.de/";
-            XElement call = Assert.Single(requests).Descendants(ns + "printPicklistItems").Single();
-            Assert.Equal(new[] { "A-100" }, call.Elements("picklistitems").Select(x => (string)x.Element(ns + "articleNumber")));
-            Assert.Equal(("2", "3", "P1", "7"), ((string)call.Element("printtype"), (string)call.Element("printcount"),
-                (string)call.Element("printer").Element(ns + "id"), (string)call.Element("user").Element(ns + "id")));
+            var job = Assert.Single(server.Store.Json("printPicklistItems"));
+            Assert.Equal(new[] { "A-100" }, job["picklistitems"].Select(x => (string)x["articleNumber"]));
+            Assert.Equal(("2", "3", "P1", "7"), ((string)job["printtype"], (string)job["printcount"], (string)job["printer"]["id"], (string)job["user"]["id"]));
         }
     }
 }

@@ -42,6 +42,8 @@ namespace Tests.WsBases
             <SActionList><Id>4</Id><Actions>
               <WsSendLocalStockTransfers><AskUserBeforeSending>false</AskUserBeforeSending><DeleteCaptureAfterSending>true</DeleteCaptureAfterSending><CaptureWhere>Id = {{SControl.1}}</CaptureWhere></WsSendLocalStockTransfers>
             </Actions></SActionList>
+            <SActionList><Id>5</Id><Actions><WsRegisterInventoryDevice><InventoryInstanceId>{{SControl.1}}</InventoryInstanceId></WsRegisterInventoryDevice></Actions></SActionList>
+            <SActionList><Id>6</Id><Actions><WsDeregisterInventoryDevice><InventoryInstanceId>{{SControl.1}}</InventoryInstanceId></WsDeregisterInventoryDevice></Actions></SActionList>
           </PageActionLists>
         </SControlManager>
       </Scms>
@@ -65,7 +67,7 @@ namespace Tests.WsBases
             DataAccess.Open(EDatabase.DataCapture);
             foreach (Type table in new[] { typeof(CsUser), typeof(CsUserRole), typeof(CsUserRight), typeof(CsUserRoleItems), typeof(CsCustomer), typeof(CsStorageLocation),
                 typeof(CsStockTransferOrder), typeof(CsStockTransferOrderItem), typeof(CsStockTransfer), typeof(CsStockTransferItem), typeof(CsGoodsReceipt), typeof(CsGoodsReceiptItem),
-                typeof(CsInventoryInstance), typeof(CsShipment) })
+                typeof(CsInventoryInstance), typeof(CsInventoryDevice), typeof(CsShipment) })
                 DataAccess.CreateTable(table);
             SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
         }
@@ -93,6 +95,7 @@ namespace Tests.WsBases
             SmartUtil.CurrentScm = null;
             SmartUtil.CurrentUser = null;
             SmartUtil.CurrentShipment = null;
+            SmartUtil.DeviceSerial = "";
             SmartUtilWsSOAP.CurrentLoginUser = null;
             SmartUtilWsSOAP.ResetAllWebservices();
             SmartUtilWsREST.ResetWebservice();
@@ -183,6 +186,24 @@ namespace Tests.WsBases
             Assert.Single(server.Store.All(typeof(QuasaRio.Shared.wsStandardInfo.stockTransfer)));
             Assert.Equal(kept.Id, DataAccess.GetAll<CsStockTransfer>().Single().Id);
             Assert.Equal(kept.Id, DataAccess.GetAll<CsStockTransferItem>().Single().CaptureId);
+        }
+
+        [Fact]
+        public void OverRestTheDeviceRegistersAtAnInventoryInstanceAndLeavesIt()
+        {
+            Load("REST");
+            SmartUtil.DeviceSerial = "SER-1";
+
+            Assert.True(Run(5, "II1"));
+
+            var registered = Assert.Single(server.Store.Json("inventoryDevice"));
+            Assert.Equal(("II1", "SER-1"), ((string)registered["inventoryInstanceId"], (string)registered["deviceSerialNo"]));
+            Assert.Equal((string)registered["id"], DataAccess.Get<CsInventoryDevice>("InventoryInstanceWsId = 'II1'").WsId);
+
+            Assert.True(Run(6, "II1"));
+
+            Assert.Empty(server.Store.Json("inventoryDevice"));
+            Assert.Equal(0, DataAccess.Count<CsInventoryDevice>());
         }
 
         [Theory, InlineData("SOAP"), InlineData("REST")]
