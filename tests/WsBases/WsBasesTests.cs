@@ -44,6 +44,8 @@ namespace Tests.WsBases
             </Actions></SActionList>
             <SActionList><Id>5</Id><Actions><WsUpdateLocalPurchaseOrdersByOrderType><OrderType>2</OrderType></WsUpdateLocalPurchaseOrdersByOrderType></Actions></SActionList>
             <SActionList><Id>6</Id><Actions><WsUpdateLocalUsersByFilters /></Actions></SActionList>
+            <SActionList><Id>7</Id><Actions><WsRegisterInventoryDevice><InventoryInstanceId>{{SControl.1}}</InventoryInstanceId></WsRegisterInventoryDevice></Actions></SActionList>
+            <SActionList><Id>8</Id><Actions><WsDeregisterInventoryDevice><InventoryInstanceId>{{SControl.1}}</InventoryInstanceId></WsDeregisterInventoryDevice></Actions></SActionList>
           </PageActionLists>
         </SControlManager>
       </Scms>
@@ -66,8 +68,7 @@ namespace Tests.WsBases
             DataAccess.DataCaptureDbFilePath = Path.Combine(dir, "datacapture.db");
             DataAccess.Open(EDatabase.DataCapture);
             foreach (Type table in new[] { typeof(CsUser), typeof(CsUserRole), typeof(CsUserRight), typeof(CsUserRoleItems), typeof(CsCustomer), typeof(CsStorageLocation),
-                typeof(CsStockTransferOrder), typeof(CsStockTransferOrderItem), typeof(CsStockTransfer), typeof(CsStockTransferItem), typeof(CsGoodsReceipt), typeof(CsGoodsReceiptItem),
-                typeof(CsInventoryInstance), typeof(CsShipment), typeof(CsPurchaseOrder), typeof(CsPurchaseOrderItem) })
+                typeof(CsStockTransferOrder), typeof(CsStockTransferOrderItem), typeof(CsStockTransfer), typeof(CsStockTransferItem), typeof(CsGoodsReceipt), typeof(CsGoodsReceiptItem) })
                 DataAccess.CreateTable(table);
             SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
         }
@@ -95,6 +96,7 @@ namespace Tests.WsBases
             SmartUtil.CurrentScm = null;
             SmartUtil.CurrentUser = null;
             SmartUtil.CurrentShipment = null;
+            SmartUtil.DeviceSerial = "";
             SmartUtilWsSOAP.CurrentLoginUser = null;
             SmartUtilWsSOAP.ResetAllWebservices();
             SmartUtilWsREST.ResetWebservice();
@@ -211,6 +213,24 @@ namespace Tests.WsBases
 
             Assert.Equal("PO-1", DataAccess.GetAll<CsPurchaseOrder>().Single().OrderNo);
             Assert.Equal("Anna", DataAccess.Get<CsUser>("WsId = '7'").Name);
+        }
+
+        [Fact]
+        public void OverRestTheDeviceRegistersAtAnInventoryInstanceAndLeavesIt()
+        {
+            Load("REST");
+            SmartUtil.DeviceSerial = "SER-1";
+
+            Assert.True(Run(7, "II1"));
+
+            var registered = Assert.Single(server.Store.Json("inventoryDevice"));
+            Assert.Equal(("II1", "SER-1"), ((string)registered["inventoryInstanceId"], (string)registered["deviceSerialNo"]));
+            Assert.Equal((string)registered["id"], DataAccess.Get<CsInventoryDevice>("InventoryInstanceWsId = 'II1'").WsId);
+
+            Assert.True(Run(8, "II1"));
+
+            Assert.Empty(server.Store.Json("inventoryDevice"));
+            Assert.Equal(0, DataAccess.Count<CsInventoryDevice>());
         }
 
         [Theory, InlineData("SOAP"), InlineData("REST")]

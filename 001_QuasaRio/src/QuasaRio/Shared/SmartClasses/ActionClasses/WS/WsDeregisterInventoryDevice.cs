@@ -20,6 +20,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS
             string inventoryInstanceId = SmartUtil.ReplacePlaceholdersWithValues(InventoryInstanceId);
             return SmartUtilWs.WsBaseGet(this, () =>
             {
+                DataAccess.CreateTable(typeof(CsInventoryDevice));
                 if (SmartUtil.ProjectConfig.Webservice == EWebservice.SOAP && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
                 {
                     throw new WebserviceNotImplementedException();

@@ -19,6 +19,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS
             string inventoryInstanceId = SmartUtil.ReplacePlaceholdersWithValues(InventoryInstanceId);
             return SmartUtilWs.WsBaseGet(this, () =>
             {
+                DataAccess.CreateTable(typeof(CsInventoryInstance));
                 if (SmartUtil.ProjectConfig.Webservice == EWebservice.REST)
                 {
                     SmartUtilWsREST.ConvertFromWsToDbSQLite(typeof(CsInventoryInstance), SmartUtilWsREST.WsGet<Newtonsoft.Json.Linq.JObject>("inventoryInstances/" + Uri.EscapeDataString(inventoryInstanceId)));

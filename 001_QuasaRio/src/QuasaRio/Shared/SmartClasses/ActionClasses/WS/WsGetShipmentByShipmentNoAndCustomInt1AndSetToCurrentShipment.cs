@@ -26,6 +26,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS
             return SmartUtilWs.WsBaseGet(this, () =>
             {
                 CsShipment shipment;
+                DataAccess.CreateTable(typeof(CsShipment));
                 if (SmartUtil.ProjectConfig.Webservice == EWebservice.REST)
                 {
                     var filter = new CustomFilter { FilterListCondition = "AND", Filters = new List<CustomFilter> { new CustomFilter { Property = "shipmentNo", Operator = "=", Value1 = shipmentNo }, new CustomFilter { Property = "customInt1", Operator = "=", Value1 = customInt1 } } };

@@ -19,6 +19,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS
             string inventoryInstanceId = SmartUtil.ReplacePlaceholdersWithValues(InventoryInstanceId);
             return SmartUtilWs.WsBaseGet(this, () =>
             {
+                DataAccess.CreateTable(typeof(CsInventoryDevice));
                 var device = new CsInventoryDevice { InventoryInstanceWsId = inventoryInstanceId, DeviceSerialNo = SmartUtil.DeviceSerial };
                 if (SmartUtil.ProjectConfig.Webservice == EWebservice.REST)
                 {
