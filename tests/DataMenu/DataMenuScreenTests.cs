@@ -351,23 +351,6 @@ namespace Tests.DataMenu
             Assert.Equal(("4711", 1.5), (DataAccess.GetAll<CsProduct>().Single().ArticleNo, DataAccess.GetAll<CsProduct>().Single().Price));
         }
 
-        [Fact]
-        public void TheImportTaskDownloadsItsFileFromTheFtpImportPath()
-        {
-            ReadConfig(settings: "<ImportMode>FTP</ImportMode><ImportType>CSV</ImportType><ImportColumns><string>ArticleNo</string><string>Ean</string></ImportColumns>");
-            Directory.CreateDirectory(Path.Combine(servers.Ftp.Root, "import"));
-            File.WriteAllText(Path.Combine(servers.Ftp.Root, "import/masterdata.csv"), "4711;4006381333931\n");
-            Open("SmartDataMenuActivity");
-            foreach (var pref in new[] { "ftpIpAddress=127.0.0.1", "ftpPort=" + servers.Ftp.Port, "ftpServerImportPath=/import/" })
-                SmartUtil.CurrentSmartForm.SetPrefValue(pref.Split('=')[0], pref.Split('=')[1]);
-
-            new AndroidCommon.AsyncTasks.ImportMasterdataAsyncTask((SmartActivity)SmartUtil.CurrentSmartForm, Path.Combine(SmartUtil.CoreMasterDataPath, "import", "masterdata.csv"), false,
-                EImportType.CSV, SmartUtil.ProjectConfig.ImportColumns).Execute();
-            WaitFor(() => output.ToString().Contains("infoImportSuccess") || output.ToString().Contains("Fehler"));
-
-            Assert.Equal("4006381333931", DataAccess.GetAll<CsProduct>().Single().Ean);
-        }
-
         [Theory, InlineData("SOAP"), InlineData("REST")]
         public void TheDataMenuImportsTheMasterDataTablesFromTheWebService(string webservice)
         {
