@@ -24,26 +24,38 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
         {
             var productWsId = SmartUtil.ReplacePlaceholdersWithValues(ProductWsId);
             var storageLocationWsId = SmartUtil.ReplacePlaceholdersWithValues(StorageLocationWsId);
-            var quantityText = SmartUtil.ReplacePlaceholdersWithValues(Quantity);
-            if (!double.TryParse(quantityText, NumberStyles.Float, CultureInfo.InvariantCulture, out var quantity) && !double.TryParse(quantityText, NumberStyles.Float, SmartUtil.CurrentCulture, out quantity))
-            {
-                throw new ZalraRixException($"Ungültige Menge: {quantityText}");
-            }
+            var quantity = ParseQuantity(SmartUtil.ReplacePlaceholdersWithValues(Quantity));
 
             DataAccess.CreateTable(typeof(CsStorage));
             var inStock = DataAccess.Rows(typeof(CsStorage), "productWsId = ? AND storageLocationWsId = ?", productWsId, storageLocationWsId).Cast<CsStorage>().Sum(x => x.InStock);
-            var itemType = SmartUtil.CurrentPluginConfig?.ItemTableType;
-            double inUse = 0;
-            if (itemType != null && SmartUtil.HasProperty(itemType, "ProductWsId") && SmartUtil.HasProperty(itemType, "StorageLocationWsId") && SmartUtil.HasProperty(itemType, StorageInUseColumn))
-            {
-                inUse = DataAccess.Rows(itemType, "productWsId = ? AND storageLocationWsId = ?" + (IncludeSendedItems ? "" : " AND isSended = 0"), productWsId, storageLocationWsId)
-                    .Sum(x => Convert.ToDouble(x.Get(StorageInUseColumn) ?? 0.0));
-            }
+            var inUse = InUse(productWsId, storageLocationWsId, StorageInUseColumn, IncludeSendedItems);
             if (inStock - inUse < quantity)
             {
                 throw new ZalraRixException($"Nicht genügend Bestand auf dem Lagerplatz {storageLocationWsId}: {inStock - inUse} statt {quantity}!");
             }
             return true;
+        }
+
+        /// <summary>A quantity given invariant or in the app's culture.</summary>
+        internal static double ParseQuantity(string quantityText)
+        {
+            if (!double.TryParse(quantityText, NumberStyles.Float, CultureInfo.InvariantCulture, out var quantity) && !double.TryParse(quantityText, NumberStyles.Float, SmartUtil.CurrentCulture, out quantity))
+            {
+                throw new ZalraRixException($"Ungültige Menge: {quantityText}");
+            }
+            return quantity;
+        }
+
+        /// <summary>What the items of the current plugin booked from the product's storage location (the unsent ones unless includeSended), read from inUseColumn.</summary>
+        internal static double InUse(string productWsId, string storageLocationWsId, string inUseColumn, bool includeSended)
+        {
+            var itemType = SmartUtil.CurrentPluginConfig?.ItemTableType;
+            if (itemType == null || !SmartUtil.HasProperty(itemType, "ProductWsId") || !SmartUtil.HasProperty(itemType, "StorageLocationWsId") || !SmartUtil.HasProperty(itemType, inUseColumn))
+            {
+                return 0;
+            }
+            return DataAccess.Rows(itemType, "productWsId = ? AND storageLocationWsId = ?" + (includeSended ? "" : " AND isSended = 0"), productWsId, storageLocationWsId)
+                .Sum(x => Convert.ToDouble(x.Get(inUseColumn) ?? 0.0));
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using QuasaRio.Shared.SmartClasses;
 using QuasaRio.Shared.Enums;
@@ -77,11 +76,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
 
             var productWsId = SmartUtil.ReplacePlaceholdersWithValues(ProductWsId);
             var storageLocationWsId = SmartUtil.ReplacePlaceholdersWithValues(StorageLocationWsId);
-            var quantityText = SmartUtil.ReplacePlaceholdersWithValues(Quantity);
-            if (!double.TryParse(quantityText, NumberStyles.Float, CultureInfo.InvariantCulture, out var quantity) && !double.TryParse(quantityText, NumberStyles.Float, SmartUtil.CurrentCulture, out quantity))
-            {
-                throw new ZalraRixException($"Ungültige Menge: {quantityText}");
-            }
+            var quantity = CheckStorage.ParseQuantity(SmartUtil.ReplacePlaceholdersWithValues(Quantity));
 
             var characteristics = new[]
             {
@@ -115,13 +110,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
                 inStock = DataAccess.Rows(typeof(CsStorageItem), "captureId IN (SELECT id FROM csstorage WHERE productWsId = ? AND storageLocationWsId = ?) AND " + string.Join(" AND ", whereList), productWsId, storageLocationWsId)
                     .Sum(x => ((CsStorageItem)x).Quantity ?? 0);
             }
-            var itemType = SmartUtil.CurrentPluginConfig?.ItemTableType;
-            double inUse = 0;
-            if (itemType != null && SmartUtil.HasProperty(itemType, "ProductWsId") && SmartUtil.HasProperty(itemType, "StorageLocationWsId") && SmartUtil.HasProperty(itemType, StorageInUseColumn))
-            {
-                inUse = DataAccess.Rows(itemType, "productWsId = ? AND storageLocationWsId = ? AND isSended = 0", productWsId, storageLocationWsId)
-                    .Sum(x => Convert.ToDouble(x.Get(StorageInUseColumn) ?? 0.0));
-            }
+            var inUse = CheckStorage.InUse(productWsId, storageLocationWsId, StorageInUseColumn, false);
             if (inStock - inUse < quantity)
                 return ThrowExceptionOrPerformSafeguard($"Nicht genügend Bestand auf dem Lagerplatz {storageLocationWsId}: {inStock - inUse} statt {quantity}!");
             return true;
