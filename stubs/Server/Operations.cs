@@ -1,5 +1,5 @@
 // What the stand-in server does for an operation, read from its name and signature alone:
-// count* counts, set*/create*/save*/update*/add* store their entity arguments, delete* removes
+// count* counts, set*/create*/save*/update*/add*/insert*/register* store their entity arguments, delete* removes
 // them, print* keeps the job (an entity named after the operation, its arguments its children), every
 // other operation reads: entities of its result type that match its scalar arguments.
 using System;
@@ -12,7 +12,7 @@ namespace Server
 {
     public static class Operations
     {
-        private static readonly string[] Writes = { "set", "create", "save", "update", "add", "insert" };
+        private static readonly string[] Writes = { "set", "create", "save", "update", "add", "insert", "register" };
         private static readonly string[] Options = { "user", "requestParams", "queryFilter", "customFilter" };
 
         public static object[] Run(Store store, MethodInfo method, ParameterInfo[] inputs, object[] args)

@@ -54,6 +54,11 @@ namespace Tests.Warehouse
               <WsUpdateLocalStorageLocationProposalsByProductIdAndFilters><ProductId>1</ProductId></WsUpdateLocalStorageLocationProposalsByProductIdAndFilters>
               <GotoPage><PageId>3</PageId></GotoPage>
             </Actions></SActionList>
+            <SActionList><Id>5</Id><Actions>
+              <WsUpdateLocalPicklistOrdersByFilters />
+              <WsUpdateLocalStoragesByOrderWsId><OrderWsId>{SControl.1}</OrderWsId><InitialSync>true</InitialSync></WsUpdateLocalStoragesByOrderWsId>
+              <WsUpdateLocalStorageLocationProposalsByOrderWsId><OrderWsId>{SControl.1}</OrderWsId><InitialSync>true</InitialSync></WsUpdateLocalStorageLocationProposalsByOrderWsId>
+            </Actions></SActionList>
             <SActionList><Id>3</Id><Actions><CheckForbiddenUser><OrderWsId>{SControl.1}</OrderWsId><ForbiddenUserWsId>{CurrentOrder.Custom1}</ForbiddenUserWsId></CheckForbiddenUser></Actions></SActionList>
           </PageActionLists>
         </SControlManager>
@@ -212,6 +217,17 @@ namespace Tests.Warehouse
             Assert.False((bool)ServerSpec("31")["isLocked"]);
             Assert.False(Run(2, "31"));
             Assert.Contains("Der Auftrag P-1 ist nicht gesperrt.", output.ToString());
+        }
+
+        [Fact]
+        public void AFreshDeviceDownloadsTheStockAndProposalsOfAnOrderWithInitialSyncBeforeTheWarehouseStart()
+        {
+            OpenOrderSelection();
+
+            Assert.True(Run(5, "31"), output.ToString());
+
+            Assert.Equal(new[] { "51", "52" }, DataAccess.GetAll<CsStorage>().Select(x => x.WsId).OrderBy(x => x));
+            Assert.Equal(3, DataAccess.Count<CsStorageLocationProposal>());
         }
 
         [Fact]

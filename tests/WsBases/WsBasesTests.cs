@@ -215,17 +215,20 @@ namespace Tests.WsBases
             Assert.Equal("Anna", DataAccess.Get<CsUser>("WsId = '7'").Name);
         }
 
-        [Fact]
-        public void OverRestTheDeviceRegistersAtAnInventoryInstanceAndLeavesIt()
+        /// <summary>Both services register the device; leaving is REST-only.</summary>
+        [Theory, InlineData("SOAP"), InlineData("REST")]
+        public void TheDeviceRegistersAtAnInventoryInstanceAndOverRestLeavesIt(string webservice)
         {
-            Load("REST");
+            Load(webservice);
             SmartUtil.DeviceSerial = "SER-1";
 
             Assert.True(Run(7, "II1"));
 
             var registered = Assert.Single(server.Store.Json("inventoryDevice"));
-            Assert.Equal(("II1", "SER-1"), ((string)registered["inventoryInstanceId"], (string)registered["deviceSerialNo"]));
+            Assert.Equal("SER-1", (string)registered["deviceSerialNo"]);
             Assert.Equal((string)registered["id"], DataAccess.Get<CsInventoryDevice>("InventoryInstanceWsId = 'II1'").WsId);
+            if (webservice == "SOAP") return;
+            Assert.Equal("II1", (string)registered["inventoryInstanceId"]);
 
             Assert.True(Run(8, "II1"));
 

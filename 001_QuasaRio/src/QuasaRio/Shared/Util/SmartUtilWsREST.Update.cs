@@ -119,6 +119,7 @@ namespace QuasaRio.Shared.Util
             }
             if (action.InitialSync)
             {
+                DataAccess.CreateTable(typeof(CsStorageLocationProposal));
                 productWsIds.ForEach(x => DataAccess.DeleteRows(typeof(CsStorageLocationProposal), "ProductWsId = ?", x));
             }
             return productWsIds.Count == 0
@@ -134,6 +135,7 @@ namespace QuasaRio.Shared.Util
             List<string> productWsIds = GetProductWsIdsOfOrders(action.OrderWsId);
             if (action.InitialSync)
             {
+                DataAccess.CreateTable(typeof(CsStorage));
                 productWsIds.ForEach(x => DataAccess.DeleteRows(typeof(CsStorage), "ProductId = ?", x));
             }
             var customFilter = new CustomFilter
