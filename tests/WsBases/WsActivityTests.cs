@@ -68,13 +68,19 @@ namespace Tests.WsBases
             Screen.CloseProject(dir);
         }
 
-        [Fact]
-        public void SetDeviceSystemInfoSendsTheInformationOfThePagesDevice()
+        /// <summary>The main menu opens the page; the web services are those of the stand-in.</summary>
+        private void OpenPage()
         {
             var uri = new Uri(server.BaseUrl);
             Screen.Start(Path.Combine(dir, "device"), output, ("wsIpAddress", "http://" + uri.Host), ("wsPort", uri.Port.ToString()));
             SmartUtilWs.SetWebserviceSettings();
             Screen.Open(SmartUtil.ProjectConfig.PluginConfigs[0], SmartUtil.ProjectConfig.PluginConfigs[0].Scms[0]);
+        }
+
+        [Fact]
+        public void SetDeviceSystemInfoSendsTheInformationOfThePagesDevice()
+        {
+            OpenPage();
 
             Host.Execute("tap 1;Button");
             // the list runs in the background: wait until its web-service call has reached the server
@@ -89,10 +95,7 @@ namespace Tests.WsBases
         [Fact]
         public void ADownloadOnAFreshDeviceFillsATableNoPluginNamesAndTheStockCheckAfterItAnswers()
         {
-            var uri = new Uri(server.BaseUrl);
-            Screen.Start(Path.Combine(dir, "device"), output, ("wsIpAddress", "http://" + uri.Host), ("wsPort", uri.Port.ToString()));
-            SmartUtilWs.SetWebserviceSettings();
-            Screen.Open(SmartUtil.ProjectConfig.PluginConfigs[0], SmartUtil.ProjectConfig.PluginConfigs[0].Scms[0]);
+            OpenPage();
 
             Host.Execute("tap 2;Button");
             Screen.Until(() => output.ToString().Contains("[dialog]"));

@@ -27,7 +27,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
             var quantity = ParseQuantity(SmartUtil.ReplacePlaceholdersWithValues(Quantity));
 
             DataAccess.CreateTable(typeof(CsStorage));
-            var inStock = DataAccess.Rows(typeof(CsStorage), "productWsId = ? AND storageLocationWsId = ?", productWsId, storageLocationWsId).Cast<CsStorage>().Sum(x => x.InStock);
+            var inStock = InStock(productWsId, storageLocationWsId);
             var inUse = InUse(productWsId, storageLocationWsId, StorageInUseColumn, IncludeSendedItems);
             if (inStock - inUse < quantity)
             {
@@ -44,6 +44,12 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
                 throw new ZalraRixException($"Ungültige Menge: {quantityText}");
             }
             return quantity;
+        }
+
+        /// <summary>The stock of the product at the storage location: the InStock of its csstorage rows.</summary>
+        internal static double InStock(string productWsId, string storageLocationWsId)
+        {
+            return DataAccess.Rows(typeof(CsStorage), "productWsId = ? AND storageLocationWsId = ?", productWsId, storageLocationWsId).Cast<CsStorage>().Sum(x => x.InStock);
         }
 
         /// <summary>What the items of the current plugin booked from the product's storage location (the unsent ones unless includeSended), read from inUseColumn.</summary>

@@ -103,7 +103,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
             double inStock;
             if (whereList.Count == 0)
             {
-                inStock = DataAccess.Rows(typeof(CsStorage), "productWsId = ? AND storageLocationWsId = ?", productWsId, storageLocationWsId).Cast<CsStorage>().Sum(x => x.InStock);
+                inStock = CheckStorage.InStock(productWsId, storageLocationWsId);
             }
             else
             {
