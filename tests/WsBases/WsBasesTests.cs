@@ -227,7 +227,11 @@ namespace Tests.WsBases
             var registered = Assert.Single(server.Store.Json("inventoryDevice"));
             Assert.Equal("SER-1", (string)registered["deviceSerialNo"]);
             Assert.Equal((string)registered["id"], DataAccess.Get<CsInventoryDevice>("InventoryInstanceWsId = 'II1'").WsId);
-            if (webservice == "SOAP") return;
+            if (webservice == "SOAP")
+            {
+                Assert.Equal("II1", (string)registered["inventoryInstance"]["id"]);
+                return;
+            }
             Assert.Equal("II1", (string)registered["inventoryInstanceId"]);
 
             Assert.True(Run(8, "II1"));

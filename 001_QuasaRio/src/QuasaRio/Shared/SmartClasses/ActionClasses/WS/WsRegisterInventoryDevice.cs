@@ -28,6 +28,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS
                 else
                 {
                     wsInventory.inventoryDevice inventoryDevice = SmartUtilWsSOAP.ToWs<wsInventory.inventoryDevice>(device);
+                    inventoryDevice.inventoryInstance = new wsInventory.inventoryInstance { id = inventoryInstanceId };
                     SmartUtilWsSOAP.GetWsInventory(false).registerInventoryDevice(SmartUtilWsSOAP.InventoryLoginUser, ref inventoryDevice);
                     device.WsId = SmartUtilWsSOAP.WsId(inventoryDevice);
                 }
