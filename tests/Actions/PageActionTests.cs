@@ -81,6 +81,18 @@ namespace Tests.Actions
             </Actions></SActionList>
           </PageActionLists>
         </SControlManager>
+        <SControlManager>
+          <PageId>4</PageId>
+          <SControls>
+            <CustomAlphanumeric><Id>1</Id><PanelIndex>1</PanelIndex><TabIndex>1</TabIndex><IsOptional>true</IsOptional></CustomAlphanumeric>
+            <SButton><Id>2</Id><PanelIndex>2</PanelIndex><ButtonClickActionListId>1</ButtonClickActionListId></SButton>
+            <SButton><Id>3</Id><PanelIndex>3</PanelIndex><ButtonClickActionListId>2</ButtonClickActionListId></SButton>
+          </SControls>
+          <PageActionLists>
+            <SActionList><Id>1</Id><Actions><ModifySControlAttribute><SControlId>1</SControlId><AttributeName>PanelBackColor</AttributeName><NewAttributeValue>Red</NewAttributeValue></ModifySControlAttribute></Actions></SActionList>
+            <SActionList><Id>2</Id><Actions><ModifySControlAttribute><SControlId>1</SControlId><AttributeName>PanelBackColor</AttributeName><NewAttributeValue></NewAttributeValue></ModifySControlAttribute></Actions></SActionList>
+          </PageActionLists>
+        </SControlManager>
       </Scms>
     </SmartPluginConfig>
   </PluginConfigs>
@@ -239,6 +251,24 @@ namespace Tests.Actions
             Run("dialog OK", "type 1;Control 3", "wait 1000", "tap 2;Button");
             Screen.Until(() => Screen.Beeps(output) > beeps);
             Assert.EndsWith("[sound] goodbeep", output.ToString().TrimEnd());
+        }
+
+        [Fact]
+        public void APanelTakesTheNewBackColourAndLosesItWhenTheColourIsCleared()
+        {
+            OpenPage(3);
+            var page = (SmartActivity)Device.Current;
+
+            Run("tap 2;Button");
+            Screen.Until(() => Screen.Beeps(output) == 1);
+            Device.Idle();
+            var colour = Assert.IsType<global::Android.Graphics.Drawables.ColorDrawable>(page.FindViewByTag("1;Panel").Background).Color;
+            Assert.Equal((255, 0, 0), ((int)colour.R, (int)colour.G, (int)colour.B));
+
+            Run("wait 1000", "tap 3;Button");
+            Screen.Until(() => Screen.Beeps(output) == 2);
+            Device.Idle();
+            Assert.Null(page.FindViewByTag("1;Panel").Background);
         }
     }
 }

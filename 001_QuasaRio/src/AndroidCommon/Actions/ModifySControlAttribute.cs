@@ -103,8 +103,8 @@ namespace AndroidCommon.Actions
                 return true;
             }
 
-            // This branch only reads the colour value in the UI update; the stored PanelBackColor
-            // decides whether the colour is set or the background is removed.
+            // This branch stores the new colour in PanelBackColor; an empty value removes the
+            // background, any other value sets the colour.
             if (AttributeName.Equals("PanelBackColor", StringComparison.OrdinalIgnoreCase))
             {
                 if (NewAttributeValue == null)
@@ -115,14 +115,18 @@ namespace AndroidCommon.Actions
                 var replacedNewValue = SmartUtil.ReplacePlaceholdersWithValues(NewAttributeValue, SqlStringTable,
                                                                           SqlStringColumn, "").Replace("\\r\\n", "\r\n");
 
+                var newPanelColor = string.IsNullOrEmpty(replacedNewValue)
+                    ? System.Drawing.Color.Empty
+                    : System.Drawing.Color.FromName(replacedNewValue);
+                modifySControl.PanelBackColor = newPanelColor;
+
                 var panel = smartActivity.FindPanelBySControl(modifySControl);
                 smartActivity.RunOnUiThread((() =>
                 {
-                    if (modifySControl.PanelBackColor != System.Drawing.Color.Empty)
+                    if (newPanelColor != System.Drawing.Color.Empty)
                     {
                         panel.SetBackgroundColor(
-                            SmartActivity.ConvertColorToAndroidColor(
-                                System.Drawing.Color.FromName(replacedNewValue)));
+                            SmartActivity.ConvertColorToAndroidColor(newPanelColor));
                     }
                     else
                     {
