@@ -194,11 +194,11 @@ namespace AndroidCommon.Activities
                     //Actionlist zum Absenden des jeweiligen Moduls
                     if (selectedEntry.SendActionListId > 0)
                     {
-                        // A module with its own send action list bypasses the export mode switch,
-                        // and its result returns immediately, so no further selected modules are
-                        // processed after it.
+                        // A module with its own send action list bypasses the export mode switch;
+                        // a failing result returns false at once, like any other failing module.
                         var actionList = (SActionList) SmartUtil.ProjectConfig.ProjectActionLists.Find(x => x.Id == selectedEntry.SendActionListId);
-                        return await actionList.Perform(this);
+                        if (!await actionList.Perform(this)) return false;
+                        continue;
                     }
 
                     // Strips the fixed namespace prefix from the module name; a name shorter than
