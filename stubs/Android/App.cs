@@ -60,6 +60,7 @@ namespace Android.App
         protected internal virtual void OnResume() { }
         protected internal virtual void OnPause() { }
         protected internal virtual void OnDestroy() { }
+        protected internal virtual void OnSaveInstanceState(Bundle outState) { }
         protected internal virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
         public virtual void OnBackPressed() => Finish();
         public virtual bool OnCreateOptionsMenu(IMenu menu) => true;

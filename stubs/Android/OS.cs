@@ -6,7 +6,12 @@ using Android.StandIn;
 
 namespace Android.OS
 {
-    public class Bundle : Java.Lang.Object { }
+    public class Bundle : Java.Lang.Object
+    {
+        readonly System.Collections.Generic.Dictionary<string, string> strings = new System.Collections.Generic.Dictionary<string, string>();
+        public void PutString(string key, string value) => strings[key] = value;
+        public string GetString(string key) => strings.TryGetValue(key, out var value) ? value : null;
+    }
 
     public enum BuildVersionCodes { Lollipop = 21, O = 26, Q = 29 }
 

@@ -112,6 +112,14 @@ namespace AndroidCommon.Activities
             };
 
             imagePath = SmartUtil.CurrentPluginConfig.ModulePath + "/images";
+            string savedPicturePath = bundle != null ? bundle.GetString("newPictureFile") : null;
+            if (savedPicturePath != null) newPictureFile = new File(savedPicturePath);
+        }
+
+        protected override void OnSaveInstanceState(Bundle outState)
+        {
+            base.OnSaveInstanceState(outState);
+            if (newPictureFile != null) outState.PutString("newPictureFile", newPictureFile.AbsolutePath);
         }
 
         protected override void OnResume()
