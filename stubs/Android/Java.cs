@@ -103,7 +103,7 @@ namespace Java.IO
         public string Name => System.IO.Path.GetFileName(path);
         public bool IsDirectory => System.IO.Directory.Exists(path);
         public bool Exists() => System.IO.File.Exists(path) || IsDirectory;
-        public bool Mkdir() { if (Exists()) return false; System.IO.Directory.CreateDirectory(path); return true; }
+        public bool Mkdirs() { if (Exists()) return false; System.IO.Directory.CreateDirectory(path); return true; }
         public File[] ListFiles() => IsDirectory ? System.IO.Directory.GetFileSystemEntries(path).OrderBy(x => x).Select(x => new File(x)).ToArray() : null;
         public bool Delete()
         {

@@ -71,9 +71,9 @@ namespace AndroidCommon.Activities
             signatureView.Draw(canvas);
             Java.IO.File resultFolder = Android.OS.Environment.GetExternalStoragePublicDirectory("Seldanix/Images");
             var imagePath = resultFolder.AbsolutePath;
-            // Mkdir creates only the last folder level; if the parent is missing it fails and
-            // saving is aborted.
-            if (!resultFolder.Exists() && !resultFolder.Mkdir())
+            // Mkdirs also creates any missing parent folders; if creation fails, saving is
+            // aborted.
+            if (!resultFolder.Exists() && !resultFolder.Mkdirs())
             {
                 MessageBoxHelper.ShowError(this, "Das Verzeichnis für die Bilder konnte nicht erstellt werden!");
                 return;
