@@ -139,9 +139,13 @@ namespace AndroidCommon.AsyncTasks
         private async Task<bool> SendToFtp()
         {
             var ftpIpAddress = activity.Prefs.GetString("ftpIpAddress", "");
-            // A port setting that is not a number makes Convert.ToInt32 throw here, outside the
-            // try block, so that failure does not get the FTP error message.
-            var port = Convert.ToInt32(activity.Prefs.GetString("ftpPort", "21"));
+            // A port setting that is not a number ends the export with its own error message.
+            if (!int.TryParse(activity.Prefs.GetString("ftpPort", "21"), out var port))
+            {
+                WriteLineToLog("FEHLER: Ungültiger Port hinterlegt!");
+                await MessageBoxHelper.ShowError(activity, "Bitte geben Sie in den Einstellungen einen gültigen Port ein!");
+                return false;
+            }
             var userName = activity.Prefs.GetString("ftpUserName", "anonymous");
             var password = activity.Prefs.GetString("ftpPassword", "anonymous");
             var connectionType = activity.Prefs.GetString("ftpConnectionType", "Passive");
