@@ -200,9 +200,8 @@ namespace AndroidCommon
 				// Start SControl or SControlManager
 				await ((SmartMenuActivity)this).StopBackgroundThreads(false);
 
-				// The plugin is opened inside Task.Factory.StartNew. Awaiting the returned task
-				// only waits until the lambda reaches its first await, not until ShowPlugin
-				// finishes.
+				// The plugin is opened on the UI thread, and awaiting the returned task waits
+				// until ShowPlugin finishes.
 				Func<Task> action = async () =>
 				{
 					SControlManager scm = mainMenuNode.PluginConfig.Scms.Find(x => x.PageId == mainMenuNode.ScmPageId);
@@ -230,7 +229,7 @@ namespace AndroidCommon
 
 					return;
 				};
-				Task task = Task.Factory.StartNew(action);
+				Task task = action();
 				await task;
 			}
 		}
