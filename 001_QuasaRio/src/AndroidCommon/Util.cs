@@ -78,9 +78,8 @@ namespace AndroidCommon.Util
                             inputType = Android.Text.InputTypes.ClassPhone;
                             break;
                         case ESoftKeyboardInputTypes.TextCapsLock:
-                            // Only the caps flag is set, with no text class, so the keyboard class
-                            // is left to the platform default.
-                            inputType = Android.Text.InputTypes.TextFlagCapCharacters;
+                            // Text class with the caps flag, so letters are typed in upper case.
+                            inputType = Android.Text.InputTypes.ClassText | Android.Text.InputTypes.TextFlagCapCharacters;
                             break;
                         default:
                             // Visible-password variation with no suggestions stops autocorrect
