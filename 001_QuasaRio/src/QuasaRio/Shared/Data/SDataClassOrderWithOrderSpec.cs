@@ -76,12 +76,13 @@ namespace QuasaRio.Shared.Data
         }
 
         /// <summary>
-        /// Leaves IsSended unchanged, unlike LockOrder.
+        /// Resets IsSended, like LockOrder.
         /// </summary>
         public void ReleaseOrder()
         {
             this.OrderSpec.LockingUserId = null;
             this.OrderSpec.IsLocked = false;
+            this.OrderSpec.IsSended = false;
         }
     }
 }
