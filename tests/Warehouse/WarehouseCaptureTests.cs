@@ -161,5 +161,13 @@ namespace Tests.Warehouse
             Assert.Equal("Schlüssel 'K-1' bereits erfasst!", Assert.Throws<AggregateException>(() => Run(3, 1, "K-1")).InnerException.Message);
             Assert.Equal("Schlüssel befindet sich nicht am Stammlagerplatz!", Assert.Throws<AggregateException>(() => Run(3, 1, "K-2")).InnerException.Message);
         }
+
+        [Fact]
+        public void ADifferingQuantityOnAPageWithoutCommentControlIsAccepted()
+        {
+            Open(1);
+            Assert.True(new QuasaRio.Shared.SmartClasses.ActionClasses.CheckQuantities { Quantity = "1", TargetQuantity = "2" }.Perform());
+            Assert.True(new QuasaRio.Shared.SmartClasses.ActionClasses.CheckQuantities { Quantity = "3", TargetQuantity = "2" }.Perform());
+        }
     }
 }

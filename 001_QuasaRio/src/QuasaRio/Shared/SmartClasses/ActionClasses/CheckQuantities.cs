@@ -101,7 +101,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
 					switch (SmartUtil.CurrentSmartForm.GetPrefValueForCurrentPage<EDifferingQuantityModeWarehouse>("shortFallQuantityModeWarehouse", EDifferingQuantityModeWarehouse.Comment, true))
 					{
 						case EDifferingQuantityModeWarehouse.Comment:
-							if (!InsertItemInOrderItemPositionsMode && string.IsNullOrEmpty(validatedCommentSControl!.CurrentInput))
+							if (!InsertItemInOrderItemPositionsMode && CommentSControlId > 0 && string.IsNullOrEmpty(validatedCommentSControl!.CurrentInput))
 							{
 								if (CommentSControlId > 0)
 								{
@@ -158,7 +158,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
 				switch (SmartUtil.CurrentSmartForm.GetPrefValueForCurrentPage<EDifferingQuantityModeWarehouse>("overDeliveryQuantityModeWarehouse", EDifferingQuantityModeWarehouse.Comment, true))
 				{
 					case EDifferingQuantityModeWarehouse.Comment:
-						if (!InsertItemInOrderItemPositionsMode && string.IsNullOrEmpty(validatedCommentSControl!.CurrentInput))
+						if (!InsertItemInOrderItemPositionsMode && CommentSControlId > 0 && string.IsNullOrEmpty(validatedCommentSControl!.CurrentInput))
 						{
 							if (CommentSControlId > 0)
 							{
