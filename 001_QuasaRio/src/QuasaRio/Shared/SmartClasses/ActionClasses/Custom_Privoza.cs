@@ -22,6 +22,8 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
             DataAccess.BeginTransaction(EDatabase.DataCapture);
 
             var processedItems = new List<CsPicklistOrderItem>();
+            try
+            {
             var picklistOrderItems = DataAccess.GetAll<CsPicklistOrderItem>(
                 SmartUtil.ReplacePlaceholdersWithValues("processed = 0 AND OrderId IN ({CurrentOrders.Id}) AND storageBinCode == '{lang:labelStorageLocationProposalNotAvailable}'"),
                 "",
@@ -48,7 +50,12 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
                     throw;
                 }
             }
-            DataAccess.RollbackTransaction(EDatabase.DataCapture);
+            }
+            finally
+            {
+                // Every exit, an error included, rolls the lookups back.
+                DataAccess.RollbackTransaction(EDatabase.DataCapture);
+            }
 
             // The flagging runs in its own transaction after the rollback so it is not undone.
             DataAccess.BeginTransaction(EDatabase.DataCapture);
