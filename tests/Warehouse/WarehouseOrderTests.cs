@@ -316,5 +316,20 @@ namespace Tests.Warehouse
             Assert.Equal(("100_100", "100_20"), ((string)ServerSpec("31")["orderStatus"], (string)ServerSpec("31")["oldOrderStatus"]));
             Assert.Empty(DataAccess.GetAll<CsPicklist>());
         }
+
+        [Fact]
+        public void AFinishInsideAnOpenTransactionLeavesItsCommitToTheCaller()
+        {
+            OpenOrderSelection();
+            Assert.True(Run(1, "31"));
+            Assert.True(Run(2, "A-100"));
+            Assert.True(Run(2, "A-200"));
+
+            DataAccess.BeginTransaction(EDatabase.DataCapture);
+            Assert.True(Run(4), output.ToString());
+            Assert.True(DataAccess.IsInTransaction(EDatabase.DataCapture));
+            DataAccess.RollbackTransaction(EDatabase.DataCapture);
+            Assert.Equal("100_20", DataAccess.Get<CsPicklistOrder>("WsId = '31'").Status);
+        }
     }
 }

@@ -109,7 +109,8 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
                         return false;
                 }
 
-                DataAccess.CommitTransaction(EDatabase.DataCapture);
+                if (!enclosingTransactionExisted)
+                    DataAccess.CommitTransaction(EDatabase.DataCapture);
             }
             catch
             {
