@@ -91,6 +91,7 @@ namespace Tests.Warehouse
             SmartUtil.CurrentOrderItem = null;
             SmartUtil.CurrentCapture = null;
             SmartUtil.CurrentItem = null;
+            SmartUtil.CurrentShipment = null;
             SmartUtilWsSOAP.CurrentLoginUser = null;
             SmartUtilWsSOAP.ResetAllWebservices();
             SmartUtilWs.NewLoginRequired = SmartUtilWs.NewWsConnectionTestRequired = true;
@@ -168,6 +169,16 @@ namespace Tests.Warehouse
             Open(1);
             Assert.True(new QuasaRio.Shared.SmartClasses.ActionClasses.CheckQuantities { Quantity = "1", TargetQuantity = "2" }.Perform());
             Assert.True(new QuasaRio.Shared.SmartClasses.ActionClasses.CheckQuantities { Quantity = "3", TargetQuantity = "2" }.Perform());
+        }
+
+        [Fact]
+        public void AShipmentWhoseShortfallIsDeclinedLeavesNoTransactionOpen()
+        {
+            SmartUtil.CurrentShipment = new CsShipment { ContainedQuantity = 2 };
+            Open(1).SControls[1].CurrentInput = "1";
+
+            Assert.False(Screen.Answer(() => new AndroidCommon.Actions.InsertShipment { AssumeFromCurrentShipment = true }.Perform(), "Nein"));
+            Assert.False(DataAccess.IsInTransaction(EDatabase.DataCapture));
         }
     }
 }

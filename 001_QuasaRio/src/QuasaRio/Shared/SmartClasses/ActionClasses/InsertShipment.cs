@@ -52,9 +52,13 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
 					// throws.
 					double quantity = Util.SmartUtil.CurrentScm.QuantitySControl == null ? Util.SmartUtil.CurrentScm.QuantityDefault ?? 1 : Convert.ToDouble(Util.SmartUtil.CurrentScm.QuantitySControl.CurrentInput, Util.SmartUtil.CurrentCulture);
 
-					// Returning false here leaves the transaction begun above uncommitted.
+					// Returning false here rolls back the transaction begun above.
 					if(!CheckQuantity(containdQuantity, quantity))
+					{
+						if(!inTransaction)
+							Util.DataAccess.RollbackTransaction(Enums.EDatabase.DataCapture);
 						return false;
+					}
 				}
 
 				InsertNonItemBySControls insertNonItemBySControls = new InsertNonItemBySControls { OtherNonItemTable = Enums.EDataTable.CsShipment, SetNonItemInProgress = SetNewShipmentInProgress, SetNonItemProcessed = SetNewShipmentProcessed, SetCurrentObject = SetToCurrentShipment, CurrentObject = Enums.ECurrentObject.CurrentShipment };
