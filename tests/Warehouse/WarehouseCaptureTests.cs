@@ -161,6 +161,8 @@ namespace Tests.Warehouse
             Assert.Equal(("K-1", "K1", "L1", "Miller", "100", "Tresor"), (item.ArticleNo, item.ProductWsId, item.StorageLocationWsId, item.Custom2, item.CustomLocalString2, item.CustomLocalString1));
             Assert.Equal("Schlüssel 'K-1' bereits erfasst!", Assert.Throws<AggregateException>(() => Run(3, 1, "K-1")).InnerException.Message);
             Assert.Equal("Schlüssel befindet sich nicht am Stammlagerplatz!", Assert.Throws<AggregateException>(() => Run(3, 1, "K-2")).InnerException.Message);
+            // the refused keys leave no transaction open
+            Assert.False(DataAccess.IsInTransaction(EDatabase.DataCapture));
         }
 
         [Fact]

@@ -46,6 +46,9 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
             // an outer caller keeps control of its own.
             bool isInTransaction = DataAccess.IsInTransaction(EDatabase.DataCapture);
             if (!isInTransaction) DataAccess.BeginTransaction(EDatabase.DataCapture);
+            bool committed = false;
+            try
+            {
 
  
             foreach (string articleNo in articleNos)
@@ -124,14 +127,20 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
                 };
                 var response = SmartUtil.InsertItemBySControls(insertItemBySControls, workData);
 
-                // Returning false or throwing inside the loop leaves a self-opened transaction
-                // uncommitted.
+                // Returning false or throwing inside the loop rolls back a self-opened
+                // transaction.
                 if (response.Result == null) return false;
             }
 
             if (!isInTransaction) DataAccess.CommitTransaction(EDatabase.DataCapture);
+            committed = true;
 
             return true;
+            }
+            finally
+            {
+                if (!isInTransaction && !committed) DataAccess.RollbackTransaction(EDatabase.DataCapture);
+            }
         }
     }
 }
