@@ -26,6 +26,8 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
 
             // The steps run in one transaction, so the tour is reset fully or not at all.
             DataAccess.BeginTransaction(EDatabase.DataCapture);            
+            try
+            {
             DataAccess.DeleteAll(typeof (CsShipment), "tourInstanceWsId = '" + escapedWsId + "'");             
             DataAccess.SendSqlWithoutResult(typeof(CsTourInstanceItem), $"UPDATE cstourinstanceitem SET inProgress = 0, processed = 0 WHERE orderId = {SmartUtil.CurrentOrder.Id}");
             DataAccess.SendSqlWithoutResult(typeof(CsTourInstance), $"UPDATE cstourinstance SET inProgress = 0, processed = 0 WHERE id = {SmartUtil.CurrentOrder.Id}");
@@ -46,6 +48,12 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
 
             SmartUtil.CleanUpUnassignedImagesForPlugin(SmartUtil.CurrentPluginConfig);
             DataAccess.CommitTransaction(EDatabase.DataCapture);
+            }
+            catch
+            {
+                DataAccess.RollbackTransaction(EDatabase.DataCapture);
+                throw;
+            }
             return true;
         }
 
