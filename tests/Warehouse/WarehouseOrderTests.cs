@@ -331,5 +331,23 @@ namespace Tests.Warehouse
             DataAccess.RollbackTransaction(EDatabase.DataCapture);
             Assert.Equal("100_20", DataAccess.Get<CsPicklistOrder>("WsId = '31'").Status);
         }
+
+        [Fact]
+        public void WithoutAProposalForTheProductTheStorageBinsOfAPageAreStillSetUp()
+        {
+            OpenOrderSelection();
+            Assert.True(Run(4, "A-100"), output.ToString());
+            ((SmartActivity)Device.Current).SetPrefValueForCurrentPage("storageLocationProposalsEnabled", true, false);
+            foreach (var proposal in DataAccess.GetAll<CsStorageLocationProposal>())
+            {
+                proposal.Exhausted = true;
+                DataAccess.Update(proposal);
+            }
+
+            Assert.True(Run(1, "A-100"), output.ToString());
+
+            var scm = ((SmartActivity)Device.Current).Scm;
+            Assert.Equal((false, true), (scm.SControls[1].IsVisible, scm.SControls[3].IsVisible));
+        }
     }
 }

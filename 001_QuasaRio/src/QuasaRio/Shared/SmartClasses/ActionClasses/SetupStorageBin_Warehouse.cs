@@ -134,21 +134,27 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
                         // Single quotes in the input are doubled by EscapeSql before being placed
                         // inside the quoted literal of the where clause.
                         var storageLocation = DataAccess.Get<CsStorageLocation>($"storagebincode = '{EscapeSql(storageBin.CurrentInput)}'");
-                        storagebin_s.DefaultValue = storageLocation.StorageBinCode;
-                        storageLocationSControl.DefaultValue = storageLocation.WsId;
+                        if (storageLocation != null)
+                        {
+                            storagebin_s.DefaultValue = storageLocation.StorageBinCode;
+                            storageLocationSControl.DefaultValue = storageLocation.WsId;
+                        }
 
                     }
                     else
                     {
                         if (SmartUtil.CurrentOrderItem != null )
                         {
-                            // A missing or empty storageLocationWsId on the order item leaves both
-                            // defaults unchanged instead of failing.
+                            // A missing, empty or unknown storageLocationWsId on the order item
+                            // leaves both defaults unchanged instead of failing.
                             if((SmartUtil.CurrentOrderItem.Get("storageLocationWsId")?.ToString() ?? "") != "")
                             {
                                 var storageLocation = DataAccess.Get<CsStorageLocation>($"wsid = '{EscapeSql(SmartUtil.CurrentOrderItem.Get("storageLocationWsId")?.ToString())}'");
-                                storagebin_s.DefaultValue = storageLocation.StorageBinCode;
-                                storageLocationSControl.DefaultValue = storageLocation.WsId;
+                                if (storageLocation != null)
+                                {
+                                    storagebin_s.DefaultValue = storageLocation.StorageBinCode;
+                                    storageLocationSControl.DefaultValue = storageLocation.WsId;
+                                }
                             }
                         }
                         
