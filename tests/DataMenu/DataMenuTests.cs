@@ -239,5 +239,33 @@ namespace Tests.DataMenu
             var local = SmartUtil.DownloadFile(SmartUtil.ProjectConfig.UpdatePath + "/" + version, Path.Combine(SmartUtil.RootUpdateDir, version));
             Assert.Equal("archive", File.ReadAllText(local));
         }
+
+        [Fact]
+        public void TheDataCaptureDatabaseIsDownloadedFromTheHttpServerAndInstalledAndAnUnchangedOneIsNotLoadedAgain()
+        {
+            ReadConfig("", "<HttpUpdateLocalDataCaptureDatabase />");
+            screen.SetPrefValue("httpIpAddress", "http://127.0.0.1");
+            screen.SetPrefValue("httpPort", new Uri(servers.Download.BaseUrl).Port.ToString());
+            screen.SetPrefValue("httpDataCaptureDatabasePath", "/databases/datacapture.tar.gz");
+            var db = Path.Combine(Directory.CreateDirectory(Path.Combine(dir, "server")).FullName, "datacapture.db");
+            using (var connection = new SQLiteConnection(db, false))
+            {
+                connection.CreateTable<CsUser>();
+                connection.Insert(new CsUser { WsId = "7", Name = "Anna" });
+            }
+            Directory.CreateDirectory(Path.Combine(servers.Download.Root, "databases"));
+            TarGz(db, Path.Combine(servers.Download.Root, "databases/datacapture.tar.gz"));
+
+            Assert.True(Import());
+            Assert.Equal("Anna", DataAccess.GetAll<CsUser>().Single().Name);
+
+            // with articles on the device and the same file on the server nothing is loaded, and the progress bar is gone
+            DataAccess.Insert(new CsProduct { ArticleNo = "4711" });
+            DataAccess.Insert(new CsUser { WsId = "8", Name = "Ben" });
+            Assert.True(Import());
+            Assert.Equal(2, DataAccess.GetAll<CsUser>().Count);
+            Device.Idle();
+            Assert.Empty(Device.Dialogs);
+        }
     }
 }

@@ -206,6 +206,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses {
                     using (System.Net.HttpWebResponse httpWebResponse = (System.Net.HttpWebResponse)httpWebRequest.GetResponse()) {
                         if (CheckIfFileHasChanged && !QuasaRio.Shared.Util.DataAccess.IsTableEmpty(QuasaRio.Shared.Util.DataAccess.CsProductType) && dateTimePref == httpWebResponse.LastModified && prefValue2 == httpWebResponse.ContentLength) {
                             QuasaRio.Shared.Util.LogUtil.WriteInfoToLog("Local file matches remote file, no download necessary");
+                            QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.HideProgressBar();
                             return true;
                         }
 
@@ -213,19 +214,19 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses {
                             string unit;
                             double num2;
                             double buffchanger;
-                            if (Math.Log10(responseStream.Length) < 5) {
+                            if (Math.Log10(httpWebResponse.ContentLength) < 5) {
                                 unit = "Bytes";
-                                num2 = responseStream.Length;
+                                num2 = httpWebResponse.ContentLength;
                                 buffchanger = 1;
                             }
-                            else if (Math.Log10(responseStream.Length) < 8) {
+                            else if (Math.Log10(httpWebResponse.ContentLength) < 8) {
                                 unit = "KB";
-                                num2 = responseStream.Length / 1e3;
+                                num2 = httpWebResponse.ContentLength / 1e3;
                                 buffchanger = 1e3;
                             }
                             else {
                                 unit = "MB";
-                                num2 = responseStream.Length / 1e6;
+                                num2 = httpWebResponse.ContentLength / 1e6;
                                 buffchanger = 1e6;
                             }
                             bindingAdapter.InvokeMaxValueChangedEvent(num2, unit);
@@ -258,7 +259,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses {
                         throw;
                     }
 
-                    if (!QuasaRio.Shared.Util.SmartUtilWs.IsStatusPageWebException(ex) || num >= 2)
+                    if (!QuasaRio.Shared.Util.SmartUtilWs.IsStatusPageWebException(ex) || num >= 3)
                         throw new QuasaRio.Shared.Util.ZalraRixException("lang:errorDataCaptureHttpFileCouldNotBeDownloaded", new QuasaRio.Shared.Util.ZalraRixException(ex.Message + " URI: " + text5));
 
                     if (++num >= 3) {
