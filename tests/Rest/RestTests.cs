@@ -236,5 +236,22 @@ namespace Tests.Rest
             Assert.Null(wait.Error);
             Assert.False(SmartUtilWs.IsNewConnectionTestRequired(EWebservice.REST));
         }
+
+        [Fact]
+        public void TheQuantityOfAStorageBookingIsReadWithItsDecimalPointOnAGermanDevice()
+        {
+            SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
+            var culture = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = System.Globalization.CultureInfo.DefaultThreadCurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Assert.True(Run(5, "2.5"));
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.CurrentCulture = culture;
+                System.Globalization.CultureInfo.DefaultThreadCurrentCulture = null;
+            }
+        }
     }
 }

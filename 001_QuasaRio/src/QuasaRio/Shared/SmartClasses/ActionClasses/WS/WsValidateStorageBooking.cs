@@ -57,18 +57,18 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS
             var quantity = SmartUtil.ReplacePlaceholdersWithValues(Quantity);
             var quantityUnit = SmartUtil.ReplacePlaceholdersWithValues(QuantityUnit);
 
-            // The body is built before the web service call, so a quantity that is null or not a
-            // number throws from double.Parse here, outside the WsBaseGet wrapper. double.Parse
-            // uses the current culture, so "1,5" and "1.5" can parse differently depending on
-            // device settings.
-            var postBody = new CsValidateStorageBooking
-            {
-                ProductWsId = productWsId, StorageLocationWsId = storageLocationWsId, BatchNo = batchNo,
-                Quantity = double.Parse(quantity), QuantityUnit = quantityUnit
-            };
-            
+            // The body is built inside the WsBaseGet wrapper, so a quantity that is null or not a
+            // number is reported by the wrapper. The quantity is parsed as CheckStorage parses
+            // it: invariant first, else in the app's culture, so "1.5" never becomes 15.
             return SmartUtilWs.WsBaseGet(this, () =>
             {
+                var postBody = new CsValidateStorageBooking
+                {
+                    ProductWsId = productWsId, StorageLocationWsId = storageLocationWsId, BatchNo = batchNo,
+                    Quantity = CheckStorage.ParseQuantity(quantity),
+                    QuantityUnit = quantityUnit
+                };
+
                 // With a SOAP configuration and the throw flag off, the REST call below is still
                 // made.
                 if (SmartUtil.ProjectConfig.Webservice == EWebservice.SOAP && SmartUtil.ProjectConfig.ThrowExceptionIfWebserviceTypeNotAvailable)
