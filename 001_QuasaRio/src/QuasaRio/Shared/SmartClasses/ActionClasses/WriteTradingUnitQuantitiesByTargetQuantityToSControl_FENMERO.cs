@@ -33,7 +33,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
 
             var txt = SmartUtil.CurrentProduct.Text1 + Environment.NewLine;
             // The target quantity is rounded to an int before splitting; any fraction is lost.
-            var targetQty = Convert.ToInt32(SmartUtil.CurrentOrderItem.GetMapped<double>(EMappingColumns.TargetQuantity));
+            var targetQty = Convert.ToInt32(SmartUtil.CurrentOrderItem?.GetMapped<double>(EMappingColumns.TargetQuantity) ?? 0);
             for (var i = 0; i < prods.Count; i++)
             {
                 if (i > 0)
