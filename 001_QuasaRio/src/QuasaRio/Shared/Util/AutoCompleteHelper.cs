@@ -144,24 +144,16 @@ namespace QuasaRio.Shared.Util
 
         public static void SetAutoCompleteDisplayFormat(SControlIO scIO)
         {
-            int pos = -1;
-            while (pos + 8 < scIO.AutoCompleteDisplayFormat.Length)
+            string format = "";
+            for (int i = 0; i < scIO.AutoCompleteDisplayColumnNames.Count; i++)
             {
-                pos = scIO.AutoCompleteDisplayFormat.IndexOf("{Self.", pos + 1, StringComparison.InvariantCultureIgnoreCase);
-                if (pos == -1)
+                format += "{Self." + scIO.AutoCompleteDisplayColumnNames[i] + "}";
+                if (i < scIO.AutoCompleteDisplayColumnNames.Count - 1)
                 {
-                    break;
+                    format += " "; // if there is more than one column display, put a space between them by default
                 }
-                int endPos = scIO.AutoCompleteDisplayFormat.IndexOf("}", pos + 1, StringComparison.InvariantCultureIgnoreCase);
-                if (endPos == -1)
-                {
-                    break;
-                }
-                pos++;
-                string columnName = scIO.AutoCompleteDisplayFormat.Substring(pos, endPos - pos);
-                columnName = columnName.Remove(0, "Self.".Length);
-                scIO.AutoCompleteDisplayColumnNames.Add(columnName);
             }
+            scIO.AutoCompleteDisplayFormat = format;
         }
 
         public static bool ValidateAutoCompleteByCurrentInput(SControlIO scIO)
