@@ -126,5 +126,15 @@ namespace Tests.Leaf
             Assert.False(registry["8150"].IsLicensed);
             Assert.Throws<LicensingException>(() => LicenseProperties.Create("not-a-key"));
         }
+
+        [Fact]
+        public void LowerCaseDescSortsTextColumnsDescending()
+        {
+            DataAccess.CreateTable(typeof(CsUser));
+            foreach (var name in new[] { "anna", "Ben", "cleo" })
+                DataAccess.Insert(new CsUser { Name = name });
+
+            Assert.Equal(new[] { "cleo", "Ben", "anna" }, DataAccess.GetAll<CsUser>(null, "name desc").ConvertAll(x => x.Name));
+        }
     }
 }

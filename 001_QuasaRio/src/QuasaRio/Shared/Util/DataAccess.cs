@@ -979,7 +979,7 @@ namespace QuasaRio.Shared.Util
 
                 if (s1.IndexOf("COLLATE NOCASE", StringComparison.OrdinalIgnoreCase) == -1)
                 {
-                    string ordering = s1.EndsWith("DESC") ? "DESC" : "ASC";
+                    string ordering = s1.EndsWith("DESC", StringComparison.OrdinalIgnoreCase) ? "DESC" : "ASC";
 
                     string col = s1.IndexOf(' ') > 0 ? s1.Remove(s1.IndexOf(' ')) : s1;
                     PropertyInfo prop = SmartUtil.GetProperty(tableType, col);
