@@ -267,5 +267,19 @@ namespace Tests.DataMenu
             Device.Idle();
             Assert.Empty(Device.Dialogs);
         }
+
+        [Fact]
+        public void FtpImportOfTheXmlFileKeepsTheFieldsAfterADate()
+        {
+            ReadConfig("<ImportMode>FTP</ImportMode><ImportType>XML</ImportType>");
+            using (var writer = new StreamWriter(new GZipOutputStream(File.Create(Path.Combine(servers.Ftp.Root, "import/masterdata.xml.gz")))))
+                writer.Write("<csproducts totalRecords=\"1\"><csproduct><acquisitionTime>2024-05-01T08:00:00</acquisitionTime>" +
+                    "<articleNo>4711</articleNo><ean>4006381333931</ean></csproduct></csproducts>");
+
+            Assert.True(Import());
+
+            var product = DataAccess.GetAll<CsProduct>().Single();
+            Assert.Equal(("4711", "4006381333931"), (product.ArticleNo, product.Ean));
+        }
     }
 }

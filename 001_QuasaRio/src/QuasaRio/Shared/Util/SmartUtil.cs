@@ -126,7 +126,9 @@ namespace QuasaRio.Shared.Util
             MemberInfo mi = null;
             bool flagIgnoreCurrentNodeDueToErr = false;
             string ignoreCurrentNodeDueToErrName = "";
-            while (reader.NodeType != XmlNodeType.EndElement || !reader.Name.Equals(DataAccess.CsProductType.Name, StringComparison.OrdinalIgnoreCase))
+            int startDepth = reader.Depth;
+            bool nested = reader.NodeType == XmlNodeType.Element && !reader.Name.Equals(DataAccess.CsProductType.Name, StringComparison.OrdinalIgnoreCase);
+            while (reader.NodeType != XmlNodeType.EndElement || (nested ? reader.Depth != startDepth : !reader.Name.Equals(DataAccess.CsProductType.Name, StringComparison.OrdinalIgnoreCase)))
             {
                 reader.Read();
                 switch (reader.NodeType)
@@ -354,7 +356,7 @@ namespace QuasaRio.Shared.Util
             bool projectConfigIsCompressed = false;
             int byteArrayOffset = 0;
 
-            var firstLineOfConfigFile = File.ReadLines(path).First();
+            var firstLineOfConfigFile = useGzip ? "" : File.ReadLines(path).First();
             if (firstLineOfConfigFile.Contains("encrypted"))
             {
                 projectConfigIsEncrypted = true;
