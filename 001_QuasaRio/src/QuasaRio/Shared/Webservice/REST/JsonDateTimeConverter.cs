@@ -15,7 +15,12 @@ namespace QuasaRio.Shared.Webservice.REST
         {
             // Written as a raw number of seconds since the Unix epoch, possibly fractional, with
             // an invariant decimal point.
-            writer.WriteRawValue(((DateTime)value - _epoch).TotalSeconds.ToString(CultureInfo.InvariantCulture));
+            DateTime date = (DateTime)value;
+            if (date.Kind == DateTimeKind.Local)
+            {
+                date = date.ToUniversalTime();
+            }
+            writer.WriteRawValue((date - _epoch).TotalSeconds.ToString(CultureInfo.InvariantCulture));
         }
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
@@ -26,11 +31,11 @@ namespace QuasaRio.Shared.Webservice.REST
             }
             // Thirteen digits are read as milliseconds (1500000000000) and other lengths as
             // seconds (1500000000). Both are returned as local time.
-            if (reader.Value.ToString().Length == 13)
+            if (reader.TokenType == JsonToken.Integer && reader.Value.ToString().Length == 13)
             {
-                return _epoch.AddMilliseconds((long)reader.Value).ToLocalTime();
+                return _epoch.AddMilliseconds(Convert.ToDouble(reader.Value, CultureInfo.InvariantCulture)).ToLocalTime();
             }
-            return _epoch.AddSeconds((long)reader.Value).ToLocalTime();
+            return _epoch.AddSeconds(Convert.ToDouble(reader.Value, CultureInfo.InvariantCulture)).ToLocalTime();
         }
 
     }
