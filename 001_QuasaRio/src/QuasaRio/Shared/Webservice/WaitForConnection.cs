@@ -121,7 +121,7 @@ namespace QuasaRio.Shared.Webservice
                     // stored in Error.
                     if (cancellation.IsCancellationRequested)
                     {
-                        return WaitForConnectionResult.Cancel;
+                        return setResultToIgnoreOnCancel ? WaitForConnectionResult.Ignore : WaitForConnectionResult.Cancel;
                     }
                     // Only these errors mean "not reachable yet" and retry after three seconds.
                     // Status-page errors retry only when not checking once. Any other error ends
