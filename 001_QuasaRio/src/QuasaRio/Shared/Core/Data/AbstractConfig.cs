@@ -638,9 +638,8 @@ namespace QuasaRio.Shared.Core.Data
                 WriteCustomXmlContent( writer );
 
                 // APPLICATION and DATA are skipped below because they are not stored in the file;
-                // the count check assumes both keys are present, so the section is written only
-                // when some other directory exists.
-                if ( this.Directories.Count > 2 )
+                // the section is written only when some other directory exists.
+                if ( this.Directories.Keys.Any( key => key != "APPLICATION" && key != "DATA" ) )
                 {
                     writer.WriteStartElement( "directories" );
                     foreach ( var entry in this.Directories )
