@@ -567,9 +567,9 @@ namespace QuasaRio.Shared.Core.Data
                     this.PluginsToActivate.Add(node.Attributes.GetNamedItem(nodeName).InnerText);
                 }
 
-                nodeName = "miniumdatetime";
-                // The element name read here is what the XML must contain, regardless of the name
-                // used on write. When it or the datetime section is absent, the minimum date
+                nodeName = "minimumdatetime";
+                // The element name read here matches the name used on write. When it or the
+                // datetime section is absent, the minimum date
                 // defaults to 1 January 2013. The text must match DateTimeFormat exactly, for
                 // example "2014.03.05 14:30:00".
                 this.MinimumDateTime = datetimeNode != null && datetimeNode.SelectSingleNode(nodeName) != null
