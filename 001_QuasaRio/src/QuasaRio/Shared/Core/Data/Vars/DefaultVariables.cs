@@ -58,6 +58,15 @@ namespace QuasaRio.Shared.Core.Data.Vars
         {
             AutoMenuPath = Variable<string>.Create("autoMenuPath", "/", VType.String);
 
+            #region Device related
+
+            DeviceSerial = Variable<string>.Create("deviceSerial", Unknown, VType.String);
+            DeviceCustomSerial = Variable<string>.Create("deviceCustomSerial", Unknown, VType.String);
+            DeviceUid = Variable<string>.Create("deviceUid", Unknown, VType.String);
+            DeviceNo = Variable<string>.Create("deviceNo", Unknown, VType.String);
+
+            #endregion
+
             #region User related
 
             // Transient user values are created with null, which needs a nullable VType, and Save
