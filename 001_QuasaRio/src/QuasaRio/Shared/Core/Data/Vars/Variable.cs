@@ -65,7 +65,7 @@ namespace QuasaRio.Shared.Core.Data.Vars
             }
         }
 
-        public Variable Create(string name, object value)
+        public static Variable Create(string name, object value)
         {
             if (name == null) throw new ArgumentNullException("name");
 
