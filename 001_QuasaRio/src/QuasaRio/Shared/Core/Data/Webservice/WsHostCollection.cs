@@ -85,8 +85,9 @@ namespace QuasaRio.Shared.Core.Data.Webservice
         public bool Remove(WsHost wsHost)
         {
             bool result = List.Contains(wsHost);
-            // Remove on an item that is not in the list makes CollectionBase throw, so the result
-            // is false only if no exception is raised.
+            // Remove on an item that is not in the list makes CollectionBase throw, so such an
+            // item is not passed to it and false is returned.
+            if (!result) return false;
             List.Remove(wsHost);
 
             if (List.Count < 1)
