@@ -81,7 +81,8 @@ namespace QuasaRio.Shared.Core.Data.Webservice
         public bool Remove(WsProfile wsHost)
         {
             var result = List.Contains(wsHost);
-            List.Remove(wsHost);
+            if (result)
+                List.Remove(wsHost);
 
             if (List.Count < 1)
                 _current = null;
