@@ -3,6 +3,8 @@ using System.IO;
 using QuasaRio.Shared.Core.License;
 using QuasaRio.Shared.Data;
 using QuasaRio.Shared.Enums;
+using QuasaRio.Shared.SmartClasses;
+using QuasaRio.Shared.SmartClasses.LeafClasses;
 using QuasaRio.Shared.Util;
 using Xunit;
 
@@ -135,6 +137,22 @@ namespace Tests.Leaf
                 DataAccess.Insert(new CsUser { Name = name });
 
             Assert.Equal(new[] { "cleo", "Ben", "anna" }, DataAccess.GetAll<CsUser>(null, "name desc").ConvertAll(x => x.Name));
+        }
+
+        [Fact]
+        public void MaxAggregateOfAnEmptyPageTableShowsZero()
+        {
+            DataAccess.CreateTable(typeof(CsPicklistOrderItem));
+            var scm = new SControlManager { PageTable = EDataTable.CsPicklistOrderItem };
+            var max = new AggregateRow { Scm = scm, SqlCommand = EAggregateSqlCommand.MAX, SumColumn = "Quantity" };
+
+            max.Update();
+            Assert.Equal("0", scm.UpdateResult.Output);
+
+            DataAccess.Insert(new CsPicklistOrderItem { Quantity = 4 });
+            DataAccess.Insert(new CsPicklistOrderItem { Quantity = 7 });
+            max.Update();
+            Assert.Equal("7", scm.UpdateResult.Output);
         }
     }
 }

@@ -48,7 +48,7 @@ namespace QuasaRio.Shared.SmartClasses.LeafClasses
                     result += list.Sum(item => (double)item.Get(SumColumn));
                     break;
                 case EAggregateSqlCommand.MAX:
-                    result = list.Max(item => (double)item.Get(SumColumn));
+                    result = list.Count == 0 ? 0 : list.Max(item => (double)item.Get(SumColumn));
                     break;
             }
 
