@@ -459,7 +459,8 @@ namespace TordaVex.QuasaRio.Util
 					case "SControl":
 						if (string.IsNullOrEmpty(identifier)) throw new ZalraRixException("Es wurde kein Identifier angegeben!");
 						var sc = idIdentifier != null ? scm.Scontrols.Find(x => x.Id == (int)idIdentifier) : scm.Scontrols.Find(x => x.Name == identifier);
-						replacingString = replacingString.Replace(template, sc.CurrentInput);
+						// Inside a {SELECT ...} the input becomes part of the executed SQL, so its quotes are doubled there.
+						replacingString = replacingString.Replace(template, Regex.IsMatch(replacingString.Substring(0, replacingString.IndexOf(template)), @"\{SELECT[^{}]*$") ? EscapeSqlChars(sc.CurrentInput) : sc.CurrentInput);
 						continue;
 				}
 
@@ -614,6 +615,7 @@ namespace TordaVex.QuasaRio.Util
 									case "Decimal":
 									case "Boolean":
 									case "Char":
+									case "DateTime":
 										// Scalars and enums are not read here; currentMemberInfo
 										// stays set so the Text node that follows assigns the
 										// value.
@@ -1378,7 +1380,7 @@ namespace TordaVex.QuasaRio.Util
 					condition += " AND " + io.ColumnName + " = '" + EscapeSqlChars(io.CurrentInput) + "'";
 				}
 				else {
-					condition += " AND " + io.ColumnName + " = " + (IsStringNumber(io.CurrentInput) ? io.CurrentInput : "'" + EscapeSqlChars(io.CurrentInput) + "'");
+					condition += " AND " + io.ColumnName + " = " + (IsStringNumber(io.CurrentInput) && Regex.IsMatch(io.CurrentInput, @"^-?[0-9]+(\.[0-9]+)?\z") ? io.CurrentInput : "'" + EscapeSqlChars(io.CurrentInput) + "'");
 				}
 			}
 
