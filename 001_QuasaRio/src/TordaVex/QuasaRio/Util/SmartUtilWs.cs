@@ -174,6 +174,7 @@ namespace TordaVex.QuasaRio.Util
             #region "Rest orderList = new Orders"
             foreach (object order in syncOrderList)
             {
+                DataAccess.DeleteAll(SmartUtil.CurrentPluginConfig.OrderTableType, "wsId == " + SqlLiteral(SmartUtil.GetPropertyValue("id", order)));
                 int orderIdLocal = ConvertOrder(order);
                 // Order items carrying this server id are cleared first, so the items from the
                 // server are not added twice.
@@ -1104,7 +1105,7 @@ namespace TordaVex.QuasaRio.Util
                         throw;
                     }
                     finishOk = false;
-                    i--;
+                    fileStream.Seek(-bytesRead, SeekOrigin.Current);
                     continue;
                 }
                 i++;
@@ -1166,6 +1167,8 @@ namespace TordaVex.QuasaRio.Util
                 case OrdersAndSyncRequest.GetPicklistOrderWithoutItemsByPicklistOrderId:
                     obj = new List<object> { WsPicking.getPicklistOrderWithoutItemsByPicklistOrderId(PickingLoginUser, requestParams[0]) };
                     obmessage = "Es wurden keine Aufträge gefunden.";
+                    singleOrder = true;
+                    orderWithoutItems = true;
                     break;
                 case OrdersAndSyncRequest.WsUpdateLocalPicklistOrderByNo:
                     obj = new List<object> { WsPicking.getPicklistOrderByNo(PickingLoginUser, 0, false, requestParams[0]) };
