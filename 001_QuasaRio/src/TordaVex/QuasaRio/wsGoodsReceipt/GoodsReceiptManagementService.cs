@@ -277,7 +277,7 @@ namespace TordaVex.QuasaRio.wsGoodsReceipt {
         private bool useDefaultCredentialsSetExplicitly;
         
         public GoodsReceiptManagementService() {
-            this.Url = "ajp://services-host.example/SolutionsEE/GoodsReceipt";
+            this.Url = "http://services-host.example/SolutionsEE/GoodsReceipt";
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;
