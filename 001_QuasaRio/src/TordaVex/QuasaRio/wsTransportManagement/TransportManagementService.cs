@@ -306,7 +306,7 @@ namespace TordaVex.QuasaRio.wsTransportManagement {
         
         /// <remarks/>
         public TransportManagementService() {
-            this.Url = "ajp://transport-server.example/SolutionsEE/TransportManagement";
+            this.Url = "http://transport-server.example/SolutionsEE/TransportManagement";
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;
