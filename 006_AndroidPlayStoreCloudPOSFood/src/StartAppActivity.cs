@@ -12,8 +12,10 @@ namespace AndroidPlayStoreCloudPOSFood
             };
 
             //Designate a user to automatically login
+#if DEBUG
             QuasaRio.Shared.Util.SmartUtilAuth.UseAutoLoginForTesting = true;
             QuasaRio.Shared.Util.SmartUtilAuth.AutoLoginUserForTesting = new QuasaRio.Shared.Data.CsUser { Name = "demo-user-01", WsId = "demo-user-01", Password = "<TEST_USER_PASSWORD>" };
+#endif
             
             base.OnCreate(bundle);
         }
