@@ -86,11 +86,11 @@ namespace BarcodeKeyboardConnector
             // id. For example, "ab]]E0123[cd" gives text "123" with the EAN format first mapped to
             // 'E', and removal leaves "abcd". Otherwise the payload starts right after the single
             // ']'.
-            if (text[prefixPos + 1] == ParsePrefixChar && "ABCDEFGHIKLMNOPRSTXZ".IndexOf(char.ToUpper(text[prefixPos + 2])) > -1 && "0123456789ABCDEF".IndexOf(char.ToUpper(text[prefixPos + 3])) > -1)
+            if (text[prefixPos + 1] == ParsePrefixChar && "ABCDEFGHIKLMNOPQRSTUXZ".IndexOf(char.ToUpper(text[prefixPos + 2])) > -1 && "0123456789ABCDEF".IndexOf(char.ToUpper(text[prefixPos + 3])) > -1)
             {
                 actualStartPos = prefixPos + 4;
-                var foundSymbols = ConvertAimSymbolToBarcodeType(char.ToUpper(text[prefixPos + 2]));
-                // If no format maps to the upper-cased letter, BarcodeFormat keeps its default.
+                var foundSymbols = ConvertAimSymbolToBarcodeType(text[prefixPos + 2]);
+                // If no format maps to the letter, BarcodeFormat keeps its default.
                 if (foundSymbols.Length > 0)
                     result.BarcodeFormat = foundSymbols[0];
             }

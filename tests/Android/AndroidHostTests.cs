@@ -74,6 +74,8 @@ namespace Tests.Android
         [Theory]
         [InlineData("ab]]E0123[cd", "123", BkBarcodeFormat.EAN_13, "]E0", "abcd")]
         [InlineData("]4711[", "4711", BkBarcodeFormat.Unknown, "]Z0", "")]
+        [InlineData("]]e00104012345678901[", "0104012345678901", BkBarcodeFormat.RSS_14, "]e0", "")]
+        [InlineData("]]Q1A-1[", "A-1", BkBarcodeFormat.QR_CODE, "]Q0", "")]
         public void Result_is_parsed_from_brackets_with_its_aim_id(string text, string code, BkBarcodeFormat format, string aim, string rest)
         {
             var r = BkResult.Parse(ref text, true);
