@@ -268,5 +268,15 @@ namespace Tests.Apps
 
             Assert.Empty(DataAccess.GetAll<CsPicklistOrderItem>());
         }
+
+        [Fact]
+        public void TheMenusOrderEditEntryOpensTheOrderEditPage()
+        {
+            StartPickingDemo();
+            Run("tap menuPickingEditPickingOrder");
+            WaitFor(() => Screen().Contains("titlePicklistOrderEditPage"));
+
+            Assert.Equal("screen AndroidCommon.SmartActivity title=\"titlePicklistOrderEditPage\"", Screen());
+        }
     }
 }

@@ -513,9 +513,7 @@ namespace AndroidPickingDemo {
                 Id = 2,
                 Actions = new List<IBaseSAction> {
                     new GotoActivity {
-                        // Target page is this plugin's PageId 3. Both the order line list and the
-                        // order edit page declare PageId 3, so which page this opens depends on
-                        // how the lookup settles that duplicate.
+                        // Target page is this plugin's PageId 3, the order line list.
                         PageId = 3
                     }
                 },
@@ -815,7 +813,7 @@ namespace AndroidPickingDemo {
                 }
             };
 
-            // This PageId 3 is also used by the order edit page below.
+            // Order line list page, PageId 3.
             var scmPigklistOrderItems = new SControlManager {
                 PageId = 3,
                 UseScrollView = false,
@@ -953,10 +951,10 @@ namespace AndroidPickingDemo {
                 }
             };
 
-            // Order edit page. Its PageId 3 is the same as the order line list page above, while
-            // page 2's list action navigates to PageId 3.
+            // Order edit page. Its PageId 8 is distinct from the order line list page above,
+            // which page 2's list action opens as PageId 3.
             var scmPickOrders = new SControlManager {
-                PageId = 3,
+                PageId = 8,
                 UseScrollView = false,
                 PageTable = MasterData.Enums.EDataTable.CsPicklistOrder,
                 PageTitle = "lang:titlePicklistOrderEditPage",
