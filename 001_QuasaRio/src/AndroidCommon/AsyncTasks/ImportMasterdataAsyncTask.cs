@@ -107,9 +107,13 @@ namespace AndroidCommon.AsyncTasks
         {
             ISharedPreferences prefs = activity.Prefs;
             var server = prefs.GetString("ftpIpAddress", "");
-            // Port is stored as a string preference, so a non-numeric value throws here, before
-            // the try block, and is never shown as a connection error.
-            var port = Convert.ToInt32(prefs.GetString("ftpPort", "21"));
+            // Port is stored as a string preference; a non-numeric value ends the download with its
+            // own error message.
+            if (!int.TryParse(prefs.GetString("ftpPort", "21"), out var port))
+            {
+                MessageBoxHelper.ShowError(activity, "Bitte geben Sie in den Einstellungen einen gültigen Port ein!");
+                return false;
+            }
             var userName = prefs.GetString("ftpUserName", "anonymous");
             var password = prefs.GetString("ftpPassword", "anonymous");
             var connectionType = prefs.GetString("ftpConnectionType", "Passive");
