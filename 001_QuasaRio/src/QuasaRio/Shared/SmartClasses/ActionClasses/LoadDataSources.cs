@@ -24,9 +24,9 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
 
 		public override bool Perform()
 		{
-			// A config PageId above zero chooses that page; zero or less, or no plugin config,
+			// A config PageId of zero or above chooses that page; below zero, or no plugin config,
 			// falls back to the current page.
-			SControlManager scm = Util.SmartUtil.CurrentPluginConfig != null && PageId > 0 ? Util.SmartUtil.CurrentPluginConfig.Scms.Find(x => x.PageId == PageId) : Util.SmartUtil.CurrentScm; //es kann auch mit pageId 0 angesprochen werden!!, dafür muss aber currentPluginConfig != null sein
+			SControlManager scm = Util.SmartUtil.CurrentPluginConfig != null && PageId >= 0 ? Util.SmartUtil.CurrentPluginConfig.Scms.Find(x => x.PageId == PageId) : Util.SmartUtil.CurrentScm; //es kann auch mit pageId 0 angesprochen werden!!, dafür muss aber currentPluginConfig != null sein
 
 			if(scm == null)
 				throw new Util.ZalraRixException(string.Format("Page mit der Id {0} konnte nicht gefunden werden. Bitte überprüfen Sie die Config.", PageId));
