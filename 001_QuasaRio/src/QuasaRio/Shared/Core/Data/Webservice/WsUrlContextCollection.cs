@@ -33,9 +33,10 @@ namespace QuasaRio.Shared.Core.Data.Webservice
         public bool Remove(WsUrlContext webserviceHost)
         {
             bool result = List.Contains(webserviceHost);
-            // CollectionBase throws on an item that is not in the list, so a false return is not
-            // reached in normal use.
-            List.Remove(webserviceHost);
+            // CollectionBase throws on an item that is not in the list, so such an item is not
+            // passed to it and false is returned.
+            if (result)
+                List.Remove(webserviceHost);
             return result;
         }
 
