@@ -17,10 +17,16 @@ namespace QuasaRio.Shared.Webservice.REST.Converter
         /// <summary>
         /// Writes a raw number of seconds, for example 1970-01-02 00:00 UTC becomes 86400.
         /// Fractional seconds are kept, and the invariant culture keeps the decimal point a dot.
+        /// A local time is converted to UTC first.
         /// </summary>
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
-            writer.WriteRawValue(((DateTime)value - _epoch).TotalSeconds.ToString(CultureInfo.InvariantCulture));
+            DateTime date = (DateTime)value;
+            if (date.Kind == DateTimeKind.Local)
+            {
+                date = date.ToUniversalTime();
+            }
+            writer.WriteRawValue((date - _epoch).TotalSeconds.ToString(CultureInfo.InvariantCulture));
         }
     }
 }
