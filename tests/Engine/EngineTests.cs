@@ -376,5 +376,21 @@ namespace Tests.Engine
                 return result;
             }
         }
+
+        [Fact]
+        public void AControlsInputWithAQuoteIsLookedUpInsideASelectPlaceholder()
+        {
+            SmartUtil.ProjectConfig = ReadConfig();
+            SmartUtil.CreateCoreDirectories(dir, dir, "test");
+            SmartUtil.InitDatabaseTables();
+            databasesOpen = true;
+            DataAccess.Insert(new CsPicklistOrder { OrderNo = "O'Neil" });
+            SmartUtil.CurrentScm = new SControlManager();
+            SmartUtil.CurrentScm.AddSControl(new Barcode { Id = 1 });
+            SmartUtil.CurrentScm.SControls[0].CurrentInput = "O'Neil";
+
+            Assert.Equal("O'Neil: " + DataAccess.GetAll<CsPicklistOrder>().Single().Id,
+                SmartUtil.ReplacePlaceholdersWithValues("{SControl.1}: {SELECT id FROM CsPicklistOrder WHERE orderNo = '{SControl.1}'}"));
+        }
     }
 }

@@ -102,6 +102,11 @@ namespace QuasaRio.Shared.Util
                         throw new ZalraRixException($"SControl {identifier} nicht gefunden!");
                     }
                     value = sc.CurrentInput;
+                    // inside a {SELECT ...} or a where clause to escape, the input is part of the executed SQL
+                    if (escapeSqlChars || Regex.IsMatch(replacingString.Substring(0, match.Index), @"\{SELECT [^{}]*$", RegexOptions.IgnoreCase))
+                    {
+                        value = SmartHelper.EscapeSqlChars(value);
+                    }
                 }
                 else if (identifierType == "Self")
                 {
@@ -141,7 +146,8 @@ namespace QuasaRio.Shared.Util
                     // left as it is, it would be found again forever
                     throw new ZalraRixException($"Der String {template} konnte nicht ersetzt werden.");
                 }
-                replacingString = replacingString.Replace(template, value ?? "");
+                // this copy only: another copy of a control may stand inside a {SELECT ...} or outside
+                replacingString = replacingString.Remove(match.Index, template.Length).Insert(match.Index, value ?? "");
             }
             return replacingString;
         }
