@@ -269,7 +269,7 @@ namespace Tests.DataMenu
         }
 
         [Fact]
-        public void FtpImportOfTheXmlFileKeepsTheFieldsAfterADate()
+        public void FtpImportOfTheXmlFileKeepsADateAndTheFieldsAfterIt()
         {
             ReadConfig("<ImportMode>FTP</ImportMode><ImportType>XML</ImportType>");
             using (var writer = new StreamWriter(new GZipOutputStream(File.Create(Path.Combine(servers.Ftp.Root, "import/masterdata.xml.gz")))))
@@ -279,7 +279,7 @@ namespace Tests.DataMenu
             Assert.True(Import());
 
             var product = DataAccess.GetAll<CsProduct>().Single();
-            Assert.Equal(("4711", "4006381333931"), (product.ArticleNo, product.Ean));
+            Assert.Equal(("4711", "4006381333931", (DateTime?)new DateTime(2024, 5, 1, 8, 0, 0)), (product.ArticleNo, product.Ean, product.AcquisitionTime));
         }
     }
 }

@@ -170,6 +170,8 @@ namespace QuasaRio.Shared.Util
                                     case "System.Nullable`1[System.Boolean]":
                                     case "System.Char":
                                     case "System.Nullable`1[System.Char]":
+                                    case "System.DateTime":
+                                    case "System.Nullable`1[System.DateTime]":
                                         break;
                                 }
                             }
