@@ -280,7 +280,7 @@ namespace TordaVex.QuasaRio.wsPicking {
         
         /// <remarks/>
         public PickingService() {
-            this.Url = "ajp://picking-server.example/PickingServer/Picking";
+            this.Url = "http://picking-server.example/PickingServer/Picking";
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;
