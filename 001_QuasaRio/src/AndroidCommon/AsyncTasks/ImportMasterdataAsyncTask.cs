@@ -301,37 +301,37 @@ namespace AndroidCommon.AsyncTasks
 
                                 int pos = 0;
                                 var withinQuotes = false;
-                                string tmp = "";
+                                string field = "";
 
                                 for (var n = 0; n < line.Length; n++)
                                 {
-                                    var x = line[n];
+                                    var ch = line[n];
 
                                     // Minimal CSV split on ';'. Quotes only toggle whether a ';'
                                     // is a separator, and a doubled quote inside a field is not
                                     // treated as an escape. Extra columns beyond importColumns are
                                     // dropped by the break below.
-                                    if (x == '"' && !withinQuotes)
+                                    if (ch == '"' && !withinQuotes)
                                         withinQuotes = true;
-                                    else if ((x == ';' && !withinQuotes) || n == line.Length - 1)
+                                    else if ((ch == ';' && !withinQuotes) || n == line.Length - 1)
                                     {
                                         // if last char
-                                        if (x != ';' && n == line.Length - 1)
-                                            tmp += x;
+                                        if (ch != ';' && n == line.Length - 1)
+                                            field += ch;
 
                                         // The last character of a line is always added to the
                                         // final field, unless it is ';'. A trailing ';' ends the
                                         // field without adding one.
-                                        columnValues[pos++] = tmp.TrimEnd(new char[] {'"'});
+                                        columnValues[pos++] = field.TrimEnd(new char[] {'"'});
                                         if (pos == importColumns.Count)
                                             break;
 
-                                        tmp = "";
+                                        field = "";
                                     }
-                                    else if (x == '"' && withinQuotes != false)
+                                    else if (ch == '"' && withinQuotes != false)
                                         withinQuotes = false;
                                     else
-                                        tmp += x;
+                                        field += ch;
                                 }
 
                                 // now set up the product

@@ -529,12 +529,12 @@ namespace QuasaRio.Shared.Util
                                     if (importColumns[i].Equals("@ignore"))
                                         continue;
 
-                                    var value1 = lineSplit[i] ?? "";
+                                    var columnValue = lineSplit[i] ?? "";
                                     var prop = SmartUtil.GetProperty(DataAccess.CsProductType, importColumns[i]);
                                     if (prop.PropertyType == typeof(double) || Nullable.GetUnderlyingType(prop.PropertyType) == typeof(double))
                                     {
                                         //Convert Double aus Kulturformat
-                                        var doubleValue = double.Parse(value1, culture);
+                                        var doubleValue = double.Parse(columnValue, culture);
 
                                         // A zero is skipped rather than assigned, so the property
                                         // keeps the default of the new product object. For a
@@ -548,7 +548,7 @@ namespace QuasaRio.Shared.Util
                                     {
                                         // int.Parse uses the current culture, not the configured
                                         // CSV culture used for doubles.
-                                        var intValue = int.Parse(value1);
+                                        var intValue = int.Parse(columnValue);
 
                                         if (intValue == 0)
                                             continue;
@@ -557,7 +557,7 @@ namespace QuasaRio.Shared.Util
                                     }
                                     else
                                     {
-                                        prop.SetValue(csArticle, value1.Trim('"'), null);
+                                        prop.SetValue(csArticle, columnValue.Trim('"'), null);
                                     }
                                 }
 

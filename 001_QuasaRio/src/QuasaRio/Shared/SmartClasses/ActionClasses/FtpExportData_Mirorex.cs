@@ -47,9 +47,9 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
 					{
 						if (listItem.Name.Contains("_") && listItem.Name.EndsWith(".pak"))
 						{
-							var s = listItem.Name.Split('_').Last().Replace(".pak", "");
+							var counterText = listItem.Name.Split('_').Last().Replace(".pak", "");
 							int counter;
-							if (int.TryParse(s, out counter) && counter > highestCounter)
+							if (int.TryParse(counterText, out counter) && counter > highestCounter)
 								highestCounter = counter;
 						}
 					}

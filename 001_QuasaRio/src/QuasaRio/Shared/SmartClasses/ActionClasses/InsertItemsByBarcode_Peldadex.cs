@@ -86,27 +86,27 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
 
       if (SmartUtil.CurrentScm.BarcodeSControl.SearchGtinInProductVariants)
       {
-        string c1 = "gtin = '" + barcode + "'";
-        CsProductVariant productVariant = SmartUtil.ProjectConfig.UseClient ? DataAccess.GetAll<CsProductVariant>(c1).FirstOrDefault(x => x.ClientId == SmartUtil.CurrentUser.ClientId) : DataAccess.Get<CsProductVariant>(c1);
+        string gtinWhere = "gtin = '" + barcode + "'";
+        CsProductVariant productVariant = SmartUtil.ProjectConfig.UseClient ? DataAccess.GetAll<CsProductVariant>(gtinWhere).FirstOrDefault(x => x.ClientId == SmartUtil.CurrentUser.ClientId) : DataAccess.Get<CsProductVariant>(gtinWhere);
 
         if (productVariant != null)
         {
-          string c2 = "productWsId = '" + productVariant.ProductWsId?.Replace("'", "''") + "'";
+          string variantItemsWhere = "productWsId = '" + productVariant.ProductWsId?.Replace("'", "''") + "'";
 
           if (SmartUtil.CurrentOrder != null)
           {
-            c2 += " AND orderId = " + SmartUtil.CurrentOrder.Id;
+            variantItemsWhere += " AND orderId = " + SmartUtil.CurrentOrder.Id;
           }
           else if (SmartUtil.ProjectConfig.UseClient && SmartUtil.HasProperty(SmartUtil.CurrentPluginConfig.OrderItemTableType, orderItemMappingTable.Client))
           {
-            c2 += " AND " + orderItemMappingTable.Client + " = " + SmartUtil.CurrentUser.ClientId;
+            variantItemsWhere += " AND " + orderItemMappingTable.Client + " = " + SmartUtil.CurrentUser.ClientId;
           }
 
-          List<SDataClass> c3 = DataAccess.GetAll(SmartUtil.CurrentPluginConfig.OrderItemTableType, c2, "processed");
+          List<SDataClass> variantItems = DataAccess.GetAll(SmartUtil.CurrentPluginConfig.OrderItemTableType, variantItemsWhere, "processed");
 
           // Lines found by product variant are appended after the barcode matches, skipping ids
           // already present, so they are filled last.
-          foreach (SDataClass x in c3.Where(x => !orderItems.Exists(y => y.Id == x.Id)))
+          foreach (SDataClass x in variantItems.Where(x => !orderItems.Exists(y => y.Id == x.Id)))
           {
             orderItems.Add(x);
           }
