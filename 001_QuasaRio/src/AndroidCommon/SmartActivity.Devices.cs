@@ -36,7 +36,7 @@ namespace AndroidCommon
     public partial class SmartActivity
     {
         /// <summary>The request codes of the OCR camera screen (CameraScan.OcrScanner) and of the Bluetooth device list.</summary>
-        private const int OcrRequestCode = 3;
+        internal const int OcrRequestCode = 3;
         private const int BluetoothDeviceListRequestCode = 4;
 
         #region hardware scanners

@@ -75,10 +75,10 @@ namespace AndroidCommon.Activities
 
             switch (item.ItemId)
             {
-                case 1: // Programm Info
+                case LoginActivity.MainMenuInfoItemId:
                     ShowMainMenuAppInfoDialog();
                     return true;
-                case 8: // Teamviewer
+                case LoginActivity.MainMenuTeamviewerItemId:
                     // Posted with a 1 ms delay so the app opens after the menu has been handled.
                     new Handler().PostDelayed(new Action(OpenTeamViewerApp), 1);
                     return true;

@@ -44,8 +44,8 @@ namespace AndroidCommon.CameraScan
                 // Start scanning activity
                 var intent = new Android.Content.Intent(activity, typeof(CameraActivity));
                 intent.PutExtra("de.seldanix.mlkit.CAMERA_OPTIONS", (Android.OS.IParcelable)cameraOptions);
-                // Request code 3 identifies this launch when the result comes back.
-                activity.StartActivityForResult(intent, 3);
+                // The request code identifies this launch when the result comes back.
+                activity.StartActivityForResult(intent, SmartActivity.OcrRequestCode);
 
                 // Wait for OCR scan completion
                 waitScanResetEvent.WaitOne();
