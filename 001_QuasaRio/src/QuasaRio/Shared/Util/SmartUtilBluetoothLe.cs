@@ -140,8 +140,7 @@ namespace QuasaRio.Shared.Util
                 SmartUtilBluetoothLe.CurrentZebraToPrinterDataCharacteristic = characteristic;
             }
 
-            bool result = await SmartUtilBluetoothLe.CurrentZebraToPrinterDataCharacteristic.WriteAsync(bytes);
-            return result;
+            return await SmartUtilBluetoothLe.CurrentZebraToPrinterDataCharacteristic.WriteAsync(bytes);
         }
     }
 }

@@ -50,8 +50,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
             // The follow-up processing must run on the UI thread; this blocks until it completes.
             return MainThread.InvokeOnMainThreadAsync(async () =>
             {
-                var result = await SmartUtil.CurrentSmartForm.PerformESMode(scontrol);
-                return result;
+                return await SmartUtil.CurrentSmartForm.PerformESMode(scontrol);
             }).Result;
         }
     }

@@ -111,8 +111,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
             try
             {
                 replacedCondition = SmartUtil.ReplacePlaceholdersWithValues(condition);
-                var result = SmartUtil.EvaluateConditionString(replacedCondition);
-                return result;
+                return SmartUtil.EvaluateConditionString(replacedCondition);
 
             }
             catch
