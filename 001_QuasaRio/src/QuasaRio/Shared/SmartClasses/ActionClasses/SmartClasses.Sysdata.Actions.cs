@@ -31,8 +31,8 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses {
 				newItem.ClientId = order.Client;
 				newItem.CaptureId = QuasaRio.Shared.Util.SmartUtil.CurrentCapture.Id;
 
-				int? num = QuasaRio.Shared.Util.SmartUtil.CurrentScm.ModuleId;
-				string condition = (num.GetValueOrDefault() > 0) & (num != null) ? ("moduleId = " + num) : null;
+				int? moduleId = QuasaRio.Shared.Util.SmartUtil.CurrentScm.ModuleId;
+				string condition = (moduleId.GetValueOrDefault() > 0) & (moduleId != null) ? ("moduleId = " + moduleId) : null;
 				if (QuasaRio.Shared.Util.SmartUtil.CurrentCapture != null) {
 					if (condition != null)
 						condition += " AND ";
@@ -68,12 +68,12 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses {
         public bool ShowErrorIfOrderIsProcessed = true;
         public override bool Perform() {
             string input = QuasaRio.Shared.Util.SmartUtil.ReplacePlaceholdersWithValues(Where);
-            string text = "processed = 0";
+            string where = "processed = 0";
             if (!string.IsNullOrEmpty(Where))
-                text = text + " AND " + input;
+                where = where + " AND " + input;
 
             QuasaRio.Shared.Data.SDataClass sDataClass = QuasaRio.Shared.Util.DataAccess.Get(QuasaRio.Shared.Util.SmartUtil
-                .CurrentPluginConfig.OrderTableType, text);
+                .CurrentPluginConfig.OrderTableType, where);
             if (sDataClass != null) {
                 QuasaRio.Shared.Util.SmartUtil.CurrentOrder = (QuasaRio.Shared.Data.SDataClassOrder)(object)sDataClass;
                 return true;
@@ -155,56 +155,56 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses {
     public class HttpUpdateLocalDataCaptureDatabase : IBaseSAction {
         public bool CheckIfFileHasChanged = true;
         public override bool Perform() {
-            string text;
-            string text2;
-            string text3;
+            string host;
+            string port;
+            string databasePath;
             if (QuasaRio.Shared.Util.SmartUtilWs.UseTestConnection) {
-                text = TestConnection.Host;
-                text2 = "8280";
-                text3 = QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.GetPrefValue<string>("httpDataCaptureDatabasePath", "");
+                host = TestConnection.Host;
+                port = "8280";
+                databasePath = QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.GetPrefValue<string>("httpDataCaptureDatabasePath", "");
             }
             else {
                 string prefValue = QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.GetPrefValue<string>("backendSystemProfile", "");
-                text = QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.GetPrefValue<string>("httpIpAddress" + prefValue, "");
-                text2 = QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.GetPrefValue<string>("httpPort" + prefValue, "");
+                host = QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.GetPrefValue<string>("httpIpAddress" + prefValue, "");
+                port = QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.GetPrefValue<string>("httpPort" + prefValue, "");
 
                 int result;
-                int.TryParse(text2, out result);
-                QuasaRio.Shared.Util.SmartUtil.CheckHostAndPort(text, result);
+                int.TryParse(port, out result);
+                QuasaRio.Shared.Util.SmartUtil.CheckHostAndPort(host, result);
 
-                text3 = QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.GetPrefValue<string>("httpDataCaptureDatabasePath" + prefValue, "");
+                databasePath = QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.GetPrefValue<string>("httpDataCaptureDatabasePath" + prefValue, "");
             }
 
-            string text4 = QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.GetPrefValue<string>("httpCloudName", "");
-            if (string.IsNullOrEmpty(text3))
+            string cloudName = QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.GetPrefValue<string>("httpCloudName", "");
+            if (string.IsNullOrEmpty(databasePath))
                 throw new QuasaRio.Shared.Util.ZalraRixException("Der Pfad zur Vorgabedatenbank darf nicht leer sein!");
 
-            string text5 = text + ":" + text2 + QuasaRio.Shared.Util.SmartUtilWs.GetCloudNameForUrl(text4) + text3;
+            string url = host + ":" + port + QuasaRio.Shared.Util.SmartUtilWs.GetCloudNameForUrl(cloudName) + databasePath;
             int timeout = int.Parse(QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.GetPrefValue<string>("httpTimeout", "5000"));
-            string text6 = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(QuasaRio.Shared.Util.DataAccess.DataCaptureDbFilePath), "Temp");
-            if (System.IO.Directory.Exists(text6))
-                System.IO.Directory.Delete(text6, true);
+            string tempFolder = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(QuasaRio.Shared.Util.DataAccess.DataCaptureDbFilePath), "Temp");
+            if (System.IO.Directory.Exists(tempFolder))
+                System.IO.Directory.Delete(tempFolder, true);
 
-            System.IO.Directory.CreateDirectory(text6);
-            string text7 = System.IO.Path.Combine(text6, "datacapture.tar.gz");
-            string text8 = System.IO.Path.Combine(text6, "datacapture.tar");
-            string text9 = System.IO.Path.Combine(text8, "datacapture.db");
+            System.IO.Directory.CreateDirectory(tempFolder);
+            string tarGzFile = System.IO.Path.Combine(tempFolder, "datacapture.tar.gz");
+            string tarFolder = System.IO.Path.Combine(tempFolder, "datacapture.tar");
+            string databaseFile = System.IO.Path.Combine(tarFolder, "datacapture.db");
 
             DateTime dateTimePref = QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.GetDateTimePref("HttpDataCaptureLastModified", default(DateTime));
-            long prefValue2 = QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.GetPrefValue<long>("HttpDataCaptureLastContentLength", -1L);
-            int num = 1;
+            long lastContentLength = QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.GetPrefValue<long>("HttpDataCaptureLastContentLength", -1L);
+            int attempt = 1;
             QuasaRio.Shared.Util.ProgressBarBindingAdapter bindingAdapter = new QuasaRio.Shared.Util.ProgressBarBindingAdapter();
             QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.ShowProgressBar("Lade Vorgabedaten", "Status: Download läuft.", bindingAdapter);
 
             while (true) {
                 try {
                     QuasaRio.Shared.Util.LogUtil.WriteInfoToLog("Starting HTTP Request");
-                    System.Net.HttpWebRequest httpWebRequest = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(text5);
+                    System.Net.HttpWebRequest httpWebRequest = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(url);
                     httpWebRequest.Method = "GET";
                     httpWebRequest.Timeout = timeout;
 
                     using (System.Net.HttpWebResponse httpWebResponse = (System.Net.HttpWebResponse)httpWebRequest.GetResponse()) {
-                        if (CheckIfFileHasChanged && !QuasaRio.Shared.Util.DataAccess.IsTableEmpty(QuasaRio.Shared.Util.DataAccess.CsProductType) && dateTimePref == httpWebResponse.LastModified && prefValue2 == httpWebResponse.ContentLength) {
+                        if (CheckIfFileHasChanged && !QuasaRio.Shared.Util.DataAccess.IsTableEmpty(QuasaRio.Shared.Util.DataAccess.CsProductType) && dateTimePref == httpWebResponse.LastModified && lastContentLength == httpWebResponse.ContentLength) {
                             QuasaRio.Shared.Util.LogUtil.WriteInfoToLog("Local file matches remote file, no download necessary");
                             QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.HideProgressBar();
                             return true;
@@ -212,44 +212,44 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses {
 
                         using (System.IO.Stream responseStream = httpWebResponse.GetResponseStream()) {
                             string unit;
-                            double num2;
+                            double maxValue;
                             double buffchanger;
                             if (Math.Log10(httpWebResponse.ContentLength) < 5) {
                                 unit = "Bytes";
-                                num2 = httpWebResponse.ContentLength;
+                                maxValue = httpWebResponse.ContentLength;
                                 buffchanger = 1;
                             }
                             else if (Math.Log10(httpWebResponse.ContentLength) < 8) {
                                 unit = "KB";
-                                num2 = httpWebResponse.ContentLength / 1e3;
+                                maxValue = httpWebResponse.ContentLength / 1e3;
                                 buffchanger = 1e3;
                             }
                             else {
                                 unit = "MB";
-                                num2 = httpWebResponse.ContentLength / 1e6;
+                                maxValue = httpWebResponse.ContentLength / 1e6;
                                 buffchanger = 1e6;
                             }
-                            bindingAdapter.InvokeMaxValueChangedEvent(num2, unit);
-                            using (System.IO.FileStream fileStream = new System.IO.FileStream(text7, System.IO.FileMode.Create)) {
-                                byte[] array = new byte[2048];
-                                int num3 = 0;
+                            bindingAdapter.InvokeMaxValueChangedEvent(maxValue, unit);
+                            using (System.IO.FileStream fileStream = new System.IO.FileStream(tarGzFile, System.IO.FileMode.Create)) {
+                                byte[] buffer = new byte[2048];
+                                int bytesRead = 0;
                                 while (true) {
-                                    int num4 = responseStream.Read(array, 0, array.Length);
+                                    int count = responseStream.Read(buffer, 0, buffer.Length);
 
-                                    if (num4 <= 0) {
+                                    if (count <= 0) {
                                         break;
                                     }
-                                    num3 += num4;
-                                    fileStream.Write(array, 0, num4);
-                                    if (num3 % 10 == 0)
-                                        bindingAdapter.InvokeProgressChangedEvent((double)num3 / buffchanger);
+                                    bytesRead += count;
+                                    fileStream.Write(buffer, 0, count);
+                                    if (bytesRead % 10 == 0)
+                                        bindingAdapter.InvokeProgressChangedEvent((double)bytesRead / buffchanger);
                                 }
-                                bindingAdapter.InvokeProgressChangedEvent((double)num3 / buffchanger);
+                                bindingAdapter.InvokeProgressChangedEvent((double)bytesRead / buffchanger);
                                 System.Threading.Tasks.Task.Delay(300).Wait();
                             }
                         }
                         dateTimePref = httpWebResponse.LastModified;
-                        prefValue2 = httpWebResponse.ContentLength;
+                        lastContentLength = httpWebResponse.ContentLength;
                     }
                     break;
                 }
@@ -259,10 +259,10 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses {
                         throw;
                     }
 
-                    if (!QuasaRio.Shared.Util.SmartUtilWs.IsStatusPageWebException(ex) || num >= 3)
-                        throw new QuasaRio.Shared.Util.ZalraRixException("lang:errorDataCaptureHttpFileCouldNotBeDownloaded", new QuasaRio.Shared.Util.ZalraRixException(ex.Message + " URI: " + text5));
+                    if (!QuasaRio.Shared.Util.SmartUtilWs.IsStatusPageWebException(ex) || attempt >= 3)
+                        throw new QuasaRio.Shared.Util.ZalraRixException("lang:errorDataCaptureHttpFileCouldNotBeDownloaded", new QuasaRio.Shared.Util.ZalraRixException(ex.Message + " URI: " + url));
 
-                    if (++num >= 3) {
+                    if (++attempt >= 3) {
                         QuasaRio.Shared.Util.LogUtil.WriteInfoToLog("HTTP Request failed again, show connection dialog");
                         switch (QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.ShowWaitForConnection(QuasaRio.Shared.Enums.EConnectionMode.ConnectionRequired, QuasaRio.Shared.Enums.EConnectionType.HttpConnection, true, true, null)) {
                             case QuasaRio.Shared.Webservice.WaitForConnection.WaitForConnectionResult.Cancel:
@@ -284,9 +284,9 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses {
                 bindingAdapter.InvokeStatusChangedEvent("Status: Datei wird verarbeitet.");
                 bindingAdapter.InvokeProgressChangedEvent(0);
 
-                using (System.IO.FileStream inStream = new System.IO.FileStream(text7, System.IO.FileMode.Open)) {
-                    using (ICSharpCode.SharpZipLib.GZip.GZipInputStream inStream2 = new ICSharpCode.SharpZipLib.GZip.GZipInputStream(inStream)) {
-                        ExtractTarContents(inStream2, text8);
+                using (System.IO.FileStream inStream = new System.IO.FileStream(tarGzFile, System.IO.FileMode.Open)) {
+                    using (ICSharpCode.SharpZipLib.GZip.GZipInputStream gzipStream = new ICSharpCode.SharpZipLib.GZip.GZipInputStream(inStream)) {
+                        ExtractTarContents(gzipStream, tarFolder);
                     }
                 }
             }
@@ -296,11 +296,11 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses {
             }
             QuasaRio.Shared.Util.LogUtil.WriteInfoToLog("Extracted. Now moving and initializing");
             bindingAdapter.InvokeProgressChangedEvent(50.0);
-            QuasaRio.Shared.Util.SmartUtil.MoveDatacaptureFromTempAndReinit(text9, text6, true);
+            QuasaRio.Shared.Util.SmartUtil.MoveDatacaptureFromTempAndReinit(databaseFile, tempFolder, true);
             bindingAdapter.InvokeProgressChangedEvent(100.0);
             System.Threading.Tasks.Task.Delay(300).Wait();
             QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.SetPrefValue("HttpDataCaptureLastModified", dateTimePref);
-            QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.SetPrefValue("HttpDataCaptureLastContentLength", prefValue2);
+            QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.SetPrefValue("HttpDataCaptureLastContentLength", lastContentLength);
             QuasaRio.Shared.Util.SmartUtil.CurrentSmartForm.HideProgressBar();
 
             return true;
