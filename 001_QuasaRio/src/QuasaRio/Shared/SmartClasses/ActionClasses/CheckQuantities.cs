@@ -103,10 +103,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
 						case EDifferingQuantityModeWarehouse.Comment:
 							if (!InsertItemInOrderItemPositionsMode && CommentSControlId > 0 && string.IsNullOrEmpty(validatedCommentSControl!.CurrentInput))
 							{
-								if (CommentSControlId > 0)
-								{
-									commentSControl!.IsOptional = false;
-								}
+								commentSControl!.IsOptional = false;
 
 								isValid = SmartUtil.CurrentSmartForm.Validate(commentSControl!).Result;
 							}
@@ -160,10 +157,7 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
 					case EDifferingQuantityModeWarehouse.Comment:
 						if (!InsertItemInOrderItemPositionsMode && CommentSControlId > 0 && string.IsNullOrEmpty(validatedCommentSControl!.CurrentInput))
 						{
-							if (CommentSControlId > 0)
-							{
-								commentSControl!.IsOptional = false;
-							}
+							commentSControl!.IsOptional = false;
 
 							// Unlike the shortfall branch, this returns the validation result
 							// directly.

@@ -46,7 +46,6 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
             // an outer caller keeps control of its own.
             bool isInTransaction = DataAccess.IsInTransaction(EDatabase.DataCapture);
             if (!isInTransaction) DataAccess.BeginTransaction(EDatabase.DataCapture);
-            bool committed = false;
             try
             {
 
@@ -133,13 +132,13 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
             }
 
             if (!isInTransaction) DataAccess.CommitTransaction(EDatabase.DataCapture);
-            committed = true;
 
             return true;
             }
             finally
             {
-                if (!isInTransaction && !committed) DataAccess.RollbackTransaction(EDatabase.DataCapture);
+                // After the commit nothing is open, so this undoes only a run that did not finish.
+                if (!isInTransaction) DataAccess.RollbackTransaction(EDatabase.DataCapture);
             }
         }
     }
