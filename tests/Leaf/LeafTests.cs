@@ -55,6 +55,13 @@ namespace Tests.Leaf
         }
 
         [Fact]
+        public void SecondaryHibcWithJulianDateGivesTheDayOfTheYear()
+        {
+            Assert.Equal(new DateTime(2025, 2, 1), HIBCParser.Parse("+25032LOT7XZ").GetExpDateTime());
+            Assert.Equal(new DateTime(2025, 2, 1, 14, 0, 0), HIBCParser.Parse("+$$62503214LOT7XZ").GetExpDateTime());
+        }
+
+        [Fact]
         public void ALocalUserIsFoundByItsIdWithItsPasswordOnly()
         {
             DataAccess.CreateTable(typeof(CsUser));

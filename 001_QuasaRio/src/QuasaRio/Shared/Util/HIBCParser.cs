@@ -64,8 +64,8 @@ namespace QuasaRio.Shared.Util
             public int Quantity { get; set; }
 
             /// <summary>
-            /// EXPFlag selects the date layout captured in EXP. Flags 5 and 6 pass the EXP number
-            /// as the day argument with zero for year and month. Any other flag, including an unset
+            /// EXPFlag selects the date layout captured in EXP. Flags 5 and 6 read a two-digit year
+            /// and the day of that year, flag 6 then the hour. Any other flag, including an unset
             /// one, throws.
             /// </summary>
             public DateTime GetExpDateTime()
@@ -86,15 +86,11 @@ namespace QuasaRio.Shared.Util
                         return DateTime.ParseExact(this.EXP, "yyMMddHH", CultureInfo.InvariantCulture);
 
                     case '5':
-                        {
-                            JulianCalendar cal = new JulianCalendar();
-                            return cal.ToDateTime(0, 0, Convert.ToInt32(this.EXP), 0, 0, 0, 0);
-                        }
+                        return DateTime.ParseExact(this.EXP.Substring(0, 2), "yy", CultureInfo.InvariantCulture).AddDays(Convert.ToInt32(this.EXP.Substring(2, 3)) - 1);
+
                     case '6':
-                        {
-                            JulianCalendar cal = new JulianCalendar();
-                            return cal.ToDateTime(0, 0, Convert.ToInt32(this.EXP.Substring(0, this.EXP.Length - 2)), Convert.ToInt32(this.EXP.Substring(this.EXP.Length - 2)), 0, 0, 0);
-                        }
+                        return DateTime.ParseExact(this.EXP.Substring(0, 2), "yy", CultureInfo.InvariantCulture).AddDays(Convert.ToInt32(this.EXP.Substring(2, 3)) - 1).AddHours(Convert.ToInt32(this.EXP.Substring(5, 2)));
+
                     default:
                         throw new Exception();
                 }
