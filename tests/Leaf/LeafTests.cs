@@ -62,6 +62,16 @@ namespace Tests.Leaf
         }
 
         [Fact]
+        public void PrimaryMergedWithSecondaryKeepsTheSecondarysExpiry()
+        {
+            var primary = HIBCParser.Parse("+A123BJC5X");
+            var secondary = HIBCParser.Parse("+$$3250131LOT7XZ");
+
+            Assert.True(primary.IsMergeable(secondary));
+            Assert.Equal(new DateTime(2025, 1, 31), primary.Merge(secondary).GetExpDateTime());
+        }
+
+        [Fact]
         public void ALocalUserIsFoundByItsIdWithItsPasswordOnly()
         {
             DataAccess.CreateTable(typeof(CsUser));

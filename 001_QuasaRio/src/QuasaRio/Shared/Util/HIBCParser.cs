@@ -107,20 +107,21 @@ namespace QuasaRio.Shared.Util
 
             /// <summary>
             /// Copies each property from this barcode, falling back to the other where this one is
-            /// null, then rebuilds the raw string as one merged code.
+            /// null or, for a value type, its default, then rebuilds the raw string as one merged
+            /// code.
             /// </summary>
             public HIBCBarcode Merge(HIBCBarcode otherHIBCBarcode)
             {
                 HIBCBarcode merged = new HIBCBarcode();
                 foreach (PropertyInfo property in typeof(HIBCBarcode).GetProperties())
                 {
-                    if (property.GetValue(this) != null)
+                    if (!Equals(property.GetValue(this), property.PropertyType.IsValueType ? Activator.CreateInstance(property.PropertyType) : null))
                         property.SetValue(merged, property.GetValue(this));
                     else if (property.GetValue(otherHIBCBarcode) != null)
                         property.SetValue(merged, property.GetValue(otherHIBCBarcode));
                 }
-                // The type is set after the copy loop, which would otherwise have taken this
-                // barcode's Primary or Secondary type.
+                // The type is set after the copy loop, which would otherwise have left a Primary
+                // or Secondary type.
                 merged.HIBCType = EHIBCType.Merged;
                 HIBCBarcode primaryBarcode = (this.HIBCType == EHIBCType.Primary ? this : otherHIBCBarcode);
                 HIBCBarcode secondaryBarcode = (this.HIBCType == EHIBCType.Secondary ? this : otherHIBCBarcode);
