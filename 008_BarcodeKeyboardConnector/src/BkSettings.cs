@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
@@ -217,11 +218,11 @@ namespace BarcodeKeyboardConnector
 
         /// <summary>
         /// Any property added to the class must be added both here and in GetHashCode.
-        /// PossibleFormats takes part through object.Equals in both places.
+        /// PossibleFormats takes part by its formats, in order, in both places.
         /// </summary>
         protected bool Equals(BkSettings other)
         {
-            return KeyboardTapNotification == other.KeyboardTapNotification && Equals(PossibleFormats, other.PossibleFormats) && TryHarder.Equals(other.TryHarder) && AutoRotate.Equals(other.AutoRotate) && TryInverted.Equals(other.TryInverted) && UseFrontCameraIfAvailable.Equals(other.UseFrontCameraIfAvailable) && Multicode.Equals(other.Multicode) && MulticodeResultsMin == other.MulticodeResultsMin && MulticodeResultsMax == other.MulticodeResultsMax && string.Equals(MulticodeGroupSeparator, other.MulticodeGroupSeparator) && DelayBetweenAnalyzingFrames == other.DelayBetweenAnalyzingFrames && InitialDelayBeforeAnalyzingFrames == other.InitialDelayBeforeAnalyzingFrames && CamScannerStartupState == other.CamScannerStartupState && CamTorchStartupState == other.CamTorchStartupState && SoftinputMode == other.SoftinputMode && ScanButtonMode == other.ScanButtonMode && BackButtonMode == other.BackButtonMode && TorchButtonMode == other.TorchButtonMode && DataFormat == other.DataFormat && DataActionPre == other.DataActionPre && DataActionPost == other.DataActionPost && string.Equals(DataPrefix, other.DataPrefix) && string.Equals(DataSuffix, other.DataSuffix) && DataAimId.Equals(other.DataAimId) && ScanEngine == other.ScanEngine && string.Equals(EvsanixAppKey, other.EvsanixAppKey) && string.Equals(ManateeWorksUsername, other.ManateeWorksUsername) && string.Equals(ManateeWorksKey, other.ManateeWorksKey) && Equals(FormatUpcA, other.FormatUpcA) && Equals(FormatUpcE, other.FormatUpcE) && ResultNotification == other.ResultNotification;
+            return KeyboardTapNotification == other.KeyboardTapNotification && (Equals(PossibleFormats, other.PossibleFormats) || PossibleFormats != null && other.PossibleFormats != null && PossibleFormats.SequenceEqual(other.PossibleFormats)) && TryHarder.Equals(other.TryHarder) && AutoRotate.Equals(other.AutoRotate) && TryInverted.Equals(other.TryInverted) && UseFrontCameraIfAvailable.Equals(other.UseFrontCameraIfAvailable) && Multicode.Equals(other.Multicode) && MulticodeResultsMin == other.MulticodeResultsMin && MulticodeResultsMax == other.MulticodeResultsMax && string.Equals(MulticodeGroupSeparator, other.MulticodeGroupSeparator) && DelayBetweenAnalyzingFrames == other.DelayBetweenAnalyzingFrames && InitialDelayBeforeAnalyzingFrames == other.InitialDelayBeforeAnalyzingFrames && CamScannerStartupState == other.CamScannerStartupState && CamTorchStartupState == other.CamTorchStartupState && SoftinputMode == other.SoftinputMode && ScanButtonMode == other.ScanButtonMode && BackButtonMode == other.BackButtonMode && TorchButtonMode == other.TorchButtonMode && DataFormat == other.DataFormat && DataActionPre == other.DataActionPre && DataActionPost == other.DataActionPost && string.Equals(DataPrefix, other.DataPrefix) && string.Equals(DataSuffix, other.DataSuffix) && DataAimId.Equals(other.DataAimId) && ScanEngine == other.ScanEngine && string.Equals(EvsanixAppKey, other.EvsanixAppKey) && string.Equals(ManateeWorksUsername, other.ManateeWorksUsername) && string.Equals(ManateeWorksKey, other.ManateeWorksKey) && Equals(FormatUpcA, other.FormatUpcA) && Equals(FormatUpcE, other.FormatUpcE) && ResultNotification == other.ResultNotification;
         }
 
         public override int GetHashCode()
@@ -231,7 +232,7 @@ namespace BarcodeKeyboardConnector
             // while stored in a hash set or used as a dictionary key.
             unchecked
             {
-                int hashCode = PossibleFormats != null ? PossibleFormats.GetHashCode() : 0;
+                int hashCode = PossibleFormats != null ? PossibleFormats.Aggregate(0, (h, f) => (h * 397) ^ (int)f) : 0;
                 hashCode = (hashCode * 397) ^ KeyboardTapNotification.GetHashCode();
                 hashCode = (hashCode * 397) ^ TryHarder.GetHashCode();
                 hashCode = (hashCode * 397) ^ AutoRotate.GetHashCode();

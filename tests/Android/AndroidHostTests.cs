@@ -45,6 +45,15 @@ namespace Tests.Android
         }
 
         [Fact]
+        public void Two_default_settings_are_equal()
+        {
+            var settings = BkSettings.Create();
+            var other = BkSettings.Create();
+            Assert.Equal(settings, other);
+            Assert.Equal(settings.GetHashCode(), other.GetHashCode());
+        }
+
+        [Fact]
         public void Settings_file_is_written_through_a_temp_file_and_recovered_from_it()
         {
             var file = Path.Combine(Device.Dir("files"), "bk.xml");

@@ -22,6 +22,17 @@ namespace BarcodeKeyboardConnector.FormatSettings
 
         public bool TransmitCheckDigit { get; set; }
 
+        public override bool Equals(object obj)
+        {
+            var other = obj as BkBarcodeFormatUpcE;
+            return other != null && TransmitNumberSystem == other.TransmitNumberSystem && TransmitCheckDigit == other.TransmitCheckDigit && ConvertToUpcA == other.ConvertToUpcA;
+        }
+
+        public override int GetHashCode()
+        {
+            return (TransmitNumberSystem ? 1 : 0) | (TransmitCheckDigit ? 2 : 0) | (ConvertToUpcA ? 4 : 0);
+        }
+
         public virtual void Apply(ref BkResult result)
         {
             if (result == null || result.BarcodeFormat != BkBarcodeFormat.UPC_E || result.BarcodeText == null || result.BarcodeText.Length != 8)
