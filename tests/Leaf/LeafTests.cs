@@ -55,10 +55,11 @@ namespace Tests.Leaf
         }
 
         [Fact]
-        public void SecondaryHibcWithJulianDateGivesTheDayOfTheYear()
+        public void SecondaryHibcGivesItsJulianDateExpiryAndItsQuantity()
         {
             Assert.Equal(new DateTime(2025, 2, 1), HIBCParser.Parse("+25032LOT7XZ").GetExpDateTime());
             Assert.Equal(new DateTime(2025, 2, 1, 14, 0, 0), HIBCParser.Parse("+$$62503214LOT7XZ").GetExpDateTime());
+            Assert.Equal(5, HIBCParser.Parse("+$$805525032LOT7XZ").Quantity);
         }
 
         [Fact]

@@ -264,7 +264,7 @@ namespace QuasaRio.Shared.Util
             foreach (Group group in match.Groups)
             {
                 if (SmartUtil.GetProperty(typeof(HIBCBarcode), group.Name) != null)
-                    SmartUtil.SetPropertyValue(returnValue, group.Name, group.Value);
+                    SmartUtil.SetPropertyValue(returnValue, group.Name, group.Name == nameof(HIBCBarcode.Quantity) && group.Success ? (object)int.Parse(group.Value) : group.Value);
             }
         }
 
