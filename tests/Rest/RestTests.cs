@@ -44,6 +44,7 @@ namespace Tests.Rest
             <SActionList><Id>6</Id><Actions><WsUpdateLocalPicklistOrderById><OrderId>{SControl.1}</OrderId></WsUpdateLocalPicklistOrderById></Actions></SActionList>
             <SActionList><Id>7</Id><Actions><WsUpdateLocalPicklistOrderItemsStatusByFilters><OrderWsId>31</OrderWsId></WsUpdateLocalPicklistOrderItemsStatusByFilters></Actions></SActionList>
             <SActionList><Id>8</Id><Actions><WsSetDeviceSystemInfo /></Actions></SActionList>
+            <SActionList><Id>9</Id><Actions><WsUpdateLocalPicklistOrderItemsStatusByFilters><OrderWsId>{SControl.1}</OrderWsId></WsUpdateLocalPicklistOrderItemsStatusByFilters></Actions></SActionList>
           </PageActionLists>
         </SControlManager>
       </Scms>
@@ -217,6 +218,16 @@ namespace Tests.Rest
             Assert.Equal(new[] { "311", "312" }, items.Select(x => x.WsId));
             Assert.Equal(new int?[] { 0, 2 }, items.Select(x => x.Status));
             Assert.All(items, x => Assert.Equal((order.Id, "31"), (x.OrderId, x.OrderWsId)));
+        }
+
+        [Fact]
+        public void OrderItemsStatusDownloadResolvesItsOrderPlaceholder()
+        {
+            SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
+
+            Assert.True(Run(9, "31"));
+
+            Assert.Equal(new[] { "311", "312" }, DataAccess.GetAll<CsPicklistOrderItem>(null, "WsId").Select(x => x.WsId));
         }
 
         [Fact]

@@ -36,9 +36,9 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses.WS.WsUpdate
             var whereClauses = new List<string>();
             var customFilters = new List<CustomFilter>();
 
-            // OrderWsId is not resolved from placeholders here. The last argument maps the local
+            // OrderWsId may be a placeholder, resolved first. The last argument maps the local
             // OrderWsId to the server property "picklistOrderId".
-            SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsPicklistOrderItem), nameof(CsPicklistOrderItem.OrderWsId)), OrderWsId, whereClauses, customFilters, "=", "picklistOrderId");
+            SmartUtilWsREST.AddCustomFilterAndWhere(SmartUtil.GetProperty(typeof(CsPicklistOrderItem), nameof(CsPicklistOrderItem.OrderWsId)), SmartUtil.ReplacePlaceholdersWithValues(OrderWsId), whereClauses, customFilters, "=", "picklistOrderId");
 
             // Only one filter can exist here, so FilterListCondition is always null. With no
             // OrderWsId, Where may be empty.
