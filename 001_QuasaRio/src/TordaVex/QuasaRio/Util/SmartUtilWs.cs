@@ -1160,7 +1160,7 @@ namespace TordaVex.QuasaRio.Util
                     obmessage = "Es wurden keine Aufträge gefunden.";
                     break;
                 case OrdersAndSyncRequest.WsUpdateLocalPicklistOrdersWithoutItems:
-                    obj = new List<object>(WsPicking.getAllPicklistOrders(PickingLoginUser));
+                    obj = new List<object>(WsPicking.getPicklistOrdersWithoutItems(PickingLoginUser, PickingLoginUser.client, PickingLoginUser.clientSpecified));
                     obmessage = "Es wurden keine Aufträge gefunden.";
                     orderWithoutItems = true;
                     break;
