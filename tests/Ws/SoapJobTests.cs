@@ -97,6 +97,17 @@ namespace Tests.Ws
             Assert.Equal(2, screen.GetPrefValue("sentItemsCount", 0));
         }
 
+        [Fact]
+        public void APriceChangeSentAsynchronouslyReachesTheServer()
+        {
+            SmartUtil.CurrentUser = new CsUser { WsId = "7", Password = "secret" };
+            DataAccess.Insert(new CsPriceChange { Comment = "async" });
+
+            Assert.True(new WsSendLocalPriceChanges { SendCapturesAsync = true }.Perform());
+
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => server.Store.All(typeof(QuasaRio.Shared.wsStandardInfo.priceChange)).Any(), 5000));
+        }
+
         [Theory]
         [InlineData(false, false, "Nein", true)]
         [InlineData(true, false, "Ja", true)]

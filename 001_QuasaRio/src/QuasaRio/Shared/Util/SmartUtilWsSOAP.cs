@@ -944,6 +944,12 @@ namespace QuasaRio.Shared.Util
 				// wrote back. This id is what gets logged and stored as WsId below.
 				GetWsStandardInfo(false).setPriceChange(PriceChangeLoginUser, ref webserviceObject, null);
 			}
+			else
+			{
+				// The async form returns at once and hands no id back, so the id logged and stored
+				// below stays the converted one.
+				GetWsStandardInfo(false).setPriceChangeAsync(PriceChangeLoginUser, webserviceObject, null);
+			}
 			LogUtil.WriteInfoToLog("Finished setPriceChange" + methodPostfix + " (WebService ID = " + webserviceObject.id + ")");
 
 			if (action.DeleteCaptureAfterSending)
