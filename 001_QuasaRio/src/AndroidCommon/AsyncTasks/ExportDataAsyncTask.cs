@@ -343,6 +343,7 @@ namespace AndroidCommon.AsyncTasks
                                 // time, which asks for the full table.
                                 lastImportTimes.Add(DateTime.Parse(activity.Prefs.GetString("lastImportTime"+masterDataTable, new DateTime().ToString())));
                             }
+                            var importTime = DateTime.Now;
                             SmartUtilWsSOAP.PerformWebserviceMasterDataTables(
                                 SmartUtil.CurrentPluginConfig.WsMasterDataTables,
                                 lastImportTimes,
@@ -351,9 +352,9 @@ namespace AndroidCommon.AsyncTasks
 
                             foreach (var masterDataTable in SmartUtil.CurrentPluginConfig.WsMasterDataTables)
                             {
-                                // The local clock time is stored as the new import time for every
-                                // table, right after the update call returns.
-                                activity.SetPref("lastImportTime" + masterDataTable, DateTime.Now.ToString());
+                                // The local clock time taken before the update call is stored as the
+                                // new import time for every table, so changes made while it ran count as newer.
+                                activity.SetPref("lastImportTime" + masterDataTable, importTime.ToString());
                             }
 
                             SmartUtilAndroid.PlayGoodBeep(activity);

@@ -119,14 +119,15 @@ namespace AndroidCommon.AsyncTasks
                 }
 
                 // call the update method
+                var importTime = DateTime.Now;
                 SmartUtilWsSOAP.PerformWebserviceMasterDataTables(wsMasterDataTables, lastImportTimes, true, connectionMode);
 
                 // save last import time to preferences
                 foreach (EMasterTable masterTable in wsMasterDataTables)
                 {
-                    // The stored time is taken on the device after the update and is saved only if
-                    // the whole refresh succeeded.
-                    activity.SetPref("lastImportTime" + masterTable, DateTime.Now.ToString());
+                    // The stored time is taken on the device before the update, so changes made while
+                    // it ran count as newer, and is saved only if the whole refresh succeeded.
+                    activity.SetPref("lastImportTime" + masterTable, importTime.ToString());
                 }
 
                 return true;
