@@ -351,6 +351,22 @@ namespace Tests.DataMenu
             Assert.Equal(("4711", 1.5), (DataAccess.GetAll<CsProduct>().Single().ArticleNo, DataAccess.GetAll<CsProduct>().Single().Price));
         }
 
+        [Fact]
+        public void TheDataMenuShowsTheErrorOfACorruptLocalXmlFile()
+        {
+            ReadConfig(settings: "<ImportType>XML</ImportType>");
+            DataAccess.Insert(new CsProduct { ArticleNo = "OLD" });
+            Directory.CreateDirectory(Path.Combine(SmartUtil.MasterDataPluginDir, "import"));
+            File.WriteAllText(Path.Combine(SmartUtil.MasterDataPluginDir, "import", "masterdata.xml.gz"), "<csproducts />");
+            Open("SmartDataMenuActivity");
+
+            Run("tap menuDataImport");
+            AnswerYes(() => output.ToString().Contains("[dialog] Fehler") || output.ToString().Contains("[crash]"));
+
+            Assert.DoesNotContain("[crash]", output.ToString());
+            Assert.Equal("OLD", DataAccess.GetAll<CsProduct>().Single().ArticleNo);
+        }
+
         [Theory, InlineData("SOAP"), InlineData("REST")]
         public void TheDataMenuImportsTheMasterDataTablesFromTheWebService(string webservice)
         {

@@ -424,46 +424,46 @@ namespace AndroidCommon.AsyncTasks
             var i = 0;
             var count = 0;
 
-            // first we open the stream to get the actual count
-            progressDialog.Progress = 0;
-            // First pass over the file only sizes the progress bar. A count attribute on the
-            // csproducts element is used when present; otherwise every csproduct element is
-            // counted, which decompresses the whole file an extra time.
-            using (FileStream fs = new FileStream(masterDataFilePath, FileMode.Open))
-            {
-                using (GZipInputStream stream = new GZipInputStream(fs))
-                {
-                    using (var reader = new XmlTextReader(stream) { XmlResolver = null })
-                    {
-                        reader.Read();
-
-                        // we only want to know the total count
-                        if (!reader.ReadToFollowing("csproducts") || !reader.MoveToFirstAttribute())
-                        {
-                            while (reader.ReadToFollowing("csproduct"))
-                            {
-                                count++;
-                                i++;
-
-                                // Updates the maximum every 1000 elements so the bar reflects
-                                // counting progress on large files.
-                                if (i >= 1000)
-                                {
-                                    progressDialog.Max = count;
-                                    i = 0;
-                                }
-                            }
-                        }
-                        else
-                            count = int.Parse(reader.Value);
-
-                        progressDialog.Max = count;
-                    }
-                }
-            }
-
             try
             {
+                // first we open the stream to get the actual count
+                progressDialog.Progress = 0;
+                // First pass over the file only sizes the progress bar. A count attribute on the
+                // csproducts element is used when present; otherwise every csproduct element is
+                // counted, which decompresses the whole file an extra time.
+                using (FileStream fs = new FileStream(masterDataFilePath, FileMode.Open))
+                {
+                    using (GZipInputStream stream = new GZipInputStream(fs))
+                    {
+                        using (var reader = new XmlTextReader(stream) { XmlResolver = null })
+                        {
+                            reader.Read();
+
+                            // we only want to know the total count
+                            if (!reader.ReadToFollowing("csproducts") || !reader.MoveToFirstAttribute())
+                            {
+                                while (reader.ReadToFollowing("csproduct"))
+                                {
+                                    count++;
+                                    i++;
+
+                                    // Updates the maximum every 1000 elements so the bar reflects
+                                    // counting progress on large files.
+                                    if (i >= 1000)
+                                    {
+                                        progressDialog.Max = count;
+                                        i = 0;
+                                    }
+                                }
+                            }
+                            else
+                                count = int.Parse(reader.Value);
+
+                            progressDialog.Max = count;
+                        }
+                    }
+                }
+
                 i = 0;
                 // Updates the bar less often for large files: every 100 items above 50000,
                 // otherwise every 10.
