@@ -171,6 +171,16 @@ namespace Tests.DataMenu
             Assert.Equal("4006381333931", DataAccess.GetAll<CsProduct>().Single().Ean);
         }
 
+        [Fact]
+        public void TheFtpConnectionTestFailsWhenTheServerRefusesTheConnection()
+        {
+            ReadConfig("");
+            SmartUtilFtp.TestFtpConnection();
+            screen.SetPrefValue("ftpPort", Servers.FreePort().ToString());
+
+            Assert.Throws<SocketException>(() => SmartUtilFtp.TestFtpConnection());
+        }
+
         private static void TarGz(string file, string archive)
         {
             using (var output = File.Create(archive))

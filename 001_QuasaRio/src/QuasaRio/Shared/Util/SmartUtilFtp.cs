@@ -950,13 +950,14 @@ namespace QuasaRio.Shared.Util
             {
                 var asyncResult = tcpClient.BeginConnect(ipAddress, int.Parse(port), null, null);
                 // BeginConnect does not honour the timeouts, so the wait handle enforces the
-                // connect timeout. A connection that fails quickly still counts as success here
-                // because EndConnect is never called.
+                // connect timeout. EndConnect then throws the error of a connection that failed
+                // quickly, e.g. a refused one.
                 bool success = asyncResult.AsyncWaitHandle.WaitOne(timeout);
                 if (!success)
                 {
                     throw new SocketException(500);
                 }
+                tcpClient.EndConnect(asyncResult);
             }
             finally
             {
