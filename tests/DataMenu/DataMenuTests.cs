@@ -171,6 +171,27 @@ namespace Tests.DataMenu
             Assert.Equal("4006381333931", DataAccess.GetAll<CsProduct>().Single().Ean);
         }
 
+        [Theory, InlineData("FTP")]
+        public void TheDatabaseOfTheConfiguredFileNameReplacesTheMasterdataDatabase(string importMode)
+        {
+            ReadConfig("<ImportMode>" + importMode + "</ImportMode><ImportType>DB</ImportType><MasterDataImportFilename>articles</MasterDataImportFilename>");
+            var db = Path.Combine(dir, "masterdata.db");
+            using (var connection = new SQLiteConnection(db))
+            {
+                connection.CreateTable<CsProduct>();
+                connection.Insert(new CsProduct { ArticleNo = "4711" });
+            }
+            // by FTP the archive articles.tar.gz, else articles.db of the import folder
+            if (importMode == "FTP")
+                TarGz(db, Path.Combine(servers.Ftp.Root, "import/articles.tar.gz"));
+            else
+                File.Copy(db, Path.Combine(SmartUtil.MasterDataPluginDir, "import/articles.db"));
+
+            Assert.True(Import());
+
+            Assert.Equal("4711", DataAccess.GetAll<CsProduct>().Single().ArticleNo);
+        }
+
         [Fact]
         public void TheFtpConnectionTestFailsWhenTheServerRefusesTheConnection()
         {

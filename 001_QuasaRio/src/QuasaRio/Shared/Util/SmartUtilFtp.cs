@@ -610,9 +610,9 @@ namespace QuasaRio.Shared.Util
             masterDataLocalImportFilePath = Path.Combine(masterDataLocalImportPath, Path.GetFileName(masterDataFtpImportFilePath));
 
             var importDir = masterDataLocalImportPath;
-            // Fixed name: extraction only finds the archive if the downloaded file is named
-            // masterdata.tar.gz. A .tar.gz with another base name leads to a missing-file error.
-            var tarDir = Path.Combine(importDir, "masterdata.tar.gz");
+            // The archive is the downloaded file (MasterDataImportFilename.tar.gz); it holds
+            // masterdata.db.
+            var tarDir = masterDataLocalImportFilePath;
             var extractDir = Path.Combine(importDir, "masterdata.tar");
             var extractFile = Path.Combine(extractDir, "masterdata.db");
 
