@@ -171,7 +171,7 @@ namespace Tests.DataMenu
             Assert.Equal("4006381333931", DataAccess.GetAll<CsProduct>().Single().Ean);
         }
 
-        [Theory, InlineData("FTP")]
+        [Theory, InlineData("FTP"), InlineData("Local")]
         public void TheDatabaseOfTheConfiguredFileNameReplacesTheMasterdataDatabase(string importMode)
         {
             ReadConfig("<ImportMode>" + importMode + "</ImportMode><ImportType>DB</ImportType><MasterDataImportFilename>articles</MasterDataImportFilename>");

@@ -605,9 +605,10 @@ namespace QuasaRio.Shared.Util
 
         private static bool ImportAsDb(ProgressBarBindingAdapter adapter)
         {
-            // Relies on masterDataFtpImportFilePath from FtpDownloadMasterdata. If the download
-            // was skipped, this value may be null or stale from an earlier run.
-            masterDataLocalImportFilePath = Path.Combine(masterDataLocalImportPath, Path.GetFileName(masterDataFtpImportFilePath));
+            // With ImportMode FTP relies on masterDataFtpImportFilePath from FtpDownloadMasterdata
+            // (null or stale from an earlier run when the connection wait was ignored); any other
+            // mode downloads nothing and reads the configured file name with .db.
+            masterDataLocalImportFilePath = Path.Combine(masterDataLocalImportPath, Path.GetFileName(SmartUtil.ProjectConfig.ImportMode == EImportMode.FTP ? masterDataFtpImportFilePath : SmartUtil.ProjectConfig.MasterDataImportFilename + ".db"));
 
             var importDir = masterDataLocalImportPath;
             // The archive is the downloaded file (MasterDataImportFilename.tar.gz); it holds
