@@ -299,11 +299,12 @@ namespace Tests.DataMenu
             Assert.Empty(Device.Dialogs);
         }
 
-        [Fact]
-        public void FtpImportOfTheXmlFileKeepsADateAndTheFieldsAfterIt()
+        [Theory, InlineData("FTP"), InlineData("Local")]
+        public void ImportOfTheXmlFileKeepsADateAndTheFieldsAfterIt(string importMode)
         {
-            ReadConfig("<ImportMode>FTP</ImportMode><ImportType>XML</ImportType>");
-            using (var writer = new StreamWriter(new GZipOutputStream(File.Create(Path.Combine(servers.Ftp.Root, "import/masterdata.xml.gz")))))
+            ReadConfig("<ImportMode>" + importMode + "</ImportMode><ImportType>XML</ImportType>");
+            var folder = importMode == "FTP" ? servers.Ftp.Root : SmartUtil.MasterDataPluginDir;
+            using (var writer = new StreamWriter(new GZipOutputStream(File.Create(Path.Combine(folder, "import/masterdata.xml.gz")))))
                 writer.Write("<csproducts totalRecords=\"1\"><csproduct><acquisitionTime>2024-05-01T08:00:00</acquisitionTime>" +
                     "<articleNo>4711</articleNo><ean>4006381333931</ean></csproduct></csproducts>");
 

@@ -325,6 +325,9 @@ namespace QuasaRio.Shared.Util
             var countAllElements = 0; //Gesamtzahl der Sätze in der eingelesenen Datei
 
             var tableName = DataAccess.CsProductType.Name.ToLower();
+            // Without FTP nothing was downloaded; the configured file name with .xml.gz is read.
+            if (SmartUtil.ProjectConfig.ImportMode != EImportMode.FTP)
+                masterDataLocalImportFilePath = Path.Combine(masterDataLocalImportPath, SmartUtil.ProjectConfig.MasterDataImportFilename + ".xml.gz");
             
             //Hole die Gesamtzahl in der XML Datei
             using (var fileStream = new FileStream(masterDataLocalImportFilePath, FileMode.Open))
