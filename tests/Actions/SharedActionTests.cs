@@ -302,5 +302,14 @@ namespace Tests.Actions
             Assert.False(Run(1, 1, false));
             Assert.Single(DataAccess.GetAll<CsDeliveryTransportItem>());
         }
+
+        [Fact]
+        public void AGenerationThatFailsLeavesNoTransactionOpen()
+        {
+            // no plugin names the inventory tables, so the inventory cannot be stored
+            SmartUtil.CurrentScm = SmartUtil.ProjectConfig.PluginConfigs.Find(x => x.Id == 8170).Scms[0];
+            Assert.ThrowsAny<Exception>(() => new QuasaRio.Shared.SmartClasses.ActionClasses.GenerateInventoryItemsFromShipments().Perform());
+            Assert.False(DataAccess.IsInTransaction(EDatabase.DataCapture));
+        }
     }
 }

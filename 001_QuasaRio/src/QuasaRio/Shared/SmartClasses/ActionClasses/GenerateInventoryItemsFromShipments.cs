@@ -24,58 +24,69 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
                 DataAccess.BeginTransaction(EDatabase.DataCapture);
             }
 
-            // Required for save positions to the right counter of inventory
-            var inventory = new CsInventory();
-
-            SmartUtil.UpdateDefaultValuesForSDataClass(inventory);
-            // The inventory header must be inserted first so its Id exists and can be set as
-            // CaptureId on every item.
-            DataAccess.Insert(inventory, null);
-
-            // With no shipments an empty inventory header is still created.
-            foreach (var shipment in shipments)
+            try
             {
-                var item = new CsInventoryItem
+                // Required for save positions to the right counter of inventory
+                var inventory = new CsInventory();
+
+                SmartUtil.UpdateDefaultValuesForSDataClass(inventory);
+                // The inventory header must be inserted first so its Id exists and can be set as
+                // CaptureId on every item.
+                DataAccess.Insert(inventory, null);
+
+                // With no shipments an empty inventory header is still created.
+                foreach (var shipment in shipments)
                 {
-                    CaptureId = inventory.Id,
-                    Articleno = shipment.ShipmentNo,
-                    Quantity = 1
-                };
+                    var item = new CsInventoryItem
+                    {
+                        CaptureId = inventory.Id,
+                        Articleno = shipment.ShipmentNo,
+                        Quantity = 1
+                    };
                 
-                // ColorNo encodes the state: "2" confirmed parent, "1" no storage section
-                // assigned, "0" storage section assigned.
-                switch (shipment.ShipmentStatus)
-                {
-                    // Check if is confirmed 
+                    // ColorNo encodes the state: "2" confirmed parent, "1" no storage section
+                    // assigned, "0" storage section assigned.
+                    switch (shipment.ShipmentStatus)
+                    {
+                        // Check if is confirmed 
                     
-                    case ((int)ECsShipmentStatus.ConfirmedParent):
-                        item.ColorNo = "2";
-                        break;
-                    default:
-                        // Check if storage section exists
-                        if (shipment.WsId == null)
-                        {
-                            item.ColorNo = "1";
-                        }
-                        else
-                        {
-                            item.ColorNo = "0";
-                        }
+                        case ((int)ECsShipmentStatus.ConfirmedParent):
+                            item.ColorNo = "2";
+                            break;
+                        default:
+                            // Check if storage section exists
+                            if (shipment.WsId == null)
+                            {
+                                item.ColorNo = "1";
+                            }
+                            else
+                            {
+                                item.ColorNo = "0";
+                            }
                         
-                        break;
+                            break;
+                    }
+
+                    SmartUtil.UpdateDefaultValuesForSDataClass(item);
+
+                    DataAccess.Insert(item, null);
+                }
+            
+                if (!inTransaction)
+                {
+                    DataAccess.CommitTransaction(EDatabase.DataCapture);
                 }
 
-                SmartUtil.UpdateDefaultValuesForSDataClass(item);
-
-                DataAccess.Insert(item, null);
+                return true;
             }
-            
-            if (!inTransaction)
+            finally
             {
-                DataAccess.CommitTransaction(EDatabase.DataCapture);
+                // After the commit nothing is open, so this undoes only a run that did not finish.
+                if (!inTransaction)
+                {
+                    DataAccess.RollbackTransaction(EDatabase.DataCapture);
+                }
             }
-
-            return true;
         }
     }
 }
