@@ -310,6 +310,13 @@ namespace Tests.Actions
             SmartUtil.CurrentScm = SmartUtil.ProjectConfig.PluginConfigs.Find(x => x.Id == 8170).Scms[0];
             Assert.ThrowsAny<Exception>(() => new QuasaRio.Shared.SmartClasses.ActionClasses.GenerateInventoryItemsFromShipments().Perform());
             Assert.False(DataAccess.IsInTransaction(EDatabase.DataCapture));
+
+            // on a page without page table the position of a palette's item cannot be found: its capture is undone too
+            DataAccess.Insert(new CsProduct { ArticleNo = "4711", Userdefined1 = "P1" });
+            SmartUtil.CurrentScm = SmartUtil.ProjectConfig.PluginConfigs.Find(x => x.Id == 8180).Scms[0];
+            Assert.ThrowsAny<Exception>(() => new QuasaRio.Shared.SmartClasses.ActionClasses.GenerateStockTransferItemsFromCsProducts_SOLNEBEX { PaletteCode = "P1" }.Perform());
+            Assert.False(DataAccess.IsInTransaction(EDatabase.DataCapture));
+            Assert.Empty(DataAccess.GetAll<CsStockTransfer>());
         }
     }
 }

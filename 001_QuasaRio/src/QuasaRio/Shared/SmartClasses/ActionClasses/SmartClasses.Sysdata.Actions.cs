@@ -12,53 +12,60 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses {
 			if (!isInTransaction)
 				QuasaRio.Shared.Util.DataAccess.BeginTransaction(QuasaRio.Shared.Enums.EDatabase.DataCapture);
 
-			Type capDataTableType = typeof(QuasaRio.Shared.Data.CsStockTransfer);
-			Type capDataTableItemType = typeof(QuasaRio.Shared.Data.CsStockTransferItem);
-			QuasaRio.Shared.Util.SmartUtil.CurrentCapture = QuasaRio.Shared.Util.SmartUtil.GetOrCreateCurrentCapture(capDataTableType, capDataTableItemType, false,
-				false);
+			try {
+				Type capDataTableType = typeof(QuasaRio.Shared.Data.CsStockTransfer);
+				Type capDataTableItemType = typeof(QuasaRio.Shared.Data.CsStockTransferItem);
+				QuasaRio.Shared.Util.SmartUtil.CurrentCapture = QuasaRio.Shared.Util.SmartUtil.GetOrCreateCurrentCapture(capDataTableType, capDataTableItemType, false,
+					false);
 
-			var products = QuasaRio.Shared.Util.DataAccess.GetAll<QuasaRio.Shared.Data.CsProduct>("userdefined1 = '" + replacedCode?.Replace("'", "''") + "'");
+				var products = QuasaRio.Shared.Util.DataAccess.GetAll<QuasaRio.Shared.Data.CsProduct>("userdefined1 = '" + replacedCode?.Replace("'", "''") + "'");
 
-			foreach (QuasaRio.Shared.Data.CsProduct order in products) {
-				QuasaRio.Shared.Data.CsStockTransferItem newItem = QuasaRio.Shared.Util.SmartUtilWs.AssumeFromOrderItemWs<QuasaRio.Shared.Data.CsStockTransferItem>(
-					order);
-				QuasaRio.Shared.Util.SmartUtil.UpdateDefaultValuesForSDataClass(newItem, true);
+				foreach (QuasaRio.Shared.Data.CsProduct order in products) {
+					QuasaRio.Shared.Data.CsStockTransferItem newItem = QuasaRio.Shared.Util.SmartUtilWs.AssumeFromOrderItemWs<QuasaRio.Shared.Data.CsStockTransferItem>(
+						order);
+					QuasaRio.Shared.Util.SmartUtil.UpdateDefaultValuesForSDataClass(newItem, true);
 
-				newItem.ArticleText1 = order.Text1;
-				newItem.ArticleText2 = order.Text2;
+					newItem.ArticleText1 = order.Text1;
+					newItem.ArticleText2 = order.Text2;
 				
-				newItem.ProductWsId = order.WsId;
-				newItem.ClientId = order.Client;
-				newItem.CaptureId = QuasaRio.Shared.Util.SmartUtil.CurrentCapture.Id;
+					newItem.ProductWsId = order.WsId;
+					newItem.ClientId = order.Client;
+					newItem.CaptureId = QuasaRio.Shared.Util.SmartUtil.CurrentCapture.Id;
 
-				int? moduleId = QuasaRio.Shared.Util.SmartUtil.CurrentScm.ModuleId;
-				string condition = (moduleId.GetValueOrDefault() > 0) & (moduleId != null) ? ("moduleId = " + moduleId) : null;
-				if (QuasaRio.Shared.Util.SmartUtil.CurrentCapture != null) {
-					if (condition != null)
-						condition += " AND ";
-					condition += ("captureId = " + QuasaRio.Shared.Util.SmartUtil.CurrentCapture.Id);
+					int? moduleId = QuasaRio.Shared.Util.SmartUtil.CurrentScm.ModuleId;
+					string condition = (moduleId.GetValueOrDefault() > 0) & (moduleId != null) ? ("moduleId = " + moduleId) : null;
+					if (QuasaRio.Shared.Util.SmartUtil.CurrentCapture != null) {
+						if (condition != null)
+							condition += " AND ";
+						condition += ("captureId = " + QuasaRio.Shared.Util.SmartUtil.CurrentCapture.Id);
+					}
+
+					newItem.Position = QuasaRio.Shared.Util.DataAccess.GetMaxPosition(QuasaRio.Shared.Util.SmartUtil.CurrentScm.PageTableType, condition) + 1;
+				
+					newItem.ContainerId = order.Userdefined1;
+					newItem.Custom1 = order.Custom;
+					newItem.Poscomment = order.ProdComment;
+					newItem.Poscomment2 = order.ProdComment2;
+					newItem.Temporary = order.Discountable;
+				
+					newItem.InProgress = true;
+					newItem.Processed = false;
+					newItem.CustomInt1 = 1;
+					newItem.Quantity = 1;
+					newItem.WsId = null;
+				
+					QuasaRio.Shared.Util.DataAccess.Insert(newItem);
 				}
-
-				newItem.Position = QuasaRio.Shared.Util.DataAccess.GetMaxPosition(QuasaRio.Shared.Util.SmartUtil.CurrentScm.PageTableType, condition) + 1;
-				
-				newItem.ContainerId = order.Userdefined1;
-				newItem.Custom1 = order.Custom;
-				newItem.Poscomment = order.ProdComment;
-				newItem.Poscomment2 = order.ProdComment2;
-				newItem.Temporary = order.Discountable;
-				
-				newItem.InProgress = true;
-				newItem.Processed = false;
-				newItem.CustomInt1 = 1;
-				newItem.Quantity = 1;
-				newItem.WsId = null;
-				
-				QuasaRio.Shared.Util.DataAccess.Insert(newItem);
-			}
-			if (!isInTransaction)
-				QuasaRio.Shared.Util.DataAccess.CommitTransaction(QuasaRio.Shared.Enums.EDatabase.DataCapture);
+				if (!isInTransaction)
+					QuasaRio.Shared.Util.DataAccess.CommitTransaction(QuasaRio.Shared.Enums.EDatabase.DataCapture);
 			
-			return true;
+				return true;
+			}
+			finally {
+				// After the commit nothing is open, so this undoes only a run that did not finish.
+				if (!isInTransaction)
+					QuasaRio.Shared.Util.DataAccess.RollbackTransaction(QuasaRio.Shared.Enums.EDatabase.DataCapture);
+			}
 		}
 	}
 	
