@@ -339,6 +339,30 @@ namespace Tests.Engine
         }
 
         [Fact]
+        public void ASplitBarcodeFillsEachPartFromItsOwnGroupWhenAnOptionalGroupIsMissing()
+        {
+            var scm = new SControlManager();
+            var barcode = new Barcode { Id = 1, PanelIndex = 1 };
+            barcode.BarcodeSplitters.Add(new QuasaRio.Shared.SmartClasses.UtilClasses.BarcodeSplitter
+            {
+                RegularExpression = @"^(?<Article>\d{4})(?<Lot>L\d+)?(?<Qty>\d{2})$",
+                BarcodeParts = new List<QuasaRio.Shared.SmartClasses.UtilClasses.BarcodePart>
+                {
+                    new QuasaRio.Shared.SmartClasses.UtilClasses.BarcodePart { Name = "Article", TargetPanelIndex = 2 },
+                    new QuasaRio.Shared.SmartClasses.UtilClasses.BarcodePart { Name = "Qty", TargetPanelIndex = 3 },
+                },
+            });
+            scm.AddSControl(barcode);
+            scm.AddSControl(new CustomAlphanumeric { Id = 2, PanelIndex = 2 });
+            scm.AddSControl(new CustomAlphanumeric { Id = 3, PanelIndex = 3 });
+
+            barcode.CurrentInput = "471102";
+            barcode.Validate();
+            Assert.True(scm.ValidationResult.IsValid());
+            Assert.Equal(("4711", "02"), (scm.SControls[1].CurrentInput, scm.SControls[2].CurrentInput));
+        }
+
+        [Fact]
         public void ScannedTextsWithAimIdentifiersGiveTheirBarcodeType()
         {
             var ean = SmartUtil.ParseDecodeEventArgs("]E04006381333931");

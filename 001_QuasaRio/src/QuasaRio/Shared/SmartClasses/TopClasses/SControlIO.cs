@@ -299,9 +299,9 @@ namespace QuasaRio.Shared.SmartClasses.TopClasses
                 else
                 {
                     var regex = new System.Text.RegularExpressions.Regex(barcodeSplitter.RegularExpression);
-                    // parts is indexed by group number, which assumes the split output lines up
-                    // with the group numbers of the splitter's expression.
-                    var parts = regex.Split(CurrentInput);
+                    // Each part takes the value of its own group; a group that does not take part
+                    // in the match gives an empty value.
+                    var match = regex.Match(CurrentInput);
                     var groupNames = regex.GetGroupNames();
                     var groupNamesList = new List<string>(groupNames);
 
@@ -322,7 +322,7 @@ namespace QuasaRio.Shared.SmartClasses.TopClasses
                             if (tsControl == null)
                                 continue;
                             //Regex result
-                            var infillingPattern = !string.IsNullOrEmpty(barcodePart.InfillingPattern) ? string.Format(barcodePart.InfillingPattern, parts[regex.GroupNumberFromName(barcodePart.Name)]) : parts[regex.GroupNumberFromName(barcodePart.Name)];
+                            var infillingPattern = !string.IsNullOrEmpty(barcodePart.InfillingPattern) ? string.Format(barcodePart.InfillingPattern, match.Groups[barcodePart.Name].Value) : match.Groups[barcodePart.Name].Value;
                             switch (barcodePart.InfillingMode)
                             {
                                 case EInfillingMode.Overwrite:
