@@ -161,6 +161,18 @@ namespace Tests.Actions
         }
 
         [Fact]
+        public void ASafeguardAsksWithTheCaptionAndMessageOfItsSettings()
+        {
+            OpenPage();
+            SmartUtil.CurrentSmartForm.SetPrefValue("safeguardBooking#enabled", true);
+            SmartUtil.CurrentSmartForm.SetPrefValue("safeguardBooking#caption", "Buchung");
+            SmartUtil.CurrentSmartForm.SetPrefValue("safeguardBooking#message", "Wirklich buchen?");
+
+            Assert.True(Screen.Answer(() => new QuasaRio.Shared.SmartClasses.ActionClasses.PerformSafeguardById { SafeguardId = "booking" }.Perform(), "Ja"));
+            Assert.Contains("Buchung: Wirklich buchen? [Ja | Nein]", output.ToString());
+        }
+
+        [Fact]
         public void ThePageClosesOnlyWhenAllItsInputsAreValid()
         {
             OpenPage();

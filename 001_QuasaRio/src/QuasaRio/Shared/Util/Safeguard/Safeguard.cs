@@ -22,8 +22,8 @@ namespace QuasaRio.Shared.Util.Safeguard
 
         /// <summary>
         /// Every setting is read from current-page preferences under the key prefix "safeguard" +
-        /// id with the first letter raised + "#". The values read are not assigned to the created
-        /// safeguard.
+        /// id with the first letter raised + "#", and each value read is assigned to the created
+        /// safeguard where its type has the field.
         /// </summary>
         public static Safeguard GetFromPreferencsBySafeguardId(string safeguardId)
         {
@@ -33,6 +33,7 @@ namespace QuasaRio.Shared.Util.Safeguard
             ESafeguardType safeguardActionType = SmartUtil.CurrentSmartForm.GetPrefValueForCurrentPage<ESafeguardType>(prefKeyPrefix + "type", ESafeguardType.ShowQuestionMessageBox, true);
             bool useMessage2 = SmartUtil.CurrentSmartForm.GetPrefValueForCurrentPage<bool>(prefKeyPrefix + "useMessage2", false, true);
             string message = SmartUtil.CurrentSmartForm.GetPrefValueForCurrentPage<string>(prefKeyPrefix + "message", "", true);
+            string message2 = SmartUtil.CurrentSmartForm.GetPrefValueForCurrentPage<string>(prefKeyPrefix + "message2", "", true);
             string useMessage2Condition = SmartUtil.CurrentSmartForm.GetPrefValueForCurrentPage<string>(prefKeyPrefix + "useMessage2Condition", "", true);
             // The vibration duration is stored as a string and is converted here, so text that is
             // not a number throws.
@@ -41,13 +42,22 @@ namespace QuasaRio.Shared.Util.Safeguard
             // The switch has no default arm, so a type value outside these six throws.
             Safeguard safeguard = safeguardActionType switch
             {
-                ESafeguardType.ShowAuthenticationDialog => new SafeguardShowAuthenticationDialog(),
-                ESafeguardType.ShowInfoMessageBox => new SafeguardShowInfoMessageBox(),
-                ESafeguardType.ShowQuestionMessageBox => new SafeguardShowQuestionMessageBox(),
+                ESafeguardType.ShowAuthenticationDialog => new SafeguardShowAuthenticationDialog { Caption = caption, Password = password },
+                ESafeguardType.ShowInfoMessageBox => new SafeguardShowInfoMessageBox { Caption = caption },
+                ESafeguardType.ShowQuestionMessageBox => new SafeguardShowQuestionMessageBox { Caption = caption },
                 ESafeguardType.ShowToast => new SafeguardShowToast(),
-                ESafeguardType.ShowWarningMessageBox => new SafeguardShowWarningMessageBox(),
-                ESafeguardType.Vibrate => new SafeguardVibrate()
+                ESafeguardType.ShowWarningMessageBox => new SafeguardShowWarningMessageBox { Caption = caption },
+                ESafeguardType.Vibrate => new SafeguardVibrate { VibrationDuration = vibrationDuration }
             };
+            safeguard.SafeguardId = safeguardId;
+            safeguard.Enabled = enabled;
+            if (safeguard is SafeguardMessage safeguardMessage)
+            {
+                safeguardMessage.Message = message;
+                safeguardMessage.Message2 = message2;
+                safeguardMessage.UseMessageMessage2Condition = useMessage2;
+                safeguardMessage.UseMessage2Condition = useMessage2Condition;
+            }
             return safeguard;
         }
 
