@@ -170,6 +170,9 @@ namespace Tests.Actions
 
             Assert.True(Screen.Answer(() => new QuasaRio.Shared.SmartClasses.ActionClasses.PerformSafeguardById { SafeguardId = "booking" }.Perform(), "Ja"));
             Assert.Contains("Buchung: Wirklich buchen? [Ja | Nein]", output.ToString());
+
+            SmartUtil.CurrentSmartForm.SetPrefValue("safeguardBooking#enabled", false);
+            Assert.True(Screen.Answer(() => new QuasaRio.Shared.SmartClasses.ActionClasses.PerformSafeguardById { SafeguardId = "booking" }.Perform(), "Nein"));
         }
 
         [Fact]

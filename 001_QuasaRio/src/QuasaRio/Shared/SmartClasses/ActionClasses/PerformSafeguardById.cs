@@ -14,9 +14,12 @@ namespace QuasaRio.Shared.SmartClasses.ActionClasses
         /// <returns>true</returns>
         public override bool Perform()
         {
-            // Throws or returns whatever the stored safeguard's check yields; the result is passed
-            // straight through.
+            // Throws or returns whatever the stored, enabled safeguard's check yields; the result is
+            // passed straight through.
             Safeguard safeguard = Safeguard.GetFromPreferencsBySafeguardId(SafeguardId);
+            // A disabled safeguard counts as passed, as in PerformSafeguard.
+            if (!safeguard.Enabled)
+                return true;
 
             return safeguard.Perform();
         }
